@@ -1,0 +1,14 @@
+namespace Skill.FbxSDK {
+    /// <summary>
+    /// Has no state or behavior of its own.
+    /// </summary>
+    public class FbxBaseAllocator
+    {
+
+        public FbxBaseAllocator()
+        {
+        }
+
+    }
+
+}

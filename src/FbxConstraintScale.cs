@@ -1,0 +1,240 @@
+using System;
+using System.Runtime.InteropServices;
+using fbxsdk_200901;
+using KFbxObjectP = fbxsdk_200901.KFbxObject;
+namespace Skill.FbxSDK
+{
+	public class FbxConstraintScale : FbxConstraint
+	{
+		private static FbxClassId _FbxConstraintScaleclassID;
+		FbxVector4 _Offset;
+		FbxObject _ConstrainedObject;
+		internal unsafe KFbxConstraintScale* _Ref()
+		{
+// Subtracting 4 from the emitter pointer gives the scale constraint pointer; null is kept as null.
+KFbxConstraintScale* _ret_ = (KFbxConstraintScale*)(null==_FbxEmitter?null:(byte*)_FbxEmitter-4);
+		return _ret_;
+		} 
+		internal unsafe FbxConstraintScale(KFbxConstraintScale* instance) : base ((KFbxConstraint*)instance) 
+		
+{             
+bool ___success = false;
+            try 
+            { 
+                // A wrapper over an existing native pointer does not own it and will not free it
+                // on dispose.
+                _Free = false; 
+                ___success = true; 
+            } 
+            finally 
+            { 
+                // Disposes the partly built wrapper if construction throws.
+                if (___success == false) 
+                { 
+                    Dispose(true); 
+                } 
+            }}
+			        protected override void CollectManagedMemory() 
+        {         
+            _ConstrainedObject = null;
+_Offset = null;
+base.CollectManagedMemory();
+        } 
+		public static unsafe FbxConstraintScale Create(FbxObject container,string name)
+		{
+FbxConstraintScale _ret_ = null; 
+KFbxConstraintScale* __ret__;
+		sbyte* local_name;
+		IntPtr local_name_ptr;
+		// Native code needs an ANSI string; the unmanaged copy is freed once the native call
+		// returns.
+		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
+		local_name = (sbyte*)local_name_ptr.ToPointer();
+{ 
+	__ret__=AnonClsModule.btm(container._Ref(),local_name); 
+	if (null!=__ret__) _ret_ = new FbxConstraintScale(__ret__); else _ret_ = null; 
+}IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
+System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);return( _ret_);
+		} 
+		public static unsafe FbxConstraintScale Create(FbxSdkManager manager,string name)
+		{
+FbxConstraintScale _ret_ = null; 
+KFbxConstraintScale* __ret__;
+		sbyte* local_name;
+		IntPtr local_name_ptr;
+		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
+		local_name = (sbyte*)local_name_ptr.ToPointer();
+{ 
+	__ret__=AnonClsModule.btm(manager._Ref(),local_name); 
+	if (null!=__ret__) _ret_ = new FbxConstraintScale(__ret__); else _ret_ = null; 
+}IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
+// sdkManager is set on the result without a null check, so a failed native create throws here.
+System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);_ret_.sdkManager=manager;return( _ret_);
+		} 
+		public static unsafe FbxConstraintScale CreateForClone(FbxSdkManager manager,string name,FbxConstraintScale from)
+		{
+FbxConstraintScale _ret_ = null; 
+KFbxConstraintScale* __ret__;
+		sbyte* local_name;
+		IntPtr local_name_ptr;
+		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
+		local_name = (sbyte*)local_name_ptr.ToPointer();
+{ 
+	__ret__=AnonClsModule.btl(manager._Ref(),local_name,from._Ref()); 
+	if (null!=__ret__) _ret_ = new FbxConstraintScale(__ret__); else _ret_ = null; 
+}IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
+System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);return( _ret_);
+		} 
+		public  FbxConstraintScale TypedClone(FbxObject container) 
+		{ FbxConstraintScale _ret_; _ret_ = TypedClone(container,FbxObject.CloneType.Deep);return( _ret_);}
+		public unsafe FbxConstraintScale TypedClone(FbxObject container,FbxObject.CloneType cloneType)
+		{
+FbxConstraintScale _ret_ = null; 
+KFbxConstraintScale* __ret__;
+if (container!=null)
+			__ret__=AnonClsModule.btk(_Ref(),container._Ref(),(KFbxObjectP.ECloneType)cloneType);
+		else
+			__ret__=AnonClsModule.btk(_Ref(),null,(KFbxObjectP.ECloneType)cloneType);
+{ 
+	if (null!=__ret__) _ret_ = new FbxConstraintScale(__ret__); else _ret_ = null; 
+}return( _ret_);
+		} 
+		public unsafe
+Boolean Lock
+			{ 
+				// One-byte native bool marshalling, used for every flag property in this class.
+				[return: MarshalAs( UnmanagedType.U1 )]
+get{
+				Boolean _ret_ = AnonClsModule.btj(_Ref());
+return _ret_;
+				}
+				[param: MarshalAs( UnmanagedType.U1 )]
+set{
+AnonClsModule.bti(_Ref(),value);
+				}
+			}
+
+		public unsafe
+Boolean Active
+			{ 
+				[return: MarshalAs( UnmanagedType.U1 )]
+get{
+				Boolean _ret_ = AnonClsModule.bth(_Ref());
+return _ret_;
+				}
+				[param: MarshalAs( UnmanagedType.U1 )]
+set{
+AnonClsModule.btg(_Ref(),value);
+				}
+			}
+
+		public unsafe
+Boolean AffectX
+			{ 
+				[return: MarshalAs( UnmanagedType.U1 )]
+get{
+				Boolean _ret_ = AnonClsModule.btf(_Ref());
+return _ret_;
+				}
+				[param: MarshalAs( UnmanagedType.U1 )]
+set{
+AnonClsModule.bte(_Ref(),value);
+				}
+			}
+
+		public unsafe
+Boolean AffectY
+			{ 
+				[return: MarshalAs( UnmanagedType.U1 )]
+get{
+				Boolean _ret_ = AnonClsModule.btd(_Ref());
+return _ret_;
+				}
+				[param: MarshalAs( UnmanagedType.U1 )]
+set{
+AnonClsModule.btc(_Ref(),value);
+				}
+			}
+
+		public unsafe
+Boolean AffectZ
+			{ 
+				[return: MarshalAs( UnmanagedType.U1 )]
+get{
+				Boolean _ret_ = AnonClsModule.btb(_Ref());
+return _ret_;
+				}
+				[param: MarshalAs( UnmanagedType.U1 )]
+set{
+AnonClsModule.bta(_Ref(),value);
+				}
+			}
+
+		public unsafe  void SetWeight(double weight)
+		 {
+AnonClsModule.bsy(_Ref(),weight); 
+		} 
+		public unsafe double GetSourceWeight(FbxObject obj)
+		{
+// obj is dereferenced for its native pointer, so it must not be null.
+double _ret_ = AnonClsModule.bsx(_Ref(),obj._Ref());
+return _ret_;
+		} 
+		public unsafe  void AddConstraintSource(FbxObject obj,double weight)
+		 {
+AnonClsModule.bsw(_Ref(),obj._Ref(),weight); 
+		} 
+		public unsafe
+int ConstraintSourceCount
+			{ 
+get{
+				int _ret_ = AnonClsModule.bsv(_Ref());
+return _ret_;
+				}
+			}
+
+		public unsafe FbxObject GetConstraintSource(int index)
+		{
+FbxObject _ret_;
+// No range check here; valid indices are 0 to ConstraintSourceCount - 1.
+KFbxObject* val_ = AnonClsModule.bsu(_Ref(),index);_ret_ = FbxCreator.CreateFbxObject(val_);
+return _ret_;
+		} 
+		public unsafe
+FbxObject ConstrainedObject
+	{ 
+	get{
+			KFbxObject* __ret__ = AnonClsModule.bst(_Ref()); 
+			FbxObject _ret_; 
+			if (null!=__ret__) 
+			{ 
+			if (null != _ConstrainedObject) 
+			{ 
+			// Native returns the object address, while wrappers hold the emitter 4 bytes in; the
+			// cached wrapper is re-pointed without ownership so the same instance comes back on
+			// every read.
+			KFbxObject* local__ret__;local__ret__=null==__ret__?null:(KFbxObject*)((byte*)__ret__+4);_ConstrainedObject._SetPointer((fbxsdk_200901.kfbxevents.KFbxEmitter*)local__ret__,false);}
+			else 
+			{ 
+			_ConstrainedObject =  FbxCreator.CreateFbxObject( __ret__);
+			} 
+			_ret_ = _ConstrainedObject; 
+			} 
+			else 
+			{ 
+			_ret_ = null; 
+			}return( _ret_); 
+			} 
+		// Clears the native link when value is null and keeps the cache matching what was set.
+		set {if (value!=null) {
+			AnonClsModule.bss(_Ref(),value._Ref());
+			_ConstrainedObject = value;
+			} else
+			{			AnonClsModule.bss(_Ref(),null);
+			_ConstrainedObject = null;
+			}
+		}
+		}
+
+	}
+}

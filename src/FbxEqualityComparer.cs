@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace Skill.FbxSDK
+{
+    /// <summary>
+    /// Two wrappers are equal when they hold the same native pointer, so different managed objects
+    /// over one scene object collapse to one key in hash-based collections.
+    /// </summary>
+    public class FbxEqualityComparer<T> : IEqualityComparer<T> where T : IFbxNativePointer
+    {
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe bool Equals(T x, T y)
+        {
+            int result;
+            // A null on either side is never equal, even when both are null.
+            if (y == null || x == null)
+            {
+                result = 0;
+            }
+            else
+            {
+                IntPtr xPointer = x.NativePointer;
+                IntPtr yPointer = y.NativePointer;
+                if (xPointer.ToPointer() == yPointer.ToPointer())
+                {
+                    result = 1;
+                }
+                else
+                {
+                    result = 0;
+                }
+            }
+            return result != 0;
+        }
+
+        public virtual int GetHashCode(T obj)
+        {
+            // Casting the pointer to int throws OverflowException in a 64-bit process if the
+            // address exceeds the int range.
+            int result = (int)((IntPtr)obj.NativePointer);
+            return result;
+        }
+    }
+}

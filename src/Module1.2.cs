@@ -1,0 +1,643 @@
+using System.Runtime.InteropServices;
+
+
+using fbxsdk_200901;
+
+
+internal partial class Module1 {
+    /// <summary>
+    /// Destroy-then-maybe-free helper. akr always runs on the shadow plane, but the memory is
+    /// released only when bit 0 of flags is set; all other bits are ignored. With flags of 0, only
+    /// teardown happens and the storage stays with the caller.
+    /// </summary>
+    internal static unsafe void* DeleteShadowPlane(KFbxGlobalLightSettings.KFbxShadowPlane* instance, uint flags) {
+        akr(instance);
+        if ((flags & 1u) != 0u) {
+            delete((void*)instance);
+        }
+        // The same address comes back whether or not it was freed. When bit 0 of flags was set,
+        // the returned pointer no longer refers to live memory and must not be dereferenced.
+        void* result = (void*)instance;
+        return result;
+    }
+    /// <summary>
+    /// Same contract as DeleteShadowPlane: clq always runs, bit 0 of flags alone decides whether
+    /// the storage is freed, and the original address is returned either way.
+    /// </summary>
+    internal static unsafe void* DeleteSystemUnit(KFbxSystemUnit* instance, uint flags) {
+        clq(instance);
+        if ((flags & 1u) != 0u) {
+            delete((void*)instance);
+        }
+        void* result = (void*)instance;
+        return result;
+    }
+    /// <summary>
+    /// Teardown goes through DestroyTimeMarker, so the standalone destroy path and the delete path
+    /// run the same cleanup.
+    /// </summary>
+    internal static unsafe void* DeleteTimeMarker(KFbxGlobalTimeSettings.KFbxTimeMarker* instance, uint flags) {
+        DestroyTimeMarker(instance);
+        if ((flags & 1u) != 0u) {
+            delete((void*)instance);
+        }
+        void* result = (void*)instance;
+        return result;
+    }
+    /// <summary>
+    /// Reinterprets the start of the marker as a KString and hands it to bdq. This holds only while
+    /// the marker's layout begins with that string.
+    /// </summary>
+    internal static unsafe void DestroyTimeMarker(KFbxGlobalTimeSettings.KFbxTimeMarker* instance) {
+        bdq((KString*)instance);
+    }
+    /// <summary>
+    /// Same flags contract as the other Delete helpers: cnu always runs, and bit 0 decides whether
+    /// the memory is released.
+    /// </summary>
+    internal static unsafe void* DeleteName(KName* instance, uint flags) {
+        cnu(instance);
+        if ((flags & 1u) != 0u) {
+            delete((void*)instance);
+        }
+        void* result = (void*)instance;
+        return result;
+    }
+
+    /// <summary>
+    /// Typed facade for a bool layer array. Every member reinterprets gd* as
+    /// KFbxLayerElementArray*, which requires gd to begin with that base layout.
+    /// </summary>
+    internal static unsafe int TemplateAdd(gd* array, bool* pItem) {
+        int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateInsertAt(gd* array, int pIndex, bool* pItem) {
+        int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
+        return result;
+    }
+    internal static unsafe void TemplateSetAt(gd* array, int pIndex, bool* pItem) {
+        ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
+    }
+    internal static unsafe void TemplateSetLast(gd* array, bool* pItem) {
+        ArraySetLast((KFbxLayerElementArray*)array, pItem);
+    }
+    /// <summary>
+    /// Removal goes to its own helper, alo, rather than through an Array* forwarder like the other
+    /// operations. The U1 marshalling keeps the returned bool one byte wide, as a native bool is.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool TemplateRemoveIt(gd* array, bool* pItem) {
+        bool result = alo((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFind(gd* array, bool* pItem) {
+        int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindAfter(gd* array, int pAfterIndex, bool* pItem) {
+        int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindBefore(gd* array, int pBeforeIndex, bool* pItem) {
+        int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
+        return result;
+    }
+    /// <summary>
+    /// Every Array* forwarder erases the item to void* and sends an EFbxType tag with it. The void*
+    /// carries no type of its own, so the tag from ItemType is the only description of the item the
+    /// native call gets. A tag that does not match the pointed-to data describes those bytes
+    /// wrongly.
+    /// </summary>
+    internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, bool* pItem) {
+        int result = csu(array, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, bool* pItem) {
+        int result = cst(array, pIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, bool* pItem) {
+        css(array, pIndex, (void*)pItem, ItemType(pItem));
+    }
+    internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, bool* pItem) {
+        csr(array, (void*)pItem, ItemType(pItem));
+    }
+    internal static unsafe int ArrayFind(KFbxLayerElementArray* array, bool* pItem) {
+        int result = csl(array, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, bool* pItem) {
+        int result = csk(array, pAfterIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, bool* pItem) {
+        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    /// <summary>
+    /// pItem is never read; it only selects this overload at compile time. The tag is therefore
+    /// fixed per element type, and even a null pointer yields eBOOL1.
+    /// </summary>
+    internal static unsafe EFbxType ItemType(bool* pItem) {
+        EFbxType result = EFbxType.eBOOL1;
+        return result;
+    }
+    /// <summary>
+    /// csh takes the untyped base pointer, so the same call serves every element type.
+    /// </summary>
+    internal static unsafe void TemplateDestroy(gd* array) {
+        csh((KFbxLayerElementArray*)array);
+    }
+
+    /// <summary>
+    /// Color variant of the layer array facade, with the same forwarding pattern as the bool array.
+    /// Items are tagged eDOUBLE4 through ItemType(KFbxColor*).
+    /// </summary>
+    internal static unsafe int TemplateAdd(gf* array, KFbxColor* pItem) {
+        int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateInsertAt(gf* array, int pIndex, KFbxColor* pItem) {
+        int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
+        return result;
+    }
+    internal static unsafe void TemplateSetAt(gf* array, int pIndex, KFbxColor* pItem) {
+        ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
+    }
+    internal static unsafe void TemplateSetLast(gf* array, KFbxColor* pItem) {
+        ArraySetLast((KFbxLayerElementArray*)array, pItem);
+    }
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool TemplateRemoveIt(gf* array, KFbxColor* pItem) {
+        bool result = amx((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFind(gf* array, KFbxColor* pItem) {
+        int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindAfter(gf* array, int pAfterIndex, KFbxColor* pItem) {
+        int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindBefore(gf* array, int pBeforeIndex, KFbxColor* pItem) {
+        int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
+        return result;
+    }
+    internal static unsafe void TemplateDestroy(gg* array) {
+        csh((KFbxLayerElementArray*)array);
+    }
+    internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxColor* pItem) {
+        int result = csu(array, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxColor* pItem) {
+        int result = cst(array, pIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxColor* pItem) {
+        css(array, pIndex, (void*)pItem, ItemType(pItem));
+    }
+    internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxColor* pItem) {
+        csr(array, (void*)pItem, ItemType(pItem));
+    }
+    internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxColor* pItem) {
+        int result = csl(array, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxColor* pItem) {
+        int result = csk(array, pAfterIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxColor* pItem) {
+        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    /// <summary>
+    /// Colors use the same eDOUBLE4 tag as KFbxVector4 items. The argument only selects the
+    /// overload and is never read.
+    /// </summary>
+    internal static unsafe EFbxType ItemType(KFbxColor* pItem) {
+        EFbxType result = EFbxType.eDOUBLE4;
+        return result;
+    }
+
+    /// <summary>
+    /// Integer array facade. Its items are tagged eINTEGER1; the set-at-index pair is declared
+    /// further down, which overload resolution in C# does not depend on.
+    /// </summary>
+    internal static unsafe int TemplateAdd(fu* array, int* pItem) {
+        int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateInsertAt(fu* array, int pIndex, int* pItem) {
+        int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
+        return result;
+    }
+    internal static unsafe void TemplateSetLast(fu* array, int* pItem) {
+        ArraySetLast((KFbxLayerElementArray*)array, pItem);
+    }
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool TemplateRemoveIt(fu* array, int* pItem) {
+        bool result = ant((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFind(fu* array, int* pItem) {
+        int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindAfter(fu* array, int pAfterIndex, int* pItem) {
+        int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindBefore(fu* array, int pBeforeIndex, int* pItem) {
+        int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
+        return result;
+    }
+    internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, int* pItem) {
+        int result = csu(array, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, int* pItem) {
+        int result = cst(array, pIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, int* pItem) {
+        csr(array, (void*)pItem, ItemType(pItem));
+    }
+    internal static unsafe int ArrayFind(KFbxLayerElementArray* array, int* pItem) {
+        int result = csl(array, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, int* pItem) {
+        int result = csk(array, pAfterIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, int* pItem) {
+        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe EFbxType ItemType(int* pItem) {
+        EFbxType result = EFbxType.eINTEGER1;
+        return result;
+    }
+    internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, int* pItem) {
+        css(array, pIndex, (void*)pItem, ItemType(pItem));
+    }
+    internal static unsafe void TemplateSetAt(fu* array, int pIndex, int* pItem) {
+        ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
+    }
+    internal static unsafe void TemplateDestroy(fu* array) {
+        csh((KFbxLayerElementArray*)array);
+    }
+
+    /// <summary>
+    /// Same flags contract as the other Delete helpers: bvz always runs on the vector, and only bit
+    /// 0 frees it.
+    /// </summary>
+    internal static unsafe void* DeleteVector2(KFbxVector2* instance, uint flags) {
+        bvz(instance);
+        if ((flags & 1u) != 0u) {
+            delete((void*)instance);
+        }
+        void* result = (void*)instance;
+        return result;
+    }
+
+    /// <summary>
+    /// Material array facade. Items are passed as KFbxSurfaceMaterial**, the address of a pointer
+    /// variable, and tagged eREFERENCE. The thing added, set or searched for is that pointer, not a
+    /// material object.
+    /// </summary>
+    internal static unsafe int TemplateAdd(gi* array, KFbxSurfaceMaterial** pItem) {
+        int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateInsertAt(gi* array, int pIndex, KFbxSurfaceMaterial** pItem) {
+        int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
+        return result;
+    }
+    internal static unsafe void TemplateSetAt(gi* array, int pIndex, KFbxSurfaceMaterial** pItem) {
+        ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
+    }
+    internal static unsafe void TemplateSetLast(gi* array, KFbxSurfaceMaterial** pItem) {
+        ArraySetLast((KFbxLayerElementArray*)array, pItem);
+    }
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool TemplateRemoveIt(gi* array, KFbxSurfaceMaterial** pItem) {
+        bool result = apc((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFind(gi* array, KFbxSurfaceMaterial** pItem) {
+        int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindAfter(gi* array, int pAfterIndex, KFbxSurfaceMaterial** pItem) {
+        int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindBefore(gi* array, int pBeforeIndex, KFbxSurfaceMaterial** pItem) {
+        int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
+        return result;
+    }
+    internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxSurfaceMaterial** pItem) {
+        int result = csu(array, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxSurfaceMaterial** pItem) {
+        int result = cst(array, pIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxSurfaceMaterial** pItem) {
+        css(array, pIndex, (void*)pItem, ItemType(pItem));
+    }
+    internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxSurfaceMaterial** pItem) {
+        csr(array, (void*)pItem, ItemType(pItem));
+    }
+    internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxSurfaceMaterial** pItem) {
+        int result = csl(array, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxSurfaceMaterial** pItem) {
+        int result = csk(array, pAfterIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxSurfaceMaterial** pItem) {
+        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    /// <summary>
+    /// Materials and textures both map to eREFERENCE, so the tag alone does not tell them apart.
+    /// Only the wrapper type and the pointer type separate them.
+    /// </summary>
+    internal static unsafe EFbxType ItemType(KFbxSurfaceMaterial** pItem) {
+        EFbxType result = EFbxType.eREFERENCE;
+        return result;
+    }
+    internal static unsafe void TemplateDestroy(gi* array) {
+        csh((KFbxLayerElementArray*)array);
+    }
+
+    /// <summary>
+    /// Texture array facade. As with materials, each item is the address of a KFbxTexture pointer
+    /// and carries the eREFERENCE tag.
+    /// </summary>
+    internal static unsafe int TemplateAdd(gk* array, KFbxTexture** pItem) {
+        int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateInsertAt(gk* array, int pIndex, KFbxTexture** pItem) {
+        int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
+        return result;
+    }
+    internal static unsafe void TemplateSetAt(gk* array, int pIndex, KFbxTexture** pItem) {
+        ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
+    }
+    internal static unsafe void TemplateSetLast(gk* array, KFbxTexture** pItem) {
+        ArraySetLast((KFbxLayerElementArray*)array, pItem);
+    }
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool TemplateRemoveIt(gk* array, KFbxTexture** pItem) {
+        bool result = aqg((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFind(gk* array, KFbxTexture** pItem) {
+        int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindAfter(gk* array, int pAfterIndex, KFbxTexture** pItem) {
+        int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindBefore(gk* array, int pBeforeIndex, KFbxTexture** pItem) {
+        int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
+        return result;
+    }
+    internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxTexture** pItem) {
+        int result = csu(array, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxTexture** pItem) {
+        int result = cst(array, pIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxTexture** pItem) {
+        css(array, pIndex, (void*)pItem, ItemType(pItem));
+    }
+    internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxTexture** pItem) {
+        csr(array, (void*)pItem, ItemType(pItem));
+    }
+    internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxTexture** pItem) {
+        int result = csl(array, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxTexture** pItem) {
+        int result = csk(array, pAfterIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxTexture** pItem) {
+        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
+        return result;
+    }
+    internal static unsafe EFbxType ItemType(KFbxTexture** pItem) {
+        EFbxType result = EFbxType.eREFERENCE;
+        return result;
+    }
+    internal static unsafe void TemplateDestroy(gk* array) {
+        csh((KFbxLayerElementArray*)array);
+    }
+
+    /// <summary>
+    /// 2D vector array facade. The Array* forwarders it calls choose the eDOUBLE2 tag through an
+    /// fr* cast.
+    /// </summary>
+    internal static unsafe int TemplateAdd(gm* array, KFbxVector2* pItem) {
+        int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateInsertAt(gm* array, int pIndex, KFbxVector2* pItem) {
+        int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
+        return result;
+    }
+    internal static unsafe void TemplateSetAt(gm* array, int pIndex, KFbxVector2* pItem) {
+        ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
+    }
+    internal static unsafe void TemplateSetLast(gm* array, KFbxVector2* pItem) {
+        ArraySetLast((KFbxLayerElementArray*)array, pItem);
+    }
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool TemplateRemoveIt(gm* array, KFbxVector2* pItem) {
+        bool result = arn((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFind(gm* array, KFbxVector2* pItem) {
+        int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindAfter(gm* array, int pAfterIndex, KFbxVector2* pItem) {
+        int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindBefore(gm* array, int pBeforeIndex, KFbxVector2* pItem) {
+        int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
+        return result;
+    }
+    internal static unsafe void TemplateDestroy(gn* array) {
+        csh((KFbxLayerElementArray*)array);
+    }
+    /// <summary>
+    /// The cast to fr* only picks the ItemType overload that returns eDOUBLE2; pItem itself still
+    /// goes to csu uncast as void*. Dropping or changing the cast changes which tag is sent with
+    /// the item.
+    /// </summary>
+    internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxVector2* pItem) {
+        int result = csu(array, (void*)pItem, ItemType((fr*)pItem));
+        return result;
+    }
+    internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxVector2* pItem) {
+        int result = cst(array, pIndex, (void*)pItem, ItemType((fr*)pItem));
+        return result;
+    }
+    internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxVector2* pItem) {
+        css(array, pIndex, (void*)pItem, ItemType((fr*)pItem));
+    }
+    internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxVector2* pItem) {
+        csr(array, (void*)pItem, ItemType((fr*)pItem));
+    }
+    internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxVector2* pItem) {
+        int result = csl(array, (void*)pItem, ItemType((fr*)pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxVector2* pItem) {
+        int result = csk(array, pAfterIndex, (void*)pItem, ItemType((fr*)pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxVector2* pItem) {
+        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType((fr*)pItem));
+        return result;
+    }
+    /// <summary>
+    /// Reached only through the fr* casts in the KFbxVector2 forwarders; the argument is not read.
+    /// </summary>
+    internal static unsafe EFbxType ItemType(fr* pItem) {
+        EFbxType result = EFbxType.eDOUBLE2;
+        return result;
+    }
+
+    /// <summary>
+    /// 4D vector array facade. Its items are tagged eDOUBLE4 through the fs* casts in the
+    /// forwarders below.
+    /// </summary>
+    internal static unsafe int TemplateAdd(ft* array, KFbxVector4* pItem) {
+        int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateInsertAt(ft* array, int pIndex, KFbxVector4* pItem) {
+        int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
+        return result;
+    }
+    internal static unsafe void TemplateSetAt(ft* array, int pIndex, KFbxVector4* pItem) {
+        ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
+    }
+    internal static unsafe void TemplateSetLast(ft* array, KFbxVector4* pItem) {
+        ArraySetLast((KFbxLayerElementArray*)array, pItem);
+    }
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool TemplateRemoveIt(ft* array, KFbxVector4* pItem) {
+        bool result = asq((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFind(ft* array, KFbxVector4* pItem) {
+        int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindAfter(ft* array, int pAfterIndex, KFbxVector4* pItem) {
+        int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
+        return result;
+    }
+    internal static unsafe int TemplateFindBefore(ft* array, int pBeforeIndex, KFbxVector4* pItem) {
+        int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
+        return result;
+    }
+    internal static unsafe void TemplateDestroy(go* array) {
+        csh((KFbxLayerElementArray*)array);
+    }
+    /// <summary>
+    /// The fs* cast picks the ItemType overload that returns eDOUBLE4; the item still passes
+    /// through unchanged as void*.
+    /// </summary>
+    internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxVector4* pItem) {
+        int result = csu(array, (void*)pItem, ItemType((fs*)pItem));
+        return result;
+    }
+    internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxVector4* pItem) {
+        int result = cst(array, pIndex, (void*)pItem, ItemType((fs*)pItem));
+        return result;
+    }
+    internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxVector4* pItem) {
+        css(array, pIndex, (void*)pItem, ItemType((fs*)pItem));
+    }
+    internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxVector4* pItem) {
+        csr(array, (void*)pItem, ItemType((fs*)pItem));
+    }
+    internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxVector4* pItem) {
+        int result = csl(array, (void*)pItem, ItemType((fs*)pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxVector4* pItem) {
+        int result = csk(array, pAfterIndex, (void*)pItem, ItemType((fs*)pItem));
+        return result;
+    }
+    internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxVector4* pItem) {
+        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType((fs*)pItem));
+        return result;
+    }
+    internal static unsafe EFbxType ItemType(fs* pItem) {
+        EFbxType result = EFbxType.eDOUBLE4;
+        return result;
+    }
+
+    /// <summary>
+    /// The typed setters always pass true for pCheckValueEquality, so callers of these wrappers
+    /// cannot turn that option off.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool TypedPropertySet(gp* property, KFbxLight.ELightType* pValue) {
+        bool result = PropertySet((KFbxProperty*)property, pValue, true);
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool TypedPropertySet(gq* property, KFbxLight.EDecayType* pValue) {
+        bool result = PropertySet((KFbxProperty*)property, pValue, true);
+        return result;
+    }
+    /// <summary>
+    /// biq sees the value only as void*, so agz(pValue), chosen by the static pointer type, is what
+    /// identifies the value's type. pValue must really point at an ELightType for that pairing to
+    /// hold.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool PropertySet(KFbxProperty* pProperty, KFbxLight.ELightType* pValue, [System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality) {
+        bool result = biq(pProperty, (void*)pValue, agz(pValue), pCheckValueEquality);
+        return result;
+    }
+    /// <summary>
+    /// Read counterpart of the ELightType setter. It hands bir the same void* and agz pairing, and
+    /// its bool result is marshalled as a single byte.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool PropertyGet(KFbxProperty* pProperty, KFbxLight.ELightType* pValue) {
+        bool result = bir(pProperty, (void*)pValue, agz(pValue));
+        return result;
+    }
+    /// <summary>
+    /// Same shape as the ELightType setter; only the agz overload differs, selected here by
+    /// EDecayType*.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool PropertySet(KFbxProperty* pProperty, KFbxLight.EDecayType* pValue, [System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality) {
+        bool result = biq(pProperty, (void*)pValue, agz(pValue), pCheckValueEquality);
+        return result;
+    }
+}
