@@ -164,7 +164,7 @@ namespace Skill.FbxSDK
             compare = obj as FbxAxisSystem;
             if (compare != null)
             {
-                return AxisSystem.EqualsBoolean(this._Ref(), compare._Ref());
+                return Module1.EqualsBoolean(this._Ref(), compare._Ref());
             }
             return false;
         }
@@ -173,17 +173,17 @@ namespace Skill.FbxSDK
 
         public unsafe void CopyFrom(FbxAxisSystem axisSystem)
         {
-            AxisSystem.CopyFrom(this._Ref(), axisSystem._Ref());
+            Module1.CopyFrom(this._Ref(), axisSystem._Ref());
         }
 
         public unsafe void ConvertScene(FbxScene scene, FbxNode fbxRoot)
         {
-            AxisSystem.ConvertScene(this._Ref(), scene._Ref(), fbxRoot._Ref());
+            Module1.ConvertScene(this._Ref(), scene._Ref(), fbxRoot._Ref());
         }
 
         public unsafe void ConvertScene(FbxScene scene)
         {
-            AxisSystem.ConvertScene(this._Ref(), scene._Ref());
+            Module1.ConvertScene(this._Ref(), scene._Ref());
         }
 
         
@@ -194,14 +194,14 @@ namespace Skill.FbxSDK
             {
                 // The native value is cast directly, so the enum numbering must match the native
                 // one. An unknown value passes through as an undefined enum member.
-                CoordinateSystem result = (CoordinateSystem)AxisSystem.GetCoordinate_System(this._Ref());
+                CoordinateSystem result = (CoordinateSystem)Module1.GetCoordinate_System(this._Ref());
                 return result;
             }
         }
 
         public unsafe void ConvertChildren(FbxNode root, FbxAxisSystem srcSystem)
         {
-            AxisSystem.ConvertChildren(this._Ref(), root._Ref(), srcSystem._Ref());
+            Module1.ConvertChildren(this._Ref(), root._Ref(), srcSystem._Ref());
         }
         
 

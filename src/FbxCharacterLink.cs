@@ -71,7 +71,7 @@ namespace Skill.FbxSDK
             if (this._Free && (this._FbxCharacterLink != null))
             {
                 KFbxCharacterLink* linkPtr1 = this._FbxCharacterLink;
-                void* voidPtr1 = (linkPtr1 != null) ? NativeMethods.DeleteCharacterLink(linkPtr1, 1u) : null;
+                void* voidPtr1 = (linkPtr1 != null) ? Module1.DeletingDestructor(linkPtr1, 1u) : null;
             }
             // Clearing the pointer and ownership flag makes a second call delete nothing.
             this._Free = false;
@@ -139,7 +139,7 @@ namespace Skill.FbxSDK
 
         public unsafe void Reset()
         {
-            NativeMethods.ResetCharacterLink(this._Ref());
+            Module1.ResetCharacterLink(this._Ref());
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace Skill.FbxSDK
             {
                 // Copies the value into the embedded string rather than replacing it. A null value
                 // throws before anything is written.
-                NativeMethods.AssignString((KString*) (((sbyte*) this._Ref()) + 4), value._Ref());
+                Module1.AssignString((KString*) (((sbyte*) this._Ref()) + 4), value._Ref());
             }
         }
 
@@ -228,7 +228,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 0x10), value._Ref());
+                Module1.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 0x10), value._Ref());
             }
         }
 
@@ -249,7 +249,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 0x30), value._Ref());
+                Module1.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 0x30), value._Ref());
             }
         }
 
@@ -270,7 +270,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 80), value._Ref());
+                Module1.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 80), value._Ref());
             }
         }
 
@@ -291,7 +291,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 0x70), value._Ref());
+                Module1.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 0x70), value._Ref());
             }
         }
 
@@ -333,7 +333,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignLimits((KFbxLimits*) (((sbyte*) this._Ref()) + 0x94), value._Ref());
+                Module1.AssignLimits((KFbxLimits*) (((sbyte*) this._Ref()) + 0x94), value._Ref());
             }
         }
 
@@ -357,7 +357,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 0xa8), value._Ref());
+                Module1.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 0xa8), value._Ref());
             }
         }
 
@@ -378,7 +378,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 200), value._Ref());
+                Module1.AssignVector4((KFbxVector4*) (((sbyte*) this._Ref()) + 200), value._Ref());
             }
         }
 
@@ -435,7 +435,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 0xf8), value._Ref());
+                Module1.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 0xf8), value._Ref());
             }
         }
 
@@ -456,7 +456,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 0x100), value._Ref());
+                Module1.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 0x100), value._Ref());
             }
         }
 
@@ -477,7 +477,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 0x108), value._Ref());
+                Module1.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 0x108), value._Ref());
             }
         }
 
@@ -498,7 +498,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 0x110), value._Ref());
+                Module1.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 0x110), value._Ref());
             }
         }
 
@@ -520,7 +520,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 280), value._Ref());
+                Module1.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 280), value._Ref());
             }
         }
 
@@ -541,7 +541,7 @@ namespace Skill.FbxSDK
             }
             set
             {
-                NativeMethods.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 0x120), value._Ref());
+                Module1.AssignProperty((KFbxProperty*) (((sbyte*) this._Ref()) + 0x120), value._Ref());
             }
         }
 

@@ -58,7 +58,7 @@ KFbxConstraintRotation* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=AnonClsModule.bsr(container._Ref(),local_name); 
+	__ret__=Module1.bsr(container._Ref(),local_name); 
 	// A null native result gives a null wrapper rather than an exception.
 	if (null!=__ret__) _ret_ = new FbxConstraintRotation(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
@@ -73,7 +73,7 @@ KFbxConstraintRotation* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=AnonClsModule.bsr(manager._Ref(),local_name); 
+	__ret__=Module1.bsr(manager._Ref(),local_name); 
 	if (null!=__ret__) _ret_ = new FbxConstraintRotation(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 // If native creation fails, _ret_ is null here and setting sdkManager throws
@@ -89,7 +89,7 @@ KFbxConstraintRotation* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=AnonClsModule.bsq(manager._Ref(),local_name,from._Ref()); 
+	__ret__=Module1.bsq(manager._Ref(),local_name,from._Ref()); 
 	if (null!=__ret__) _ret_ = new FbxConstraintRotation(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);return( _ret_);
@@ -102,9 +102,9 @@ FbxConstraintRotation _ret_ = null;
 KFbxConstraintRotation* __ret__;
 // A null container is passed through as a null native pointer instead of dereferencing it.
 if (container!=null)
-			__ret__=AnonClsModule.bsp(_Ref(),container._Ref(),(KFbxObjectP.ECloneType)cloneType);
+			__ret__=Module1.bsp(_Ref(),container._Ref(),(KFbxObjectP.ECloneType)cloneType);
 		else
-			__ret__=AnonClsModule.bsp(_Ref(),null,(KFbxObjectP.ECloneType)cloneType);
+			__ret__=Module1.bsp(_Ref(),null,(KFbxObjectP.ECloneType)cloneType);
 { 
 	if (null!=__ret__) _ret_ = new FbxConstraintRotation(__ret__); else _ret_ = null; 
 }return( _ret_);
@@ -116,12 +116,12 @@ Boolean Lock
 				// setter.
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = AnonClsModule.bso(_Ref());
+				Boolean _ret_ = Module1.bso(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-AnonClsModule.bsn(_Ref(),value);
+Module1.bsn(_Ref(),value);
 				}
 			}
 
@@ -130,12 +130,12 @@ Boolean Active
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = AnonClsModule.bsm(_Ref());
+				Boolean _ret_ = Module1.bsm(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-AnonClsModule.bsl(_Ref(),value);
+Module1.bsl(_Ref(),value);
 				}
 			}
 
@@ -144,12 +144,12 @@ Boolean AffectX
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = AnonClsModule.bsk(_Ref());
+				Boolean _ret_ = Module1.bsk(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-AnonClsModule.bsj(_Ref(),value);
+Module1.bsj(_Ref(),value);
 				}
 			}
 
@@ -158,12 +158,12 @@ Boolean AffectY
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = AnonClsModule.bsi(_Ref());
+				Boolean _ret_ = Module1.bsi(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-AnonClsModule.bsh(_Ref(),value);
+Module1.bsh(_Ref(),value);
 				}
 			}
 
@@ -172,34 +172,34 @@ Boolean AffectZ
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = AnonClsModule.bsg(_Ref());
+				Boolean _ret_ = Module1.bsg(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-AnonClsModule.bsf(_Ref(),value);
+Module1.bsf(_Ref(),value);
 				}
 			}
 
 		public unsafe  void SetWeight(double weight)
 		 {
-AnonClsModule.bse(_Ref(),weight); 
+Module1.bse(_Ref(),weight); 
 		} 
 		public unsafe double GetSourceWeight(FbxObject obj)
 		{
 // obj must not be null; its native pointer is read before the call.
-double _ret_ = AnonClsModule.bsc(_Ref(),obj._Ref());
+double _ret_ = Module1.bsc(_Ref(),obj._Ref());
 return _ret_;
 		} 
 		public unsafe  void AddConstraintSource(FbxObject obj,double weight)
 		 {
-AnonClsModule.bsb(_Ref(),obj._Ref(),weight); 
+Module1.bsb(_Ref(),obj._Ref(),weight); 
 		} 
 		public unsafe
 int ConstraintSourceCount
 			{ 
 get{
-				int _ret_ = AnonClsModule.bsa(_Ref());
+				int _ret_ = Module1.bsa(_Ref());
 return _ret_;
 				}
 			}
@@ -208,7 +208,7 @@ return _ret_;
 		{
 FbxObject _ret_;
 // The index is passed straight to native code with no range check against ConstraintSourceCount.
-KFbxObject* val_ = AnonClsModule.brz(_Ref(),index);_ret_ = FbxCreator.CreateFbxObject(val_);
+KFbxObject* val_ = Module1.brz(_Ref(),index);_ret_ = FbxCreator.CreateFbxObject(val_);
 return _ret_;
 		} 
 		public unsafe
@@ -217,7 +217,7 @@ FbxObject ConstrainedObject
 	get{
 			// The native getter returns the object pointer; a wrapper stores it 4 bytes further
 			// on, which is why the +4 is applied before re-pointing a cached wrapper.
-			KFbxObject* __ret__ = AnonClsModule.bry(_Ref()); 
+			KFbxObject* __ret__ = Module1.bry(_Ref()); 
 			FbxObject _ret_; 
 			if (null!=__ret__) 
 			{ 
@@ -240,10 +240,10 @@ FbxObject ConstrainedObject
 		// The cache is updated together with the native link so a later get returns this same
 		// instance.
 		set {if (value!=null) {
-			AnonClsModule.brx(_Ref(),value._Ref());
+			Module1.brx(_Ref(),value._Ref());
 			_ConstrainedObject = value;
 			} else
-			{			AnonClsModule.brx(_Ref(),null);
+			{			Module1.brx(_Ref(),null);
 			_ConstrainedObject = null;
 			}
 		}

@@ -55,7 +55,7 @@ KFbxConstraintSingleChainIK* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=AnonClsModule.bup(container._Ref(),local_name); 
+	__ret__=Module1.bup(container._Ref(),local_name); 
 	if (null!=__ret__) _ret_ = new FbxConstraintSingleChainIK(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);return( _ret_);
@@ -69,7 +69,7 @@ KFbxConstraintSingleChainIK* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=AnonClsModule.bup(manager._Ref(),local_name); 
+	__ret__=Module1.bup(manager._Ref(),local_name); 
 	if (null!=__ret__) _ret_ = new FbxConstraintSingleChainIK(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 // A null result from native creation makes this assignment throw.
@@ -84,7 +84,7 @@ KFbxConstraintSingleChainIK* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=AnonClsModule.buo(manager._Ref(),local_name,from._Ref()); 
+	__ret__=Module1.buo(manager._Ref(),local_name,from._Ref()); 
 	if (null!=__ret__) _ret_ = new FbxConstraintSingleChainIK(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);return( _ret_);
@@ -96,9 +96,9 @@ System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);retur
 FbxConstraintSingleChainIK _ret_ = null; 
 KFbxConstraintSingleChainIK* __ret__;
 if (container!=null)
-			__ret__=AnonClsModule.bun(_Ref(),container._Ref(),(KFbxObjectP.ECloneType)cloneType);
+			__ret__=Module1.bun(_Ref(),container._Ref(),(KFbxObjectP.ECloneType)cloneType);
 		else
-			__ret__=AnonClsModule.bun(_Ref(),null,(KFbxObjectP.ECloneType)cloneType);
+			__ret__=Module1.bun(_Ref(),null,(KFbxObjectP.ECloneType)cloneType);
 { 
 	if (null!=__ret__) _ret_ = new FbxConstraintSingleChainIK(__ret__); else _ret_ = null; 
 }return( _ret_);
@@ -108,12 +108,12 @@ Boolean Lock
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = AnonClsModule.bum(_Ref());
+				Boolean _ret_ = Module1.bum(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-AnonClsModule.bul(_Ref(),value);
+Module1.bul(_Ref(),value);
 				}
 			}
 
@@ -122,12 +122,12 @@ Boolean Active
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = AnonClsModule.buk(_Ref());
+				Boolean _ret_ = Module1.buk(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-AnonClsModule.buj(_Ref(),value);
+Module1.buj(_Ref(),value);
 				}
 			}
 
@@ -137,11 +137,11 @@ PoleVectorType PoleVector_Type
 get{
 				// Enum values are cast numerically, so the managed enums must keep the same
 				// numbering as the native ones.
-				PoleVectorType _ret_ = (PoleVectorType)AnonClsModule.bui(_Ref());
+				PoleVectorType _ret_ = (PoleVectorType)Module1.bui(_Ref());
 return _ret_;
 				}
 set{
-AnonClsModule.buh(_Ref(),(KFbxConstraintSingleChainIKP.EPoleVectorType)value);
+Module1.buh(_Ref(),(KFbxConstraintSingleChainIKP.EPoleVectorType)value);
 				}
 			}
 
@@ -149,11 +149,11 @@ AnonClsModule.buh(_Ref(),(KFbxConstraintSingleChainIKP.EPoleVectorType)value);
 SolverType Solver_Type
 			{ 
 get{
-				SolverType _ret_ = (SolverType)AnonClsModule.bug(_Ref());
+				SolverType _ret_ = (SolverType)Module1.bug(_Ref());
 return _ret_;
 				}
 set{
-AnonClsModule.buf(_Ref(),(KFbxConstraintSingleChainIKP.ESolverType)value);
+Module1.buf(_Ref(),(KFbxConstraintSingleChainIKP.ESolverType)value);
 				}
 			}
 
@@ -161,11 +161,11 @@ AnonClsModule.buf(_Ref(),(KFbxConstraintSingleChainIKP.ESolverType)value);
 EvalTS Eval_TS
 			{ 
 get{
-				EvalTS _ret_ = (EvalTS)AnonClsModule.bue(_Ref());
+				EvalTS _ret_ = (EvalTS)Module1.bue(_Ref());
 return _ret_;
 				}
 set{
-AnonClsModule.bud(_Ref(),(KFbxConstraintSingleChainIKP.EEvalTS)value);
+Module1.bud(_Ref(),(KFbxConstraintSingleChainIKP.EEvalTS)value);
 				}
 			}
 
@@ -173,29 +173,29 @@ AnonClsModule.bud(_Ref(),(KFbxConstraintSingleChainIKP.EEvalTS)value);
 double Weight
 			{ 
 get{
-				double _ret_ = AnonClsModule.buc(_Ref());
+				double _ret_ = Module1.buc(_Ref());
 return _ret_;
 				}
 set{
-AnonClsModule.bub(_Ref(),value);
+Module1.bub(_Ref(),value);
 				}
 			}
 
 		public unsafe double GetPoleVectorObjectWeight(FbxObject obj)
 		{
 // obj must be non-null because its native pointer is taken first.
-double _ret_ = AnonClsModule.bua(_Ref(),obj._Ref());
+double _ret_ = Module1.bua(_Ref(),obj._Ref());
 return _ret_;
 		} 
 		public unsafe  void AddPoleVectorObject(FbxObject obj,double weight)
 		 {
-AnonClsModule.btz(_Ref(),obj._Ref(),weight); 
+Module1.btz(_Ref(),obj._Ref(),weight); 
 		} 
 		public unsafe
 int ConstraintPoleVectorCount
 			{ 
 get{
-				int _ret_ = AnonClsModule.bty(_Ref());
+				int _ret_ = Module1.bty(_Ref());
 return _ret_;
 				}
 			}
@@ -204,18 +204,18 @@ return _ret_;
 		{
 FbxObject _ret_;
 // The index is not checked against ConstraintPoleVectorCount before reaching native code.
-KFbxObject* val_ = AnonClsModule.btx(_Ref(),index);_ret_ = FbxCreator.CreateFbxObject(val_);
+KFbxObject* val_ = Module1.btx(_Ref(),index);_ret_ = FbxCreator.CreateFbxObject(val_);
 return _ret_;
 		} 
 		public unsafe
 double Twist
 			{ 
 get{
-				double _ret_ = AnonClsModule.btu(_Ref());
+				double _ret_ = Module1.btu(_Ref());
 return _ret_;
 				}
 set{
-AnonClsModule.btt(_Ref(),value);
+Module1.btt(_Ref(),value);
 				}
 			}
 
@@ -223,7 +223,7 @@ AnonClsModule.btt(_Ref(),value);
 FbxObject FirstJointObject
 	{ 
 	get{
-			KFbxObject* __ret__ = AnonClsModule.bts(_Ref()); 
+			KFbxObject* __ret__ = Module1.bts(_Ref()); 
 			FbxObject _ret_; 
 			if (null!=__ret__) 
 			{ 
@@ -245,10 +245,10 @@ FbxObject FirstJointObject
 			} 
 		// Keeps the cached wrapper in step with the native link, including clearing both on null.
 		set {if (value!=null) {
-			AnonClsModule.btr(_Ref(),value._Ref());
+			Module1.btr(_Ref(),value._Ref());
 			_FirstJointObject = value;
 			} else
-			{			AnonClsModule.btr(_Ref(),null);
+			{			Module1.btr(_Ref(),null);
 			_FirstJointObject = null;
 			}
 		}
@@ -258,7 +258,7 @@ FbxObject FirstJointObject
 FbxObject EndJointObject
 	{ 
 	get{
-			KFbxObject* __ret__ = AnonClsModule.btq(_Ref()); 
+			KFbxObject* __ret__ = Module1.btq(_Ref()); 
 			FbxObject _ret_; 
 			if (null!=__ret__) 
 			{ 
@@ -279,10 +279,10 @@ FbxObject EndJointObject
 			}return( _ret_); 
 			} 
 		set {if (value!=null) {
-			AnonClsModule.btp(_Ref(),value._Ref());
+			Module1.btp(_Ref(),value._Ref());
 			_EndJointObject = value;
 			} else
-			{			AnonClsModule.btp(_Ref(),null);
+			{			Module1.btp(_Ref(),null);
 			_EndJointObject = null;
 			}
 		}
@@ -292,7 +292,7 @@ FbxObject EndJointObject
 FbxObject EffectorObject
 	{ 
 	get{
-			KFbxObject* __ret__ = AnonClsModule.bto(_Ref()); 
+			KFbxObject* __ret__ = Module1.bto(_Ref()); 
 			FbxObject _ret_; 
 			if (null!=__ret__) 
 			{ 
@@ -313,10 +313,10 @@ FbxObject EffectorObject
 			}return( _ret_); 
 			} 
 		set {if (value!=null) {
-			AnonClsModule.btn(_Ref(),value._Ref());
+			Module1.btn(_Ref(),value._Ref());
 			_EffectorObject = value;
 			} else
-			{			AnonClsModule.btn(_Ref(),null);
+			{			Module1.btn(_Ref(),null);
 			_EffectorObject = null;
 			}
 		}

@@ -89,7 +89,7 @@ namespace Skill.FbxSDK
 
         public unsafe void Reset()
         {
-            NativeMethods.ControlSet_Reset(_Ref());
+            Module1.ControlSet_Reset(_Ref());
         }
 
         /// <summary>
@@ -98,26 +98,26 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe ControlSetType Type
         {
-            get { return (ControlSetType)NativeMethods.ControlSet_GetType(_Ref()); }
-            set { NativeMethods.ControlSet_SetType(_Ref(), (KFbxControlSet.EType)value); }
+            get { return (ControlSetType)Module1.ControlSet_GetType(_Ref()); }
+            set { Module1.ControlSet_SetType(_Ref(), (KFbxControlSet.EType)value); }
         }
 
         public unsafe bool UseAxis
         {
-            get { return NativeMethods.ControlSet_GetUseAxis(_Ref()); }
-            set { NativeMethods.ControlSet_SetUseAxis(_Ref(), value); }
+            get { return Module1.ControlSet_GetUseAxis(_Ref()); }
+            set { Module1.ControlSet_SetUseAxis(_Ref(), value); }
         }
 
         public unsafe bool LockTransform
         {
-            get { return NativeMethods.ControlSet_GetLockTransform(_Ref()); }
-            set { NativeMethods.ControlSet_SetLockTransform(_Ref(), value); }
+            get { return Module1.ControlSet_GetLockTransform(_Ref()); }
+            set { Module1.ControlSet_SetLockTransform(_Ref(), value); }
         }
 
         public unsafe bool Lock3DPick
         {
-            get { return NativeMethods.ControlSet_GetLock3DPick(_Ref()); }
-            set { NativeMethods.ControlSet_SetLock3DPick(_Ref(), value); }
+            get { return Module1.ControlSet_GetLock3DPick(_Ref()); }
+            set { Module1.ControlSet_SetLock3DPick(_Ref(), value); }
         }
 
         /// <summary>
@@ -126,34 +126,34 @@ namespace Skill.FbxSDK
         /// </summary>
         public static unsafe FbxControlSet GetControlSet(FbxCharacter ch)
         {
-            return new FbxControlSet(NativeMethods.ControlSet_GetControlSet(ch._Ref()));
+            return new FbxControlSet(Module1.ControlSet_GetControlSet(ch._Ref()));
         }
 
         public unsafe bool SetControlSetLink(FbxCharacterNodeId characterNodeId, FbxControlSetLink controlSetLink)
         {
-            return NativeMethods.ControlSet_SetControlSetLink(_Ref(), (ECharacterNodeId)characterNodeId, controlSetLink._Ref());
+            return Module1.ControlSet_SetControlSetLink(_Ref(), (ECharacterNodeId)characterNodeId, controlSetLink._Ref());
         }
 
         public unsafe bool GetControlSetLink(FbxCharacterNodeId characterNodeId, FbxControlSetLink controlSetLink)
         {
-            return NativeMethods.ControlSet_GetControlSetLink(_Ref(), (ECharacterNodeId)characterNodeId, controlSetLink._Ref());
+            return Module1.ControlSet_GetControlSetLink(_Ref(), (ECharacterNodeId)characterNodeId, controlSetLink._Ref());
         }
 
         public unsafe bool SetEffector(FbxEffectorNodeId effectorNodeId, FbxEffector effector)
         {
             // Dereferences the effector's native pointer, so effector must wrap a non-null native
             // object.
-            return NativeMethods.ControlSet_SetEffector(_Ref(), (EEffectorNodeId)effectorNodeId, *effector._Ref());
+            return Module1.ControlSet_SetEffector(_Ref(), (EEffectorNodeId)effectorNodeId, *effector._Ref());
         }
 
         public unsafe bool GetEffector(FbxEffectorNodeId effectorNodeId, FbxEffector effector)
         {
-            return NativeMethods.ControlSet_GetEffector(_Ref(), (EEffectorNodeId)effectorNodeId, effector._Ref());
+            return Module1.ControlSet_GetEffector(_Ref(), (EEffectorNodeId)effectorNodeId, effector._Ref());
         }
 
         public unsafe bool SetEffectorAux(FbxEffectorNodeId effectorNodeId, FbxNode node, FbxEffectorSetId effectorSetId)
         {
-            return NativeMethods.ControlSet_SetEffectorAux(_Ref(), (EEffectorNodeId)effectorNodeId, node._Ref(), (EEffectorSetId)effectorSetId);
+            return Module1.ControlSet_SetEffectorAux(_Ref(), (EEffectorNodeId)effectorNodeId, node._Ref(), (EEffectorSetId)effectorSetId);
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public static unsafe string GetEffectorNodeName(FbxEffectorNodeId effectorNodeId)
         {
-            return new string(NativeMethods.ControlSet_GetEffectorNodeName((EEffectorNodeId)effectorNodeId));
+            return new string(Module1.ControlSet_GetEffectorNodeName((EEffectorNodeId)effectorNodeId));
         }
 
         public static unsafe FbxEffectorNodeId GetEffectorNodeId(string effectorNodeName)
@@ -170,19 +170,19 @@ namespace Skill.FbxSDK
             // The name is copied to unmanaged ANSI memory for the native call and freed right
             // after. A null name passes a null pointer.
             IntPtr name = Marshal.StringToHGlobalAnsi(effectorNodeName);
-            FbxEffectorNodeId id = (FbxEffectorNodeId)NativeMethods.ControlSet_GetEffectorNodeId((sbyte*)name.ToPointer());
+            FbxEffectorNodeId id = (FbxEffectorNodeId)Module1.ControlSet_GetEffectorNodeId((sbyte*)name.ToPointer());
             Marshal.FreeHGlobal(name);
             return id;
         }
 
         public unsafe void FromPlug(FbxControlSetPlug plug)
         {
-            NativeMethods.ControlSet_FromPlug(_Ref(), plug._Ref());
+            Module1.ControlSet_FromPlug(_Ref(), plug._Ref());
         }
 
         public unsafe void ToPlug(FbxControlSetPlug plug)
         {
-            NativeMethods.ControlSet_ToPlug(_Ref(), plug._Ref());
+            Module1.ControlSet_ToPlug(_Ref(), plug._Ref());
         }
 
         protected virtual void Dispose(bool disposing)

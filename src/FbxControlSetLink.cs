@@ -75,7 +75,7 @@ namespace Skill.FbxSDK
             // Only an owning wrapper destroys the native object. Clearing the flag and pointer
             // afterwards makes a second Dispose do nothing.
             if ( _Free && _FbxControlSetLink  != null ){
-                FbxSDKWrapper.FbxControlSetLink_Destroy( _FbxControlSetLink, 1u ); // release
+                Module1.DeletingDestructor( _FbxControlSetLink, 1u ); // release
             }
             _Free = false;
             _FbxControlSetLink = null;
@@ -125,14 +125,14 @@ namespace Skill.FbxSDK
         /// Copies the content of another FbxControlSetLink into this one.
         /// </summary>
         public unsafe void CopyFrom( FbxControlSetLink controlSetLink ) {
-            FbxSDKWrapper.FbxControlSetLink_CopyFrom( _Ref(), controlSetLink._Ref() );
+            Module1.FbxControlSetLink_CopyFrom( _Ref(), controlSetLink._Ref() );
         }
 
         /// <summary>
         /// Resets this link.
         /// </summary>
         public unsafe void Reset() {
-            FbxSDKWrapper.FbxControlSetLink_Reset( _Ref() );
+            Module1.FbxControlSetLink_Reset( _Ref() );
         }
         /// <summary>
         /// Node

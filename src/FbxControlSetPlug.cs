@@ -1,4 +1,3 @@
-using Skill.FbxSDK.Generic;
 using Skill.FbxSDK.IO;
 
 namespace Skill.FbxSDK

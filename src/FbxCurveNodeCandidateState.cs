@@ -66,7 +66,7 @@ namespace Skill.FbxSDK {
                 void* unusedPtr;
                 fbxsdk_200901.KFCurveNodeCandidateState* state = this._FbxCurveNodeCandidateState;
                 if ((state != null)) {
-                    unusedPtr = Module1.ajx(state, 1);
+                    unusedPtr = Module1.DeletingDestructor(state, 1);
                 }
                 else {
                     unusedPtr = null;

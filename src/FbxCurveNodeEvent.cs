@@ -34,12 +34,12 @@ namespace Skill.FbxSDK
 
         public unsafe void Clear()
         {
-            fbxsdk_200901.Module1.KFCurveNodeEvent_Clear(_Ref());
+            Module1.KFCurveNodeEvent_Clear(_Ref());
         }
 
         public unsafe void Add(int what)
         {
-            fbxsdk_200901.Module1.KFCurveNodeEvent_Add(_Ref(), what);
+            Module1.KFCurveNodeEvent_Add(_Ref(), what);
         }
     }
 }

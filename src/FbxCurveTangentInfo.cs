@@ -50,7 +50,7 @@ namespace Skill.FbxSDK
 		private unsafe void UnmanagedRelease()
 		{
 			if(_Free && _FbxCurveTangentInfo != null)
-				fbxsdk_200901.Module1.delete(_FbxCurveTangentInfo);
+				Module1.delete(_FbxCurveTangentInfo);
 			_Free = false;
 			_FbxCurveTangentInfo = null;
 			_disposed = true;

@@ -62,7 +62,7 @@ namespace Skill.FbxSDK {
                 void* unusedPtr;
                 fbxsdk_200901.KFbxDataType* dataType = this._FbxDataType;
                 if ((dataType != null)) {
-                    unusedPtr = Module1.ajy(dataType, 1);
+                    unusedPtr = Module1.DeletingDestructor(dataType, 1);
                 }
                 else {
                     unusedPtr = null;

@@ -62,7 +62,7 @@ namespace Skill.FbxSDK
                 feRef0 = this._FbxDouble3;
                 if (feRef0 != null)
                 {
-                    voidRef1 = Module1.ajr(feRef0, 1u);
+                    voidRef1 = Module1.DeletingDestructor(feRef0, 1u);
                 }
                 else
                 {
@@ -140,12 +140,12 @@ namespace Skill.FbxSDK
         {
             get
             {
-                double num = *Module1.akm(this._FbxDouble3, 0);
+                double num = *Module1.VectorElementAt(this._FbxDouble3, 0);
                 return num;
             }
             set
             {
-                *Module1.akm(this._FbxDouble3, 0) = value;
+                *Module1.VectorElementAt(this._FbxDouble3, 0) = value;
             }
         }
 
@@ -153,12 +153,12 @@ namespace Skill.FbxSDK
         {
             get
             {
-                double num = *Module1.akm(this._FbxDouble3, 1);
+                double num = *Module1.VectorElementAt(this._FbxDouble3, 1);
                 return num;
             }
             set
             {
-                *Module1.akm(this._FbxDouble3, 1) = value;
+                *Module1.VectorElementAt(this._FbxDouble3, 1) = value;
             }
         }
 
@@ -166,12 +166,12 @@ namespace Skill.FbxSDK
         {
             get
             {
-                double num = *Module1.akm(this._FbxDouble3, 2);
+                double num = *Module1.VectorElementAt(this._FbxDouble3, 2);
                 return num;
             }
             set
             {
-                *Module1.akm(this._FbxDouble3, 2) = value;
+                *Module1.VectorElementAt(this._FbxDouble3, 2) = value;
             }
         }
 

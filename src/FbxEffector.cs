@@ -72,7 +72,7 @@ namespace Skill.FbxSDK
             // Dispose a no-op.
             if (_Free && _FbxEffector != null)
             {
-                NativeMethods.Delete(_FbxEffector);
+                Module1.Delete(_FbxEffector);
             }
             _Free = false;
             _FbxEffector = null;
@@ -116,12 +116,12 @@ namespace Skill.FbxSDK
 
         public unsafe void CopyFrom(FbxEffector e)
         {
-            NativeMethods.Effector_CopyFrom(_Ref(), e._Ref());
+            Module1.Effector_CopyFrom(_Ref(), e._Ref());
         }
 
         public unsafe void Reset()
         {
-            NativeMethods.Effector_Reset(_Ref());
+            Module1.Effector_Reset(_Ref());
         }
 
         public unsafe FbxNode Node

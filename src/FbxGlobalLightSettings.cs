@@ -313,7 +313,7 @@ namespace Skill.FbxSDK
             {
                 // Deletes the native plane only when a caller set _Free through _SetPointer.
                 if (_Free && _FbxShadowPlane != null)
-                    KFbxGlobalLightSettings.KFbxShadowPlane.__delDtor((KFbxGlobalLightSettings.KFbxShadowPlane*)_FbxShadowPlane, 1);
+                    Module1.DeleteShadowPlane((KFbxGlobalLightSettings.KFbxShadowPlane*)_FbxShadowPlane, 1);
                 _Free = false;
                 _FbxShadowPlane = null;
                 _disposed = true;

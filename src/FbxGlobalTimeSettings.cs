@@ -400,7 +400,7 @@ namespace Skill.FbxSDK
                     fbxsdk_200901.KFbxGlobalTimeSettings.KFbxTimeMarker* __ptr0 = this._FbxTimeMarker;
                     void* __result0__ref0;
                     if (__ptr0 != null)
-                        __result0__ref0 = Module1.aku(__ptr0, 1);
+                        __result0__ref0 = Module1.DeleteTimeMarker(__ptr0, 1);
                     else
                         __result0__ref0 = null;
                 }

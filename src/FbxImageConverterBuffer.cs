@@ -73,7 +73,7 @@ namespace Skill.FbxSDK
             if (this._Free && this._FbxImageConverterBuffer != null)
             {
                 fbxsdk_200901.ImageConverterBuffer* _fbxImageConverterBuffer = this._FbxImageConverterBuffer;
-                Module1.ajk(_fbxImageConverterBuffer, 1u);
+                Module1.DeletingDestructor(_fbxImageConverterBuffer, 1u);
             }
             this._Free = false;
             this._FbxImageConverterBuffer = (fbxsdk_200901.ImageConverterBuffer*)0;

@@ -53,7 +53,7 @@ namespace Skill.FbxSDK
 			// Nulling the pointer and clearing _Free makes a second Dispose a no-op and leaves
 			// IsValid false.
 			if(_Free && _FbxKEventBase != null)
-				fbxsdk_200901.Module1.delete(_FbxKEventBase);
+				Module1.delete(_FbxKEventBase);
 			_Free = false;
 			_FbxKEventBase = null;
 			_disposed = true;
@@ -91,7 +91,7 @@ namespace Skill.FbxSDK
 			return (nint)((IntPtr)this.NativePointer).ToPointer() == (nint)((IntPtr)other.NativePointer).ToPointer();
 		}
 		
-		public unsafe int Type { get {return fbxsdk_200901.Module1.cnl(_Ref());}}
+		public unsafe int Type { get {return Module1.cnl(_Ref());}}
 		
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)

@@ -192,7 +192,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementNormal* ptr = NativeMethods.FbxLayer_GetNormals(this._Ref());
+					fbxsdk_200901.KFbxLayerElementNormal* ptr = Module1.FbxLayer_GetNormals(this._Ref());
 					if (ptr != null)
 					{
 						// The native element is fetched again on every get rather than trusted
@@ -216,7 +216,7 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetNormals(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetNormals(this._Ref(), value._Ref());
 						// The caller's own object is cached so the next get returns it, re-pointed
 						// to whatever the native layer then holds. A caller keeping this reference
 						// will see its pointer and ownership flag changed by later gets.
@@ -226,7 +226,7 @@ namespace Skill.FbxSDK
 					{
 						// Setting null clears the element in the native layer and drops the cached
 						// wrapper.
-						NativeMethods.FbxLayer_SetNormals(this._Ref(), null);
+						Module1.FbxLayer_SetNormals(this._Ref(), null);
 						this._Normals = null;
 					}
 				}
@@ -239,7 +239,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementMaterial* ptr = NativeMethods.FbxLayer_GetMaterials(this._Ref());
+					fbxsdk_200901.KFbxLayerElementMaterial* ptr = Module1.FbxLayer_GetMaterials(this._Ref());
 					if (ptr != null)
 					{
 						if (this._Materials != null) this._Materials._SetPointer(ptr, false);
@@ -255,12 +255,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetMaterials(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetMaterials(this._Ref(), value._Ref());
 						this._Materials = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetMaterials(this._Ref(), null);
+						Module1.FbxLayer_SetMaterials(this._Ref(), null);
 						this._Materials = null;
 					}
 				}
@@ -273,7 +273,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementPolygonGroup* ptr = NativeMethods.FbxLayer_GetPolygonGroups(this._Ref());
+					fbxsdk_200901.KFbxLayerElementPolygonGroup* ptr = Module1.FbxLayer_GetPolygonGroups(this._Ref());
 					if (ptr != null)
 					{
 						if (this._PolygonGroups != null) this._PolygonGroups._SetPointer(ptr, false);
@@ -289,12 +289,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetPolygonGroups(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetPolygonGroups(this._Ref(), value._Ref());
 						this._PolygonGroups = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetPolygonGroups(this._Ref(), null);
+						Module1.FbxLayer_SetPolygonGroups(this._Ref(), null);
 						this._PolygonGroups = null;
 					}
 				}
@@ -311,7 +311,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetEmissiveUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetEmissiveUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._EmissiveUV != null) this._EmissiveUV._SetPointer(ptr, false);
@@ -329,7 +329,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetEmissiveFactorUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetEmissiveFactorUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._EmissiveFactorUV != null) this._EmissiveFactorUV._SetPointer(ptr, false);
@@ -347,7 +347,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetAmbientUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetAmbientUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._AmbientUV != null) this._AmbientUV._SetPointer(ptr, false);
@@ -365,7 +365,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetAmbientFactorUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetAmbientFactorUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._AmbientFactorUV != null) this._AmbientFactorUV._SetPointer(ptr, false);
@@ -382,7 +382,7 @@ namespace Skill.FbxSDK
 			get {
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetDiffuseUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetDiffuseUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._DiffuseUV != null) this._DiffuseUV._SetPointer(ptr, false);
@@ -400,7 +400,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetDiffuseFactorUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetDiffuseFactorUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._DiffuseFactorUV != null) this._DiffuseFactorUV._SetPointer(ptr, false);
@@ -418,7 +418,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetSpecularUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetSpecularUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._SpecularUV != null) this._SpecularUV._SetPointer(ptr, false);
@@ -436,7 +436,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetSpecularFactorUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetSpecularFactorUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._SpecularFactorUV != null) this._SpecularFactorUV._SetPointer(ptr, false);
@@ -454,7 +454,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetShininessUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetShininessUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._ShininessUV != null) this._ShininessUV._SetPointer(ptr, false);
@@ -472,7 +472,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetNormalMapUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetNormalMapUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._NormalMapUV != null) this._NormalMapUV._SetPointer(ptr, false);
@@ -490,7 +490,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetBumpUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetBumpUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._BumpUV != null) this._BumpUV._SetPointer(ptr, false);
@@ -508,7 +508,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetTransparentUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetTransparentUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._TransparentUV != null) this._TransparentUV._SetPointer(ptr, false);
@@ -526,7 +526,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetTransparencyFactorUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetTransparencyFactorUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._TransparencyFactorUV != null) this._TransparencyFactorUV._SetPointer(ptr, false);
@@ -544,7 +544,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetReflectionUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetReflectionUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._ReflectionUV != null) this._ReflectionUV._SetPointer(ptr, false);
@@ -562,7 +562,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetReflectionFactorUV(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetReflectionFactorUV(this._Ref());
 					if (ptr != null)
 					{
 						if (this._ReflectionFactorUV != null) this._ReflectionFactorUV._SetPointer(ptr, false);
@@ -591,7 +591,7 @@ namespace Skill.FbxSDK
 			{
 				// The managed enum is cast straight to the native one, so LayerElementType values
 				// must match ELayerElementType numerically.
-				fbxsdk_200901.KFbxLayerElementUV* ptr = NativeMethods.FbxLayer_GetUVsByTypeIdentifier(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)typeIdentifier);
+				fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetUVsByTypeIdentifier(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)typeIdentifier);
 				// Unlike the named UV properties this builds a fresh, uncached wrapper on every
 				// call. Two calls for the same channel give distinct objects that wrap the same
 				// native element.
@@ -607,7 +607,7 @@ namespace Skill.FbxSDK
 				unsafe
 				{
 					// Read from the native layer on every access, never cached.
-					return NativeMethods.FbxLayer_GetUVSetCount(this._Ref());
+					return Module1.FbxLayer_GetUVSetCount(this._Ref());
 				}
 			}
 		}
@@ -618,7 +618,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementVertexColor* ptr = NativeMethods.FbxLayer_GetVertexColors(this._Ref());
+					fbxsdk_200901.KFbxLayerElementVertexColor* ptr = Module1.FbxLayer_GetVertexColors(this._Ref());
 					if (ptr != null)
 					{
 						if (this._VertexColors != null) this._VertexColors._SetPointer(ptr, false);
@@ -634,12 +634,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetVertexColors(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetVertexColors(this._Ref(), value._Ref());
 						this._VertexColors = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetVertexColors(this._Ref(), null);
+						Module1.FbxLayer_SetVertexColors(this._Ref(), null);
 						this._VertexColors = null;
 					}
 				}
@@ -652,7 +652,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementSmoothing* ptr = NativeMethods.FbxLayer_GetSmoothing(this._Ref());
+					fbxsdk_200901.KFbxLayerElementSmoothing* ptr = Module1.FbxLayer_GetSmoothing(this._Ref());
 					if (ptr != null)
 					{
 						if (this._Smoothing != null) this._Smoothing._SetPointer(ptr, false);
@@ -668,12 +668,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetSmoothing(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetSmoothing(this._Ref(), value._Ref());
 						this._Smoothing = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetSmoothing(this._Ref(), null);
+						Module1.FbxLayer_SetSmoothing(this._Ref(), null);
 						this._Smoothing = null;
 					}
 				}
@@ -686,7 +686,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementUserData* ptr = NativeMethods.FbxLayer_GetUserData(this._Ref());
+					fbxsdk_200901.KFbxLayerElementUserData* ptr = Module1.FbxLayer_GetUserData(this._Ref());
 					if (ptr != null)
 					{
 						if (this._UserData != null) this._UserData._SetPointer(ptr, false);
@@ -702,12 +702,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetUserData(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetUserData(this._Ref(), value._Ref());
 						this._UserData = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetUserData(this._Ref(), null);
+						Module1.FbxLayer_SetUserData(this._Ref(), null);
 						this._UserData = null;
 					}
 				}
@@ -720,7 +720,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementVisibility* ptr = NativeMethods.FbxLayer_GetVisibility(this._Ref());
+					fbxsdk_200901.KFbxLayerElementVisibility* ptr = Module1.FbxLayer_GetVisibility(this._Ref());
 					if (ptr != null)
 					{
 						if (this._Visibility != null) this._Visibility._SetPointer(ptr, false);
@@ -736,12 +736,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetVisibility(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetVisibility(this._Ref(), value._Ref());
 						this._Visibility = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetVisibility(this._Ref(), null);
+						Module1.FbxLayer_SetVisibility(this._Ref(), null);
 						this._Visibility = null;
 					}
 				}
@@ -758,7 +758,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetEmissiveTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetEmissiveTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._EmissiveTextures != null) this._EmissiveTextures._SetPointer(ptr, false);
@@ -774,12 +774,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetEmissiveTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetEmissiveTextures(this._Ref(), value._Ref());
 						this._EmissiveTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetEmissiveTextures(this._Ref(), null);
+						Module1.FbxLayer_SetEmissiveTextures(this._Ref(), null);
 						this._EmissiveTextures = null;
 					}
 				}
@@ -792,7 +792,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetEmissiveFactorTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetEmissiveFactorTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._EmissiveFactorTextures != null) this._EmissiveFactorTextures._SetPointer(ptr, false);
@@ -808,12 +808,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetEmissiveFactorTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetEmissiveFactorTextures(this._Ref(), value._Ref());
 						this._EmissiveFactorTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetEmissiveFactorTextures(this._Ref(), null);
+						Module1.FbxLayer_SetEmissiveFactorTextures(this._Ref(), null);
 						this._EmissiveFactorTextures = null;
 					}
 				}
@@ -826,7 +826,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetAmbientTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetAmbientTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._AmbientTextures != null) this._AmbientTextures._SetPointer(ptr, false);
@@ -842,12 +842,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetAmbientTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetAmbientTextures(this._Ref(), value._Ref());
 						this._AmbientTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetAmbientTextures(this._Ref(), null);
+						Module1.FbxLayer_SetAmbientTextures(this._Ref(), null);
 						this._AmbientTextures = null;
 					}
 				}
@@ -859,7 +859,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetAmbientFactorTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetAmbientFactorTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._AmbientFactorTextures != null) this._AmbientFactorTextures._SetPointer(ptr, false);
@@ -875,12 +875,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetAmbientFactorTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetAmbientFactorTextures(this._Ref(), value._Ref());
 						this._AmbientFactorTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetAmbientFactorTextures(this._Ref(), null);
+						Module1.FbxLayer_SetAmbientFactorTextures(this._Ref(), null);
 						this._AmbientFactorTextures = null;
 					}
 				}
@@ -893,7 +893,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetDiffuseTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetDiffuseTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._DiffuseTextures != null) this._DiffuseTextures._SetPointer(ptr, false);
@@ -909,12 +909,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetDiffuseTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetDiffuseTextures(this._Ref(), value._Ref());
 						this._DiffuseTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetDiffuseTextures(this._Ref(), null);
+						Module1.FbxLayer_SetDiffuseTextures(this._Ref(), null);
 						this._DiffuseTextures = null;
 					}
 				}
@@ -927,7 +927,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetDiffuseFactorTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetDiffuseFactorTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._DiffuseFactorTextures != null) this._DiffuseFactorTextures._SetPointer(ptr, false);
@@ -943,12 +943,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetDiffuseFactorTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetDiffuseFactorTextures(this._Ref(), value._Ref());
 						this._DiffuseFactorTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetDiffuseFactorTextures(this._Ref(), null);
+						Module1.FbxLayer_SetDiffuseFactorTextures(this._Ref(), null);
 						this._DiffuseFactorTextures = null;
 					}
 				}
@@ -961,7 +961,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetSpecularTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetSpecularTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._SpecularTextures != null) this._SpecularTextures._SetPointer(ptr, false);
@@ -977,12 +977,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetSpecularTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetSpecularTextures(this._Ref(), value._Ref());
 						this._SpecularTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetSpecularTextures(this._Ref(), null);
+						Module1.FbxLayer_SetSpecularTextures(this._Ref(), null);
 						this._SpecularTextures = null;
 					}
 				}
@@ -995,7 +995,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetSpecularFactorTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetSpecularFactorTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._SpecularFactorTextures != null) this._SpecularFactorTextures._SetPointer(ptr, false);
@@ -1011,12 +1011,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetSpecularFactorTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetSpecularFactorTextures(this._Ref(), value._Ref());
 						this._SpecularFactorTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetSpecularFactorTextures(this._Ref(), null);
+						Module1.FbxLayer_SetSpecularFactorTextures(this._Ref(), null);
 						this._SpecularFactorTextures = null;
 					}
 				}
@@ -1029,7 +1029,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetShininessTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetShininessTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._ShininessTextures != null) this._ShininessTextures._SetPointer(ptr, false);
@@ -1045,12 +1045,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetShininessTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetShininessTextures(this._Ref(), value._Ref());
 						this._ShininessTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetShininessTextures(this._Ref(), null);
+						Module1.FbxLayer_SetShininessTextures(this._Ref(), null);
 						this._ShininessTextures = null;
 					}
 				}
@@ -1063,7 +1063,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetNormalMapTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetNormalMapTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._NormalMapTextures != null) this._NormalMapTextures._SetPointer(ptr, false);
@@ -1079,12 +1079,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetNormalMapTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetNormalMapTextures(this._Ref(), value._Ref());
 						this._NormalMapTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetNormalMapTextures(this._Ref(), null);
+						Module1.FbxLayer_SetNormalMapTextures(this._Ref(), null);
 						this._NormalMapTextures = null;
 					}
 				}
@@ -1097,7 +1097,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetBumpTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetBumpTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._BumpTextures != null) this._BumpTextures._SetPointer(ptr, false);
@@ -1113,12 +1113,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetBumpTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetBumpTextures(this._Ref(), value._Ref());
 						this._BumpTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetBumpTextures(this._Ref(), null);
+						Module1.FbxLayer_SetBumpTextures(this._Ref(), null);
 						this._BumpTextures = null;
 					}
 				}
@@ -1131,7 +1131,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetTransparentTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetTransparentTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._TransparentTextures != null) this._TransparentTextures._SetPointer(ptr, false);
@@ -1147,12 +1147,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetTransparentTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetTransparentTextures(this._Ref(), value._Ref());
 						this._TransparentTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetTransparentTextures(this._Ref(), null);
+						Module1.FbxLayer_SetTransparentTextures(this._Ref(), null);
 						this._TransparentTextures = null;
 					}
 				}
@@ -1165,7 +1165,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetTransparencyFactorTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetTransparencyFactorTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._TransparencyFactorTextures != null) this._TransparencyFactorTextures._SetPointer(ptr, false);
@@ -1181,12 +1181,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetTransparencyFactorTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetTransparencyFactorTextures(this._Ref(), value._Ref());
 						this._TransparencyFactorTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetTransparencyFactorTextures(this._Ref(), null);
+						Module1.FbxLayer_SetTransparencyFactorTextures(this._Ref(), null);
 						this._TransparencyFactorTextures = null;
 					}
 				}
@@ -1199,7 +1199,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetReflectionTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetReflectionTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._ReflectionTextures != null) this._ReflectionTextures._SetPointer(ptr, false);
@@ -1215,12 +1215,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetReflectionTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetReflectionTextures(this._Ref(), value._Ref());
 						this._ReflectionTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetReflectionTextures(this._Ref(), null);
+						Module1.FbxLayer_SetReflectionTextures(this._Ref(), null);
 						this._ReflectionTextures = null;
 					}
 				}
@@ -1233,7 +1233,7 @@ namespace Skill.FbxSDK
 			{
 				unsafe
 				{
-					fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetReflectionFactorTextures(this._Ref());
+					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetReflectionFactorTextures(this._Ref());
 					if (ptr != null)
 					{
 						if (this._ReflectionFactorTextures != null) this._ReflectionFactorTextures._SetPointer(ptr, false);
@@ -1249,12 +1249,12 @@ namespace Skill.FbxSDK
 				{
 					if (value != null)
 					{
-						NativeMethods.FbxLayer_SetReflectionFactorTextures(this._Ref(), value._Ref());
+						Module1.FbxLayer_SetReflectionFactorTextures(this._Ref(), value._Ref());
 						this._ReflectionFactorTextures = value;
 					}
 					else
 					{
-						NativeMethods.FbxLayer_SetReflectionFactorTextures(this._Ref(), null);
+						Module1.FbxLayer_SetReflectionFactorTextures(this._Ref(), null);
 						this._ReflectionFactorTextures = null;
 					}
 				}
@@ -1265,7 +1265,7 @@ namespace Skill.FbxSDK
 		{
 			unsafe
 			{
-				fbxsdk_200901.KFbxLayerElementTexture* ptr = NativeMethods.FbxLayer_GetLayerElementTextureByType(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)type);
+				fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetLayerElementTextureByType(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)type);
 				if (ptr != null) return new FbxLayerElementTexture(ptr);
 				else return null;
 			}
@@ -1280,11 +1280,11 @@ namespace Skill.FbxSDK
 					// Like SetUVs this leaves the cached texture fields alone, and the texture
 					// getters re-point them on their next call. A null textures argument clears
 					// that channel in the native layer.
-					NativeMethods.FbxLayer_SetLayerElementTextureByType(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)type, textures._Ref());
+					Module1.FbxLayer_SetLayerElementTextureByType(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)type, textures._Ref());
 				}
 				else
 				{
-					NativeMethods.FbxLayer_SetLayerElementTextureByType(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)type, null);
+					Module1.FbxLayer_SetLayerElementTextureByType(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)type, null);
 				}
 			}
 		}
@@ -1303,7 +1303,7 @@ namespace Skill.FbxSDK
 			unsafe
 			{
 				FbxLayerElement result = null;
-				fbxsdk_200901.KFbxLayerElement* p_layer_element = NativeMethods.FbxLayer_GetLayerElementOfType(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)type, isUV);
+				fbxsdk_200901.KFbxLayerElement* p_layer_element = Module1.FbxLayer_GetLayerElementOfType(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)type, isUV);
 				// Whatever wrapper type FbxCreator picks for this pointer is returned uncached. It
 				// is not stored in any of the typed fields above.
 				result = FbxCreator.CreateFbxLayerElement(p_layer_element);
@@ -1319,11 +1319,11 @@ namespace Skill.FbxSDK
 				{
 					// The cached UV fields are not updated here. They catch up because every UV
 					// getter re-fetches and re-points on each call.
-					NativeMethods.FbxLayer_SetUVs(this._Ref(), UVs._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)typeIdentifier);
+					Module1.FbxLayer_SetUVs(this._Ref(), UVs._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)typeIdentifier);
 				}
 				else
 				{
-					NativeMethods.FbxLayer_SetUVs(this._Ref(), null, (fbxsdk_200901.KFbxLayerElement.ELayerElementType)typeIdentifier);
+					Module1.FbxLayer_SetUVs(this._Ref(), null, (fbxsdk_200901.KFbxLayerElement.ELayerElementType)typeIdentifier);
 				}
 			}
 		}
@@ -1344,7 +1344,7 @@ namespace Skill.FbxSDK
 				FbxLayerElement result = null;
 				// The new element is not cached here. The matching typed getter will wrap it the
 				// first time it is read.
-				fbxsdk_200901.KFbxLayerElement* p_layer_element = NativeMethods.FbxLayer_CreateLayerElementOfType(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)type, isUV);
+				fbxsdk_200901.KFbxLayerElement* p_layer_element = Module1.FbxLayer_CreateLayerElementOfType(this._Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)type, isUV);
 				result = FbxCreator.CreateFbxLayerElement(p_layer_element);
 				return result;
 			}
@@ -1357,7 +1357,7 @@ namespace Skill.FbxSDK
 				// Copies from srcLayer into this layer, not the other way round. A null srcLayer
 				// or sdkManager throws NullReferenceException before any native call. The cached
 				// wrappers refresh on their next get.
-				NativeMethods.FbxLayer_Clone(this._Ref(), srcLayer._Ref(), sdkManager._Ref());
+				Module1.FbxLayer_Clone(this._Ref(), srcLayer._Ref(), sdkManager._Ref());
 			}
 		}
 
@@ -1367,7 +1367,7 @@ namespace Skill.FbxSDK
 			{
 				// Returns the native success flag unchanged. A null stream throws
 				// NullReferenceException before the native call.
-				return NativeMethods.FbxLayer_ContentWriteTo(this._Ref(), stream._Ref());
+				return Module1.FbxLayer_ContentWriteTo(this._Ref(), stream._Ref());
 			}
 		}
 
@@ -1377,7 +1377,7 @@ namespace Skill.FbxSDK
 			{
 				// Replaces this layer's content from the stream. Cached wrappers are refreshed
 				// only when their getters are next called.
-				return NativeMethods.FbxLayer_ContentReadFrom(this._Ref(), stream._Ref());
+				return Module1.FbxLayer_ContentReadFrom(this._Ref(), stream._Ref());
 			}
 		}
 

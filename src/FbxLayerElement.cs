@@ -183,11 +183,11 @@ namespace Skill.FbxSDK
             {
                 // The cast relies on MappingMode using the same numbers as the native
                 // EMappingMode.
-                return (MappingMode)FbxSDK_Native.FbxLayerElement_GetMappingMode(_Ref());
+                return (MappingMode)Module1.FbxLayerElement_GetMappingMode(_Ref());
             }
             set
             {
-                FbxSDK_Native.FbxLayerElement_SetMappingMode(_Ref(), (fbxsdk_200901.KFbxLayerElement.EMappingMode)value);
+                Module1.FbxLayerElement_SetMappingMode(_Ref(), (fbxsdk_200901.KFbxLayerElement.EMappingMode)value);
             }
         }
 
@@ -208,11 +208,11 @@ namespace Skill.FbxSDK
             {
                 // The cast relies on ReferenceMode matching the native EReferenceMode, which is
                 // why Index is 1 and IndexToDirect is 2.
-                return (ReferenceMode)FbxSDK_Native.FbxLayerElement_GetReferenceMode(_Ref());
+                return (ReferenceMode)Module1.FbxLayerElement_GetReferenceMode(_Ref());
             }
             set
             {
-                FbxSDK_Native.FbxLayerElement_SetReferenceMode(_Ref(), (fbxsdk_200901.KFbxLayerElement.EReferenceMode)value);
+                Module1.FbxLayerElement_SetReferenceMode(_Ref(), (fbxsdk_200901.KFbxLayerElement.EReferenceMode)value);
             }
         }
 
@@ -225,7 +225,7 @@ namespace Skill.FbxSDK
             {
                 // The native name is read as a null-terminated ANSI string and copied into a new
                 // managed string.
-                return new string(FbxSDK_Native.FbxLayerElement_GetName(_Ref()));
+                return new string(Module1.FbxLayerElement_GetName(_Ref()));
             }
             set
             {
@@ -233,7 +233,7 @@ namespace Skill.FbxSDK
                 // outside the system code page are not kept exactly. The copy is only needed
                 // during the native call.
                 sbyte* str_ptr = (sbyte*)Marshal.StringToHGlobalAnsi(value).ToPointer();
-                FbxSDK_Native.FbxLayerElement_SetName(_Ref(), str_ptr);
+                Module1.FbxLayerElement_SetName(_Ref(), str_ptr);
                 // The buffer is freed right after SetName, so the native side must copy the name
                 // if it needs it later.
                 Marshal.FreeHGlobal(new IntPtr(str_ptr));
@@ -249,7 +249,7 @@ namespace Skill.FbxSDK
         {
             FbxLayerElement other = obj as FbxLayerElement;
             if (other != null)
-                return FbxSDK_Native.FbxLayerElement_Equals(_Ref(), other._Ref());
+                return Module1.FbxLayerElement_Equals(_Ref(), other._Ref());
             else
                 return false;
         }
@@ -259,7 +259,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe void Destroy()
         {
-            FbxSDK_Native.FbxLayerElement_Destroy(_Ref());
+            Module1.FbxLayerElement_Destroy(_Ref());
             // After Destroy the wrapper no longer owns the element, but the pointer is kept, so
             // IsValid still returns true.
             _Free = false;
@@ -272,7 +272,7 @@ namespace Skill.FbxSDK
         public unsafe void CopyFrom(FbxLayerElement other)
         {
             // Both pointers are passed as they are. A null other throws before any native call.
-            FbxSDK_Native.FbxLayerElement_CopyFrom(_FbxLayerElement, other._FbxLayerElement);
+            Module1.FbxLayerElement_CopyFrom(_FbxLayerElement, other._FbxLayerElement);
         }
 
         /// <summary>
@@ -280,7 +280,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe void SetType(FbxDataType type)
         {
-            FbxSDK_Native.FbxLayerElement_SetType(_Ref(), type._Ref());
+            Module1.FbxLayerElement_SetType(_Ref(), type._Ref());
         }
 
         protected virtual void Dispose( Boolean disposing )

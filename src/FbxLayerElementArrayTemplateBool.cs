@@ -1,3 +1,4 @@
+using fbxsdk_200901;
 namespace Skill.FbxSDK
 {
     /// <summary>
@@ -47,7 +48,7 @@ namespace Skill.FbxSDK
         {
             // Range handling is left to the native call; the boolean result reports whether
             // removal happened.
-            bool r = FbxSDK12.FbxLayerElementArrayBool_RemoveAt(_Ref(), index);
+            bool r = Module1.FbxLayerElementArrayBool_RemoveAt(_Ref(), index);
             return r;
         }
         
@@ -57,7 +58,7 @@ namespace Skill.FbxSDK
         /// <returns>True on success.</returns>
         unsafe public bool RemoveLast()
         {
-            bool r = FbxSDK12.FbxLayerElementArrayBool_RemoveLast(_Ref());
+            bool r = Module1.FbxLayerElementArrayBool_RemoveLast(_Ref());
             return r;
         }
 
@@ -71,7 +72,7 @@ namespace Skill.FbxSDK
         {
             // No bounds check is done on either side of the call, so an index outside the array
             // gives an undefined value.
-            bool r = FbxSDK12.FbxLayerElementArrayBool_GetAt(_Ref(), index);
+            bool r = Module1.FbxLayerElementArrayBool_GetAt(_Ref(), index);
             return r;
         }
 
@@ -82,7 +83,7 @@ namespace Skill.FbxSDK
         unsafe public bool GetFirst()
         {
             // On an empty array the result is undefined, not an exception.
-            bool r = FbxSDK12.FbxLayerElementArrayBool_GetFirst(_Ref());
+            bool r = Module1.FbxLayerElementArrayBool_GetFirst(_Ref());
             return r;
         }
 
@@ -92,7 +93,7 @@ namespace Skill.FbxSDK
         /// <returns>The last item, otherwise undefined.</returns>
         unsafe public bool GetLast()
         {
-            bool r = FbxSDK12.FbxLayerElementArrayBool_GetLast(_Ref());
+            bool r = Module1.FbxLayerElementArrayBool_GetLast(_Ref());
             return r;
         }
         

@@ -1,4 +1,5 @@
 using System;
+using fbxsdk_200901;
 
 namespace Skill.FbxSDK
 {
@@ -51,7 +52,7 @@ namespace Skill.FbxSDK
         {
             // item is passed by its native reference, so a null item fails at item._Ref() before
             // the native call.
-            Int32 r = FbxSDK12.FbxLayerElementArrayColor_Add(_Ref(),item._Ref());
+            Int32 r = Module1.TemplateAdd(_Ref(),item._Ref());
             return r;
         }
 
@@ -68,7 +69,7 @@ namespace Skill.FbxSDK
         {
             // Items from index onward shift up by one, so indices held earlier for those items
             // become stale.
-            Int32 r = FbxSDK12.FbxLayerElementArrayColor_InsertAt(_Ref(),index,item._Ref());
+            Int32 r = Module1.TemplateInsertAt(_Ref(),index,item._Ref());
             return r;
         }
 
@@ -80,7 +81,7 @@ namespace Skill.FbxSDK
         unsafe public void SetAt(Int32 index, FbxColor item)
         {
             // No bounds check is made here; the index must already lie within the array.
-            FbxSDK12.FbxLayerElementArrayColor_SetAt(_Ref(),index,item._Ref());
+            Module1.TemplateSetAt(_Ref(),index,item._Ref());
         }
 
         /// <summary>
@@ -90,7 +91,7 @@ namespace Skill.FbxSDK
         unsafe public void SetLast(FbxColor item)
         {
             // On an empty array there is no last item to overwrite.
-            FbxSDK12.FbxLayerElementArrayColor_SetLast(_Ref(),item._Ref());
+            Module1.TemplateSetLast(_Ref(),item._Ref());
         }
         /// <summary>
         /// Remove one item from the array.
@@ -101,7 +102,7 @@ namespace Skill.FbxSDK
         {
             // Matches by value through the native comparison and reports false when the item is
             // absent.
-            Boolean r = FbxSDK12.FbxLayerElementArrayColor_RemoveIt(_Ref(),item._Ref());
+            Boolean r = Module1.TemplateRemoveIt(_Ref(),item._Ref());
             return r;
         }
         /// <summary>
@@ -112,7 +113,7 @@ namespace Skill.FbxSDK
         unsafe public Int32 Find(FbxColor item)
         {
             // Returns -1 when no item matches.
-            Int32 r = FbxSDK12.FbxLayerElementArrayColor_Find(_Ref(),item._Ref());
+            Int32 r = Module1.TemplateFind(_Ref(),item._Ref());
             return r;
         }
 
@@ -127,7 +128,7 @@ namespace Skill.FbxSDK
         {
             // Correct only if the array is sorted in ascending order; pass the index from an
             // earlier search to continue past it.
-            Int32 r = FbxSDK12.FbxLayerElementArrayColor_FindAfter(_Ref(),afterIndex,item._Ref());
+            Int32 r = Module1.TemplateFindAfter(_Ref(),afterIndex,item._Ref());
             return r;
         }
 
@@ -141,7 +142,7 @@ namespace Skill.FbxSDK
         unsafe public Int32 FindBefore(Int32 beforeIndex, FbxColor item)
         {
             // Same sorted-order precondition as FindAfter, searching backward from beforeIndex.
-            Int32 r = FbxSDK12.FbxLayerElementArrayColor_FindBefore(_Ref(),beforeIndex,item._Ref());
+            Int32 r = Module1.TemplateFindBefore(_Ref(),beforeIndex,item._Ref());
             return r;
         }
 

@@ -37,7 +37,7 @@ namespace Skill.FbxSDK
 		{
 			// The int returned is whatever the native RemoveAt call produces, and the index is
 			// passed through unchecked.
-			int a = fbxsdk_200901.fuMarshal.fuMarshal_RemoveAt(this._Ref(), index);
+			int a = Module1.fuMarshal_RemoveAt(this._Ref(), index);
 			return a;
 		}
 
@@ -46,7 +46,7 @@ namespace Skill.FbxSDK
         /// </summary>
 		public unsafe int RemoveLast()
 		{
-			int a = fbxsdk_200901.fuMarshal.fuMarshal_RemoveLast(this._Ref());
+			int a = Module1.fuMarshal_RemoveLast(this._Ref());
 			return a;
 		}
 
@@ -55,7 +55,7 @@ namespace Skill.FbxSDK
         /// </summary>
 		public unsafe int GetAt(int index)
 		{
-			int a = fbxsdk_200901.fuMarshal.fuMarshal_GetAt(this._Ref(), index);
+			int a = Module1.fuMarshal_GetAt(this._Ref(), index);
 			return a;
 		}
 
@@ -64,7 +64,7 @@ namespace Skill.FbxSDK
         /// </summary>
 		public unsafe int GetFirst()
 		{
-			int a = fbxsdk_200901.fuMarshal.fuMarshal_GetFirst(this._Ref());
+			int a = Module1.fuMarshal_GetFirst(this._Ref());
 			return a;
 		}
 
@@ -73,7 +73,7 @@ namespace Skill.FbxSDK
         /// </summary>
 		public unsafe int GetLast()
 		{
-			int a = fbxsdk_200901.fuMarshal.fuMarshal_GetLast(this._Ref());
+			int a = Module1.fuMarshal_GetLast(this._Ref());
 			return a;
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using fbxsdk_200901;
 
 namespace Skill.FbxSDK
 {
@@ -46,7 +47,7 @@ namespace Skill.FbxSDK
         {
             FbxSurfaceMaterial r;
             KFbxSurfaceMaterial* _result598;
-            _result598 = FbxSDK12.FbxLayerElementArraySurfaceMaterial_RemoveAt(_Ref(),index);
+            _result598 = Module1.FbxLayerElementArraySurfaceMaterial_RemoveAt(_Ref(),index);
             // The factory is called only for non-null pointers, so callers must check the result
             // for null.
             if (_result598 != null) { r = FbxCreator.CreateFbxSurfaceMaterial(_result598); } else { r = null; }
@@ -60,7 +61,7 @@ namespace Skill.FbxSDK
         {
             FbxSurfaceMaterial r;
             KFbxSurfaceMaterial* _result600;
-            _result600 = FbxSDK12.FbxLayerElementArraySurfaceMaterial_RemoveLast(_Ref());
+            _result600 = Module1.FbxLayerElementArraySurfaceMaterial_RemoveLast(_Ref());
             if (_result600 != null) { r = FbxCreator.CreateFbxSurfaceMaterial(_result600); } else { r = null; }
             return r;
         }
@@ -73,7 +74,7 @@ namespace Skill.FbxSDK
         {
             FbxSurfaceMaterial r;
             KFbxSurfaceMaterial* _result602;
-            _result602 = FbxSDK12.FbxLayerElementArraySurfaceMaterial_GetAt(_Ref(),index);
+            _result602 = Module1.FbxLayerElementArraySurfaceMaterial_GetAt(_Ref(),index);
             if (_result602 != null) { r = FbxCreator.CreateFbxSurfaceMaterial(_result602); } else { r = null; }
             return r;
         }
@@ -85,7 +86,7 @@ namespace Skill.FbxSDK
         {
             FbxSurfaceMaterial r;
             KFbxSurfaceMaterial* _result604;
-            _result604 = FbxSDK12.FbxLayerElementArraySurfaceMaterial_GetFirst(_Ref());
+            _result604 = Module1.FbxLayerElementArraySurfaceMaterial_GetFirst(_Ref());
             if (_result604 != null) { r = FbxCreator.CreateFbxSurfaceMaterial(_result604); } else { r = null; }
             return r;
         }
@@ -94,7 +95,7 @@ namespace Skill.FbxSDK
         {
             FbxSurfaceMaterial r;
             KFbxSurfaceMaterial* _result606;
-            _result606 = FbxSDK12.FbxLayerElementArraySurfaceMaterial_GetLast(_Ref());
+            _result606 = Module1.FbxLayerElementArraySurfaceMaterial_GetLast(_Ref());
             if (_result606 != null) { r = FbxCreator.CreateFbxSurfaceMaterial(_result606); } else { r = null; }
             return r;
         }

@@ -1,4 +1,5 @@
 using System;
+using fbxsdk_200901;
 
 namespace Skill.FbxSDK
 {
@@ -43,7 +44,7 @@ namespace Skill.FbxSDK
         {
             FbxTexture r;
             KFbxTexture* _result617;
-            _result617 = FbxSDK12.FbxLayerElementArrayTexture_RemoveAt(_Ref(),index);
+            _result617 = Module1.FbxLayerElementArrayTexture_RemoveAt(_Ref(),index);
             r = FbxCreator.CreateFbxTexture(_result617);
             return r;
         }
@@ -52,7 +53,7 @@ namespace Skill.FbxSDK
         {
             FbxTexture r;
             KFbxTexture* _result619;
-            _result619 = FbxSDK12.FbxLayerElementArrayTexture_RemoveLast(_Ref());
+            _result619 = Module1.FbxLayerElementArrayTexture_RemoveLast(_Ref());
             r = FbxCreator.CreateFbxTexture(_result619);
             return r;
         }
@@ -65,7 +66,7 @@ namespace Skill.FbxSDK
         {
             FbxTexture r;
             KFbxTexture* _result621;
-            _result621 = FbxSDK12.FbxLayerElementArrayTexture_GetAt(_Ref(),index);
+            _result621 = Module1.FbxLayerElementArrayTexture_GetAt(_Ref(),index);
             r = FbxCreator.CreateFbxTexture(_result621);
             return r;
         }
@@ -78,7 +79,7 @@ namespace Skill.FbxSDK
         {
             FbxTexture r;
             KFbxTexture* _result623;
-            _result623 = FbxSDK12.FbxLayerElementArrayTexture_GetFirst(_Ref());
+            _result623 = Module1.FbxLayerElementArrayTexture_GetFirst(_Ref());
             r = FbxCreator.CreateFbxTexture(_result623);
             return r;
         }
@@ -87,7 +88,7 @@ namespace Skill.FbxSDK
         {
             FbxTexture r;
             KFbxTexture* _result625;
-            _result625 = FbxSDK12.FbxLayerElementArrayTexture_GetLast(_Ref());
+            _result625 = Module1.FbxLayerElementArrayTexture_GetLast(_Ref());
             r = FbxCreator.CreateFbxTexture(_result625);
             return r;
         }

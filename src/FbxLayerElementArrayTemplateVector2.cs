@@ -1,4 +1,5 @@
 using System;
+using fbxsdk_200901;
 
 namespace Skill.FbxSDK
 {
@@ -50,7 +51,7 @@ namespace Skill.FbxSDK
         unsafe public Int32 Add(FbxVector2 item)
         {
             // A null item fails at item._Ref() before reaching native code.
-            Int32 r = FbxSDK12.FbxLayerElementArrayVector2_Add(_Ref(),item._Ref());
+            Int32 r = Module1.TemplateAdd(_Ref(),item._Ref());
             return r;
         }
 
@@ -66,7 +67,7 @@ namespace Skill.FbxSDK
         unsafe public Int32 InsertAt(Int32 index, FbxVector2 item)
         {
             // Later items shift up by one, so indices held for them become stale.
-            Int32 r = FbxSDK12.FbxLayerElementArrayVector2_InsertAt(_Ref(),index,item._Ref());
+            Int32 r = Module1.TemplateInsertAt(_Ref(),index,item._Ref());
             return r;
         }
 
@@ -78,7 +79,7 @@ namespace Skill.FbxSDK
         unsafe public void SetAt(Int32 index, FbxVector2 item)
         {
             // No bounds check is made here; index must already be valid.
-            FbxSDK12.FbxLayerElementArrayVector2_SetAt(_Ref(),index,item._Ref());
+            Module1.TemplateSetAt(_Ref(),index,item._Ref());
         }
 
         /// <summary>
@@ -88,7 +89,7 @@ namespace Skill.FbxSDK
         unsafe public void SetLast(FbxVector2 item)
         {
             // Requires a non-empty array, since it overwrites the existing last item.
-            FbxSDK12.FbxLayerElementArrayVector2_SetLast(_Ref(),item._Ref());
+            Module1.TemplateSetLast(_Ref(),item._Ref());
         }
         /// <summary>
         /// Remove one item from the array.
@@ -98,7 +99,7 @@ namespace Skill.FbxSDK
         unsafe public Boolean RemoveIt(FbxVector2 item)
         {
             // Matches by value and reports false when nothing is removed.
-            Boolean r = FbxSDK12.FbxLayerElementArrayVector2_RemoveIt(_Ref(),item._Ref());
+            Boolean r = Module1.TemplateRemoveIt(_Ref(),item._Ref());
             return r;
         }
         /// <summary>
@@ -109,7 +110,7 @@ namespace Skill.FbxSDK
         unsafe public Int32 Find(FbxVector2 item)
         {
             // Returns -1 when the vector is not present.
-            Int32 r = FbxSDK12.FbxLayerElementArrayVector2_Find(_Ref(),item._Ref());
+            Int32 r = Module1.TemplateFind(_Ref(),item._Ref());
             return r;
         }
 
@@ -124,7 +125,7 @@ namespace Skill.FbxSDK
         {
             // Requires ascending order; chaining the previous result lets the search continue past
             // it.
-            Int32 r = FbxSDK12.FbxLayerElementArrayVector2_FindAfter(_Ref(),afterIndex,item._Ref());
+            Int32 r = Module1.TemplateFindAfter(_Ref(),afterIndex,item._Ref());
             return r;
         }
 
@@ -138,7 +139,7 @@ namespace Skill.FbxSDK
         unsafe public Int32 FindBefore(Int32 beforeIndex, FbxVector2 item)
         {
             // Same sorted-order precondition, searching backward from beforeIndex.
-            Int32 r = FbxSDK12.FbxLayerElementArrayVector2_FindBefore(_Ref(),beforeIndex,item._Ref());
+            Int32 r = Module1.TemplateFindBefore(_Ref(),beforeIndex,item._Ref());
             return r;
         }
 

@@ -45,7 +45,7 @@ namespace Skill.FbxSDK
 		{
 			// The returned int is passed straight through from the native call, and no bounds or
 			// null checks are made on the managed side.
-			int a = fbxsdk_200901.ftMarshal.ftMarshal_Add(this._Ref(), item._Ref());
+			int a = Module1.TemplateAdd(this._Ref(), item._Ref());
 			return a;
 		}
 
@@ -56,7 +56,7 @@ namespace Skill.FbxSDK
 		public unsafe int InsertAt(int index, FbxVector4 item)
 		{
 			// Index handling is left entirely to the native side, as the summary above describes.
-			int a = fbxsdk_200901.ftMarshal.ftMarshal_InsertAt(this._Ref(), index, item._Ref());
+			int a = Module1.TemplateInsertAt(this._Ref(), index, item._Ref());
 			return a;
 		}
 
@@ -65,7 +65,7 @@ namespace Skill.FbxSDK
         /// </summary>
 		public unsafe void SetAt(int index, FbxVector4 item)
 		{
-            fbxsdk_200901.ftMarshal.ftMarshal_SetAt(this._Ref(), index, item._Ref());
+            Module1.TemplateSetAt(this._Ref(), index, item._Ref());
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Skill.FbxSDK
         /// </summary>
 		public unsafe void SetLast(FbxVector4 item)
 		{
-            fbxsdk_200901.ftMarshal.ftMarshal_SetLast(this._Ref(), item._Ref());
+            Module1.TemplateSetLast(this._Ref(), item._Ref());
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Skill.FbxSDK
 		{
 			// The native bool is marshalled as a single byte, matching the U1 attribute on the
 			// return value.
-			bool a = fbxsdk_200901.ftMarshal.ftMarshal_RemoveIt(this._Ref(), item._Ref());
+			bool a = Module1.TemplateRemoveIt(this._Ref(), item._Ref());
 			return a;
 		}
 
@@ -93,7 +93,7 @@ namespace Skill.FbxSDK
         /// </summary>
 		public unsafe int Find(FbxVector4 item)
 		{
-			int a = fbxsdk_200901.ftMarshal.ftMarshal_Find(this._Ref(), item._Ref());
+			int a = Module1.TemplateFind(this._Ref(), item._Ref());
 			return a;
 		}
 
@@ -103,7 +103,7 @@ namespace Skill.FbxSDK
         /// </summary>
 		public unsafe int FindAfter(int afterIndex, FbxVector4 item)
 		{
-            int a = fbxsdk_200901.ftMarshal.ftMarshal_FindAfter(this._Ref(), afterIndex, item._Ref());
+            int a = Module1.TemplateFindAfter(this._Ref(), afterIndex, item._Ref());
 			return a;
 		}
 
@@ -113,7 +113,7 @@ namespace Skill.FbxSDK
         /// </summary>
 		public unsafe int FindBefore(int beforeIndex, FbxVector4 item)
 		{
-			int a = fbxsdk_200901.ftMarshal.ftMarshal_FindBefore(this._Ref(), beforeIndex, item._Ref());
+			int a = Module1.TemplateFindBefore(this._Ref(), beforeIndex, item._Ref());
 			return a;
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using fbxsdk_200901;
 using System.Runtime.InteropServices;
 
 namespace Skill.FbxSDK
@@ -24,7 +25,7 @@ namespace Skill.FbxSDK
         /// leaves the native object alive.
         /// </summary>
         unsafe internal FbxLayerElementTexture(KFbxLayerElementTexture* instance)
-            : base((gb*)instance)
+            : base((KFbxLayerElementTemplateTexture*)instance)
         {
             bool iscom = false;
             try
@@ -54,7 +55,7 @@ namespace Skill.FbxSDK
                 _result619 = (sbyte*)tmpResult618.ToPointer();
             }
             // owner must not be null, since _Ref() is called on it directly.
-            _result620 = FbxSDK12.FbxLayerElementTexture_Create(owner._Ref(), _result619);
+            _result620 = Module1.FbxLayerElementTexture_Create(owner._Ref(), _result619);
             {
                 IntPtr tmpResult622 = new IntPtr(_result619);
                 // The name buffer is freed right after creation; the native side must not keep the
@@ -90,12 +91,12 @@ namespace Skill.FbxSDK
             {
                 // A native value outside the listed members still casts without error and yields
                 // an unnamed enum value.
-                FbxLayerElementTexture.BlendMode r = (FbxLayerElementTexture.BlendMode)FbxSDK12.FbxLayerElementTexture_Get_Blend_Mode(_Ref());
+                FbxLayerElementTexture.BlendMode r = (FbxLayerElementTexture.BlendMode)Module1.FbxLayerElementTexture_Get_Blend_Mode(_Ref());
                 return r;
             }
             set
             {
-                FbxSDK12.FbxLayerElementTexture_Set_Blend_Mode(_Ref(), (KFbxLayerElementTexture.EBlendMode)value);
+                Module1.FbxLayerElementTexture_Set_Blend_Mode(_Ref(), (KFbxLayerElementTexture.EBlendMode)value);
             }
         }
         /// <summary>
@@ -105,13 +106,13 @@ namespace Skill.FbxSDK
         {
             get
             {
-                double r = FbxSDK12.FbxLayerElementTexture_Get_Alpha(_Ref());
+                double r = Module1.FbxLayerElementTexture_Get_Alpha(_Ref());
                 return r;
             }
             set
             {
                 // The alpha is passed through unchanged; no range check is made here.
-                FbxSDK12.FbxLayerElementTexture_Set_Alpha(_Ref(), (double)value);
+                Module1.FbxLayerElementTexture_Set_Alpha(_Ref(), (double)value);
             }
         }
     }

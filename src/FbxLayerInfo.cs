@@ -66,7 +66,7 @@ namespace Skill.FbxSDK {
                 void* unusedPtr;
                 fbxsdk_200901.KLayerInfo* layerInfo = this._FbxLayerInfo;
                 if ((layerInfo != null)) {
-                    unusedPtr = Module1.ajz(layerInfo, 1);
+                    unusedPtr = Module1.DeletingDestructor(layerInfo, 1);
                 }
                 else {
                     unusedPtr = null;

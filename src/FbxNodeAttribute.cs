@@ -53,8 +53,8 @@ namespace Skill.FbxSDK
 			Shape
 		}
 
-		internal unsafe FbxNodeAttribute(Skill.FbxSDK.fbxsdk_200901.KFbxNodeAttribute* instance)
-			: base((Skill.FbxSDK.fbxsdk_200901.KFbxTakeNodeContainer*)instance)
+		internal unsafe FbxNodeAttribute(fbxsdk_200901.KFbxNodeAttribute* instance)
+			: base((fbxsdk_200901.KFbxTakeNodeContainer*)instance)
 		{
 			bool flag = false;
 			try
@@ -76,19 +76,19 @@ namespace Skill.FbxSDK
 		/// attribute; stepping back 4 gives the attribute start, and a null emitter maps to null
 		/// instead of a small bogus address.
 		/// </summary>
-		internal unsafe Skill.FbxSDK.fbxsdk_200901.KFbxNodeAttribute* _Ref()
+		internal unsafe fbxsdk_200901.KFbxNodeAttribute* _Ref()
 		{
-			Skill.FbxSDK.fbxsdk_200901.kfbxevents.KFbxEmitter* emitter = this._FbxEmitter;
-			Skill.FbxSDK.fbxsdk_200901.KFbxNodeAttribute* nodeAttribute;
+			fbxsdk_200901.kfbxevents.KFbxEmitter* emitter = this._FbxEmitter;
+			fbxsdk_200901.KFbxNodeAttribute* nodeAttribute;
 			if (emitter != null)
 			{
-				nodeAttribute = (Skill.FbxSDK.fbxsdk_200901.KFbxNodeAttribute*)((byte*)emitter - 4);
+				nodeAttribute = (fbxsdk_200901.KFbxNodeAttribute*)((byte*)emitter - 4);
 			}
 			else
 			{
 				nodeAttribute = null;
 			}
-			Skill.FbxSDK.fbxsdk_200901.KFbxNodeAttribute* result = nodeAttribute;
+			fbxsdk_200901.KFbxNodeAttribute* result = nodeAttribute;
 			return result;
 		}
 		
@@ -99,7 +99,7 @@ namespace Skill.FbxSDK
 			// is built; the native side must not keep the pointer.
 			IntPtr intPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* ptr = (sbyte*)intPtr.ToPointer();
-			Skill.FbxSDK.fbxsdk_200901.KFbxNodeAttribute* ptr2 = sdk_methods.KFbxNodeAttribute_Create__6(container._Ref(), ptr);
+			fbxsdk_200901.KFbxNodeAttribute* ptr2 = Module1.KFbxNodeAttribute_Create__6(container._Ref(), ptr);
 			result = null;
 			if (ptr2 != null)
 			{
@@ -115,7 +115,7 @@ namespace Skill.FbxSDK
 			Skill.FbxSDK.FbxNodeAttribute result = null;
 			IntPtr intPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* ptr = (sbyte*)intPtr.ToPointer();
-			Skill.FbxSDK.fbxsdk_200901.KFbxNodeAttribute* ptr2 = sdk_methods.KFbxNodeAttribute_Create__6(manager._Ref(), ptr);
+			fbxsdk_200901.KFbxNodeAttribute* ptr2 = Module1.KFbxNodeAttribute_Create__6(manager._Ref(), ptr);
 			result = null;
 			if (ptr2 != null)
 			{
@@ -135,7 +135,7 @@ namespace Skill.FbxSDK
 			IntPtr intPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* ptr = (sbyte*)intPtr.ToPointer();
 			// from must be non-null because its pointer is taken without a check.
-			Skill.FbxSDK.fbxsdk_200901.KFbxNodeAttribute* ptr2 = sdk_methods.KFbxNodeAttribute_CreateForClone__6(manager._Ref(), ptr, from._Ref());
+			fbxsdk_200901.KFbxNodeAttribute* ptr2 = Module1.KFbxNodeAttribute_CreateForClone__6(manager._Ref(), ptr, from._Ref());
 			result = null;
 			if (ptr2 != null)
 			{
@@ -155,15 +155,15 @@ namespace Skill.FbxSDK
 		
 		public unsafe Skill.FbxSDK.FbxNodeAttribute TypedClone(Skill.FbxSDK.FbxObject container, Skill.FbxSDK.FbxObject.CloneType cloneType)
 		{
-			Skill.FbxSDK.fbxsdk_200901.KFbxNodeAttribute* ptr;
+			fbxsdk_200901.KFbxNodeAttribute* ptr;
 			// A null container is passed as a null native pointer rather than dereferenced.
 			if (container != null)
 			{
-				ptr = sdk_methods.KFbxNodeAttribute_TypedClone__11(this._Ref(), container._Ref(), (Skill.FbxSDK.fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				ptr = Module1.KFbxNodeAttribute_TypedClone__11(this._Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			}
 			else
 			{
-				ptr = sdk_methods.KFbxNodeAttribute_TypedClone__11(this._Ref(), null, (Skill.FbxSDK.fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				ptr = Module1.KFbxNodeAttribute_TypedClone__11(this._Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			}
 			Skill.FbxSDK.FbxNodeAttribute result = null;
 			if (ptr != null)
@@ -193,11 +193,11 @@ namespace Skill.FbxSDK
 					// The colour property lives at byte offset 44 inside the native attribute; the
 					// cached wrapper is repointed each time because the attribute pointer may have
 					// changed.
-					this._Color._SetPointer((Skill.FbxSDK.fbxsdk_200901.KFbxProperty*)((byte*)this._Ref() + 44), false);
+					this._Color._SetPointer((fbxsdk_200901.KFbxProperty*)((byte*)this._Ref() + 44), false);
 				}
 				else
 				{
-					this._Color = new Skill.FbxSDK.FbxDouble3TypedProperty((Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble3*)((byte*)this._Ref() + 44));
+					this._Color = new Skill.FbxSDK.FbxDouble3TypedProperty((fbxsdk_200901.dy*)((byte*)this._Ref() + 44));
 				}
 				Skill.FbxSDK.FbxDouble3TypedProperty color = this._Color;
 				return color;
@@ -209,24 +209,24 @@ namespace Skill.FbxSDK
 			get
 			{
 				// A null native node yields null and leaves any cached _Node untouched.
-				Skill.FbxSDK.fbxsdk_200901.KFbxNode* ptr = sdk_methods.KFbxNodeAttribute_GetNode_2(this._Ref());
+				fbxsdk_200901.KFbxNode* ptr = Module1.KFbxNodeAttribute_GetNode_2(this._Ref());
 				Skill.FbxSDK.FbxNode result;
 				if (ptr != null)
 				{
 					if (this._Node != null)
 					{
-						Skill.FbxSDK.fbxsdk_200901.KFbxNode* ptr2;
+						fbxsdk_200901.KFbxNode* ptr2;
 						if (ptr != null)
 						{
 							// Node wrappers store the emitter pointer, 4 bytes past the node
 							// start, matching the offset used in _Ref.
-							ptr2 = (Skill.FbxSDK.fbxsdk_200901.KFbxNode*)((byte*)ptr + 4);
+							ptr2 = (fbxsdk_200901.KFbxNode*)((byte*)ptr + 4);
 						}
 						else
 						{
 							ptr2 = null;
 						}
-						this._Node._SetPointer((Skill.FbxSDK.fbxsdk_200901.kfbxevents.KFbxEmitter*)ptr2, false);
+						this._Node._SetPointer((fbxsdk_200901.kfbxevents.KFbxEmitter*)ptr2, false);
 					}
 					else
 					{

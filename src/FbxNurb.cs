@@ -70,7 +70,7 @@ namespace Skill.FbxSDK
 			pname = (sbyte*) hname.ToPointer();
 			// The container's native pointer is passed where a manager pointer is expected. Unlike
 			// the manager overload, this path leaves sdkManager unset.
-			instance = NativeMethods.FbxNurb_FbxNurb_11((KFbxSdkManager*) (container._Ref()), pname);
+			instance = Module1.FbxNurb_FbxNurb_11((KFbxSdkManager*) (container._Ref()), pname);
 			nativeInstance = null;
 			// A null native result gives a null wrapper, not an exception.
 			if (instance != null)
@@ -91,7 +91,7 @@ namespace Skill.FbxSDK
 			sbyte* pname ;
 			IntPtr hname = Marshal.StringToHGlobalAnsi(name);
 			pname = (sbyte*) hname.ToPointer();
-			instance = NativeMethods.FbxNurb_FbxNurb_11((KFbxSdkManager*) (manager._Ref()), pname);
+			instance = Module1.FbxNurb_FbxNurb_11((KFbxSdkManager*) (manager._Ref()), pname);
 			nativeInstance = null;
 			if (instance != null)
 			{
@@ -114,7 +114,7 @@ namespace Skill.FbxSDK
 			pname = (sbyte*) hname.ToPointer();
 			// Passing the source object selects the native overload that builds from an existing
 			// instance. from must be non-null, since _Ref() is called on it.
-			instance = NativeMethods.FbxNurb_FbxNurb_11((KFbxSdkManager*) (manager._Ref()), pname, (KFbxNurb*) (from._Ref()));
+			instance = Module1.FbxNurb_FbxNurb_11((KFbxSdkManager*) (manager._Ref()), pname, (KFbxNurb*) (from._Ref()));
 			nativeInstance = null;
 			if (instance != null)
 			{
@@ -140,11 +140,11 @@ namespace Skill.FbxSDK
 			// dereferenced.
 			if (container != null)
 			{
-				instance = NativeMethods.FbxNurb_TypedClone_20(_Ref(), (KFbxObject*) (container._Ref()), (KFbxObject.ECloneType) cloneType);
+				instance = Module1.FbxNurb_TypedClone_20(_Ref(), (KFbxObject*) (container._Ref()), (KFbxObject.ECloneType) cloneType);
 			}
 			else
 			{
-				instance = NativeMethods.FbxNurb_TypedClone_20(_Ref(), null, (KFbxObject.ECloneType) cloneType);
+				instance = Module1.FbxNurb_TypedClone_20(_Ref(), null, (KFbxObject.ECloneType) cloneType);
 			}
 			nativeInstance = null;
 			if (instance != null)
@@ -163,7 +163,7 @@ namespace Skill.FbxSDK
 		public unsafe void Reset()
 		{
 			KFbxNurb* pThis = _Ref();
-			NativeMethods.FbxNurb_Reset_11(pThis);
+			Module1.FbxNurb_Reset_11(pThis);
 		}
 		
 		public unsafe FbxGeometry.SurfaceMode Surface_Mode
@@ -171,13 +171,13 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				FbxGeometry.SurfaceMode returnEnum = (FbxGeometry.SurfaceMode) NativeMethods.FbxNurb_GetSurfaceMode_11(pThis);
+				FbxGeometry.SurfaceMode returnEnum = (FbxGeometry.SurfaceMode) Module1.FbxNurb_GetSurfaceMode_11(pThis);
 				return returnEnum;
 			}
 			set
 			{
 				KFbxNurb* pThis = _Ref();
-				NativeMethods.FbxNurb_SetSurfaceMode_11(pThis, (KFbxGeometry.ESurfaceMode) value);
+				Module1.FbxNurb_SetSurfaceMode_11(pThis, (KFbxGeometry.ESurfaceMode) value);
 			}
 		}
 		
@@ -189,7 +189,7 @@ namespace Skill.FbxSDK
 		public unsafe void InitControlPoints(Int32 uCount, FbxNurb.NurbType uType, Int32 vCount, FbxNurb.NurbType vType)
 		{
 			KFbxNurb* pThis = _Ref();
-			NativeMethods.FbxNurb_InitControlPoints_23(pThis, uCount, (KFbxNurb.ENurbType) uType, vCount, (KFbxNurb.ENurbType) vType);
+			Module1.FbxNurb_InitControlPoints_23(pThis, uCount, (KFbxNurb.ENurbType) uType, vCount, (KFbxNurb.ENurbType) vType);
 		}
 		
 		public unsafe Int32 UCount
@@ -197,7 +197,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxNurb_GetUCount_11(pThis);
+				Int32 returnPrim = Module1.FbxNurb_GetUCount_11(pThis);
 				return returnPrim;
 			}
 		}
@@ -207,7 +207,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxNurb_GetVCount_11(pThis);
+				Int32 returnPrim = Module1.FbxNurb_GetVCount_11(pThis);
 				return returnPrim;
 			}
 		}
@@ -217,7 +217,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				FbxNurb.NurbType returnEnum = (FbxNurb.NurbType) NativeMethods.FbxNurb_GetNurbUType_10(pThis);
+				FbxNurb.NurbType returnEnum = (FbxNurb.NurbType) Module1.FbxNurb_GetNurbUType_10(pThis);
 				return returnEnum;
 			}
 		}
@@ -227,7 +227,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				FbxNurb.NurbType returnEnum = (FbxNurb.NurbType) NativeMethods.FbxNurb_GetNurbVType_10(pThis);
+				FbxNurb.NurbType returnEnum = (FbxNurb.NurbType) Module1.FbxNurb_GetNurbVType_10(pThis);
 				return returnEnum;
 			}
 		}
@@ -237,7 +237,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxNurb_GetUKnotCount_12(pThis);
+				Int32 returnPrim = Module1.FbxNurb_GetUKnotCount_12(pThis);
 				return returnPrim;
 			}
 		}
@@ -251,7 +251,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				IntPtr returnValue;
-				IntPtr ptResult = new IntPtr(NativeMethods.FbxNurb_GetUKnotVector_12(_Ref()));
+				IntPtr ptResult = new IntPtr(Module1.FbxNurb_GetUKnotVector_12(_Ref()));
 				returnValue = ptResult;
 				return returnValue;
 			}
@@ -268,12 +268,12 @@ namespace Skill.FbxSDK
 			{
 				double[] returnArray = null;
 				double[] returnValue;
-				double* ptResult = NativeMethods.FbxNurb_GetUKnotVector_12(_Ref());
+				double* ptResult = Module1.FbxNurb_GetUKnotVector_12(_Ref());
 				if (ptResult != null)
 				{
 					// The length is queried again from native code at copy time, not taken from
 					// the UKnotCount property of an earlier read.
-					returnArray = new double[NativeMethods.FbxNurb_GetUKnotCount_12(_Ref())];
+					returnArray = new double[Module1.FbxNurb_GetUKnotCount_12(_Ref())];
 					for (int index = 0; index < returnArray.Length; index++)
 					{
 						returnArray[index] = *(ptResult + index);
@@ -293,7 +293,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxNurb_GetVKnotCount_12(pThis);
+				Int32 returnPrim = Module1.FbxNurb_GetVKnotCount_12(pThis);
 				return returnPrim;
 			}
 		}
@@ -303,7 +303,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				IntPtr returnValue;
-				IntPtr ptResult = new IntPtr(NativeMethods.FbxNurb_GetVKnotVector_12(_Ref()));
+				IntPtr ptResult = new IntPtr(Module1.FbxNurb_GetVKnotVector_12(_Ref()));
 				returnValue = ptResult;
 				return returnValue;
 			}
@@ -318,10 +318,10 @@ namespace Skill.FbxSDK
 			{
 				double[] returnArray = null;
 				double[] returnValue;
-				double* ptResult = NativeMethods.FbxNurb_GetVKnotVector_12(_Ref());
+				double* ptResult = Module1.FbxNurb_GetVKnotVector_12(_Ref());
 				if (ptResult != null)
 				{
-					returnArray = new double[NativeMethods.FbxNurb_GetVKnotCount_12(_Ref())];
+					returnArray = new double[Module1.FbxNurb_GetVKnotCount_12(_Ref())];
 					for (int index = 0; index < returnArray.Length; index++)
 					{
 						returnArray[index] = *(ptResult + index);
@@ -341,7 +341,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				IntPtr returnValue;
-				IntPtr ptResult = new IntPtr(NativeMethods.FbxNurb_GetUMultiplicityVector_11(_Ref()));
+				IntPtr ptResult = new IntPtr(Module1.FbxNurb_GetUMultiplicityVector_11(_Ref()));
 				returnValue = ptResult;
 				return returnValue;
 			}
@@ -357,10 +357,10 @@ namespace Skill.FbxSDK
 			{
 				Int32[] returnArray = null;
 				Int32[] returnValue;
-				Int32* ptResult = NativeMethods.FbxNurb_GetUMultiplicityVector_11(_Ref());
+				Int32* ptResult = Module1.FbxNurb_GetUMultiplicityVector_11(_Ref());
 				if (ptResult != null)
 				{
-					returnArray = new Int32[NativeMethods.FbxNurb_GetUCount_11(_Ref())];
+					returnArray = new Int32[Module1.FbxNurb_GetUCount_11(_Ref())];
 					for (int index = 0; index < returnArray.Length; index++)
 					{
 						returnArray[index] = *(ptResult + index);
@@ -380,7 +380,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				IntPtr returnValue;
-				IntPtr ptResult = new IntPtr(NativeMethods.FbxNurb_GetVMultiplicityVector_11(_Ref()));
+				IntPtr ptResult = new IntPtr(Module1.FbxNurb_GetVMultiplicityVector_11(_Ref()));
 				returnValue = ptResult;
 				return returnValue;
 			}
@@ -392,11 +392,11 @@ namespace Skill.FbxSDK
 			{
 				Int32[] returnArray = null;
 				Int32[] returnValue;
-				Int32* ptResult = NativeMethods.FbxNurb_GetVMultiplicityVector_11(_Ref());
+				Int32* ptResult = Module1.FbxNurb_GetVMultiplicityVector_11(_Ref());
 				if (ptResult != null)
 				{
 					// The length comes from VCount, in the same way as for U.
-					returnArray = new Int32[NativeMethods.FbxNurb_GetVCount_11(_Ref())];
+					returnArray = new Int32[Module1.FbxNurb_GetVCount_11(_Ref())];
 					for (int index = 0; index < returnArray.Length; index++)
 					{
 						returnArray[index] = *(ptResult + index);
@@ -417,7 +417,7 @@ namespace Skill.FbxSDK
 		public unsafe void SetOrder(UInt32 uOrder, UInt32 vOrder)
 		{
 			KFbxNurb* pThis = _Ref();
-			NativeMethods.FbxNurb_SetOrder_12(pThis, uOrder, vOrder);
+			Module1.FbxNurb_SetOrder_12(pThis, uOrder, vOrder);
 		}
 		
 		public unsafe Int32 UOrder
@@ -425,7 +425,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxNurb_GetUOrder_11(pThis);
+				Int32 returnPrim = Module1.FbxNurb_GetUOrder_11(pThis);
 				return returnPrim;
 			}
 		}
@@ -435,7 +435,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxNurb_GetVOrder_11(pThis);
+				Int32 returnPrim = Module1.FbxNurb_GetVOrder_11(pThis);
 				return returnPrim;
 			}
 		}
@@ -446,7 +446,7 @@ namespace Skill.FbxSDK
 		public unsafe void SetStep(Int32 uStep, Int32 vStep)
 		{
 			KFbxNurb* pThis = _Ref();
-			NativeMethods.FbxNurb_SetStep_13(pThis, uStep, vStep);
+			Module1.FbxNurb_SetStep_13(pThis, uStep, vStep);
 		}
 		
 		public unsafe Int32 UStep
@@ -454,7 +454,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxNurb_GetUStep_11(pThis);
+				Int32 returnPrim = Module1.FbxNurb_GetUStep_11(pThis);
 				return returnPrim;
 			}
 		}
@@ -464,7 +464,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxNurb_GetVStep_11(pThis);
+				Int32 returnPrim = Module1.FbxNurb_GetVStep_11(pThis);
 				return returnPrim;
 			}
 		}
@@ -474,7 +474,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxNurb_GetUSpanCount_11(pThis);
+				Int32 returnPrim = Module1.FbxNurb_GetUSpanCount_11(pThis);
 				return returnPrim;
 			}
 		}
@@ -484,7 +484,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxNurb_GetVSpanCount_11(pThis);
+				Int32 returnPrim = Module1.FbxNurb_GetVSpanCount_11(pThis);
 				return returnPrim;
 			}
 		}
@@ -495,14 +495,14 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				bool returnPrim = NativeMethods.FbxNurb_GetApplyFlipUV_12(pThis);
+				bool returnPrim = Module1.FbxNurb_GetApplyFlipUV_12(pThis);
 				return returnPrim;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
 				KFbxNurb* pThis = _Ref();
-				NativeMethods.FbxNurb_SetApplyFlipUV_13(pThis, value);
+				Module1.FbxNurb_SetApplyFlipUV_13(pThis, value);
 			}
 		}
 		
@@ -512,14 +512,14 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				bool returnPrim = NativeMethods.FbxNurb_GetApplyFlipLinks_12(pThis);
+				bool returnPrim = Module1.FbxNurb_GetApplyFlipLinks_12(pThis);
 				return returnPrim;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
 				KFbxNurb* pThis = _Ref();
-				NativeMethods.FbxNurb_SetApplyFlipLinks_13(pThis, value);
+				Module1.FbxNurb_SetApplyFlipLinks_13(pThis, value);
 			}
 		}
 		
@@ -532,7 +532,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxNurb* pThis = _Ref();
-				bool returnPrim = NativeMethods.FbxNurb_GetApplyFlip_11(pThis);
+				bool returnPrim = Module1.FbxNurb_GetApplyFlip_11(pThis);
 				return returnPrim;
 			}
 		}

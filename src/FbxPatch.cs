@@ -67,7 +67,7 @@ namespace Skill.FbxSDK
 			pname = (sbyte*) hname.ToPointer();
 			// The container's native pointer is passed as a manager pointer. sdkManager stays
 			// unset on this path.
-			instance = NativeMethods.FbxPatch_FbxPatch_17((KFbxSdkManager*) (container._Ref()), pname);
+			instance = Module1.FbxPatch_FbxPatch_17((KFbxSdkManager*) (container._Ref()), pname);
 			nativeInstance = null;
 			if (instance != null)
 			{
@@ -85,7 +85,7 @@ namespace Skill.FbxSDK
 			sbyte* pname ;
 			IntPtr hname = Marshal.StringToHGlobalAnsi(name);
 			pname = (sbyte*) hname.ToPointer();
-			instance = NativeMethods.FbxPatch_FbxPatch_17((KFbxSdkManager*) (manager._Ref()), pname);
+			instance = Module1.FbxPatch_FbxPatch_17((KFbxSdkManager*) (manager._Ref()), pname);
 			nativeInstance = null;
 			if (instance != null)
 			{
@@ -106,7 +106,7 @@ namespace Skill.FbxSDK
 			IntPtr hname = Marshal.StringToHGlobalAnsi(name);
 			pname = (sbyte*) hname.ToPointer();
 			// The source object's native pointer selects the copy-from-existing native overload.
-			instance = NativeMethods.FbxPatch_FbxPatch_17((KFbxSdkManager*) (manager._Ref()), pname, (KFbxPatch*) (from._Ref()));
+			instance = Module1.FbxPatch_FbxPatch_17((KFbxSdkManager*) (manager._Ref()), pname, (KFbxPatch*) (from._Ref()));
 			nativeInstance = null;
 			if (instance != null)
 			{
@@ -130,12 +130,12 @@ namespace Skill.FbxSDK
 			FbxPatch nativeInstance = null;
 			if (container != null)
 			{
-				instance = NativeMethods.FbxPatch_TypedClone_20(_Ref(), (KFbxObject*) (container._Ref()), (KFbxObject.ECloneType) cloneType);
+				instance = Module1.FbxPatch_TypedClone_20(_Ref(), (KFbxObject*) (container._Ref()), (KFbxObject.ECloneType) cloneType);
 			}
 			else
 			{
 				// A null container is forwarded as a null native pointer.
-				instance = NativeMethods.FbxPatch_TypedClone_20(_Ref(), null, (KFbxObject.ECloneType) cloneType);
+				instance = Module1.FbxPatch_TypedClone_20(_Ref(), null, (KFbxObject.ECloneType) cloneType);
 			}
 			nativeInstance = null;
 			if (instance != null)
@@ -154,7 +154,7 @@ namespace Skill.FbxSDK
 		public unsafe void Reset()
 		{
 			KFbxPatch* pThis = _Ref();
-			NativeMethods.FbxPatch_Reset_17(pThis);
+			Module1.FbxPatch_Reset_17(pThis);
 		}
 		
 		public unsafe FbxGeometry.SurfaceMode Surface_Mode
@@ -162,13 +162,13 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				FbxGeometry.SurfaceMode returnEnum = (FbxGeometry.SurfaceMode) NativeMethods.FbxPatch_GetSurfaceMode_17(pThis);
+				FbxGeometry.SurfaceMode returnEnum = (FbxGeometry.SurfaceMode) Module1.FbxPatch_GetSurfaceMode_17(pThis);
 				return returnEnum;
 			}
 			set
 			{
 				KFbxPatch* pThis = _Ref();
-				NativeMethods.FbxPatch_SetSurfaceMode_17(pThis, (KFbxGeometry.ESurfaceMode) value);
+				Module1.FbxPatch_SetSurfaceMode_17(pThis, (KFbxGeometry.ESurfaceMode) value);
 			}
 		}
 		
@@ -178,7 +178,7 @@ namespace Skill.FbxSDK
 		public unsafe void InitControlPoints(Int32 UCount, FbxPatch.PatchType UType, Int32 VCount, FbxPatch.PatchType VType)
 		{
 			KFbxPatch* pThis = _Ref();
-			NativeMethods.FbxPatch_InitControlPoints_23(pThis, UCount, (KFbxPatch.EPatchType) UType, VCount, (KFbxPatch.EPatchType) VType);
+			Module1.FbxPatch_InitControlPoints_23(pThis, UCount, (KFbxPatch.EPatchType) UType, VCount, (KFbxPatch.EPatchType) VType);
 		}
 		
 		public unsafe Int32 UCount
@@ -186,7 +186,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxPatch_GetUCount_17(pThis);
+				Int32 returnPrim = Module1.FbxPatch_GetUCount_17(pThis);
 				return returnPrim;
 			}
 		}
@@ -196,7 +196,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxPatch_GetVCount_17(pThis);
+				Int32 returnPrim = Module1.FbxPatch_GetVCount_17(pThis);
 				return returnPrim;
 			}
 		}
@@ -206,7 +206,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				FbxPatch.PatchType returnEnum = (FbxPatch.PatchType) NativeMethods.FbxPatch_GetPatchUType_17(pThis);
+				FbxPatch.PatchType returnEnum = (FbxPatch.PatchType) Module1.FbxPatch_GetPatchUType_17(pThis);
 				return returnEnum;
 			}
 		}
@@ -216,7 +216,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				FbxPatch.PatchType returnEnum = (FbxPatch.PatchType) NativeMethods.FbxPatch_GetPatchVType_17(pThis);
+				FbxPatch.PatchType returnEnum = (FbxPatch.PatchType) Module1.FbxPatch_GetPatchVType_17(pThis);
 				return returnEnum;
 			}
 		}
@@ -224,7 +224,7 @@ namespace Skill.FbxSDK
 		public unsafe void SetStep(Int32 UStep, Int32 VStep)
 		{
 			KFbxPatch* pThis = _Ref();
-			NativeMethods.FbxPatch_SetStep_13(pThis, UStep, VStep);
+			Module1.FbxPatch_SetStep_13(pThis, UStep, VStep);
 		}
 		
 		public unsafe Int32 UStep
@@ -232,7 +232,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxPatch_GetUStep_16(pThis);
+				Int32 returnPrim = Module1.FbxPatch_GetUStep_16(pThis);
 				return returnPrim;
 			}
 		}
@@ -242,7 +242,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				Int32 returnPrim = NativeMethods.FbxPatch_GetVStep_17(pThis);
+				Int32 returnPrim = Module1.FbxPatch_GetVStep_17(pThis);
 				return returnPrim;
 			}
 		}
@@ -253,7 +253,7 @@ namespace Skill.FbxSDK
 		public unsafe void SetClosed([MarshalAs(UnmanagedType.U1)] bool U, [MarshalAs(UnmanagedType.U1)] bool V)
 		{
 			KFbxPatch* pThis = _Ref();
-			NativeMethods.FbxPatch_SetClosed_22(pThis, U, V);
+			Module1.FbxPatch_SetClosed_22(pThis, U, V);
 		}
 		
 		public unsafe bool UClosed
@@ -262,7 +262,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				bool returnPrim = NativeMethods.FbxPatch_GetUClosed_18(pThis);
+				bool returnPrim = Module1.FbxPatch_GetUClosed_18(pThis);
 				return returnPrim;
 			}
 		}
@@ -273,7 +273,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				bool returnPrim = NativeMethods.FbxPatch_GetVClosed_18(pThis);
+				bool returnPrim = Module1.FbxPatch_GetVClosed_18(pThis);
 				return returnPrim;
 			}
 		}
@@ -284,7 +284,7 @@ namespace Skill.FbxSDK
 		public unsafe void SetUCapped([MarshalAs(UnmanagedType.U1)] bool UBottom, [MarshalAs(UnmanagedType.U1)] bool UTop)
 		{
 			KFbxPatch* pThis = _Ref();
-			NativeMethods.FbxPatch_SetUCapped_22(pThis, UBottom, UTop);
+			Module1.FbxPatch_SetUCapped_22(pThis, UBottom, UTop);
 		}
 		
 		public unsafe bool UCappedBottom
@@ -293,7 +293,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				bool returnPrim = NativeMethods.FbxPatch_GetUCappedBottom_21(pThis);
+				bool returnPrim = Module1.FbxPatch_GetUCappedBottom_21(pThis);
 				return returnPrim;
 			}
 		}
@@ -304,7 +304,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				bool returnPrim = NativeMethods.FbxPatch_GetUCappedTop_18(pThis);
+				bool returnPrim = Module1.FbxPatch_GetUCappedTop_18(pThis);
 				return returnPrim;
 			}
 		}
@@ -315,7 +315,7 @@ namespace Skill.FbxSDK
 		public unsafe void SetVCapped([MarshalAs(UnmanagedType.U1)] bool VBottom, [MarshalAs(UnmanagedType.U1)] bool VTop)
 		{
 			KFbxPatch* pThis = _Ref();
-			NativeMethods.FbxPatch_SetVCapped_22(pThis, VBottom, VTop);
+			Module1.FbxPatch_SetVCapped_22(pThis, VBottom, VTop);
 		}
 		
 		public unsafe bool VCappedBottom
@@ -324,7 +324,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				bool returnPrim = NativeMethods.FbxPatch_GetVCappedBottom_21(pThis);
+				bool returnPrim = Module1.FbxPatch_GetVCappedBottom_21(pThis);
 				return returnPrim;
 			}
 		}
@@ -335,7 +335,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				KFbxPatch* pThis = _Ref();
-				bool returnPrim = NativeMethods.FbxPatch_GetVCappedTop_18(pThis);
+				bool returnPrim = Module1.FbxPatch_GetVCappedTop_18(pThis);
 				return returnPrim;
 			}
 		}

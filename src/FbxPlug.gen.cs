@@ -74,7 +74,7 @@ namespace Skill.FbxSDK
 			// allocated until the call returns and is freed right after.
 			IntPtr stringPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* n_name = (sbyte*)stringPtr.ToPointer();
-			fbxsdk_200901.KFbxPlug* _ret_value = fbxsdk_200901.Module1.KFbxPlug_Create(manager._Ref(), n_name);
+			fbxsdk_200901.KFbxPlug* _ret_value = Module1.KFbxPlug_Create(manager._Ref(), n_name);
 			ret = null;
             if (_ret_value != null)
             {                

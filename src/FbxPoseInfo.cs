@@ -78,7 +78,7 @@ namespace Skill.FbxSDK
             if (this._Free && this._FbxPoseInfo != null)
             {
                 fbxsdk_200901.KFbxPoseInfo* _fbxPoseInfo = this._FbxPoseInfo;
-                Module1.ajl(_fbxPoseInfo, 1u);
+                Module1.DeletingDestructor(_fbxPoseInfo, 1u);
             }
             this._Free = false;
             this._FbxPoseInfo = (fbxsdk_200901.KFbxPoseInfo*)0;

@@ -55,7 +55,7 @@ namespace Skill.FbxSDK
 			pname = (sbyte*) hname.ToPointer();
 			// The container's native pointer is passed as a manager pointer, and sdkManager is not
 			// set on this path.
-			instance = NativeMethods.FbxProceduralGeometry_FbxProceduralGeometry_16((KFbxSdkManager*) (container._Ref()), pname);
+			instance = Module1.FbxProceduralGeometry_FbxProceduralGeometry_16((KFbxSdkManager*) (container._Ref()), pname);
 			nativeInstance = null;
 			if (instance != null)
 			{
@@ -74,7 +74,7 @@ namespace Skill.FbxSDK
 			sbyte* pname ;
 			IntPtr hname = Marshal.StringToHGlobalAnsi(name);
 			pname = (sbyte*) hname.ToPointer();
-			instance = NativeMethods.FbxProceduralGeometry_FbxProceduralGeometry_16((KFbxSdkManager*) (manager._Ref()), pname);
+			instance = Module1.FbxProceduralGeometry_FbxProceduralGeometry_16((KFbxSdkManager*) (manager._Ref()), pname);
 			nativeInstance = null;
 			if (instance != null)
 			{
@@ -96,7 +96,7 @@ namespace Skill.FbxSDK
 			pname = (sbyte*) hname.ToPointer();
 			// The third argument chooses the native overload that builds from an existing object.
 			// from must be non-null.
-			instance = NativeMethods.FbxProceduralGeometry_FbxProceduralGeometry_16((KFbxSdkManager*) (manager._Ref()), pname, (KFbxProceduralGeometry*) (from._Ref()));
+			instance = Module1.FbxProceduralGeometry_FbxProceduralGeometry_16((KFbxSdkManager*) (manager._Ref()), pname, (KFbxProceduralGeometry*) (from._Ref()));
 			nativeInstance = null;
 			if (instance != null)
 			{
@@ -120,11 +120,11 @@ namespace Skill.FbxSDK
 			FbxProceduralGeometry nativeInstance = null;
 			if (container != null)
 			{
-				instance = NativeMethods.FbxProceduralGeometry_TypedClone_20(_Ref(), (KFbxObject*) (container._Ref()), (KFbxObject.ECloneType) cloneType);
+				instance = Module1.FbxProceduralGeometry_TypedClone_20(_Ref(), (KFbxObject*) (container._Ref()), (KFbxObject.ECloneType) cloneType);
 			}
 			else
 			{
-				instance = NativeMethods.FbxProceduralGeometry_TypedClone_20(_Ref(), null, (KFbxObject.ECloneType) cloneType);
+				instance = Module1.FbxProceduralGeometry_TypedClone_20(_Ref(), null, (KFbxObject.ECloneType) cloneType);
 			}
 			nativeInstance = null;
 			// A null native clone yields a null wrapper.

@@ -1745,7 +1745,7 @@ namespace Skill.FbxSDK
         public unsafe void Set(FbxVector2 value)
         {
             // value must be a live wrapper, since its native pointer is passed straight through.
-            Module1.FbxPropertySetAsOFbxVector2(_Ref(), value._Ref());
+            Module1.SetVector2Property(_Ref(), value._Ref());
         }
 
         /// <summary>
@@ -1754,7 +1754,7 @@ namespace Skill.FbxSDK
         /// <param name="value">New value for the property</param>
         public unsafe void Set(FbxVector4 value)
         {
-            Module1.FbxPropertySetAsOFbxVector4(_Ref(), value._Ref());
+            Module1.SetVector4Property(_Ref(), value._Ref());
         }
 
         /// <summary>
@@ -1763,7 +1763,7 @@ namespace Skill.FbxSDK
         /// <param name="value">New value for the property</param>
         public unsafe void Set(FbxDouble3 value)
         {
-            Module1.FbxPropertySetAsOFbxDouble3(_Ref(), value._Ref());
+            Module1.SetDouble3Property(_Ref(), value._Ref());
         }
 
         /// <summary>
@@ -1772,7 +1772,7 @@ namespace Skill.FbxSDK
         /// <param name="value">New value for the property</param>
         public unsafe void Set(FbxDouble2 value)
         {
-            Module1.FbxPropertySetAsOFbxDouble2(_Ref(), value._Ref());
+            Module1.SetDouble2Property(_Ref(), value._Ref());
         }
 
         /// <summary>
@@ -1782,7 +1782,7 @@ namespace Skill.FbxSDK
         public unsafe void Set(FbxColor value)
         {
             // value must be a live wrapper, since its native pointer is passed straight through.
-            Module1.FbxPropertySetAsOFbxColor(_Ref(), value._Ref());
+            Module1.SetColorProperty(_Ref(), value._Ref());
         }
 
         /// <summary>

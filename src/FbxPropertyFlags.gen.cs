@@ -44,7 +44,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				int ret = fbxsdk_200901.Module1.KFbxPropertyFlags_FlagCount_get();
+				int ret = Module1.GetPropertyFlagCount();
 				return ret;
 			}		
 		}
@@ -59,7 +59,7 @@ namespace Skill.FbxSDK
 			{
 				// The native mask is cast straight to the enum, so the result can combine several
 				// members rather than equal one.
-				FbxPropertyFlagsType ret = (FbxPropertyFlagsType)fbxsdk_200901.Module1.KFbxPropertyFlags_AllFlags_get();
+				FbxPropertyFlagsType ret = (FbxPropertyFlagsType)Module1.GetAllPropertyFlags();
 				return ret;
 			}		
 		}

@@ -50,7 +50,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		unsafe public void SetClashSoverType(FbxRenamingStrategy.ClashType type)
 		{
-			FbxRenamingStrategy.KFbxRenamingStrategy_SetClashSoverType(this._Ref(), (global::fbxsdk_200901.KFbxRenamingStrategy.EClashType)type);
+			Module1.KFbxRenamingStrategy_SetClashSoverType(this._Ref(), (global::fbxsdk_200901.KFbxRenamingStrategy.EClashType)type);
 		}
 
 		/// <summary>
@@ -59,7 +59,7 @@ namespace Skill.FbxSDK
 		unsafe public static string NoPrefixName(FbxString name)
 		{
 			string result = null;
-			result = new string(FbxRenamingStrategy.KFbxRenamingStrategy_NoPrefixName(name._Ref()));
+			result = new string(Module1.KFbxRenamingStrategy_NoPrefixName(name._Ref()));
 			return result;
 		}
 
@@ -68,7 +68,7 @@ namespace Skill.FbxSDK
 			string result = null;
 			// The ANSI copy is freed only after the result is copied into a managed string.
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-			result = new string(FbxRenamingStrategy.KFbxRenamingStrategy_NoPrefixName(name2));
+			result = new string(Module1.KFbxRenamingStrategy_NoPrefixName(name2));
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
 			return result;

@@ -77,7 +77,7 @@ namespace Skill.FbxSDK {
             // released wrapper skips it.
             if(this._Free && this._FbxQuaternion != null) {
                 if(this._FbxQuaternion != null) {
-                    Module1.atj(this._FbxQuaternion, 1u);}}
+                    Module1.DeleteQuaternion(this._FbxQuaternion, 1u);}}
             // Clearing both fields makes a second release a no-op, so Dispose may be called more
             // than once.
             this._Free = false;

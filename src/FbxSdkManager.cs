@@ -147,7 +147,7 @@ namespace Skill.FbxSDK
 		{
 			// Static because it has to run before Create, so that the allocator also serves the
 			// manager's own allocations.
-			return fbxsdk_200901.dwy(memoryAllocator._Ref());
+			return Module1.dwy(memoryAllocator._Ref());
 		}
 
 		/// <summary>
@@ -168,7 +168,7 @@ namespace Skill.FbxSDK
 		public static unsafe FbxSdkManager Create() 
 		{ 
 			FbxSdkManager m = null;
-			fbxsdk_200901.KFbxSdkManager* instance = fbxsdk_200901.dwx(); 
+			fbxsdk_200901.KFbxSdkManager* instance = Module1.dwx(); 
 			
 			// A failed native creation gives null here instead of throwing.
 			if(instance != null)
@@ -195,9 +195,9 @@ namespace Skill.FbxSDK
 				// The one cached wrapper is re-pointed on every read, so references handed out
 				// earlier see the latest pointer.
 				if (this._KError != null)
-					this._KError._SetPointer(fbxsdk_200901.dww(this._Ref()));
+					this._KError._SetPointer(Module1.dww(this._Ref()));
 				else
-					this._KError = new FbxError(fbxsdk_200901.dww(this._Ref()));
+					this._KError = new FbxError(Module1.dww(this._Ref()));
 
 				return this._KError;
 			}
@@ -212,7 +212,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				// A native value outside the enum's members still casts without error.
-				return (FbxSdkManager.Error)fbxsdk_200901.dwv(this._Ref());
+				return (FbxSdkManager.Error)Module1.dwv(this._Ref());
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				// A null native pointer yields an empty string, not null.
-				return new string(fbxsdk_200901.dwu(this._Ref()));
+				return new string(Module1.dwu(this._Ref()));
 			}
 		}		
 
@@ -236,7 +236,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return fbxsdk_200901.dws(this._Ref());
+				return Module1.dws(this._Ref());
 			}
 		}
 
@@ -246,7 +246,7 @@ namespace Skill.FbxSDK
 		public unsafe FbxDataType GetFbxDataType(int index)
 		{
 			// Builds a new non-owning wrapper on every call; index is passed on unchecked.
-			return new FbxDataType(fbxsdk_200901.dwr(this._Ref(), index));
+			return new FbxDataType(Module1.dwr(this._Ref(), index));
 		}
 
 		FbxLibrary _RootLibrary;
@@ -257,7 +257,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				fbxsdk_200901.KFbxLibrary* instance = fbxsdk_200901.dwq(this._Ref());
+				fbxsdk_200901.KFbxLibrary* instance = Module1.dwq(this._Ref());
 				if (instance != null)
 				{
 					// An existing wrapper is re-pointed through its emitter-typed setter, at the
@@ -282,7 +282,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				fbxsdk_200901.KFbxLibrary* instance = fbxsdk_200901.dwp(this._Ref());
+				fbxsdk_200901.KFbxLibrary* instance = Module1.dwp(this._Ref());
 				if (instance != null)
 				{
 					// Same caching and same 4-byte emitter offset as RootLibrary.
@@ -304,7 +304,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				fbxsdk_200901.KFbxLibrary* instance = fbxsdk_200901.dwo(this._Ref());
+				fbxsdk_200901.KFbxLibrary* instance = Module1.dwo(this._Ref());
 				if (instance != null)
 				{
 					// Same caching and same 4-byte emitter offset as RootLibrary.
@@ -330,7 +330,7 @@ namespace Skill.FbxSDK
 			// The ANSI copy loses characters outside the system code page. It is freed right after
 			// the call, so the native side must not keep the pointer.
 			plocal = (sbyte*)Marshal.StringToHGlobalAnsi(locale).ToPointer();
-			rt = fbxsdk_200901.dwn(this._Ref(), plocal);
+			rt = Module1.dwn(this._Ref(), plocal);
 			Marshal.FreeHGlobal(new IntPtr(plocal));
 			return rt;
 		}
@@ -350,7 +350,7 @@ namespace Skill.FbxSDK
 
 			// The result is copied into a managed string before the ID buffer is freed, because
 			// the returned text can be the ID itself when no translation exists.
-			retString = new string(fbxsdk_200901.dwm(this._Ref(), pid, null));
+			retString = new string(Module1.dwm(this._Ref(), pid, null));
 
 			Marshal.FreeHGlobal(new IntPtr(pid));
 
@@ -378,7 +378,7 @@ namespace Skill.FbxSDK
 			pdefault = (sbyte*)Marshal.StringToHGlobalAnsi(Default).ToPointer();
 
 			// Copy before freeing: the returned text can be the default buffer itself.
-			retString = new string(fbxsdk_200901.dwm(this._Ref(), pid, pdefault));
+			retString = new string(Module1.dwm(this._Ref(), pid, pdefault));
 
 			Marshal.FreeHGlobal(new IntPtr(pid));
 			Marshal.FreeHGlobal(new IntPtr(pdefault));
@@ -399,9 +399,9 @@ namespace Skill.FbxSDK
 			{
 				// Like KError, a wrapper comes back even for a null native pointer.
 				if (this._XRefManager != null)
-					this._XRefManager._SetPointer(fbxsdk_200901.dwl(this._Ref()));
+					this._XRefManager._SetPointer(Module1.dwl(this._Ref()));
 				else
-					this._XRefManager = new FbxXRefManager(fbxsdk_200901.dwl(this._Ref()));
+					this._XRefManager = new FbxXRefManager(Module1.dwl(this._Ref()));
 
 				return this._XRefManager;
 			}
@@ -415,7 +415,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				fbxsdk_200901.KFbxIOPluginRegistry* instance = fbxsdk_200901.dwk(this._Ref());
+				fbxsdk_200901.KFbxIOPluginRegistry* instance = Module1.dwk(this._Ref());
 				if (instance != null)
 				{
 					// Unlike KError, a null native registry gives null and leaves the cached
@@ -444,7 +444,7 @@ namespace Skill.FbxSDK
 			// Each buffer is freed only after the native call has returned.
 			pfilename = (sbyte*)Marshal.StringToHGlobalAnsi(filename).ToPointer();
 			pextensions = (sbyte*)Marshal.StringToHGlobalAnsi(extensions).ToPointer();
-			rt = fbxsdk_200901.dwj(this._Ref(), pfilename, pextensions);
+			rt = Module1.dwj(this._Ref(), pfilename, pextensions);
 			Marshal.FreeHGlobal(new IntPtr(pextensions));
 			Marshal.FreeHGlobal(new IntPtr(pfilename));
 			return rt;
@@ -459,7 +459,7 @@ namespace Skill.FbxSDK
 			sbyte* pfilename;
 			bool rt;
 			pfilename = (sbyte*)Marshal.StringToHGlobalAnsi(filename).ToPointer();
-			rt = fbxsdk_200901.dwi(this._Ref(), pfilename);
+			rt = Module1.dwi(this._Ref(), pfilename);
 			Marshal.FreeHGlobal(new IntPtr(pfilename));
 			return rt;
 		}
@@ -471,7 +471,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe bool UnloadPlugins()
 		{
-			return fbxsdk_200901.dwh(this._Ref());
+			return Module1.dwh(this._Ref());
 		}
 
 
@@ -483,7 +483,7 @@ namespace Skill.FbxSDK
 		public unsafe void RegisterObject(FbxPlug plug)
 		{
 			// Pair each registration with UnregisterObject on the same plug.
-			fbxsdk_200901.dwg(this._Ref(), plug._Ref());
+			Module1.dwg(this._Ref(), plug._Ref());
 		}
 		
 		/// <summary>
@@ -491,7 +491,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void UnregisterObject(FbxPlug plug)
 		{
-			fbxsdk_200901.dwf(this._Ref(), plug._Ref());
+			Module1.dwf(this._Ref(), plug._Ref());
 		}
 
 		/// <summary>
@@ -500,7 +500,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void FillIOSettingsForReadersRegistered(FbxIOSettings ios)
 		{
-			fbxsdk_200901.dwe(this._Ref(), ios._Ref());
+			Module1.dwe(this._Ref(), ios._Ref());
 		}
 		
 		/// <summary>
@@ -509,7 +509,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void FillIOSettingsForWritersRegistered(FbxIOSettings ios)
 		{
-			fbxsdk_200901.dwd(this._Ref(), ios._Ref());
+			Module1.dwd(this._Ref(), ios._Ref());
 		}
 
 		
@@ -519,7 +519,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void FillCommonIOSettings(FbxIOSettings ios, bool import)
 		{
-			fbxsdk_200901.dwc(this._Ref(), ios._Ref(), import);
+			Module1.dwc(this._Ref(), ios._Ref(), import);
 		}
 
 		/// <summary>
@@ -528,7 +528,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Create_Common_Import_IOSettings_Groups(FbxIOSettings ios)
 		{
-			fbxsdk_200901.dwb(this._Ref(), ios._Ref());
+			Module1.dwb(this._Ref(), ios._Ref());
 		}
 		
 		/// <summary>
@@ -537,7 +537,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Create_Common_Export_IOSettings_Groups(FbxIOSettings ios)
 		{
-			fbxsdk_200901.dwa(this._Ref(), ios._Ref());
+			Module1.dwa(this._Ref(), ios._Ref());
 		}
 
 		/// <summary>
@@ -545,7 +545,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Add_Common_Import_IOSettings(FbxIOSettings ios)
 		{
-			fbxsdk_200901.dvz(this._Ref(), ios._Ref());
+			Module1.dvz(this._Ref(), ios._Ref());
 		}
 		
 		/// <summary>
@@ -553,7 +553,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Add_Common_Export_IOSettings(FbxIOSettings ios)
 		{
-			fbxsdk_200901.dvy(this._Ref(), ios._Ref());
+			Module1.dvy(this._Ref(), ios._Ref());
 		}
 
 		
@@ -562,7 +562,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Add_Common_RW_Import_IOSettings(FbxIOSettings ios)
 		{
-			fbxsdk_200901.dvx(this._Ref(), ios._Ref());
+			Module1.dvx(this._Ref(), ios._Ref());
 		}
 		
 		/// <summary>
@@ -570,7 +570,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Add_Common_RW_Export_IOSettings(FbxIOSettings ios)
 		{
-			fbxsdk_200901.dvw(this._Ref(), ios._Ref());
+			Module1.dvw(this._Ref(), ios._Ref());
 		}
 	
 		/// <summary>
@@ -579,7 +579,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Fill_Motion_Base_ReaderIOSettings(FbxIOSettings ios)
 		{
-			fbxsdk_200901.dvv(this._Ref(), ios._Ref());
+			Module1.dvv(this._Ref(), ios._Ref());
 		}
 		
 		/// <summary>
@@ -588,7 +588,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Fill_Motion_Base_WriterIOSettings(FbxIOSettings ios)
 		{
-			fbxsdk_200901.dvu(this._Ref(), ios._Ref());
+			Module1.dvu(this._Ref(), ios._Ref());
 		}
 
 		
@@ -599,7 +599,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe bool CanDestroyFbxSrcObject(FbxObject obj, FbxObject srcObj, bool recursive, bool dependents)
 		{
-			return fbxsdk_200901.dvs(this._Ref(), obj._Ref(), srcObj._Ref(), recursive, dependents);
+			return Module1.dvs(this._Ref(), obj._Ref(), srcObj._Ref(), recursive, dependents);
 		}
 
 		/// <summary>
@@ -608,7 +608,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void CreateMissingBindPoses(FbxScene scene)
 		{
-			fbxsdk_200901.dvr(this._Ref(), scene._Ref());
+			Module1.dvr(this._Ref(), scene._Ref());
 		}
 		
 		/// <summary>
@@ -616,7 +616,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe int GetBindPoseCount(FbxScene scene)
 		{
-			return fbxsdk_200901.dvq(this._Ref(), scene._Ref());
+			return Module1.dvq(this._Ref(), scene._Ref());
 		}
 		#endregion
 

@@ -54,7 +54,7 @@ namespace Skill.FbxSDK
 		{
 			FbxSurfaceLambert result = null;
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-			global::fbxsdk_200901.KFbxSurfaceLambert* ptr = FbxSurfaceLambert.KFbxSurfaceLambertCreate(container._Ref(), name2);
+			global::fbxsdk_200901.KFbxSurfaceLambert* ptr = Module1.KFbxSurfaceLambertCreate(container._Ref(), name2);
 			result = null;
 			if (ptr != null)
 			{
@@ -70,7 +70,7 @@ namespace Skill.FbxSDK
 		{
 			FbxSurfaceLambert result = null;
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-			global::fbxsdk_200901.KFbxSurfaceLambert* ptr = FbxSurfaceLambert.KFbxSurfaceLambertCreate(manager._Ref(), name2);
+			global::fbxsdk_200901.KFbxSurfaceLambert* ptr = Module1.KFbxSurfaceLambertCreate(manager._Ref(), name2);
 			result = null;
 			if (ptr != null)
 			{
@@ -89,7 +89,7 @@ namespace Skill.FbxSDK
 		{
 			FbxSurfaceLambert result = null;
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-			global::fbxsdk_200901.KFbxSurfaceLambert* ptr = FbxSurfaceLambert.KFbxSurfaceLambertCreateForClone(manager._Ref(), name2, from._Ref());
+			global::fbxsdk_200901.KFbxSurfaceLambert* ptr = Module1.KFbxSurfaceLambertCreateForClone(manager._Ref(), name2, from._Ref());
 			result = null;
 			if (ptr != null)
 			{
@@ -114,11 +114,11 @@ namespace Skill.FbxSDK
 			global::fbxsdk_200901.KFbxSurfaceLambert* ptr;
 			if (container != null)
 			{
-				ptr = FbxSurfaceLambert.KFbxSurfaceLambertTypedClone(this._Ref(), container._Ref(), (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				ptr = Module1.KFbxSurfaceLambertTypedClone(this._Ref(), container._Ref(), (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			}
 			else
 			{
-				ptr = FbxSurfaceLambert.KFbxSurfaceLambertTypedClone(this._Ref(), null, (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				ptr = Module1.KFbxSurfaceLambertTypedClone(this._Ref(), null, (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			}
 			FbxSurfaceLambert result = null;
 			if (ptr != null)

@@ -89,7 +89,7 @@ namespace Skill.FbxSDK
 			FbxSurfaceMaterial result = null;
 			// The ANSI copy of the name lives only for the duration of the native call.
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-			global::fbxsdk_200901.KFbxSurfaceMaterial* ptr = FbxSurfaceMaterial.KFbxSurfaceMaterialCreate(container._Ref(), name2);
+			global::fbxsdk_200901.KFbxSurfaceMaterial* ptr = Module1.KFbxSurfaceMaterialCreate(container._Ref(), name2);
 			result = null;
 			if (ptr != null)
 			{
@@ -105,7 +105,7 @@ namespace Skill.FbxSDK
 		{
 			FbxSurfaceMaterial result = null;
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-			global::fbxsdk_200901.KFbxSurfaceMaterial* ptr = FbxSurfaceMaterial.KFbxSurfaceMaterialCreate(manager._Ref(), name2);
+			global::fbxsdk_200901.KFbxSurfaceMaterial* ptr = Module1.KFbxSurfaceMaterialCreate(manager._Ref(), name2);
 			result = null;
 			if (ptr != null)
 			{
@@ -124,7 +124,7 @@ namespace Skill.FbxSDK
 		{
 			FbxSurfaceMaterial result = null;
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-			global::fbxsdk_200901.KFbxSurfaceMaterial* ptr = FbxSurfaceMaterial.KFbxSurfaceMaterialCreateForClone(manager._Ref(), name2, from._Ref());
+			global::fbxsdk_200901.KFbxSurfaceMaterial* ptr = Module1.KFbxSurfaceMaterialCreateForClone(manager._Ref(), name2, from._Ref());
 			result = null;
 			if (ptr != null)
 			{
@@ -147,11 +147,11 @@ namespace Skill.FbxSDK
 			// A null container is forwarded as a null native pointer.
 			if (container != null)
 			{
-				ptr = FbxSurfaceMaterial.KFbxSurfaceMaterialTypedClone(this._Ref(), container._Ref(), (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				ptr = Module1.KFbxSurfaceMaterialTypedClone(this._Ref(), container._Ref(), (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			}
 			else
 			{
-				ptr = FbxSurfaceMaterial.KFbxSurfaceMaterialTypedClone(this._Ref(), null, (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				ptr = Module1.KFbxSurfaceMaterialTypedClone(this._Ref(), null, (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			}
 			FbxSurfaceMaterial result = null;
 			if (ptr != null)

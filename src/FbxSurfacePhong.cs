@@ -55,7 +55,7 @@ namespace Skill.FbxSDK
 			pname = (sbyte*) hname.ToPointer();
 			// The container's native pointer is passed as a manager pointer, and sdkManager is
 			// left unset.
-			instance = NativeMethods.FbxSurfacePhong_FbxSurfacePhong_13((KFbxSdkManager*) (container._Ref()), pname);
+			instance = Module1.FbxSurfacePhong_FbxSurfacePhong_13((KFbxSdkManager*) (container._Ref()), pname);
 			nativeInstance = null;
 			if (instance != null)
 			{
@@ -74,7 +74,7 @@ namespace Skill.FbxSDK
 			sbyte* pname ;
 			IntPtr hname = Marshal.StringToHGlobalAnsi(name);
 			pname = (sbyte*) hname.ToPointer();
-			instance = NativeMethods.FbxSurfacePhong_FbxSurfacePhong_13((KFbxSdkManager*) (manager._Ref()), pname);
+			instance = Module1.FbxSurfacePhong_FbxSurfacePhong_13((KFbxSdkManager*) (manager._Ref()), pname);
 			nativeInstance = null;
 			if (instance != null)
 			{
@@ -95,7 +95,7 @@ namespace Skill.FbxSDK
 			IntPtr hname = Marshal.StringToHGlobalAnsi(name);
 			pname = (sbyte*) hname.ToPointer();
 			// The source's native pointer selects the copy-from-existing native overload.
-			instance = NativeMethods.FbxSurfacePhong_FbxSurfacePhong_13((KFbxSdkManager*) (manager._Ref()), pname, (KFbxSurfacePhong*) (from._Ref()));
+			instance = Module1.FbxSurfacePhong_FbxSurfacePhong_13((KFbxSdkManager*) (manager._Ref()), pname, (KFbxSurfacePhong*) (from._Ref()));
 			nativeInstance = null;
 			if (instance != null)
 			{
@@ -119,12 +119,12 @@ namespace Skill.FbxSDK
 			FbxSurfacePhong nativeInstance = null;
 			if (container != null)
 			{
-				instance = NativeMethods.FbxSurfacePhong_TypedClone_20(_Ref(), (KFbxObject*) (container._Ref()), (KFbxObject.ECloneType) cloneType);
+				instance = Module1.FbxSurfacePhong_TypedClone_20(_Ref(), (KFbxObject*) (container._Ref()), (KFbxObject.ECloneType) cloneType);
 			}
 			else
 			{
 				// A null container is forwarded as a null native pointer.
-				instance = NativeMethods.FbxSurfacePhong_TypedClone_20(_Ref(), null, (KFbxObject.ECloneType) cloneType);
+				instance = Module1.FbxSurfacePhong_TypedClone_20(_Ref(), null, (KFbxObject.ECloneType) cloneType);
 			}
 			nativeInstance = null;
 			if (instance != null)

@@ -41,7 +41,7 @@ namespace Skill.FbxSDK
 			// Deletes the native unit only when _Free was set through _SetPointer. The constructor
 			// leaves it false, so wrapped existing units are never deleted here.
 			if (_Free && _FbxSystemUnit != null)
-				KFbxSystemUnit.__delDtor(_FbxSystemUnit, 1);
+				Module1.DeleteSystemUnit(_FbxSystemUnit, 1);
 			_Free = false;
 			_FbxSystemUnit = null;
 			_disposed = true;

@@ -74,7 +74,7 @@ namespace Skill.FbxSDK
 			// once the call returns.
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 			// A null result from the native create leaves the return value null.
-			global::fbxsdk_200901.KFbxTexture* ptr = FbxTexture.KFbxTextureCreate(container._Ref(), name2);
+			global::fbxsdk_200901.KFbxTexture* ptr = Module1.KFbxTextureCreate(container._Ref(), name2);
 			result = null;
 			if (ptr != null)
 			{
@@ -90,7 +90,7 @@ namespace Skill.FbxSDK
 		{
 			FbxTexture result = null;
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-			global::fbxsdk_200901.KFbxTexture* ptr = FbxTexture.KFbxTextureCreate(manager._Ref(), name2);
+			global::fbxsdk_200901.KFbxTexture* ptr = Module1.KFbxTextureCreate(manager._Ref(), name2);
 			result = null;
 			if (ptr != null)
 			{
@@ -113,7 +113,7 @@ namespace Skill.FbxSDK
 		{
 			FbxTexture result = null;
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-			global::fbxsdk_200901.KFbxTexture* ptr = FbxTexture.KFbxTextureCreateForClone(manager._Ref(), name2, from._Ref());
+			global::fbxsdk_200901.KFbxTexture* ptr = Module1.KFbxTextureCreateForClone(manager._Ref(), name2, from._Ref());
 			result = null;
 			if (ptr != null)
 			{
@@ -139,11 +139,11 @@ namespace Skill.FbxSDK
 			// A null container passes a null native pointer instead of dereferencing container.
 			if (container != null)
 			{
-				ptr = FbxTexture.KFbxTextureTypedClone(this._Ref(), container._Ref(), (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				ptr = Module1.KFbxTextureTypedClone(this._Ref(), container._Ref(), (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			}
 			else
 			{
-				ptr = FbxTexture.KFbxTextureTypedClone(this._Ref(), null, (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				ptr = Module1.KFbxTextureTypedClone(this._Ref(), null, (global::fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			}
 			FbxTexture result = null;
 			if (ptr != null)
@@ -177,7 +177,7 @@ namespace Skill.FbxSDK
 			{
 				// The property wrappers are read at fixed byte offsets inside the native texture;
 				// each offset must match the native layout used here.
-				return (FbxTexture.TextureUse6)FbxTexture.KFbxTexture_GetTextureType6((global::fbxsdk_200901.hy*)((byte*)this._Ref() + 44));
+				return (FbxTexture.TextureUse6)Module1.KFbxTexture_GetTextureType6((global::fbxsdk_200901.hy*)((byte*)this._Ref() + 44));
 			}
 		}
 
@@ -185,7 +185,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetAlpha((global::fbxsdk_200901.ea*)((byte*)this._Ref() + 52));
+				return Module1.KFbxTexture_GetAlpha((global::fbxsdk_200901.ea*)((byte*)this._Ref() + 52));
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.UnifiedMappingType)FbxTexture.KFbxTexture_GetCurrentMappingType((global::fbxsdk_200901.hz*)((byte*)this._Ref() + 60));
+				return (FbxTexture.UnifiedMappingType)Module1.KFbxTexture_GetCurrentMappingType((global::fbxsdk_200901.hz*)((byte*)this._Ref() + 60));
 			}
 		}
 
@@ -201,7 +201,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.WrapMode)FbxTexture.KFbxTexture_GetWrapModeU((global::fbxsdk_200901.ia*)((byte*)this._Ref() + 68));
+				return (FbxTexture.WrapMode)Module1.KFbxTexture_GetWrapModeU((global::fbxsdk_200901.ia*)((byte*)this._Ref() + 68));
 			}
 		}
 
@@ -209,7 +209,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.WrapMode)FbxTexture.KFbxTexture_GetWrapModeV((global::fbxsdk_200901.ia*)((byte*)this._Ref() + 76));
+				return (FbxTexture.WrapMode)Module1.KFbxTexture_GetWrapModeV((global::fbxsdk_200901.ia*)((byte*)this._Ref() + 76));
 			}
 		}
 
@@ -217,7 +217,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetUVSwap((global::fbxsdk_200901.eo*)((byte*)this._Ref() + 84));
+				return Module1.KFbxTexture_GetUVSwap((global::fbxsdk_200901.eo*)((byte*)this._Ref() + 84));
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetUseMaterial((global::fbxsdk_200901.eo*)((byte*)this._Ref() + 132));
+				return Module1.KFbxTexture_GetUseMaterial((global::fbxsdk_200901.eo*)((byte*)this._Ref() + 132));
 			}
 		}
 
@@ -315,7 +315,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.BlendMode)FbxTexture.KFbxTexture_GetCurrentTextureBlendMode((global::fbxsdk_200901.ib*)((byte*)this._Ref() + 148));
+				return (FbxTexture.BlendMode)Module1.KFbxTexture_GetCurrentTextureBlendMode((global::fbxsdk_200901.ib*)((byte*)this._Ref() + 148));
 			}
 		}
 
@@ -324,19 +324,19 @@ namespace Skill.FbxSDK
 			set
 			{
 				// value must be non-null; its native string is passed straight through.
-				FbxTexture.KFbxTexture_SetUVSet((global::fbxsdk_200901.dx*)((byte*)this._Ref() + 156), value._Ref());
+				Module1.KFbxTexture_SetUVSet((global::fbxsdk_200901.dx*)((byte*)this._Ref() + 156), value._Ref());
 			}
 		}
 
 		unsafe public void Reset()
 		{
-			FbxTexture.KFbxTexture_Reset(this._Ref());
+			Module1.KFbxTexture_Reset(this._Ref());
 		}
 
 		unsafe public bool SetFileName(string name)
 		{
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-			bool result = FbxTexture.KFbxTexture_SetFileName(this._Ref(), name2);
+			bool result = Module1.KFbxTexture_SetFileName(this._Ref(), name2);
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
 			return result;
@@ -345,7 +345,7 @@ namespace Skill.FbxSDK
 		unsafe public bool SetRelativeFileName(string name)
 		{
 			sbyte* name2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-			bool result = FbxTexture.KFbxTexture_SetRelativeFileName(this._Ref(), name2);
+			bool result = Module1.KFbxTexture_SetRelativeFileName(this._Ref(), name2);
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
 			return result;
@@ -356,7 +356,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				// The native result is read as a null-terminated signed-byte string.
-				string result = new string(FbxTexture.KFbxTexture_GetFileName(this._Ref()));
+				string result = new string(Module1.KFbxTexture_GetFileName(this._Ref()));
 				return result;
 			}
 		}
@@ -365,7 +365,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				string result = new string(FbxTexture.KFbxTexture_GetRelativeFileName(this._Ref()));
+				string result = new string(Module1.KFbxTexture_GetRelativeFileName(this._Ref()));
 				return result;
 			}
 		}
@@ -374,11 +374,11 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetSwapUV(this._Ref());
+				return Module1.KFbxTexture_GetSwapUV(this._Ref());
 			}
 			set
 			{
-				FbxTexture.KFbxTexture_SetSwapUV(this._Ref(), value);
+				Module1.KFbxTexture_SetSwapUV(this._Ref(), value);
 			}
 		}
 
@@ -386,24 +386,24 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.AlphaSource)FbxTexture.KFbxTexture_GetAlphaSrc(this._Ref());
+				return (FbxTexture.AlphaSource)Module1.KFbxTexture_GetAlphaSrc(this._Ref());
 			}
 			set
 			{
-				FbxTexture.KFbxTexture_SetAlphaSrc(this._Ref(), (global::fbxsdk_200901.KFbxTexture.EAlphaSource)value);
+				Module1.KFbxTexture_SetAlphaSrc(this._Ref(), (global::fbxsdk_200901.KFbxTexture.EAlphaSource)value);
 			}
 		}
 
 		unsafe public void SetCropping(int left, int top, int right, int bottom)
 		{
-			FbxTexture.KFbxTexture_SetCropping(this._Ref(), left, top, right, bottom);
+			Module1.KFbxTexture_SetCropping(this._Ref(), left, top, right, bottom);
 		}
 
 		unsafe public int CroppingLeft
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetCroppingLeft(this._Ref());
+				return Module1.KFbxTexture_GetCroppingLeft(this._Ref());
 			}
 		}
 
@@ -411,7 +411,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetCroppingTop(this._Ref());
+				return Module1.KFbxTexture_GetCroppingTop(this._Ref());
 			}
 		}
 
@@ -419,7 +419,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetCroppingRight(this._Ref());
+				return Module1.KFbxTexture_GetCroppingRight(this._Ref());
 			}
 		}
 
@@ -427,7 +427,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetCroppingBottom(this._Ref());
+				return Module1.KFbxTexture_GetCroppingBottom(this._Ref());
 			}
 		}
 
@@ -435,11 +435,11 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.MappingType)FbxTexture.KFbxTexture_GetMappingType(this._Ref());
+				return (FbxTexture.MappingType)Module1.KFbxTexture_GetMappingType(this._Ref());
 			}
 			set
 			{
-				FbxTexture.KFbxTexture_SetMappingType(this._Ref(), (global::fbxsdk_200901.KFbxTexture.EMappingType)value);
+				Module1.KFbxTexture_SetMappingType(this._Ref(), (global::fbxsdk_200901.KFbxTexture.EMappingType)value);
 			}
 		}
 
@@ -447,11 +447,11 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.PlanarMappingNormal)FbxTexture.KFbxTexture_GetPlanarMappingNormalType(this._Ref());
+				return (FbxTexture.PlanarMappingNormal)Module1.KFbxTexture_GetPlanarMappingNormalType(this._Ref());
 			}
 			set
 			{
-				FbxTexture.KFbxTexture_SetPlanarMappingNormalType(this._Ref(), (global::fbxsdk_200901.KFbxTexture.EPlanarMappingNormal)value);
+				Module1.KFbxTexture_SetPlanarMappingNormalType(this._Ref(), (global::fbxsdk_200901.KFbxTexture.EPlanarMappingNormal)value);
 			}
 		}
 
@@ -459,11 +459,11 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.MaterialUse)FbxTexture.KFbxTexture_GetMaterialUseType(this._Ref());
+				return (FbxTexture.MaterialUse)Module1.KFbxTexture_GetMaterialUseType(this._Ref());
 			}
 			set
 			{
-				FbxTexture.KFbxTexture_SetMaterialUseType(this._Ref(), (global::fbxsdk_200901.KFbxTexture.EMaterialUse)value);
+				Module1.KFbxTexture_SetMaterialUseType(this._Ref(), (global::fbxsdk_200901.KFbxTexture.EMaterialUse)value);
 			}
 		}
 
@@ -471,17 +471,17 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.TextureUse)FbxTexture.KFbxTexture_GetTextureUseType(this._Ref());
+				return (FbxTexture.TextureUse)Module1.KFbxTexture_GetTextureUseType(this._Ref());
 			}
 			set
 			{
-				FbxTexture.KFbxTexture_SetTextureUseType(this._Ref(), (global::fbxsdk_200901.KFbxTexture.ETextureUse)value);
+				Module1.KFbxTexture_SetTextureUseType(this._Ref(), (global::fbxsdk_200901.KFbxTexture.ETextureUse)value);
 			}
 		}
 
 		unsafe public void SetWrapMode(FbxTexture.WrapMode wrapU, FbxTexture.WrapMode wrapV)
 		{
-			FbxTexture.KFbxTexture_SetWrapMode(this._Ref(), (global::fbxsdk_200901.KFbxTexture.EWrapMode)wrapU, (global::fbxsdk_200901.KFbxTexture.EWrapMode)wrapV);
+			Module1.KFbxTexture_SetWrapMode(this._Ref(), (global::fbxsdk_200901.KFbxTexture.EWrapMode)wrapU, (global::fbxsdk_200901.KFbxTexture.EWrapMode)wrapV);
 		}
 
 		unsafe public FbxVector4 DefaultT
@@ -491,7 +491,7 @@ namespace Skill.FbxSDK
 				// Each read allocates a new vector and overwrites the cached one, so earlier
 				// returned vectors are not updated by later reads.
 				this._DefaultT = new FbxVector4();
-				FbxTexture.KFbxTexture_GetDefaultT(this._Ref(), this._DefaultT._Ref());
+				Module1.KFbxTexture_GetDefaultT(this._Ref(), this._DefaultT._Ref());
 				return this._DefaultT;
 			}
 			set
@@ -499,7 +499,7 @@ namespace Skill.FbxSDK
 				// A null value is ignored instead of clearing the native default.
 				if (value != null)
 				{
-					FbxTexture.KFbxTexture_SetDefaultT(this._Ref(), value._Ref());
+					Module1.KFbxTexture_SetDefaultT(this._Ref(), value._Ref());
 				}
 			}
 		}
@@ -509,14 +509,14 @@ namespace Skill.FbxSDK
 			get
 			{
 				this._DefaultR = new FbxVector4();
-				FbxTexture.KFbxTexture_GetDefaultR(this._Ref(), this._DefaultR._Ref());
+				Module1.KFbxTexture_GetDefaultR(this._Ref(), this._DefaultR._Ref());
 				return this._DefaultR;
 			}
 			set
 			{
 				if (value != null)
 				{
-					FbxTexture.KFbxTexture_SetDefaultR(this._Ref(), value._Ref());
+					Module1.KFbxTexture_SetDefaultR(this._Ref(), value._Ref());
 				}
 			}
 		}
@@ -526,14 +526,14 @@ namespace Skill.FbxSDK
 			get
 			{
 				this._DefaultS = new FbxVector4();
-				FbxTexture.KFbxTexture_GetDefaultS(this._Ref(), this._DefaultS._Ref());
+				Module1.KFbxTexture_GetDefaultS(this._Ref(), this._DefaultS._Ref());
 				return this._DefaultS;
 			}
 			set
 			{
 				if (value != null)
 				{
-					FbxTexture.KFbxTexture_SetDefaultS(this._Ref(), value._Ref());
+					Module1.KFbxTexture_SetDefaultS(this._Ref(), value._Ref());
 				}
 			}
 		}
@@ -542,24 +542,24 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetDefaultAlpha(this._Ref());
+				return Module1.KFbxTexture_GetDefaultAlpha(this._Ref());
 			}
 			set
 			{
-				FbxTexture.KFbxTexture_SetDefaultAlpha(this._Ref(), value);
+				Module1.KFbxTexture_SetDefaultAlpha(this._Ref(), value);
 			}
 		}
 
 		unsafe public void SetTranslation(double u, double v)
 		{
-			FbxTexture.KFbxTexture_SetTranslation(this._Ref(), u, v);
+			Module1.KFbxTexture_SetTranslation(this._Ref(), u, v);
 		}
 
 		unsafe public double TranslationU
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetTranslationU(this._Ref());
+				return Module1.KFbxTexture_GetTranslationU(this._Ref());
 			}
 		}
 
@@ -567,7 +567,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetTranslationV(this._Ref());
+				return Module1.KFbxTexture_GetTranslationV(this._Ref());
 			}
 		}
 
@@ -581,14 +581,14 @@ namespace Skill.FbxSDK
 
 		unsafe public void SetRotation(double u, double v, double w)
 		{
-			FbxTexture.KFbxTexture_SetRotation(this._Ref(), u, v, w);
+			Module1.KFbxTexture_SetRotation(this._Ref(), u, v, w);
 		}
 
 		unsafe public double RotationU
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetRotationU(this._Ref());
+				return Module1.KFbxTexture_GetRotationU(this._Ref());
 			}
 		}
 
@@ -596,7 +596,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetRotationV(this._Ref());
+				return Module1.KFbxTexture_GetRotationV(this._Ref());
 			}
 		}
 
@@ -604,20 +604,20 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetRotationW(this._Ref());
+				return Module1.KFbxTexture_GetRotationW(this._Ref());
 			}
 		}
 
 		unsafe public void SetScale(double u, double v)
 		{
-			FbxTexture.KFbxTexture_SetScale(this._Ref(), u, v);
+			Module1.KFbxTexture_SetScale(this._Ref(), u, v);
 		}
 
 		unsafe public double ScaleU
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetScaleU(this._Ref());
+				return Module1.KFbxTexture_GetScaleU(this._Ref());
 			}
 		}
 
@@ -625,7 +625,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return FbxTexture.KFbxTexture_GetScaleV(this._Ref());
+				return Module1.KFbxTexture_GetScaleV(this._Ref());
 			}
 		}
 

@@ -321,7 +321,7 @@ namespace Skill.FbxSDK
 			var timeStringPtr = ((sbyte*)(buffer.ToPointer()));
 			// The returned characters are copied into a managed string before the input buffer is
 			// freed.
-			result = new string(Skill.FbxSDK.Module1.eeo(_Ref(), timeStringPtr, info, (int)timeMode, (int)timeFormat, framerate));
+			result = new string(Module1.eeo(_Ref(), timeStringPtr, info, (int)timeMode, (int)timeFormat, framerate));
 			var toFree = new IntPtr(timeStringPtr);
 			Marshal.FreeHGlobal(toFree);
 			return result;
@@ -333,7 +333,7 @@ namespace Skill.FbxSDK
 			// native call returns.
 			var buffer = Marshal.StringToHGlobalAnsi(time);
 			var timePtr = ((sbyte*)(buffer.ToPointer()));
-			Skill.FbxSDK.Module1.een(_Ref(), timePtr, (int)timeMode, (int)timeFormat, framerate);
+			Module1.een(_Ref(), timePtr, (int)timeMode, (int)timeFormat, framerate);
 			var toFree = new IntPtr(timePtr);
 			Marshal.FreeHGlobal(toFree);
 		}

@@ -114,16 +114,16 @@ namespace Skill.FbxSDK
     			// One cached wrapper is reused and re-pointed on every read, so references
     			// returned earlier follow the span's current start.
     			if (_Start != null)
-    				_Start._SetPointer(Skill.FbxSDK.Module1.eek(_Ref()), false);
+    				_Start._SetPointer(Module1.eek(_Ref()), false);
     			else
-    				_Start = new FbxTime(Skill.FbxSDK.Module1.eek(_Ref()));
+    				_Start = new FbxTime(Module1.eek(_Ref()));
     			return _Start;
     		}
     		set
     		{
     			// A null value is ignored; otherwise the value is passed by value into the span.
     			if (value != null)
-    				Skill.FbxSDK.Module1.eej(_Ref(), *value._Ref());
+    				Module1.eej(_Ref(), *value._Ref());
     		}
     	}
     	private FbxTime _Start;
@@ -134,15 +134,15 @@ namespace Skill.FbxSDK
     		{
     			// Uses the same caching as Start: one non-owning wrapper, re-pointed on each read.
     			if (_Stop != null)
-    				_Stop._SetPointer(Skill.FbxSDK.Module1.eei(_Ref()), false);
+    				_Stop._SetPointer(Module1.eei(_Ref()), false);
     			else
-    				_Stop = new FbxTime(Skill.FbxSDK.Module1.eei(_Ref()));
+    				_Stop = new FbxTime(Module1.eei(_Ref()));
     			return _Stop;
     		}
     		set
     		{
     			if (value != null)
-    				Skill.FbxSDK.Module1.eeh(_Ref(), *value._Ref());
+    				Module1.eeh(_Ref(), *value._Ref());
     		}
     	}
     	private FbxTime _Stop;

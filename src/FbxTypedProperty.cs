@@ -7,8 +7,8 @@ namespace Skill.FbxSDK
 	[global::System.Reflection.DefaultMember("Item")]
 	public class FbxStringTypedProperty : FbxProperty
 	{
-		internal unsafe FbxStringTypedProperty(Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_KString* _property)
-			: base((Skill.FbxSDK.fbxsdk_200901.KFbxProperty*)_property)
+		internal unsafe FbxStringTypedProperty(fbxsdk_200901.dx* _property)
+			: base((fbxsdk_200901.KFbxProperty*)_property)
 		{
 			bool flag = false;
 			try
@@ -30,9 +30,9 @@ namespace Skill.FbxSDK
 		/// The base class keeps the pointer as a plain property pointer; the cast back is valid
 		/// only because every constructor here receives the typed pointer.
 		/// </summary>
-		internal unsafe Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_KString* _Ref()
+		internal unsafe fbxsdk_200901.dx* _Ref()
 		{
-			Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_KString* typedProperty = (Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_KString*)this._FbxProperty;
+			fbxsdk_200901.dx* typedProperty = (fbxsdk_200901.dx*)this._FbxProperty;
 			return typedProperty;
 		}
 		
@@ -40,21 +40,21 @@ namespace Skill.FbxSDK
 		{
 			// Both wrappers must still point at live native properties; a null other throws before
 			// the native call.
-			sdk_methods.KFbxTypedProperty_KFbxString__CopyFrom_2(this._Ref(), other._Ref());
+			Module1.AssignStringProperty(this._Ref(), other._Ref());
 		}
 		
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public unsafe bool Set(Skill.FbxSDK.FbxString value)
 		{
 			// The bool is marshalled as a one-byte value to match the native return type.
-			bool result = sdk_methods.KFbxTypedProperty_KFbxString__Set_2(this._Ref(), value._Ref());
+			bool result = Module1.SetStringProperty(this._Ref(), value._Ref());
 			return result;
 		}
 		
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public unsafe bool Set(Skill.FbxSDK.FbxString value, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool checkValueEquality)
 		{
-			bool result = sdk_methods.KFbxTypedProperty_KFbxString__Set_2(this._Ref(), value._Ref(), checkValueEquality);
+			bool result = Module1.SetStringProperty(this._Ref(), value._Ref(), checkValueEquality);
 			return result;
 		}
 	}
@@ -66,8 +66,8 @@ namespace Skill.FbxSDK
 	[global::System.Reflection.DefaultMember("Item")]
 	public class FbxDouble3TypedProperty : FbxProperty
 	{
-		internal unsafe FbxDouble3TypedProperty(Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble3* _property)
-			: base((Skill.FbxSDK.fbxsdk_200901.KFbxProperty*)_property)
+		internal unsafe FbxDouble3TypedProperty(fbxsdk_200901.dy* _property)
+			: base((fbxsdk_200901.KFbxProperty*)_property)
 		{
 			bool flag = false;
 			try
@@ -83,28 +83,28 @@ namespace Skill.FbxSDK
 				}
 			}
 		}
-		internal unsafe Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble3* _Ref()
+		internal unsafe fbxsdk_200901.dy* _Ref()
 		{
-			Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble3* typedProperty = (Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble3*)this._FbxProperty;
+			fbxsdk_200901.dy* typedProperty = (fbxsdk_200901.dy*)this._FbxProperty;
 			return typedProperty;
 		}
 		
 		public unsafe void CopyFrom(Skill.FbxSDK.FbxDouble3TypedProperty other)
 		{
-			sdk_methods.KFbxTypedProperty_kFbxDouble3__CopyFrom_2(this._Ref(), other._Ref());
+			Module1.AssignDouble3Property(this._Ref(), other._Ref());
 		}
 		
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public unsafe bool Set(Skill.FbxSDK.FbxDouble3 value)
 		{
-			bool result = sdk_methods.KFbxTypedProperty_kFbxDouble3__Set_6(this._Ref(), value._Ref());
+			bool result = Module1.SetDouble3Property(this._Ref(), value._Ref());
 			return result;
 		}
 		
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public unsafe bool Set(Skill.FbxSDK.FbxDouble3 value, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool checkValueEquality)
 		{
-			bool result = sdk_methods.KFbxTypedProperty_kFbxDouble3__Set_6(this._Ref(), value._Ref(), checkValueEquality);
+			bool result = Module1.SetDouble3Property(this._Ref(), value._Ref(), checkValueEquality);
 			return result;
 		}
 	}
@@ -116,8 +116,8 @@ namespace Skill.FbxSDK
 	[global::System.Reflection.DefaultMember("Item")]
 	public class FbxDouble2TypedProperty : FbxProperty
 	{
-		internal unsafe FbxDouble2TypedProperty(Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble2* _property)
-			: base((Skill.FbxSDK.fbxsdk_200901.KFbxProperty*)_property)
+		internal unsafe FbxDouble2TypedProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble2* _property)
+			: base((fbxsdk_200901.KFbxProperty*)_property)
 		{
 			bool flag = false;
 			try
@@ -133,28 +133,28 @@ namespace Skill.FbxSDK
 				}
 			}
 		}
-		internal unsafe Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble2* _Ref()
+		internal unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble2* _Ref()
 		{
-			Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble2* typedProperty = (Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble2*)this._FbxProperty;
+			fbxsdk_200901.KFbxTypedProperty_fbxDouble2* typedProperty = (fbxsdk_200901.KFbxTypedProperty_fbxDouble2*)this._FbxProperty;
 			return typedProperty;
 		}
 		
 		public unsafe void CopyFrom(Skill.FbxSDK.FbxDouble2TypedProperty other)
 		{
-			sdk_methods.KFbxTypedProperty_kFbxDouble2__CopyFrom_2(this._Ref(), other._Ref());
+			Module1.KFbxTypedProperty_kFbxDouble2__CopyFrom_2(this._Ref(), other._Ref());
 		}
 		
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public unsafe bool Set(Skill.FbxSDK.FbxDouble2 value)
 		{
-			bool result = sdk_methods.KFbxTypedProperty_kFbxDouble2__Set_6(this._Ref(), value._Ref());
+			bool result = Module1.KFbxTypedProperty_kFbxDouble2__Set_6(this._Ref(), value._Ref());
 			return result;
 		}
 		
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public unsafe bool Set(Skill.FbxSDK.FbxDouble2 value, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool checkValueEquality)
 		{
-			bool result = sdk_methods.KFbxTypedProperty_kFbxDouble2__Set_6(this._Ref(), value._Ref(), checkValueEquality);
+			bool result = Module1.KFbxTypedProperty_kFbxDouble2__Set_6(this._Ref(), value._Ref(), checkValueEquality);
 			return result;
 		}
 	}
@@ -165,14 +165,14 @@ namespace Skill.FbxSDK
 	[global::System.Reflection.DefaultMember("Item")]
 	public class FbxDouble1TypedProperty : FbxProperty
 	{
-		internal unsafe Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble1* _Ref()
+		internal unsafe fbxsdk_200901.ea* _Ref()
 		{
-			Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble1* typedProperty = (Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble1*)this._FbxProperty;
+			fbxsdk_200901.ea* typedProperty = (fbxsdk_200901.ea*)this._FbxProperty;
 			return typedProperty;
 		}
 		
-		internal unsafe FbxDouble1TypedProperty(Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxDouble1* instance)
-			: base((Skill.FbxSDK.fbxsdk_200901.KFbxProperty*)instance)
+		internal unsafe FbxDouble1TypedProperty(fbxsdk_200901.ea* instance)
+			: base((fbxsdk_200901.KFbxProperty*)instance)
 		{
 			bool flag = false;
 			try
@@ -191,7 +191,7 @@ namespace Skill.FbxSDK
 		
 		public unsafe void CopyFrom(Skill.FbxSDK.FbxDouble1TypedProperty other)
 		{
-			sdk_methods.KFbxTypedProperty_kFbxDouble1__CopyFrom_2(this._Ref(), other._Ref());
+			Module1.AssignDoubleProperty(this._Ref(), other._Ref());
 		}
 		
 		/// <summary>
@@ -200,14 +200,14 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe double Get(Skill.FbxSDK.FbxEvaluationInfo info)
 		{
-			double num = sdk_methods.KFbxTypedProperty_kFbxDouble1__Get_16(this._Ref(), info._Ref());
+			double num = Module1.KFbxTypedProperty_kFbxDouble1__Get_16(this._Ref(), info._Ref());
 			
 			return num;
 		}
 		
 		public unsafe double Get()
 		{
-			double num = sdk_methods.KFbxTypedProperty_kFbxDouble1__Get_16(this._Ref());
+			double num = Module1.KFbxTypedProperty_kFbxDouble1__Get_16(this._Ref());
 			
 			return num;
 		}
@@ -219,14 +219,14 @@ namespace Skill.FbxSDK
 	[global::System.Reflection.DefaultMember("Item")]
 	public class FbxInteger1TypedProperty : FbxProperty
 	{
-		internal unsafe Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxInteger1* _Ref()
+		internal unsafe fbxsdk_200901.eb* _Ref()
 		{
-			Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxInteger1* typedProperty = (Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxInteger1*)this._FbxProperty;
+			fbxsdk_200901.eb* typedProperty = (fbxsdk_200901.eb*)this._FbxProperty;
 			return typedProperty;
 		}
 		
-		internal unsafe FbxInteger1TypedProperty(Skill.FbxSDK.fbxsdk_200901.KFbxTypedProperty_fbxInteger1* instance)
-			: base((Skill.FbxSDK.fbxsdk_200901.KFbxProperty*)instance)
+		internal unsafe FbxInteger1TypedProperty(fbxsdk_200901.eb* instance)
+			: base((fbxsdk_200901.KFbxProperty*)instance)
 		{
 			bool flag = false;
 			try
@@ -245,7 +245,7 @@ namespace Skill.FbxSDK
 		
 		public unsafe void CopyFrom(Skill.FbxSDK.FbxInteger1TypedProperty other)
 		{
-			sdk_methods.KFbxTypedProperty_kFbxInteger1__CopyFrom_2(this._Ref(), other._Ref());
+			Module1.AssignIntProperty(this._Ref(), other._Ref());
 		}
 		
 		/// <summary>
@@ -253,14 +253,14 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe int Get(Skill.FbxSDK.FbxEvaluationInfo info)
 		{
-			int num = sdk_methods.KFbxTypedProperty_kFbxInteger1__Get_16(this._Ref(), info._Ref());
+			int num = Module1.KFbxTypedProperty_kFbxInteger1__Get_16(this._Ref(), info._Ref());
 			
 			return num;
 		}
 		
 		public unsafe int Get()
 		{
-			int num = sdk_methods.KFbxTypedProperty_kFbxInteger1__Get_16(this._Ref());
+			int num = Module1.KFbxTypedProperty_kFbxInteger1__Get_16(this._Ref());
 			
 			return num;
 		}

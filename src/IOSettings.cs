@@ -4,9 +4,6 @@ using System.Runtime.InteropServices;
 
 using fbxsdk_200901;
 using fbxsdk_200901.kfbxevents;
-using fbxsdk_200901.kfbxnode;
-using fbxsdk_200901.kfbxmodules;
-using fbxsdk_200901.kaydaramesh;
 
 namespace Skill.FbxSDK
 {
@@ -105,7 +102,7 @@ namespace Skill.FbxSDK
             // code page are lost. A null name gives a zero pointer.
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxCurveFilterMatrixConverter_Create(container._Ref(), _name);
+            _ret_Value = Module1.FbxCurveFilterMatrixConverter_Create(container._Ref(), _name);
 
             instance = null;
             if (_ret_Value != null)
@@ -132,7 +129,7 @@ namespace Skill.FbxSDK
 
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxCurveFilterMatrixConverter_Create(manager._Ref(), _name);
+            _ret_Value = Module1.FbxCurveFilterMatrixConverter_Create(manager._Ref(), _name);
 
             instance = null;
             if (_ret_Value != null)
@@ -159,7 +156,7 @@ namespace Skill.FbxSDK
 
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxCurveFilterMatrixConverter_Create(manager._Ref(), _name, from._Ref());
+            _ret_Value = Module1.FbxCurveFilterMatrixConverter_Create(manager._Ref(), _name, from._Ref());
 
             instance = null;
             if (_ret_Value != null)
@@ -186,8 +183,8 @@ namespace Skill.FbxSDK
             KFbxKFCurveFilterMatrixConverter* _ret_Value;
 
             // A null container is passed on as a null pointer instead of calling _Ref on it.
-            if (container != null) _ret_Value = FbxCurveFilterMatrixConverter_TypedClone(_Ref(), container._Ref(), (KFbxObject.ECloneType)cloneType); else
-                _ret_Value = FbxCurveFilterMatrixConverter_TypedClone(_Ref(), null, (KFbxObject.ECloneType)cloneType);
+            if (container != null) _ret_Value = Module1.FbxCurveFilterMatrixConverter_TypedClone(_Ref(), container._Ref(), (KFbxObject.ECloneType)cloneType); else
+                _ret_Value = Module1.FbxCurveFilterMatrixConverter_TypedClone(_Ref(), null, (KFbxObject.ECloneType)cloneType);
 
             FbxCurveFilterMatrixConverter result = null;
             result = null;
@@ -206,7 +203,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe void GetSourceMatrix(MatrixID index, FbxXMatrix matrix)
         {
-            FbxCurveFilterMatrixConverter_GetSourceMatrix(_Ref(), (KFbxKFCurveFilterMatrixConverter.EMatrixID)index, matrix._Ref());
+            Module1.FbxCurveFilterMatrixConverter_GetSourceMatrix(_Ref(), (KFbxKFCurveFilterMatrixConverter.EMatrixID)index, matrix._Ref());
 
 
         }
@@ -215,19 +212,19 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe void SetSourceMatrix(MatrixID index, FbxXMatrix matrix)
         {
-            FbxCurveFilterMatrixConverter_SetSourceMatrix(_Ref(), (KFbxKFCurveFilterMatrixConverter.EMatrixID)index, matrix._Ref());
+            Module1.FbxCurveFilterMatrixConverter_SetSourceMatrix(_Ref(), (KFbxKFCurveFilterMatrixConverter.EMatrixID)index, matrix._Ref());
 
 
         }
         public unsafe void GetDestMatrix(MatrixID index, FbxXMatrix matrix)
         {
-            FbxCurveFilterMatrixConverter_GetDestMatrix(_Ref(), (KFbxKFCurveFilterMatrixConverter.EMatrixID)index, matrix._Ref());
+            Module1.FbxCurveFilterMatrixConverter_GetDestMatrix(_Ref(), (KFbxKFCurveFilterMatrixConverter.EMatrixID)index, matrix._Ref());
 
 
         }
         public unsafe void SetDestMatrix(MatrixID index, FbxXMatrix matrix)
         {
-            FbxCurveFilterMatrixConverter_SetDestMatrix(_Ref(), (KFbxKFCurveFilterMatrixConverter.EMatrixID)index, matrix._Ref());
+            Module1.FbxCurveFilterMatrixConverter_SetDestMatrix(_Ref(), (KFbxKFCurveFilterMatrixConverter.EMatrixID)index, matrix._Ref());
 
 
         }
@@ -239,7 +236,7 @@ namespace Skill.FbxSDK
         {
             set
             {
-                FbxCurveFilterMatrixConverter_SetResamplingPeriod(_Ref(), value._Ref());
+                Module1.FbxCurveFilterMatrixConverter_SetResamplingPeriod(_Ref(), value._Ref());
 
             }
 
@@ -251,7 +248,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return FbxCurveFilterMatrixConverter_GenerateLastKeyExactlyAtEndTime(_Ref());
+                return Module1.FbxCurveFilterMatrixConverter_GenerateLastKeyExactlyAtEndTime(_Ref());
 
 
             }
@@ -259,7 +256,7 @@ namespace Skill.FbxSDK
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                FbxCurveFilterMatrixConverter_SetGenerateLastKeyExactlyAtEndTime(_Ref(), value);
+                Module1.FbxCurveFilterMatrixConverter_SetGenerateLastKeyExactlyAtEndTime(_Ref(), value);
 
             }
 
@@ -271,7 +268,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return FbxCurveFilterMatrixConverter_ResamplingOnFrameRateMultiple(_Ref());
+                return Module1.FbxCurveFilterMatrixConverter_ResamplingOnFrameRateMultiple(_Ref());
 
 
             }
@@ -279,7 +276,7 @@ namespace Skill.FbxSDK
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                FbxCurveFilterMatrixConverter_SetResamplingOnFrameRateMultiple(_Ref(), value);
+                Module1.FbxCurveFilterMatrixConverter_SetResamplingOnFrameRateMultiple(_Ref(), value);
 
             }
 
@@ -291,7 +288,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return FbxCurveFilterMatrixConverter_ApplyUnroll(_Ref());
+                return Module1.FbxCurveFilterMatrixConverter_ApplyUnroll(_Ref());
 
 
             }
@@ -299,7 +296,7 @@ namespace Skill.FbxSDK
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                FbxCurveFilterMatrixConverter_SetApplyUnroll(_Ref(), value);
+                Module1.FbxCurveFilterMatrixConverter_SetApplyUnroll(_Ref(), value);
 
             }
 
@@ -311,7 +308,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return FbxCurveFilterMatrixConverter_ApplyConstantKeyReducer(_Ref());
+                return Module1.FbxCurveFilterMatrixConverter_ApplyConstantKeyReducer(_Ref());
 
 
             }
@@ -319,7 +316,7 @@ namespace Skill.FbxSDK
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                FbxCurveFilterMatrixConverter_SetApplyConstantKeyReducer(_Ref(), value);
+                Module1.FbxCurveFilterMatrixConverter_SetApplyConstantKeyReducer(_Ref(), value);
 
             }
 
@@ -331,7 +328,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return FbxCurveFilterMatrixConverter_ResampleTranslation(_Ref());
+                return Module1.FbxCurveFilterMatrixConverter_ResampleTranslation(_Ref());
 
 
             }
@@ -339,7 +336,7 @@ namespace Skill.FbxSDK
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                FbxCurveFilterMatrixConverter_SetResampleTranslation(_Ref(), value);
+                Module1.FbxCurveFilterMatrixConverter_SetResampleTranslation(_Ref(), value);
 
             }
 
@@ -350,7 +347,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe void SetSrcRotateOrder(int order)
         {
-            FbxCurveFilterMatrixConverter_SetSrcRotateOrder(_Ref(), order);
+            Module1.FbxCurveFilterMatrixConverter_SetSrcRotateOrder(_Ref(), order);
 
 
         }
@@ -360,7 +357,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe void SetDestRotateOrder(int order)
         {
-            FbxCurveFilterMatrixConverter_SetDestRotateOrder(_Ref(), order);
+            Module1.FbxCurveFilterMatrixConverter_SetDestRotateOrder(_Ref(), order);
 
 
         }
@@ -371,7 +368,7 @@ namespace Skill.FbxSDK
             get
             {
 
-                return FbxCurveFilterMatrixConverter_ForceApply(_Ref());
+                return Module1.FbxCurveFilterMatrixConverter_ForceApply(_Ref());
 
 
             }
@@ -380,7 +377,7 @@ namespace Skill.FbxSDK
             set
             {
 
-                FbxCurveFilterMatrixConverter_SetForceApply(_Ref(), value);
+                Module1.FbxCurveFilterMatrixConverter_SetForceApply(_Ref(), value);
 
 
             }
@@ -441,7 +438,7 @@ namespace Skill.FbxSDK
 
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxCurveFilterResample_Create(container._Ref(), _name);
+            _ret_Value = Module1.FbxCurveFilterResample_Create(container._Ref(), _name);
 
             instance = null;
             if (_ret_Value != null)
@@ -465,7 +462,7 @@ namespace Skill.FbxSDK
 
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxCurveFilterResample_Create(manager._Ref(), _name);
+            _ret_Value = Module1.FbxCurveFilterResample_Create(manager._Ref(), _name);
 
             instance = null;
             if (_ret_Value != null)
@@ -491,7 +488,7 @@ namespace Skill.FbxSDK
 
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxCurveFilterResample_Create(manager._Ref(), _name, from._Ref());
+            _ret_Value = Module1.FbxCurveFilterResample_Create(manager._Ref(), _name, from._Ref());
 
             instance = null;
             if (_ret_Value != null)
@@ -518,8 +515,8 @@ namespace Skill.FbxSDK
             KFbxKFCurveFilterResample* _ret_Value;
 
             // A null container becomes a null native pointer.
-            if (container != null) _ret_Value = FbxCurveFilterResample_TypedClone(_Ref(), container._Ref(), (KFbxObject.ECloneType)cloneType); else
-                _ret_Value = FbxCurveFilterResample_TypedClone(_Ref(), null, (KFbxObject.ECloneType)cloneType);
+            if (container != null) _ret_Value = Module1.FbxCurveFilterResample_TypedClone(_Ref(), container._Ref(), (KFbxObject.ECloneType)cloneType); else
+                _ret_Value = Module1.FbxCurveFilterResample_TypedClone(_Ref(), null, (KFbxObject.ECloneType)cloneType);
 
             FbxCurveFilterResample result = null;
             result = null;
@@ -540,7 +537,7 @@ namespace Skill.FbxSDK
         {
             set
             {
-                FbxCurveFilterResample_SetPeriodTime(_Ref(), value._Ref());
+                Module1.FbxCurveFilterResample_SetPeriodTime(_Ref(), value._Ref());
 
             }
 
@@ -551,7 +548,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return FbxCurveFilterResample_IntelligentMode(_Ref());
+                return Module1.FbxCurveFilterResample_IntelligentMode(_Ref());
 
 
             }
@@ -559,7 +556,7 @@ namespace Skill.FbxSDK
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                FbxCurveFilterResample_SetIntelligentMode(_Ref(), value);
+                Module1.FbxCurveFilterResample_SetIntelligentMode(_Ref(), value);
 
             }
 
@@ -618,7 +615,7 @@ namespace Skill.FbxSDK
 
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxCurveFilterUnroll_Create(container._Ref(), _name);
+            _ret_Value = Module1.FbxCurveFilterUnroll_Create(container._Ref(), _name);
 
             instance = null;
             if (_ret_Value != null)
@@ -642,7 +639,7 @@ namespace Skill.FbxSDK
 
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxCurveFilterUnroll_Create(manager._Ref(), _name);
+            _ret_Value = Module1.FbxCurveFilterUnroll_Create(manager._Ref(), _name);
 
             instance = null;
             if (_ret_Value != null)
@@ -668,7 +665,7 @@ namespace Skill.FbxSDK
 
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxCurveFilterUnroll_Create(manager._Ref(), _name, from._Ref());
+            _ret_Value = Module1.FbxCurveFilterUnroll_Create(manager._Ref(), _name, from._Ref());
 
             instance = null;
             if (_ret_Value != null)
@@ -695,8 +692,8 @@ namespace Skill.FbxSDK
             KFbxKFCurveFilterUnroll* _ret_Value;
 
             // A null container becomes a null native pointer.
-            if (container != null) _ret_Value = FbxCurveFilterUnroll_TypedClone(_Ref(), container._Ref(), (KFbxObject.ECloneType)cloneType); else
-                _ret_Value = FbxCurveFilterUnroll_TypedClone(_Ref(), null, (KFbxObject.ECloneType)cloneType);
+            if (container != null) _ret_Value = Module1.FbxCurveFilterUnroll_TypedClone(_Ref(), container._Ref(), (KFbxObject.ECloneType)cloneType); else
+                _ret_Value = Module1.FbxCurveFilterUnroll_TypedClone(_Ref(), null, (KFbxObject.ECloneType)cloneType);
 
             FbxCurveFilterUnroll result = null;
             result = null;
@@ -717,14 +714,14 @@ namespace Skill.FbxSDK
             get
             {
 
-                return FbxCurveFilterUnroll_QualityTolerance(_Ref());
+                return Module1.FbxCurveFilterUnroll_QualityTolerance(_Ref());
 
 
             }
             set
             {
 
-                FbxCurveFilterUnroll_SetQualityTolerance(_Ref(), value);
+                Module1.FbxCurveFilterUnroll_SetQualityTolerance(_Ref(), value);
 
 
             }
@@ -737,7 +734,7 @@ namespace Skill.FbxSDK
             get
             {
 
-                return FbxCurveFilterUnroll_TestForPath(_Ref());
+                return Module1.FbxCurveFilterUnroll_TestForPath(_Ref());
 
 
             }
@@ -746,7 +743,7 @@ namespace Skill.FbxSDK
             set
             {
 
-                FbxCurveFilterUnroll_SetTestForPath(_Ref(), value);
+                Module1.FbxCurveFilterUnroll_SetTestForPath(_Ref(), value);
 
 
             }
@@ -873,7 +870,7 @@ namespace Skill.FbxSDK
 
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxShadingNode_Create(container._Ref(), _name);
+            _ret_Value = Module1.FbxShadingNode_Create(container._Ref(), _name);
 
             instance = null;
             if (_ret_Value != null)
@@ -897,7 +894,7 @@ namespace Skill.FbxSDK
 
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxShadingNode_Create(manager._Ref(), _name);
+            _ret_Value = Module1.FbxShadingNode_Create(manager._Ref(), _name);
 
             instance = null;
             if (_ret_Value != null)
@@ -923,7 +920,7 @@ namespace Skill.FbxSDK
 
             sbyte* _name = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 
-            _ret_Value = FbxShadingNode_Create(manager._Ref(), _name, from._Ref());
+            _ret_Value = Module1.FbxShadingNode_Create(manager._Ref(), _name, from._Ref());
 
             instance = null;
             if (_ret_Value != null)
@@ -950,8 +947,8 @@ namespace Skill.FbxSDK
             KFbxShadingNode* _ret_Value;
 
             // A null container becomes a null native pointer.
-            if (container != null) _ret_Value = FbxShadingNode_TypedClone(_Ref(), container._Ref(), (KFbxObject.ECloneType)cloneType); else
-                _ret_Value = FbxShadingNode_TypedClone(_Ref(), null, (KFbxObject.ECloneType)cloneType);
+            if (container != null) _ret_Value = Module1.FbxShadingNode_TypedClone(_Ref(), container._Ref(), (KFbxObject.ECloneType)cloneType); else
+                _ret_Value = Module1.FbxShadingNode_TypedClone(_Ref(), null, (KFbxObject.ECloneType)cloneType);
 
             FbxShadingNode result = null;
             result = null;

@@ -45,7 +45,7 @@ namespace Skill.FbxSDK
             System.IntPtr ip_name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             sbyte* psb_name = (sbyte*)ip_name.ToPointer();
             fbxsdk_200901.KFbxLayerContainer* __ret;
-            __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_Create_Override(container._Ref(), psb_name);
+            __ret = Module1.KFbxLayerContainer_Create_Override(container._Ref(), psb_name);
             instance = null;
             // A null native result becomes a null wrapper rather than an exception.
             if (__ret != null) { instance = new FbxLayerContainer(__ret); }
@@ -61,7 +61,7 @@ namespace Skill.FbxSDK
             System.IntPtr ip_name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             sbyte* psb_name = (sbyte*)ip_name.ToPointer();
             fbxsdk_200901.KFbxLayerContainer* __ret;
-            __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_Create_Override(manager._Ref(), psb_name);
+            __ret = Module1.KFbxLayerContainer_Create_Override(manager._Ref(), psb_name);
             instance = null;
             if (__ret != null) { instance = new FbxLayerContainer(__ret); }
             System.IntPtr to_free_ip_name = new System.IntPtr(psb_name);
@@ -81,7 +81,7 @@ namespace Skill.FbxSDK
             System.IntPtr ip_name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             sbyte* psb_name = (sbyte*)ip_name.ToPointer();
             fbxsdk_200901.KFbxLayerContainer* __ret;
-            __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_CreateForClone_Override(manager._Ref(), psb_name, from._Ref());
+            __ret = Module1.KFbxLayerContainer_CreateForClone_Override(manager._Ref(), psb_name, from._Ref());
             instance = null;
             if (__ret != null) { instance = new FbxLayerContainer(__ret); }
             System.IntPtr to_free_ip_name = new System.IntPtr(psb_name);
@@ -101,11 +101,11 @@ namespace Skill.FbxSDK
             // dereferenced, so a clone without a container is allowed.
             if (container != null)
             {
-                __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_TypedClone(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
+                __ret = Module1.KFbxLayerContainer_TypedClone(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
             }
             else
             {
-                __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_TypedClone(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
+                __ret = Module1.KFbxLayerContainer_TypedClone(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
             }
             returnInstance = null;
             // A failed native clone gives null.
@@ -115,12 +115,12 @@ namespace Skill.FbxSDK
         public int CreateLayer()
         {
             // The native call's int result is returned unchanged.
-            int __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_CreateLayer(_Ref());
+            int __ret = Module1.KFbxLayerContainer_CreateLayer(_Ref());
             return __ret;
         }
         public void ClearLayers()
         {
-            fbxsdk_200901.NativeMethods.KFbxLayerContainer_ClearLayers(_Ref());
+            Module1.KFbxLayerContainer_ClearLayers(_Ref());
         }
         /// <summary>
         /// Layers indexing is linked to a UV counter to let differents UVs spread on differents layers
@@ -129,19 +129,19 @@ namespace Skill.FbxSDK
         {
             get
             {
-                int __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_GetLayerCount(_Ref());
+                int __ret = Module1.KFbxLayerContainer_GetLayerCount(_Ref());
                 return __ret;
             }
         }
         public int GetLayerCount(FbxLayerElement.LayerElementType type)
         {
             // This overload always passes false for the UV counter flag.
-            int __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_GetLayerCount(_Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)(type), false);
+            int __ret = Module1.KFbxLayerContainer_GetLayerCount(_Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)(type), false);
             return __ret;
         }
         public int GetLayerCount(FbxLayerElement.LayerElementType type, bool UVCount)
         {
-            int __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_GetLayerCount(_Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)(type), UVCount);
+            int __ret = Module1.KFbxLayerContainer_GetLayerCount(_Ref(), (fbxsdk_200901.KFbxLayerElement.ELayerElementType)(type), UVCount);
             return __ret;
         }
         public FbxLayer GetLayer(int index, FbxLayerElement.LayerElementType type)
@@ -151,7 +151,7 @@ namespace Skill.FbxSDK
         }
         public FbxLayer GetLayer(int index, FbxLayerElement.LayerElementType type, bool IsUV)
         {
-            fbxsdk_200901.KFbxLayer* __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_GetLayer(_Ref(), index, (fbxsdk_200901.KFbxLayerElement.ELayerElementType)(type), IsUV);
+            fbxsdk_200901.KFbxLayer* __ret = Module1.KFbxLayerContainer_GetLayer(_Ref(), index, (fbxsdk_200901.KFbxLayerElement.ELayerElementType)(type), IsUV);
             FbxLayer returnInstance;
             // An index with no matching native layer gives null rather than throwing.
             if (__ret != null) { returnInstance = new FbxLayer(__ret); }
@@ -160,7 +160,7 @@ namespace Skill.FbxSDK
         }
         public FbxLayer GetLayer(int index)
         {
-            fbxsdk_200901.KFbxLayer* __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_GetLayer(_Ref(), index);
+            fbxsdk_200901.KFbxLayer* __ret = Module1.KFbxLayerContainer_GetLayer(_Ref(), index);
             FbxLayer returnInstance;
             if (__ret != null) { returnInstance = new FbxLayer(__ret); }
             else { returnInstance = null; }
@@ -178,7 +178,7 @@ namespace Skill.FbxSDK
         }
         public int GetLayerIndex(int index, FbxLayerElement.LayerElementType type, bool IsUV)
         {
-            int __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_GetLayerIndex(_Ref(), index, (fbxsdk_200901.KFbxLayerElement.ELayerElementType)(type), IsUV);
+            int __ret = Module1.KFbxLayerContainer_GetLayerIndex(_Ref(), index, (fbxsdk_200901.KFbxLayerElement.ELayerElementType)(type), IsUV);
             return __ret;
         }
         public int GetLayerTypedIndex(int globalIndex, FbxLayerElement.LayerElementType type)
@@ -188,7 +188,7 @@ namespace Skill.FbxSDK
         }
         public int GetLayerTypedIndex(int globalIndex, FbxLayerElement.LayerElementType type, bool IsUV)
         {
-            int __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_GetLayerTypedIndex(_Ref(), globalIndex, (fbxsdk_200901.KFbxLayerElement.ELayerElementType)(type), IsUV);
+            int __ret = Module1.KFbxLayerContainer_GetLayerTypedIndex(_Ref(), globalIndex, (fbxsdk_200901.KFbxLayerElement.ELayerElementType)(type), IsUV);
             return __ret;
         }
         /// <summary>
@@ -199,12 +199,12 @@ namespace Skill.FbxSDK
         public bool ConvertDirectToIndexToDirect(int layer)
         {
             // layer is a layer index, and the native result is returned unchanged.
-            bool __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_ConvertDirectToIndexToDirect(_Ref(), layer);
+            bool __ret = Module1.KFbxLayerContainer_ConvertDirectToIndexToDirect(_Ref(), layer);
             return __ret;
         }
         public int GTC(uint i, int j)
         {
-            int __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_GTC(_Ref(), i, j);
+            int __ret = Module1.KFbxLayerContainer_GTC(_Ref(), i, j);
             return __ret;
         }
         public int GTI(string n, uint l, int j)
@@ -213,7 +213,7 @@ namespace Skill.FbxSDK
             System.IntPtr ip_n = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(n);
             sbyte* psb_n = (sbyte*)ip_n.ToPointer();
             int __ret;
-            __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_GTI(_Ref(), psb_n, l, j);
+            __ret = Module1.KFbxLayerContainer_GTI(_Ref(), psb_n, l, j);
             System.IntPtr to_free_ip_n = new System.IntPtr(psb_n);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(to_free_ip_n);
             return __ret;
@@ -221,12 +221,12 @@ namespace Skill.FbxSDK
         public int AddToLayerElementsList(FbxLayerElement LEl)
         {
             // The element's native pointer is taken directly, so LEl must not be null.
-            int __ret = fbxsdk_200901.NativeMethods.KFbxLayerContainer_AddToLayerElementsList(_Ref(), LEl._Ref());
+            int __ret = Module1.KFbxLayerContainer_AddToLayerElementsList(_Ref(), LEl._Ref());
             return __ret;
         }
         public void RemoveFromLayerElementsList(FbxLayerElement LEl)
         {
-            fbxsdk_200901.NativeMethods.KFbxLayerContainer_RemoveFromLayerElementsList(_Ref(), LEl._Ref());
+            Module1.KFbxLayerContainer_RemoveFromLayerElementsList(_Ref(), LEl._Ref());
         }
     }
     unsafe public class FbxGeometryBase : FbxLayerContainer
@@ -276,7 +276,7 @@ namespace Skill.FbxSDK
             System.IntPtr ip_name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             sbyte* psb_name = (sbyte*)ip_name.ToPointer();
             fbxsdk_200901.KFbxGeometryBase* __ret;
-            __ret = fbxsdk_200901.NativeMethods.KFbxGeometryBase_Create_Override(container._Ref(), psb_name);
+            __ret = Module1.KFbxGeometryBase_Create_Override(container._Ref(), psb_name);
             instance = null;
             if (__ret != null) { instance = new FbxGeometryBase(__ret); }
             System.IntPtr to_free_ip_name = new System.IntPtr(psb_name);
@@ -289,7 +289,7 @@ namespace Skill.FbxSDK
             System.IntPtr ip_name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             sbyte* psb_name = (sbyte*)ip_name.ToPointer();
             fbxsdk_200901.KFbxGeometryBase* __ret;
-            __ret = fbxsdk_200901.NativeMethods.KFbxGeometryBase_Create_Override(manager._Ref(), psb_name);
+            __ret = Module1.KFbxGeometryBase_Create_Override(manager._Ref(), psb_name);
             instance = null;
             if (__ret != null) { instance = new FbxGeometryBase(__ret); }
             System.IntPtr to_free_ip_name = new System.IntPtr(psb_name);
@@ -305,7 +305,7 @@ namespace Skill.FbxSDK
             System.IntPtr ip_name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             sbyte* psb_name = (sbyte*)ip_name.ToPointer();
             fbxsdk_200901.KFbxGeometryBase* __ret;
-            __ret = fbxsdk_200901.NativeMethods.KFbxGeometryBase_CreateForClone_Override(manager._Ref(), psb_name, from._Ref());
+            __ret = Module1.KFbxGeometryBase_CreateForClone_Override(manager._Ref(), psb_name, from._Ref());
             instance = null;
             if (__ret != null) { instance = new FbxGeometryBase(__ret); }
             System.IntPtr to_free_ip_name = new System.IntPtr(psb_name);
@@ -324,11 +324,11 @@ namespace Skill.FbxSDK
             {
                 // Same null-container handling as FbxLayerContainer.TypedClone; the result is
                 // wrapped as FbxGeometryBase.
-                __ret = fbxsdk_200901.NativeMethods.KFbxGeometryBase_TypedClone_1(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
+                __ret = Module1.KFbxGeometryBase_TypedClone_1(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
             }
             else
             {
-                __ret = fbxsdk_200901.NativeMethods.KFbxGeometryBase_TypedClone_1(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
+                __ret = Module1.KFbxGeometryBase_TypedClone_1(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
             }
             returnInstance = null;
             if (__ret != null) { returnInstance = new FbxGeometryBase(__ret); }
@@ -338,11 +338,11 @@ namespace Skill.FbxSDK
         public void InitNormals(FbxGeometryBase src)
         {
             // src must not be null, because its native pointer is read directly.
-            fbxsdk_200901.NativeMethods.KFbxGeometryBase_InitNormals_from(_Ref(), src._Ref());
+            Module1.KFbxGeometryBase_InitNormals_from(_Ref(), src._Ref());
         }
         public void InitNormals(int count)
         {
-            fbxsdk_200901.NativeMethods.KFbxGeometryBase_InitNormals_count(_Ref(), count);
+            Module1.KFbxGeometryBase_InitNormals_count(_Ref(), count);
         }
 
         private FbxDouble3TypedProperty _BBoxMin;
@@ -386,7 +386,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public void ComputeBBox()
         {
-            fbxsdk_200901.NativeMethods.KFbxGeometryBase_ComputeBBox(_Ref());
+            Module1.KFbxGeometryBase_ComputeBBox(_Ref());
         }
     }
 
@@ -449,12 +449,12 @@ namespace Skill.FbxSDK
             {
                 // The flag is read from native code on every get; nothing is cached on the managed
                 // side.
-                bool __ret = fbxsdk_200901.NativeMethods.KFbxDeformer_GetMultiLayer(_Ref());
+                bool __ret = Module1.KFbxDeformer_GetMultiLayer(_Ref());
                 return __ret;
             }
             set
             {
-                fbxsdk_200901.NativeMethods.KFbxDeformer_SetMultiLayer(_Ref(), value);
+                Module1.KFbxDeformer_SetMultiLayer(_Ref(), value);
             }
         }
         public FbxError KError
@@ -464,10 +464,10 @@ namespace Skill.FbxSDK
                 // The error object is fetched again from native code on every access. The cached
                 // wrapper only saves the allocation, so the returned reference is the same object
                 // each time.
-                if (_KError != null) { _KError._SetPointer(fbxsdk_200901.NativeMethods.KFbxDeformer_GetError(_Ref()), false); }
+                if (_KError != null) { _KError._SetPointer(Module1.KFbxDeformer_GetError(_Ref()), false); }
                 else
                 {
-                    _KError = new FbxError(fbxsdk_200901.NativeMethods.KFbxDeformer_GetError(_Ref()));
+                    _KError = new FbxError(Module1.KFbxDeformer_GetError(_Ref()));
                 }
                 return _KError;
             }
@@ -478,7 +478,7 @@ namespace Skill.FbxSDK
             {
                 // The native integer is cast without a range check. A code outside the enum comes
                 // back as an unnamed value.
-                FbxDeformer.Error __ret = (FbxDeformer.Error)(fbxsdk_200901.NativeMethods.KFbxDeformer_GetLastErrorID(_Ref()));
+                FbxDeformer.Error __ret = (FbxDeformer.Error)(Module1.KFbxDeformer_GetLastErrorID(_Ref()));
                 return __ret;
             }
         }
@@ -487,7 +487,7 @@ namespace Skill.FbxSDK
             get
             {
                 // The native char pointer is copied into a new managed string on every read.
-                string __ret = new string(fbxsdk_200901.NativeMethods.KFbxDeformer_GetLastErrorString(_Ref()));
+                string __ret = new string(Module1.KFbxDeformer_GetLastErrorString(_Ref()));
                 return __ret;
             }
         }
@@ -566,7 +566,7 @@ namespace Skill.FbxSDK
             System.IntPtr ip_name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             sbyte* psb_name = (sbyte*)ip_name.ToPointer();
             fbxsdk_200901.KFbxGeometry* __ret;
-            __ret = fbxsdk_200901.NativeMethods.KFbxGeometry_Create_Override(container._Ref(), psb_name);
+            __ret = Module1.KFbxGeometry_Create_Override(container._Ref(), psb_name);
             instance = null;
             if (__ret != null) { instance = new FbxGeometry(__ret); }
             System.IntPtr to_free_ip_name = new System.IntPtr(psb_name);
@@ -579,7 +579,7 @@ namespace Skill.FbxSDK
             System.IntPtr ip_name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             sbyte* psb_name = (sbyte*)ip_name.ToPointer();
             fbxsdk_200901.KFbxGeometry* __ret;
-            __ret = fbxsdk_200901.NativeMethods.KFbxGeometry_Create_Override(manager._Ref(), psb_name);
+            __ret = Module1.KFbxGeometry_Create_Override(manager._Ref(), psb_name);
             instance = null;
             if (__ret != null) { instance = new FbxGeometry(__ret); }
             System.IntPtr to_free_ip_name = new System.IntPtr(psb_name);
@@ -595,7 +595,7 @@ namespace Skill.FbxSDK
             System.IntPtr ip_name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             sbyte* psb_name = (sbyte*)ip_name.ToPointer();
             fbxsdk_200901.KFbxGeometry* __ret;
-            __ret = fbxsdk_200901.NativeMethods.KFbxGeometry_CreateForClone_Override(manager._Ref(), psb_name, from._Ref());
+            __ret = Module1.KFbxGeometry_CreateForClone_Override(manager._Ref(), psb_name, from._Ref());
             instance = null;
             if (__ret != null) { instance = new FbxGeometry(__ret); }
             System.IntPtr to_free_ip_name = new System.IntPtr(psb_name);
@@ -613,11 +613,11 @@ namespace Skill.FbxSDK
             if (container != null)
             {
                 // The container may be null; it is then passed to native code as a null pointer.
-                __ret = fbxsdk_200901.NativeMethods.KFbxGeometry_TypedClone_1(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
+                __ret = Module1.KFbxGeometry_TypedClone_1(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
             }
             else
             {
-                __ret = fbxsdk_200901.NativeMethods.KFbxGeometry_TypedClone_1(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
+                __ret = Module1.KFbxGeometry_TypedClone_1(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)(cloneType));
             }
             returnInstance = null;
             if (__ret != null) { returnInstance = new FbxGeometry(__ret); }
@@ -627,14 +627,14 @@ namespace Skill.FbxSDK
         public int AddDeformer(FbxDeformer deformer)
         {
             // The deformer's native pointer is read directly, so the argument must not be null.
-            int __ret = fbxsdk_200901.NativeMethods.KFbxGeometry_AddDeformer(_Ref(), deformer._Ref());
+            int __ret = Module1.KFbxGeometry_AddDeformer(_Ref(), deformer._Ref());
             return __ret;
         }
         public int DeformerCount
         {
             get
             {
-                int __ret = fbxsdk_200901.NativeMethods.KFbxGeometry_GetDeformerCount(_Ref());
+                int __ret = Module1.KFbxGeometry_GetDeformerCount(_Ref());
                 return __ret;
             }
         }
@@ -648,21 +648,21 @@ namespace Skill.FbxSDK
             FbxDeformer deformer;
             if (type == FbxDeformer.DeformerType.Skin)
             {
-                fbxsdk_200901.KFbxSkin* Skin = (fbxsdk_200901.KFbxSkin*)fbxsdk_200901.NativeMethods.KFbxGeometry_GetDeformer_1(
+                fbxsdk_200901.KFbxSkin* Skin = (fbxsdk_200901.KFbxSkin*)Module1.KFbxGeometry_GetDeformer_1(
                     _Ref(), index, (fbxsdk_200901.KFbxDeformer.EDeformerType)(type));
                 // Returning here skips the second native lookup below.
                 if (Skin != null) { return new FbxSkin(Skin); }
             }
             // Every other type, and a Skin lookup that returned null, reaches this point. A null
             // result is passed straight to the factory.
-            fbxsdk_200901.KFbxDeformer* ret = fbxsdk_200901.NativeMethods.KFbxGeometry_GetDeformer_1(
+            fbxsdk_200901.KFbxDeformer* ret = Module1.KFbxGeometry_GetDeformer_1(
                 _Ref(), index, (fbxsdk_200901.KFbxDeformer.EDeformerType)(type));
             deformer = FbxCreator.CreateFbxDeformer(ret);
             return deformer;
         }
         public FbxDeformer GetDeformer(int index)
         {
-            fbxsdk_200901.KFbxDeformer* ret = fbxsdk_200901.NativeMethods.KFbxGeometry_GetDeformer(
+            fbxsdk_200901.KFbxDeformer* ret = Module1.KFbxGeometry_GetDeformer(
                 _Ref(), index);
             // Unlike the typed overload, this one checks for null itself before calling the
             // factory.
@@ -673,7 +673,7 @@ namespace Skill.FbxSDK
         {
             // The managed DeformerType is cast straight to the native enum, so both must keep the
             // same member order.
-            int __ret = fbxsdk_200901.NativeMethods.KFbxGeometry_GetDeformerCount(_Ref(),
+            int __ret = Module1.KFbxGeometry_GetDeformerCount(_Ref(),
                 (fbxsdk_200901.KFbxDeformer.EDeformerType)(type));
             return __ret;
         }
@@ -682,7 +682,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                fbxsdk_200901.KFbxGeometryWeightedMap* map = fbxsdk_200901.NativeMethods.KFbxGeometry_GetSourceGeometryWeightedMap(_Ref());
+                fbxsdk_200901.KFbxGeometryWeightedMap* map = Module1.KFbxGeometry_GetSourceGeometryWeightedMap(_Ref());
                 FbxGeometryWeightedMap __ret;
                 if (map != null)
                 {
@@ -715,7 +715,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                int __ret = fbxsdk_200901.NativeMethods.KFbxGeometry_GetDestinationGeometryWeightedMapCount(_Ref());
+                int __ret = Module1.KFbxGeometry_GetDestinationGeometryWeightedMapCount(_Ref());
                 return __ret;
             }
         }
@@ -723,7 +723,7 @@ namespace Skill.FbxSDK
         {
             FbxGeometryWeightedMap __ret;
             fbxsdk_200901.KFbxGeometryWeightedMap* __ret_;
-            __ret_ = fbxsdk_200901.NativeMethods.KFbxGeometry_GetDestinationGeometryWeightedMap(_Ref(), index);
+            __ret_ = Module1.KFbxGeometry_GetDestinationGeometryWeightedMap(_Ref(), index);
             // A null native map gives null. Unlike SourceGeometryWeightedMap, a new wrapper is
             // made on every call.
             if (__ret_ != null) { __ret = new FbxGeometryWeightedMap(__ret_); }
@@ -734,17 +734,17 @@ namespace Skill.FbxSDK
         {
             // The native result is wrapped in a new FbxXMatrix. The matrix argument must be
             // non-null because its native pointer is read.
-            FbxXMatrix __ret = new FbxXMatrix(fbxsdk_200901.NativeMethods.KFbxGeometry_GetPivot(_Ref(), matrix._Ref()));
+            FbxXMatrix __ret = new FbxXMatrix(Module1.KFbxGeometry_GetPivot(_Ref(), matrix._Ref()));
             return __ret;
         }
         public void SetPivot(FbxXMatrix matrix)
         {
             // matrix must not be null.
-            fbxsdk_200901.NativeMethods.KFbxGeometry_SetPivot(_Ref(), matrix._Ref());
+            Module1.KFbxGeometry_SetPivot(_Ref(), matrix._Ref());
         }
         public void ApplyPivot()
         {
-            fbxsdk_200901.NativeMethods.KFbxGeometry_ApplyPivot(_Ref());
+            Module1.KFbxGeometry_ApplyPivot(_Ref());
         }
         public void SetDefaultShape(string shapeName, double percent)
         {
@@ -752,13 +752,13 @@ namespace Skill.FbxSDK
             // native code as a null pointer.
             System.IntPtr ip_shapeName = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(shapeName);
             sbyte* psb_shapeName = (sbyte*)ip_shapeName.ToPointer();
-            fbxsdk_200901.NativeMethods.KFbxGeometry_SetDefaultShape_0(_Ref(), psb_shapeName, percent);
+            Module1.KFbxGeometry_SetDefaultShape_0(_Ref(), psb_shapeName, percent);
             System.IntPtr to_free_ip_shapeName = new System.IntPtr(psb_shapeName);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(to_free_ip_shapeName);
         }
         public void SetDefaultShape(int index, double percent)
         {
-            fbxsdk_200901.NativeMethods.KFbxGeometry_SetDefaultShape_1(_Ref(), index, percent);
+            Module1.KFbxGeometry_SetDefaultShape_1(_Ref(), index, percent);
         }
         public double GetDefaultShape(string shapeName)
         {
@@ -767,14 +767,14 @@ namespace Skill.FbxSDK
             System.IntPtr ip_shapeName = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(shapeName);
             sbyte* psb_shapeName = (sbyte*)ip_shapeName.ToPointer();
             double __ret;
-            __ret = fbxsdk_200901.NativeMethods.KFbxGeometry_GetDefaultShape_0(_Ref(), psb_shapeName);
+            __ret = Module1.KFbxGeometry_GetDefaultShape_0(_Ref(), psb_shapeName);
             System.IntPtr to_free_ip_shapeName = new System.IntPtr(psb_shapeName);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(to_free_ip_shapeName);
             return __ret;
         }
         public double GetDefaultShape(int index)
         {
-            double __ret = fbxsdk_200901.NativeMethods.KFbxGeometry_GetDefaultShape_1(_Ref(), index);
+            double __ret = Module1.KFbxGeometry_GetDefaultShape_1(_Ref(), index);
             return __ret;
         }
         public FbxError KError
@@ -784,10 +784,10 @@ namespace Skill.FbxSDK
             {
                 // The handle is fetched again on every read and the cached wrapper is reused, so
                 // repeated reads return the same managed instance.
-                if (_KError != null) { _KError._SetPointer(fbxsdk_200901.NativeMethods.KFbxGeometry_GetError(_Ref()), false); }
+                if (_KError != null) { _KError._SetPointer(Module1.KFbxGeometry_GetError(_Ref()), false); }
                 else
                 {
-                    _KError = new FbxError(fbxsdk_200901.NativeMethods.KFbxGeometry_GetError(_Ref()));
+                    _KError = new FbxError(Module1.KFbxGeometry_GetError(_Ref()));
                 }
                 return _KError;
             }
@@ -799,7 +799,7 @@ namespace Skill.FbxSDK
             {
                 // The cast is unchecked; values past ErrorCount pass through as unnamed enum
                 // values.
-                FbxGeometry.Error __ret = (FbxGeometry.Error)(fbxsdk_200901.NativeMethods.KFbxGeometry_GetLastErrorID(_Ref()));
+                FbxGeometry.Error __ret = (FbxGeometry.Error)(Module1.KFbxGeometry_GetLastErrorID(_Ref()));
                 return __ret;
             }
         }
@@ -809,7 +809,7 @@ namespace Skill.FbxSDK
             //Query the last error string.
             {
                 // A fresh managed copy of the native error string is made on every read.
-                string __ret = new string(fbxsdk_200901.NativeMethods.KFbxGeometry_GetLastErrorString(_Ref()));
+                string __ret = new string(Module1.KFbxGeometry_GetLastErrorString(_Ref()));
                 return __ret;
             }
         }

@@ -619,7 +619,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool PropertySet(KFbxProperty* pProperty, KFbxLight.ELightType* pValue, [System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality) {
-        bool result = biq(pProperty, (void*)pValue, agz(pValue), pCheckValueEquality);
+        bool result = biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
     /// <summary>
@@ -628,7 +628,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool PropertyGet(KFbxProperty* pProperty, KFbxLight.ELightType* pValue) {
-        bool result = bir(pProperty, (void*)pValue, agz(pValue));
+        bool result = bir(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
     /// <summary>
@@ -637,7 +637,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool PropertySet(KFbxProperty* pProperty, KFbxLight.EDecayType* pValue, [System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality) {
-        bool result = biq(pProperty, (void*)pValue, agz(pValue), pCheckValueEquality);
+        bool result = biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 }

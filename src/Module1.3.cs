@@ -764,13 +764,13 @@ internal partial class Module1
     {
         // For int, double and bool the tag comes from agz rather than from a GetFbxType overload
         // in this class.
-        bool result = biq(property, (void*)pValue, agz(pValue), true);
+        bool result = biq(property, (void*)pValue, FbxTypeOf(pValue), true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetDoubleProperty(KFbxProperty* property, double* pValue)
     {
-        bool result = biq(property, (void*)pValue, agz(pValue), true);
+        bool result = biq(property, (void*)pValue, FbxTypeOf(pValue), true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
@@ -854,7 +854,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetBoolProperty(KFbxProperty* property, bool* pValue)
     {
-        bool result = biq(property, (void*)pValue, agz(pValue), true);
+        bool result = biq(property, (void*)pValue, FbxTypeOf(pValue), true);
         return result;
     }
     internal unsafe static KFbxProperty.KFbxPropertyNameCache* ConstructPropertyNameCache(KFbxProperty.KFbxPropertyNameCache* cache, KFbxProperty* prop)

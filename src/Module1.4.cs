@@ -127,14 +127,14 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fe* pValue)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.agz(pValue));
+        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fe* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = Module1.biq(pProperty, (void*)pValue, Module1.agz(pValue), pCheckValueEquality);
+        bool result = Module1.biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
@@ -166,14 +166,14 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetString(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KString* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = Module1.biq(pProperty, (void*)pValue, Module1.agz(pValue), pCheckValueEquality);
+        bool result = Module1.biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetString(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KString* pValue)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.agz(pValue));
+        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
 
@@ -459,49 +459,49 @@ internal partial class Module1
     {
         // This overload forwards pInfo to bir. The one without pInfo calls the three-argument
         // form.
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.agz(pValue), pInfo);
+        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue), pInfo);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fe* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.agz(pValue), pInfo);
+        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue), pInfo);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetInt(fbxsdk_200901.KFbxProperty* pProperty, int* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.agz(pValue), pInfo);
+        bool result = Module1.bir(pProperty, (void*)pValue, FbxTypeOf(pValue), pInfo);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetDouble(fbxsdk_200901.KFbxProperty* pProperty, double* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.agz(pValue), pInfo);
+        bool result = Module1.bir(pProperty, (void*)pValue, FbxTypeOf(pValue), pInfo);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fr* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = Module1.biq(pProperty, (void*)pValue, Module1.agz(pValue), pCheckValueEquality);
+        bool result = Module1.biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fr* pValue)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.agz(pValue));
+        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fr* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.agz(pValue), pInfo);
+        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue), pInfo);
         return result;
     }
 
@@ -763,7 +763,7 @@ internal partial class Module1
     internal static unsafe fbxsdk_200901.KString* RemoveLastString(fbxsdk_200901.fp* pArray)
     {
         // The array must not be empty, or the index passed on is -1.
-        fbxsdk_200901.KString* result = Module1.RemoveStringAt(pArray, Module1.akj((fbxsdk_200901.fq*)pArray) - 1);
+        fbxsdk_200901.KString* result = Module1.RemoveStringAt(pArray, Module1.GetArrayCount((fbxsdk_200901.fq*)pArray) - 1);
         return result;
     }
 
@@ -797,7 +797,7 @@ internal partial class Module1
     {
         int index = pAfterIndex + 1;
         // The count is re-read on every pass through akj.
-        while (index < Module1.akj((fbxsdk_200901.fq*)pArray))
+        while (index < Module1.GetArrayCount((fbxsdk_200901.fq*)pArray))
         {
             // Pointers are compared as 32-bit values, so two equal strings at different addresses
             // do not match.
@@ -839,7 +839,7 @@ internal partial class Module1
 
     internal static unsafe void RemoveStringItem(fbxsdk_200901.fq* pArray, int pIndex)
     {
-        int count = Module1.akj(pArray);
+        int count = Module1.GetArrayCount(pArray);
         // Removing the last item needs no shift. Otherwise the items after pIndex move down one
         // slot. Example: count 5, pIndex 1 moves 3 pointers (12 bytes). pIndex must be in
         // 0..count-1.
@@ -877,9 +877,9 @@ internal partial class Module1
     {
         int capacity;
         // aki returns the header. Without a buffer the capacity is 0.
-        if (Module1.aki(pArray) != null)
+        if (Module1.GetArrayHeader(pArray) != null)
         {
-            capacity = *(int*)((uint)Module1.aki(pArray) + 4U);
+            capacity = *(int*)((uint)Module1.GetArrayHeader(pArray) + 4U);
         }
         else
         {
@@ -938,11 +938,11 @@ internal partial class Module1
         int capacity;
         // Same growth rule as InsertDataType, but with 4-byte slots. From empty: capacity 1,
         // buffer 1*4*4+8 = 24 bytes, room for 4 pointers. At count 4: capacity 2, buffer 40 bytes.
-        int count = Module1.akj(pArray);
+        int count = Module1.GetArrayCount(pArray);
         capacity = Module1.GetStringCapacity(pArray);
         if (pIndex > count)
         {
-            pIndex = Module1.akj(pArray);
+            pIndex = Module1.GetArrayCount(pArray);
         }
         if (count >= capacity * 4)
         {
@@ -977,7 +977,7 @@ internal partial class Module1
 
     internal static unsafe int FindLastString(fbxsdk_200901.fp* pArray, fbxsdk_200901.KString* pItem)
     {
-        int result = Module1.bbx(pArray, Module1.akj((fbxsdk_200901.fq*)pArray), pItem);
+        int result = Module1.FindStringBefore(pArray, Module1.GetArrayCount((fbxsdk_200901.fq*)pArray), pItem);
         return result;
     }
 }

@@ -694,7 +694,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(KFbxDataType* pThis, uint flags)
     {
-        cey(pThis);
+        Module1.KFbxDataType_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);

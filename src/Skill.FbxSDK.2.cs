@@ -117,12 +117,12 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void SetLimitMinActive([MarshalAs(UnmanagedType.U1)] bool xActive, [MarshalAs(UnmanagedType.U1)] bool yActive, [MarshalAs(UnmanagedType.U1)] bool zActive)
 		{
-			NativeModule.KFbxLimits_SetLimitMinActive(_Ref(), xActive, yActive, zActive);
+			Module1.KFbxLimits_SetLimitMinActive(_Ref(), xActive, yActive, zActive);
 		}
 
 		public unsafe void SetLimitMaxActive([MarshalAs(UnmanagedType.U1)] bool xActive, [MarshalAs(UnmanagedType.U1)] bool yActive, [MarshalAs(UnmanagedType.U1)] bool zActive)
 		{
-			NativeModule.KFbxLimits_SetLimitMaxActive(_Ref(), xActive, yActive, zActive);
+			Module1.KFbxLimits_SetLimitMaxActive(_Ref(), xActive, yActive, zActive);
 		}
 
 		/// <summary>
@@ -133,7 +133,7 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = NativeModule.KFbxLimits_GetLimitSomethingActive(_Ref());
+				bool result = Module1.KFbxLimits_GetLimitSomethingActive(_Ref());
 				return result;
 			}
 		}
@@ -145,7 +145,7 @@ namespace Skill.FbxSDK
 		{
 			set
 			{
-				NativeModule.KFbxLimits_SetLimitMin(_Ref(), value._Ref());
+				Module1.KFbxLimits_SetLimitMin(_Ref(), value._Ref());
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace Skill.FbxSDK
 		{
 			set
 			{
-				NativeModule.KFbxLimits_SetLimitMax(_Ref(), value._Ref());
+				Module1.KFbxLimits_SetLimitMax(_Ref(), value._Ref());
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void CopyFrom(FbxLimits limits)
 		{
-			NativeModule.KFbxLimits_Assign(_FbxLimits, limits._Ref());
+			Module1.KFbxLimits_Assign(_FbxLimits, limits._Ref());
 		}
 
 		/// <summary>
@@ -264,7 +264,7 @@ namespace Skill.FbxSDK
 				void* fbxNodeLimits2;
 				if (fbxNodeLimits != null)
 				{
-					fbxNodeLimits2 = NativeModule.KFbxNodeLimits_Delete(fbxNodeLimits, 1u);
+					fbxNodeLimits2 = Module1.DeletingDestructor(fbxNodeLimits, 1u);
 				}
 				else
 				{
@@ -340,7 +340,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				KFbxNode* limitedNode = NativeModule.KFbxNodeLimits_GetLimitedNode(_Ref());
+				KFbxNode* limitedNode = Module1.KFbxNodeLimits_GetLimitedNode(_Ref());
 				FbxNode result;
 				if (limitedNode != null)
 				{
@@ -379,13 +379,13 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = NativeModule.KFbxNodeLimits_GetTranslationLimitActive(_Ref());
+				bool result = Module1.KFbxNodeLimits_GetTranslationLimitActive(_Ref());
 				return result;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				NativeModule.KFbxNodeLimits_SetTranslationLimitActive(_Ref(), value);
+				Module1.KFbxNodeLimits_SetTranslationLimitActive(_Ref(), value);
 			}
 		}
 
@@ -414,7 +414,7 @@ namespace Skill.FbxSDK
 				// Copies the values into the native limits instead of keeping the wrapper, so
 				// later changes to value are not reflected here. A null value throws
 				// NullReferenceException.
-				NativeModule.KFbxLimits_Assign((KFbxLimits*)_Ref(), value._Ref());
+				Module1.KFbxLimits_Assign((KFbxLimits*)_Ref(), value._Ref());
 			}
 		}
 
@@ -423,13 +423,13 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = NativeModule.KFbxNodeLimits_GetRotationLimitActive(_Ref());
+				bool result = Module1.KFbxNodeLimits_GetRotationLimitActive(_Ref());
 				return result;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				NativeModule.KFbxNodeLimits_SetRotationLimitActive(_Ref(), value);
+				Module1.KFbxNodeLimits_SetRotationLimitActive(_Ref(), value);
 			}
 		}
 
@@ -452,7 +452,7 @@ namespace Skill.FbxSDK
 			}
 			set
 			{
-				NativeModule.KFbxLimits_Assign((KFbxLimits*)((byte*)_Ref() + 16), value._Ref());
+				Module1.KFbxLimits_Assign((KFbxLimits*)((byte*)_Ref() + 16), value._Ref());
 			}
 		}
 
@@ -461,13 +461,13 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = NativeModule.KFbxNodeLimits_GetScalingLimitActive(_Ref());
+				bool result = Module1.KFbxNodeLimits_GetScalingLimitActive(_Ref());
 				return result;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				NativeModule.KFbxNodeLimits_SetScalingLimitActive(_Ref(), value);
+				Module1.KFbxNodeLimits_SetScalingLimitActive(_Ref(), value);
 			}
 		}
 
@@ -490,7 +490,7 @@ namespace Skill.FbxSDK
 			}
 			set
 			{
-				NativeModule.KFbxLimits_Assign((KFbxLimits*)((byte*)_Ref() + 32), value._Ref());
+				Module1.KFbxLimits_Assign((KFbxLimits*)((byte*)_Ref() + 32), value._Ref());
 			}
 		}
 
@@ -576,7 +576,7 @@ namespace Skill.FbxSDK
 				void* charPtrSet;
 				if (fbxCharPtrSet != null)
 				{
-					charPtrSet = NativeModule.KCharPtrSet_Delete(fbxCharPtrSet, 1u);
+					charPtrSet = Module1.DeletingDestructor(fbxCharPtrSet, 1u);
 				}
 				else
 				{
@@ -650,7 +650,7 @@ namespace Skill.FbxSDK
 			// right after. A null reference reaches the native side as a null pointer.
 			IntPtr intPtr = Marshal.StringToHGlobalAnsi(reference);
 			ptr = (sbyte*)intPtr.ToPointer();
-			bool flag = NativeModule.KCharPtrSet_Remove(_Ref(), ptr);
+			bool flag = Module1.KCharPtrSet_Remove(_Ref(), ptr);
 			IntPtr ptr2 = new IntPtr(ptr);
 			Marshal.FreeHGlobal(ptr2);
 			result = flag;
@@ -662,26 +662,26 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void RemoveFromIndex(int index)
 		{
-			NativeModule.KCharPtrSet_RemoveFromIndex(_Ref(), index);
+			Module1.KCharPtrSet_RemoveFromIndex(_Ref(), index);
 		}
 
 		public unsafe int Count
 		{
 			get
 			{
-				int result = NativeModule.KCharPtrSet_GetCount(_Ref());
+				int result = Module1.KCharPtrSet_GetCount(_Ref());
 				return result;
 			}
 		}
 
 		public unsafe void Sort()
 		{
-			NativeModule.KCharPtrSet_Sort(_Ref());
+			Module1.KCharPtrSet_Sort(_Ref());
 		}
 
 		public unsafe void Clear()
 		{
-			NativeModule.KCharPtrSet_Clear(_Ref());
+			Module1.KCharPtrSet_Clear(_Ref());
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -758,7 +758,7 @@ namespace Skill.FbxSDK
 				void* fbxPropertyHandle2;
 				if (fbxPropertyHandle != null)
 				{
-					fbxPropertyHandle2 = NativeModule.KFbxPropertyHandle_Delete(fbxPropertyHandle, 1u);
+					fbxPropertyHandle2 = Module1.DeletingDestructor(fbxPropertyHandle, 1u);
 				}
 				else
 				{

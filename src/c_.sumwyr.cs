@@ -20,7 +20,7 @@ namespace Skill.FbxSDK
 		public unsafe static bool FbxConnectSrc(FbxObject dstObject, FbxObject srcObject)
 		{
 			bool result;
-			result = Module1.ayi(dstObject._Ref(), srcObject._Ref());
+			result = Module1.ConnectSrc(dstObject._Ref(), srcObject._Ref());
 			return result;
 		}
 
@@ -28,7 +28,7 @@ namespace Skill.FbxSDK
 		public unsafe static bool FbxConnectDst(FbxObject srcObject, FbxObject dstObject)
 		{
 			bool result;
-			result = Module1.ayh(srcObject._Ref(), dstObject._Ref());
+			result = Module1.ConnectDst(srcObject._Ref(), dstObject._Ref());
 			return result;
 		}
 

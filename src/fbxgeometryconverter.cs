@@ -85,7 +85,7 @@ namespace Skill.FbxSDK
         // wrapper just drops its reference.
         if (_Free)
         {
-          if (null != _FbxGeometryConverter) Module1.ako(_FbxGeometryConverter, 1u);
+          if (null != _FbxGeometryConverter) Module1.DeletingDestructor(_FbxGeometryConverter, 1u);
         }
         // Clearing the flag and the pointer makes a second call a no-op. Dispose called twice, or
         // a finalizer run after Dispose, never releases the object twice.

@@ -84,7 +84,7 @@ namespace Skill.FbxSDK
         // reference.
         if (_Free)
         {
-          if (null != _FbxWeightedMapping) Module1.akp(_FbxWeightedMapping, 1u);
+          if (null != _FbxWeightedMapping) Module1.DeletingDestructor(_FbxWeightedMapping, 1u);
         }
         // Clearing the flag and the pointer makes repeated disposal a no-op, so the native mapping
         // is released at most once.

@@ -52,7 +52,7 @@ namespace Skill.FbxSDK
         {
             if (_Free && _FbxColor != null)
             {
-                Module1.aje(_FbxColor, 1u);
+                Module1.DeletingDestructor(_FbxColor, 1u);
             }
             
             _Free = false;

@@ -55,7 +55,7 @@ namespace Skill.FbxSDK
         {
             if (_Free && _FbxCriteria != null)
             {
-                Module1.aja(_FbxCriteria, 1u);
+                Module1.DeletingDestructor(_FbxCriteria, 1u);
             }
             
             _Free = false;
@@ -85,7 +85,7 @@ namespace Skill.FbxSDK
 
         public void CopyFrom(FbxCriteria other)
         {
-            Module1.ajc(_FbxCriteria, other._Ref());
+            Module1.AssignCriteria(_FbxCriteria, other._Ref());
         }
 
         #endregion
@@ -97,7 +97,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                fbxsdk_200901.KFbxQuery* native = Module1.axq(_Ref());
+                fbxsdk_200901.KFbxQuery* native = Module1.GetCriteriaQuery(_Ref());
                 if (native != null)
                 {
                     if (_Query != null)

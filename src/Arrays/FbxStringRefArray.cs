@@ -12,7 +12,7 @@ namespace Skill.FbxSDK.Arrays
 		*	The unmanaged access to this instance to be direct the corresponding object.
 		*	@remarks this is normanly an internal dependency; please ignore this property.
 		*/
-		internal unsafe fbxsdk_200901.KArrayKStringPtr* _FbxStringRefArray;
+		internal unsafe fbxsdk_200901.fp* _FbxStringRefArray;
 		/// <summary>
 		/// Managed cache parallel to the native array, with one slot per element. A null slot means
 		/// no wrapper has been made yet. The indexer, First and Last go by this list, not by the
@@ -24,7 +24,7 @@ namespace Skill.FbxSDK.Arrays
 		internal bool _Free;
 	
 				
-		internal unsafe fbxsdk_200901.KArrayKStringPtr* _Ref()
+		internal unsafe fbxsdk_200901.fp* _Ref()
 		{
 			return this._FbxStringRefArray;
 		}
@@ -40,8 +40,8 @@ namespace Skill.FbxSDK.Arrays
 			// Deletes only an owned array. The pointer is always cleared and disposed set, so a
 			// second call deletes nothing.
 			if (_Free && _FbxStringRefArray !=null) {
-				fbxsdk_200901.KArrayKStringPtr* p0 = _FbxStringRefArray;
-				if(p0 != null) { Module1.KStringRefArray_Delete(p0,1U);}
+				fbxsdk_200901.fp* p0 = _FbxStringRefArray;
+				if(p0 != null) { Module1.DeletingDestructor(p0,1U);}
 			}
 			_Free = false;
 			_FbxStringRefArray = null;
@@ -55,7 +55,7 @@ namespace Skill.FbxSDK.Arrays
 			}
 			set
 			{
-				   this._FbxStringRefArray = (fbxsdk_200901.KArrayKStringPtr*)value.ToPointer();
+				   this._FbxStringRefArray = (fbxsdk_200901.fp*)value.ToPointer();
 			}
 			
 		}
@@ -73,19 +73,19 @@ namespace Skill.FbxSDK.Arrays
 			return NativePointer.ToPointer() == other.NativePointer.ToPointer();
 		}
 		
-		internal unsafe void _SetPointer(fbxsdk_200901.KArrayKStringPtr* instance, bool free)
+		internal unsafe void _SetPointer(fbxsdk_200901.fp* instance, bool free)
 		{
 			this._FbxStringRefArray = instance;
 		  _Free = free;
 		}
-		internal unsafe FbxStringRefArray(fbxsdk_200901.KArrayKStringPtr* instance)
+		internal unsafe FbxStringRefArray(fbxsdk_200901.fp* instance)
 		{
 			this._FbxStringRefArray = instance;
 			_Free = false;
 			_list = new List<FbxString>();
 			
 			// Fill with nulls up to the native count. Wrappers are made lazily by GetAt.
-			for(int i = 0; i< Module1.KStringRefArray_GetCount( (fbxsdk_200901.KBaseArrayKStringPtr*)instance)	 ; ++i ) {
+			for(int i = 0; i< Module1.GetArrayCount( (fbxsdk_200901.fq*)instance)	 ; ++i ) {
 				_list.Add(null);
 			}
 				
@@ -100,15 +100,15 @@ namespace Skill.FbxSDK.Arrays
 		{
 			// sync up list with fbx object
 			int localCount = _list.Count;
-			if (Module1.KStringRefArray_GetCount( (fbxsdk_200901.KBaseArrayKStringPtr*)(this._Ref())	) > localCount) {
+			if (Module1.GetArrayCount( (fbxsdk_200901.fq*)(this._Ref())	) > localCount) {
 			  // add internal object to mange list
-			  for (int i = localCount; i < Module1.KStringRefArray_GetCount( (fbxsdk_200901.KBaseArrayKStringPtr*)(this._Ref())	); ++i) {
+			  for (int i = localCount; i < Module1.GetArrayCount( (fbxsdk_200901.fq*)(this._Ref())	); ++i) {
 				_list.Add(null);
 			  }
 			}
-			else if (Module1.KStringRefArray_GetCount( (fbxsdk_200901.KBaseArrayKStringPtr*)(this._Ref())	) < localCount) {
+			else if (Module1.GetArrayCount( (fbxsdk_200901.fq*)(this._Ref())	) < localCount) {
 			  // remove this list objects
-			  while (localCount > Module1.KStringRefArray_GetCount( (fbxsdk_200901.KBaseArrayKStringPtr*)(this._Ref())	)) {
+			  while (localCount > Module1.GetArrayCount( (fbxsdk_200901.fq*)(this._Ref())	)) {
 				_list.RemoveAt(localCount - 1);
 				localCount = _list.Count;
 			  }
@@ -137,7 +137,7 @@ namespace Skill.FbxSDK.Arrays
 			if(_list[index] == null){
 			// ItemAt gives the slot address, and dereferencing it yields the stored string
 			// pointer. A null entry leaves the cache slot null.
-			fbxsdk_200901.KString* tempPointer1 = (fbxsdk_200901.KString*)* (int*)Module1.KStringRefArray_ItemAt(_FbxStringRefArray,index);
+			fbxsdk_200901.KString* tempPointer1 = (fbxsdk_200901.KString*)* (int*)Module1.GetStringSlot(_FbxStringRefArray,index);
 			 if (tempPointer1 != null){
 			  _list[index] = new FbxString ( tempPointer1	);
 			 }
@@ -154,10 +154,10 @@ namespace Skill.FbxSDK.Arrays
 			
 			_list[index] = item;
 			if (item != null) {
-				Module1.KStringRefArray_SetAt(_Ref(),index,item._Ref());
+				Module1.SetStringAt(_Ref(),index,item._Ref());
 			}
 			else {
-				Module1.KStringRefArray_SetAt(_Ref(),index,null);
+				Module1.SetStringAt(_Ref(),index,null);
 			}
 		}//End Method
 		public unsafe int Add(	FbxString item			)
@@ -172,30 +172,30 @@ namespace Skill.FbxSDK.Arrays
 		}//End Method
 		public unsafe void Clear(		)
 		{
-			Module1.KStringRefArray_Clear((fbxsdk_200901.KBaseArrayKStringPtr*)this._Ref()	);
+			Module1.ClearStrings((fbxsdk_200901.fq*)this._Ref()	);
 			_list.Clear();
 		}//End Method
 		public unsafe void Empty(		)
 		{
-			Module1.KStringRefArray_Empty((fbxsdk_200901.KBaseArrayKStringPtr*)this._Ref()	);
+			Module1.KStringRefArray_Empty((fbxsdk_200901.fq*)this._Ref()	);
 			_list.Clear();
 		}//End Method
 		public unsafe int Find(	FbxString item			)
 		{
 			
-			int ret = Module1.KStringRefArray_Find(this._Ref(), item._Ref());
+			int ret = Module1.FindString(this._Ref(), item._Ref());
 			return ret;
 		}//End Method
 		public unsafe int FindAfter(int afterIndex,	FbxString item			)
 		{
 			
-			int ret = Module1.KStringRefArray_FindAfter(this._Ref(), afterIndex, item._Ref());
+			int ret = Module1.FindStringAfter(this._Ref(), afterIndex, item._Ref());
 			return ret;
 		}//End Method
 		public unsafe int FindBefore(int beforeIndex,	FbxString item			)
 		{
 			
-			int ret = Module1.KStringRefArray_FindBefore(this._Ref(), beforeIndex, item._Ref());
+			int ret = Module1.FindStringBefore(this._Ref(), beforeIndex, item._Ref());
 			return ret;
 		}//End Method
 	
@@ -218,7 +218,7 @@ namespace Skill.FbxSDK.Arrays
 		{
 			get
 			{
-				return Module1.KStringRefArray_GetCount( (fbxsdk_200901.KBaseArrayKStringPtr*)this._Ref());
+				return Module1.GetArrayCount( (fbxsdk_200901.fq*)this._Ref());
 			}
 		}//End Property
 		public FbxString First
@@ -249,7 +249,7 @@ namespace Skill.FbxSDK.Arrays
 		public unsafe FbxString RemoveAt(	int index		)
 		{
 			// The cache slot is dropped only when the native removal returns non-null.
-			if (Module1.KStringRefArray_RemoveAt( this._Ref(),	index) != null) {
+			if (Module1.RemoveStringAt( this._Ref(),	index) != null) {
 			  FbxString ret = GetAt(index);
 			  _list.RemoveAt(index);
 			  return ret;
@@ -262,7 +262,7 @@ namespace Skill.FbxSDK.Arrays
 		public unsafe bool RemoveIt(	FbxString item			)
 		{
 			
-			bool ret = Module1.KStringRefArray_RemoveIt(_Ref(), item._Ref());
+			bool ret = Module1.RemoveString(_Ref(), item._Ref());
 			if (ret) {
 				// Removes the first cache entry equal to item.
 				_list.Remove(item);
@@ -272,7 +272,7 @@ namespace Skill.FbxSDK.Arrays
 		}//End Method
 		public unsafe FbxString RemoveLast(		)
 		{
-			if (Module1.KStringRefArray_RemoveLast(_Ref()) != null) {
+			if (Module1.RemoveLastString(_Ref()) != null) {
 			  FbxString ret = Last;
 			  _list.RemoveAt(_list.Count - 1);
 			  return ret;
@@ -300,7 +300,7 @@ namespace Skill.FbxSDK.Arrays
 			  fbxString1 = null;
 			}
 			// clear array
-			Module1.KStringRefArray_Clear((fbxsdk_200901.KBaseArrayKStringPtr*)_Ref()	);
+			Module1.ClearStrings((fbxsdk_200901.fq*)_Ref()	);
 			_list.Clear();
 		}//End Method
 		protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)

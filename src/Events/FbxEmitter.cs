@@ -135,7 +135,7 @@ namespace Skill.FbxSDK.Events
 		{
 			// Only the handler's native pointer is passed. This wrapper keeps no reference to
 			// Handler, so keeping it alive until RemoveListener is up to the caller.
-			fbxsdk_200901.ekd(this._Ref(), Handler._Ref());
+			Module1.ekd(this._Ref(), Handler._Ref());
 		}
 
 		/// <summary>
@@ -144,7 +144,7 @@ namespace Skill.FbxSDK.Events
 		/// </summary>
 		public unsafe void RemoveListener(FbxEventHandler Handler)
 		{
-			fbxsdk_200901.ekc(this._Ref(), Handler._Ref());
+			Module1.ekc(this._Ref(), Handler._Ref());
 		}
 		#endregion
 
@@ -164,7 +164,7 @@ namespace Skill.FbxSDK.Events
 
 				if (instance != null)
 				{
-					fbxsdk_200901.aet(instance, 1u);
+					Module1.aet(instance, 1u);
 				}
 			}
 

@@ -66,7 +66,7 @@ namespace Skill.FbxSDK.IO
 
             if (_Free && _FbxSoInfo != null)
             {
-                NativeMethods.Delete(_FbxSoInfo);
+                Module1.Delete(_FbxSoInfo);
             }
             _Free = false;
             _FbxSoInfo = null;
@@ -107,12 +107,12 @@ namespace Skill.FbxSDK.IO
 
         public unsafe void Reset(ImpExp impExp)
         {
-            NativeMethods.SoInfo_Reset(_Ref(), (KsoInfo.EIMPEXP)impExp);
+            Module1.SoInfo_Reset(_Ref(), (KsoInfo.EIMPEXP)impExp);
         }
 
         public unsafe void SetTimeMode(FbxTime.TimeMode timeMode, double customFrameRate)
         {
-            NativeMethods.SoInfo_SetTimeMode(_Ref(), (KTime.ETimeMode)timeMode, customFrameRate);
+            Module1.SoInfo_SetTimeMode(_Ref(), (KTime.ETimeMode)timeMode, customFrameRate);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace Skill.FbxSDK.IO
         /// </summary>
         public unsafe FbxTime.TimeMode TimeMode
         {
-            get { return (FbxTime.TimeMode)NativeMethods.SoInfo_GetTimeMode(_Ref()); }
+            get { return (FbxTime.TimeMode)Module1.GetTimeMode(_Ref()); }
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace Skill.FbxSDK.IO
         /// </summary>
         public unsafe void SetASFScene(FbxObject ASFScene, bool ASFSceneOwned)
         {
-            NativeMethods.SoInfo_SetASFScene(_Ref(), ASFScene._Ref(), ASFSceneOwned);
+            Module1.SoInfo_SetASFScene(_Ref(), ASFScene._Ref(), ASFSceneOwned);
             ASF = ASFScene;
         }
 
@@ -141,7 +141,7 @@ namespace Skill.FbxSDK.IO
         public unsafe FbxObject GetASFScene()
         {
             if (ASF == null)
-                ASF = FbxCreator.CreateFbxObject(NativeMethods.SoInfo_GetASFScene(_Ref()));
+                ASF = FbxCreator.CreateFbxObject(Module1.GetInfoObject(_Ref()));
             return ASF;
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Skill.FbxSDK.Maths;
 using Skill.FbxSDK.Arrays;
-using Skill.FbxSDK.Array;
 using global::System;
 
 namespace Skill.FbxSDK.MP

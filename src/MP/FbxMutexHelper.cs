@@ -55,7 +55,7 @@ namespace Skill.FbxSDK.MP
             if (_Free && _FbxMutexHelper != null)
             {
                 fbxsdk_200901.kfbxmp.KFbxMutexHelper* d_0 = _FbxMutexHelper;
-                fbxsdk_200901.kfbxmp.KFbxMutexHelper.d_delete(d_0, ((byte)(1)));
+                Module1.DeleteMutexHelper(d_0, ((byte)(1)));
             }
             // Reset even when nothing was deleted, so a second Dispose finds a null pointer and
             // deletes nothing again.

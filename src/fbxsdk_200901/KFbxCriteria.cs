@@ -13,13 +13,13 @@ namespace fbxsdk_200901
     [SpecialName]
     public unsafe static void erv(KFbxCriteria* _param0, KFbxCriteria* _param1)
     {
-      Module1.ajb(_param0, _param1);
+      Module1.ConstructCriteria(_param0, _param1);
     }
 
     [SpecialName]
     public unsafe static void erw(KFbxCriteria* _param0)
     {
-      Module1.ajd(_param0);
+      Module1.Destruct(_param0);
     }
   }
 }

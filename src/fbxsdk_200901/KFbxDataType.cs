@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
+using fbxsdk_200901;
 
-
-namespace Skill.FbxSDK.fbxsdk_200901
+namespace fbxsdk_200901
 {
     /// <summary>
     /// Fixed to 8 bytes so managed pointers step over the native object size.
@@ -22,7 +22,8 @@ namespace Skill.FbxSDK.fbxsdk_200901
             Module1.KFbxDataType_Destruct(a);
         }
     }
-    static unsafe partial class Module1
+}
+    internal unsafe partial class Module1
     {
         /// <summary>
         /// Bound by decorated name with thiscall, so the first pointer is the native this; returns
@@ -35,4 +36,3 @@ namespace Skill.FbxSDK.fbxsdk_200901
         public extern static void KFbxDataType_Destruct(KFbxDataType* a);
 
     }
-}
