@@ -4,7 +4,6 @@ using fbxsdk_200901;
 
 internal partial class Module1
 {
-    internal unsafe static void bdo(KString* p0, KString* p1) { throw new NotImplementedException("issue 10: takes, animation curves and curve filters"); }
     internal unsafe static void bio(KTime* p0, KTime* p1) { throw new NotImplementedException("issue 10: takes, animation curves and curve filters"); }
     internal unsafe static void cak(KFCurveKey* p0, bool p1) { throw new NotImplementedException("issue 10: takes, animation curves and curve filters"); }
     internal unsafe static bool cal(KFCurveKey* p0) { throw new NotImplementedException("issue 10: takes, animation curves and curve filters"); }

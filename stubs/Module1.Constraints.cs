@@ -198,22 +198,16 @@ namespace fbxsdk_200901
 
 namespace fbxsdk_200901
 {
-    internal unsafe partial struct KFbxControlSetPlug
+    internal unsafe partial struct eo
     {
-        internal unsafe partial struct __ph_TypedProperty_Bool
-        {
-            internal unsafe bool Get() { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
-        }
+        internal unsafe bool Get() { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
     }
 }
 
 namespace fbxsdk_200901
 {
-    internal unsafe partial struct KFbxControlSetPlug
+    internal unsafe partial struct fc
     {
-        internal unsafe partial struct __ph_TypedProperty_Int
-        {
-            internal unsafe int Get() { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
-        }
+        internal unsafe int Get() { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
     }
 }

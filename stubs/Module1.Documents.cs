@@ -73,7 +73,6 @@ internal partial class Module1
     internal unsafe static bool eji(KFbxProperty* p0, int p1) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
     internal unsafe static int ejj(KFbxProperty* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
     internal unsafe static int ejj(KString* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
-    internal unsafe static sbyte* exf(KString* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
 }
 
 namespace fbxsdk_200901

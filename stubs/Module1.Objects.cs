@@ -7,8 +7,6 @@ internal partial class Module1
     internal unsafe static int AddEnumValue(KFbxProperty* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
     internal unsafe static void aes(AccumulatorEntry* p0, uint p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
     internal unsafe static void aet(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, uint p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool agb(KFbxProperty* p0, int* p1, bool p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool aic(KFbxProperty* p0, double* p1, bool p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
     internal unsafe static void ajp(KFbxMesh.KDuplicateVertex* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
     internal unsafe static void akr(KFbxGlobalLightSettings.KFbxShadowPlane* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
     internal unsafe static bool alo(KFbxLayerElementArray* p0, bool* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
@@ -64,9 +62,6 @@ internal partial class Module1
     internal unsafe static uint bep(KFbxBindingTableBase* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
     internal unsafe static KFbxBindingTableEntry* beq(KFbxBindingTableBase* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
     internal unsafe static void bgq(KFbxVector4* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool biq(KFbxProperty* p0, void* p1, EFbxType p2, bool p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool bir(KFbxProperty* p0, void* p1, EFbxType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool bir(KFbxProperty* p0, void* p1, EFbxType p2, KFbxEvaluationInfo* p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
     internal unsafe static void bke(KFbxMatrix* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
     internal unsafe static void blf(KFbxNodeLimits* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
     internal unsafe static void bly(KFbxCharacterLink* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
