@@ -113,24 +113,24 @@ internal partial class Module1
     /// <summary>Each native class and its parent; a class is also every class above it.</summary>
     internal static readonly Dictionary<string, string> ClassParent = new Dictionary<string, string>
     {
-        { "KFbxObject", "KFbxPlug" }, { "KFbxDocument", "KFbxObject" }, { "KFbxScene", "KFbxDocument" },
-        { "KFbxLibrary", "KFbxDocument" }, { "KFbxNode", "KFbxObject" }, { "KFbxNodeAttribute", "KFbxObject" },
+        { "KFbxObject", "KFbxPlug" }, { "KFbxTakeNodeContainer", "KFbxObject" }, { "KFbxDocument", "KFbxObject" }, { "KFbxScene", "KFbxDocument" },
+        { "KFbxLibrary", "KFbxDocument" }, { "KFbxNode", "KFbxTakeNodeContainer" }, { "KFbxNodeAttribute", "KFbxTakeNodeContainer" },
         { "KFbxLayerContainer", "KFbxNodeAttribute" }, { "KFbxGeometryBase", "KFbxLayerContainer" },
         { "KFbxGeometry", "KFbxGeometryBase" }, { "KFbxMesh", "KFbxGeometry" }, { "KFbxNurb", "KFbxGeometry" },
         { "KFbxPatch", "KFbxGeometry" }, { "KFbxNurbsCurve", "KFbxGeometry" }, { "KFbxNurbsSurface", "KFbxGeometry" },
         { "KFbxTrimNurbsSurface", "KFbxGeometry" }, { "KFbxBoundary", "KFbxGeometry" }, { "KFbxShape", "KFbxGeometryBase" },
         { "KFbxProceduralGeometry", "KFbxGeometry" }, { "KFbxCamera", "KFbxNodeAttribute" },
-        { "KFbxCameraSwitcher", "KFbxNodeAttribute" }, { "KFbxGenericNode", "KFbxObject" },
-        { "KFbxDeformer", "KFbxObject" }, { "KFbxSkin", "KFbxDeformer" }, { "KFbxVertexCacheDeformer", "KFbxDeformer" },
-        { "KFbxSubDeformer", "KFbxObject" }, { "KFbxCluster", "KFbxSubDeformer" }, { "KFbxCache", "KFbxObject" },
-        { "KFbxSurfaceMaterial", "KFbxObject" }, { "KFbxSurfaceLambert", "KFbxSurfaceMaterial" },
-        { "KFbxSurfacePhong", "KFbxSurfaceLambert" }, { "KFbxShadingNode", "KFbxObject" },
-        { "KFbxTexture", "KFbxShadingNode" }, { "KFbxVideo", "KFbxObject" }, { "KFbxImageConverter", "KFbxObject" },
+        { "KFbxCameraSwitcher", "KFbxNodeAttribute" }, { "KFbxGenericNode", "KFbxTakeNodeContainer" },
+        { "KFbxDeformer", "KFbxTakeNodeContainer" }, { "KFbxSkin", "KFbxDeformer" }, { "KFbxVertexCacheDeformer", "KFbxDeformer" },
+        { "KFbxSubDeformer", "KFbxTakeNodeContainer" }, { "KFbxCluster", "KFbxSubDeformer" }, { "KFbxCache", "KFbxObject" },
+        { "KFbxSurfaceMaterial", "KFbxTakeNodeContainer" }, { "KFbxSurfaceLambert", "KFbxSurfaceMaterial" },
+        { "KFbxSurfacePhong", "KFbxSurfaceLambert" }, { "KFbxShadingNode", "KFbxTakeNodeContainer" },
+        { "KFbxTexture", "KFbxShadingNode" }, { "KFbxVideo", "KFbxTakeNodeContainer" }, { "KFbxImageConverter", "KFbxObject" },
         { "KFbxConstraint", "KFbxObject" }, { "KFbxConstraintAim", "KFbxConstraint" },
         { "KFbxConstraintParent", "KFbxConstraint" }, { "KFbxConstraintPosition", "KFbxConstraint" },
         { "KFbxConstraintRotation", "KFbxConstraint" }, { "KFbxConstraintScale", "KFbxConstraint" },
         { "KFbxConstraintSingleChainIK", "KFbxConstraint" }, { "KFbxCharacter", "KFbxConstraint" },
-        { "KFbxCharacterPose", "KFbxObject" }, { "KFbxControlSetPlug", "KFbxObject" }, { "KFbxPose", "KFbxObject" },
+        { "KFbxCharacterPose", "KFbxObject" }, { "KFbxControlSetPlug", "KFbxTakeNodeContainer" }, { "KFbxPose", "KFbxObject" },
         { "KFbxDocumentInfo", "KFbxObject" }, { "KFbxThumbnail", "KFbxObject" }, { "KFbxGlobalSettings", "KFbxObject" },
         { "KFbxObjectMetaData", "KFbxObject" }, { "KFbxBindingTableBase", "KFbxObject" },
         { "KFbxBindingTable", "KFbxBindingTableBase" }, { "KFbxKFCurveFilters", "KFbxObject" },
@@ -168,6 +168,7 @@ internal partial class Module1
         Set(p, "manager", (nint)manager);
         ListOf<nint>(manager, "objects").Add((nint)p);
         if (owner != manager) Connect(p, owner);
+        InitStart(p, className);
         InitObjects(p, className);
         InitDocuments(p, className);
         InitGeometry(p, className);
@@ -180,6 +181,7 @@ internal partial class Module1
     }
 
     // Each area declares the properties and fixed members of its own classes on a new object.
+    unsafe static partial void InitStart(void* obj, string className);
     unsafe static partial void InitObjects(void* obj, string className);
     unsafe static partial void InitDocuments(void* obj, string className);
     unsafe static partial void InitGeometry(void* obj, string className);

@@ -1,5 +1,7 @@
 // Stand-in for the native FBX SDK 2009.1, start: scenes, nodes, strings (issue 3).
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using fbxsdk_200901;
 
 internal partial class Module1
@@ -8,34 +10,6 @@ internal partial class Module1
     internal unsafe static void dtf(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static void dtg(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static void dth(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dti(KFbxScene* p0, KFbxTakeNodeContainer* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dtj(KFbxScene* p0, KFbxTakeNodeContainer* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxTakeNodeContainer* dtk(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dtl(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dtm(KFbxScene* p0, KFbxVideo* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dtn(KFbxScene* p0, KFbxVideo* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxVideo* dto(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dtp(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dtq(KFbxScene* p0, KFbxGeometry* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dtr(KFbxScene* p0, KFbxGeometry* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxGeometry* dts(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dtt(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxNode* dtu(KFbxScene* p0, KString* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dtv(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dtw(KFbxScene* p0, KFbxNode* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dtx(KFbxScene* p0, KFbxNode* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxNode* dty(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dtz(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dua(KFbxScene* p0, KFbxTexture* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dub(KFbxScene* p0, KFbxTexture* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxTexture* duc(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxTexture* duc(KFbxScene* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dud(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool due(KFbxScene* p0, KFbxSurfaceMaterial* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool duf(KFbxScene* p0, KFbxSurfaceMaterial* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxSurfaceMaterial* dug(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxSurfaceMaterial* dug(KFbxScene* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int duh(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static void dui(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static void duj(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static void duk(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
@@ -45,11 +19,6 @@ internal partial class Module1
     internal unsafe static KFbxGlobalSettings* duo(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static void dup(KFbxScene* p0, KFbxDocumentInfo* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static KFbxDocumentInfo* duq(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dur(KFbxScene* p0, KFbxPose* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dur(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dus(KFbxScene* p0, KFbxPose* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxPose* dut(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int duu(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static void duv(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static int duw(KFbxScene* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static KFbxCharacterPose* dux(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
@@ -62,16 +31,6 @@ internal partial class Module1
     internal unsafe static int dve(KFbxScene* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static KFbxCharacter* dvf(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static int dvg(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dvh(KFbxScene* p0, KFbxGenericNode* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dvi(KFbxScene* p0, KFbxGenericNode* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxGenericNode* dvj(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxGenericNode* dvj(KFbxScene* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dvk(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxNode* dvl(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxScene* dvm(KFbxScene* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxScene* dvn(KFbxSdkManager* p0, sbyte* p1, KFbxScene* p2) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxScene* dvo(KFbxObject* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxScene* dvo(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static int dvq(KFbxSdkManager* p0, KFbxScene* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static void dvr(KFbxSdkManager* p0, KFbxScene* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static bool dvs(KFbxSdkManager* p0, KFbxObject* p1, KFbxObject* p2, bool p3, bool p4) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
@@ -199,4 +158,88 @@ internal partial class Module1
     /// <summary>The stand-in keeps no string pool, so purging and releasing it frees nothing.</summary>
     internal unsafe static void dyh() { }
     internal unsafe static void dyg() { }
+}
+
+/// <summary>
+/// Scenes: every object of a scene is a source of it, so a scene's nodes, materials, textures,
+/// poses and other members are its sources of that class, in the order they joined. A new scene
+/// holds its root node.
+/// </summary>
+internal partial class Module1
+{
+    unsafe static partial void InitStart(void* obj, string className)
+    {
+        if (className == "KFbxScene") Set(obj, "root", (nint)NewObject(obj, "KFbxNode", Ansi("RootNode")));
+    }
+
+    internal unsafe static List<nint> Members(void* scene, string className)
+    {
+        return Sources(scene).Where(s => IsA(ClassOf((void*)s), className)).ToList();
+    }
+
+    /// <summary>The member at an index, or null for a bad index.</summary>
+    internal unsafe static void* MemberAt(void* scene, string className, int index)
+    {
+        List<nint> members = Members(scene, className);
+        return index >= 0 && index < members.Count ? (void*)members[index] : null;
+    }
+
+    /// <summary>The first member with the name, or null.</summary>
+    internal unsafe static void* MemberNamed(void* scene, string className, string name)
+    {
+        foreach (nint m in Members(scene, className)) if (NameOf((void*)m) == name) return (void*)m;
+        return null;
+    }
+
+    /// <summary>Adds an object of the class to a scene; false if it is not of the class or already there.</summary>
+    internal unsafe static bool AddMember(void* scene, void* obj, string className)
+    {
+        return obj != null && IsA(ClassOf(obj), className) && Connect(obj, scene);
+    }
+
+    internal unsafe static KFbxScene* dvo(KFbxObject* p0, sbyte* p1) { return (KFbxScene*)NewObject(p0, "KFbxScene", p1); }
+    internal unsafe static KFbxScene* dvo(KFbxSdkManager* p0, sbyte* p1) { return (KFbxScene*)NewObject(p0, "KFbxScene", p1); }
+    internal unsafe static KFbxScene* dvn(KFbxSdkManager* p0, sbyte* p1, KFbxScene* p2) { return (KFbxScene*)NewObject(p0, "KFbxScene", p1); }
+    internal unsafe static KFbxScene* dvm(KFbxScene* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxScene*)CloneObject(p0, p1); }
+    internal unsafe static KFbxNode* dvl(KFbxScene* p0) { return (KFbxNode*)Get<nint>(p0, "root"); }
+
+    internal unsafe static int dtz(KFbxScene* p0) { return Members(p0, "KFbxNode").Count; }
+    internal unsafe static KFbxNode* dty(KFbxScene* p0, int p1) { return (KFbxNode*)MemberAt(p0, "KFbxNode", p1); }
+    internal unsafe static bool dtx(KFbxScene* p0, KFbxNode* p1) { return AddMember(p0, p1, "KFbxNode"); }
+    /// <summary>The root node stays with its scene.</summary>
+    internal unsafe static bool dtw(KFbxScene* p0, KFbxNode* p1) { return p1 != dvl(p0) && Disconnect(p1, p0); }
+    internal unsafe static KFbxNode* dtu(KFbxScene* p0, KString* p1) { return (KFbxNode*)MemberNamed(p0, "KFbxNode", KStr(p1)); }
+    internal unsafe static int dtv(KFbxScene* p0) { return Members(p0, "KFbxCurveOnSurface").Count; }
+    internal unsafe static int dtt(KFbxScene* p0) { return Members(p0, "KFbxGeometry").Count; }
+    internal unsafe static KFbxGeometry* dts(KFbxScene* p0, int p1) { return (KFbxGeometry*)MemberAt(p0, "KFbxGeometry", p1); }
+    internal unsafe static bool dtr(KFbxScene* p0, KFbxGeometry* p1) { return AddMember(p0, p1, "KFbxGeometry"); }
+    internal unsafe static bool dtq(KFbxScene* p0, KFbxGeometry* p1) { return Disconnect(p1, p0); }
+    internal unsafe static int dtp(KFbxScene* p0) { return Members(p0, "KFbxVideo").Count; }
+    internal unsafe static KFbxVideo* dto(KFbxScene* p0, int p1) { return (KFbxVideo*)MemberAt(p0, "KFbxVideo", p1); }
+    internal unsafe static bool dtn(KFbxScene* p0, KFbxVideo* p1) { return AddMember(p0, p1, "KFbxVideo"); }
+    internal unsafe static bool dtm(KFbxScene* p0, KFbxVideo* p1) { return Disconnect(p1, p0); }
+    internal unsafe static int dtl(KFbxScene* p0) { return Members(p0, "KFbxTakeNodeContainer").Count; }
+    internal unsafe static KFbxTakeNodeContainer* dtk(KFbxScene* p0, int p1) { return (KFbxTakeNodeContainer*)MemberAt(p0, "KFbxTakeNodeContainer", p1); }
+    internal unsafe static bool dtj(KFbxScene* p0, KFbxTakeNodeContainer* p1) { return AddMember(p0, p1, "KFbxTakeNodeContainer"); }
+    internal unsafe static bool dti(KFbxScene* p0, KFbxTakeNodeContainer* p1) { return Disconnect(p1, p0); }
+    internal unsafe static int dud(KFbxScene* p0) { return Members(p0, "KFbxTexture").Count; }
+    internal unsafe static KFbxTexture* duc(KFbxScene* p0, int p1) { return (KFbxTexture*)MemberAt(p0, "KFbxTexture", p1); }
+    internal unsafe static KFbxTexture* duc(KFbxScene* p0, sbyte* p1) { return (KFbxTexture*)MemberNamed(p0, "KFbxTexture", Str(p1)); }
+    internal unsafe static bool dub(KFbxScene* p0, KFbxTexture* p1) { return AddMember(p0, p1, "KFbxTexture"); }
+    internal unsafe static bool dua(KFbxScene* p0, KFbxTexture* p1) { return Disconnect(p1, p0); }
+    internal unsafe static int duh(KFbxScene* p0) { return Members(p0, "KFbxSurfaceMaterial").Count; }
+    internal unsafe static KFbxSurfaceMaterial* dug(KFbxScene* p0, int p1) { return (KFbxSurfaceMaterial*)MemberAt(p0, "KFbxSurfaceMaterial", p1); }
+    internal unsafe static KFbxSurfaceMaterial* dug(KFbxScene* p0, sbyte* p1) { return (KFbxSurfaceMaterial*)MemberNamed(p0, "KFbxSurfaceMaterial", Str(p1)); }
+    internal unsafe static bool duf(KFbxScene* p0, KFbxSurfaceMaterial* p1) { return AddMember(p0, p1, "KFbxSurfaceMaterial"); }
+    internal unsafe static bool due(KFbxScene* p0, KFbxSurfaceMaterial* p1) { return Disconnect(p1, p0); }
+    internal unsafe static int duu(KFbxScene* p0) { return Members(p0, "KFbxPose").Count; }
+    internal unsafe static KFbxPose* dut(KFbxScene* p0, int p1) { return (KFbxPose*)MemberAt(p0, "KFbxPose", p1); }
+    internal unsafe static bool dus(KFbxScene* p0, KFbxPose* p1) { return AddMember(p0, p1, "KFbxPose"); }
+    internal unsafe static bool dur(KFbxScene* p0, KFbxPose* p1) { return Disconnect(p1, p0); }
+    internal unsafe static bool dur(KFbxScene* p0, int p1) { return Disconnect(MemberAt(p0, "KFbxPose", p1), p0); }
+    internal unsafe static int dvk(KFbxScene* p0) { return Members(p0, "KFbxGenericNode").Count; }
+    internal unsafe static KFbxGenericNode* dvj(KFbxScene* p0, int p1) { return (KFbxGenericNode*)MemberAt(p0, "KFbxGenericNode", p1); }
+    internal unsafe static KFbxGenericNode* dvj(KFbxScene* p0, sbyte* p1) { return (KFbxGenericNode*)MemberNamed(p0, "KFbxGenericNode", Str(p1)); }
+    internal unsafe static bool dvi(KFbxScene* p0, KFbxGenericNode* p1) { return AddMember(p0, p1, "KFbxGenericNode"); }
+    internal unsafe static bool dvh(KFbxScene* p0, KFbxGenericNode* p1) { return Disconnect(p1, p0); }
 }
