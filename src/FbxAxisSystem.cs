@@ -102,6 +102,22 @@ namespace Skill.FbxSDK
 			FreeResource();
 		}
 
+		/// <summary>
+		/// Destroys and frees the native value only when this wrapper owns it; the pointer is
+		/// cleared either way, so a second dispose does nothing.
+		/// </summary>
+		private unsafe void FreeResource()
+		{
+			if (_Free && _FbxAxisSystem != null)
+			{
+				KFbxAxisSystem.Destruct(_FbxAxisSystem);
+				Module1.delete(_FbxAxisSystem);
+			}
+			_Free = false;
+			_FbxAxisSystem = null;
+			_disposed = true;
+		}
+
 		#region IFbxNativePointer Members
 
 

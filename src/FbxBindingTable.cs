@@ -137,7 +137,7 @@ namespace Skill.FbxSDK {
                 if (_TargetName != null)
                     _TargetName._SetPointer((KFbxProperty*)((byte*)_Ref() + 36), false);
                 else
-                    _TargetName = new FbxStringTypedProperty((KFbxProperty*)((byte*)_Ref() + 36));
+                    _TargetName = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 36));
                 
                 FbxStringTypedProperty result = null;
                 result = _TargetName;
@@ -150,7 +150,7 @@ namespace Skill.FbxSDK {
                 if (_TargetType != null)
                     _TargetType._SetPointer((KFbxProperty*)((byte*)_Ref() + 44), false);
                 else
-                    _TargetType = new FbxStringTypedProperty((KFbxProperty*)((byte*)_Ref() + 44));
+                    _TargetType = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 44));
                 
                 FbxStringTypedProperty result = null;
                 result = _TargetType;
@@ -163,7 +163,7 @@ namespace Skill.FbxSDK {
                 if (_DescRelativeURL != null)
                     _DescRelativeURL._SetPointer((KFbxProperty*)((byte*)_Ref() + 52), false);
                 else
-                    _DescRelativeURL = new FbxStringTypedProperty((KFbxProperty*)((byte*)_Ref() + 52));
+                    _DescRelativeURL = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 52));
                 
                 FbxStringTypedProperty result = null;
                 result = _DescRelativeURL;
@@ -176,7 +176,7 @@ namespace Skill.FbxSDK {
                 if (_DescAbsoluteURL != null)
                     _DescAbsoluteURL._SetPointer((KFbxProperty*)((byte*)_Ref() + 60), false);
                 else
-                    _DescAbsoluteURL = new FbxStringTypedProperty((KFbxProperty*)((byte*)_Ref() + 60));
+                    _DescAbsoluteURL = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 60));
                 
                 FbxStringTypedProperty result = null;
                 result = _DescAbsoluteURL;
@@ -189,7 +189,7 @@ namespace Skill.FbxSDK {
                 if (_DescTAG != null)
                     _DescTAG._SetPointer((KFbxProperty*)((byte*)_Ref() + 68), false);
                 else
-                    _DescTAG = new FbxStringTypedProperty((KFbxProperty*)((byte*)_Ref() + 68));
+                    _DescTAG = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 68));
                 
                 FbxStringTypedProperty result = null;
                 result = _DescTAG;
@@ -202,7 +202,7 @@ namespace Skill.FbxSDK {
                 if (_CodeRelativeURL != null)
                     _CodeRelativeURL._SetPointer((KFbxProperty*)((byte*)_Ref() + 76), false);
                 else
-                    _CodeRelativeURL = new FbxStringTypedProperty((KFbxProperty*)((byte*)_Ref() + 76));
+                    _CodeRelativeURL = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 76));
                 
                 FbxStringTypedProperty result = null;
                 result = _CodeRelativeURL;
@@ -215,7 +215,7 @@ namespace Skill.FbxSDK {
                 if (_CodeAbsoluteURL != null)
                     _CodeAbsoluteURL._SetPointer((KFbxProperty*)((byte*)_Ref() + 84), false);
                 else
-                    _CodeAbsoluteURL = new FbxStringTypedProperty((KFbxProperty*)((byte*)_Ref() + 84));
+                    _CodeAbsoluteURL = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 84));
                 
                 FbxStringTypedProperty result = null;
                 result = _CodeAbsoluteURL;
@@ -228,7 +228,7 @@ namespace Skill.FbxSDK {
                 if (_CodeTAG != null)
                     _CodeTAG._SetPointer((KFbxProperty*)((byte*)_Ref() + 92), false);
                 else
-                    _CodeTAG = new FbxStringTypedProperty((KFbxProperty*)((byte*)_Ref() + 92));
+                    _CodeTAG = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 92));
                 
                 FbxStringTypedProperty result = null;
                 result = _CodeTAG;

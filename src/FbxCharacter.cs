@@ -132,4 +132,42 @@ namespace Skill.FbxSDK
 		PropertyPercent = 1,
 		PropertyNoUnit = 0,
 	}
+
+	/// <summary>
+	/// Wraps a native character, as handed out by the scene and by character poses.
+	/// </summary>
+	public class FbxCharacter : FbxObject
+	{
+		private static FbxClassId _FbxCharacterclassID;
+
+		/// <summary>
+		/// The stored emitter pointer sits 4 bytes into the native object, so stepping back 4
+		/// bytes recovers it; a null emitter gives null.
+		/// </summary>
+		internal unsafe fbxsdk_200901.KFbxCharacter* _Ref()
+		{
+			fbxsdk_200901.kfbxevents.KFbxEmitter* emitter = _FbxEmitter;
+			return emitter != null ? (fbxsdk_200901.KFbxCharacter*)((byte*)emitter - 4) : null;
+		}
+
+		/// <summary>
+		/// Wraps an existing native object without owning it, so disposing the wrapper leaves the
+		/// native object alone.
+		/// </summary>
+		internal unsafe FbxCharacter(fbxsdk_200901.KFbxCharacter* instance)
+			: base((fbxsdk_200901.KFbxObject*)instance)
+		{
+			bool initialized = false;
+			try
+			{
+				_Free = false;
+				initialized = true;
+			}
+			finally
+			{
+				if (!initialized)
+					base.Dispose(true);
+			}
+		}
+	}
 }

@@ -15,7 +15,7 @@ namespace Skill.FbxSDK
       fbxsdk_200901.kfbxevents.KFbxEmitter* emitterPtr = _FbxEmitter;
       KFbxCharacterPose* kfbxCharacterPosePtr;
       if (emitterPtr != null)
-        kfbxCharacterPosePtr = (KFbxCharacterPose*) ((int) emitterPtr - 4);
+        kfbxCharacterPosePtr = (KFbxCharacterPose*) ((nint) emitterPtr - 4);
       else
         kfbxCharacterPosePtr = (KFbxCharacterPose*) null;
       return kfbxCharacterPosePtr;
@@ -148,7 +148,7 @@ namespace Skill.FbxSDK
               kfbxNodePtr2 = (KFbxNode*) num;
             }
             else
-              kfbxNodePtr2 = (KFbxNode*) ((int) kfbxNodePtr + 4);
+              kfbxNodePtr2 = (KFbxNode*) ((nint) kfbxNodePtr + 4);
             this._RootNode._SetPointer((fbxsdk_200901.kfbxevents.KFbxEmitter*) kfbxNodePtr2, false);
           }
           else
@@ -180,7 +180,7 @@ namespace Skill.FbxSDK
               kfbxCharacterPtr2 = (KFbxCharacter*) num;
             }
             else
-              kfbxCharacterPtr2 = (KFbxCharacter*) ((int) kfbxCharacterPtr + 4);
+              kfbxCharacterPtr2 = (KFbxCharacter*) ((nint) kfbxCharacterPtr + 4);
             this._Character._SetPointer((fbxsdk_200901.kfbxevents.KFbxEmitter*) kfbxCharacterPtr2, false);
           }
           else

@@ -82,6 +82,21 @@ namespace Skill.FbxSDK
 			this._InternalDispose();
 		}
 
+		/// <summary>
+		/// Releases the native object only when this wrapper owns it; the pointer is cleared
+		/// either way, so a second dispose releases nothing.
+		/// </summary>
+		private unsafe void _InternalDispose()
+		{
+			if (this._Free && this._FbxConnectionPointFilter != null)
+			{
+				Module1.DeleteConnectionPointFilter(this._FbxConnectionPointFilter, 1u);
+			}
+			this._Free = false;
+			this._FbxConnectionPointFilter = null;
+			this._disposed = true;
+		}
+
 
 
 

@@ -156,8 +156,8 @@ namespace Skill.FbxSDK
             {
                 // Virtual slot 69 returns the native error object; the cached wrapper is repointed
                 // each time, so callers holding it see the latest pointer.
-                if (_KError != null) { _KError._SetPointer((IntPtr)((fbxsdk_200901.KFbxControlSetPlug*)_Ref()->mTable[69](_Ref())), false); }
-                else { _KError = new FbxError((IntPtr)((fbxsdk_200901.KFbxControlSetPlug*)_Ref()->mTable[69](_Ref()))); }
+                if (_KError != null) { _KError._SetPointer((fbxsdk_200901.KError*)((fbxsdk_200901.KFbxControlSetPlug*)_Ref()->mTable[69](_Ref())), false); }
+                else { _KError = new FbxError((fbxsdk_200901.KError*)((fbxsdk_200901.KFbxControlSetPlug*)_Ref()->mTable[69](_Ref()))); }
                 return _KError;
             }
         }

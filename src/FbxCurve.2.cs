@@ -54,6 +54,21 @@ namespace Skill.FbxSDK
 			CollectManagedMemory();
 			ReleaseNative();
 		}
+
+		/// <summary>
+		/// Releases the native object only when this wrapper owns it; the pointer is cleared
+		/// either way, so a second dispose releases nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+			if (_Free && _FbxCurve != null)
+			{
+				Module1.DeleteCurve(_FbxCurve, 1u);
+			}
+			_Free = false;
+			_FbxCurve = null;
+			_disposed = true;
+		}
 		public virtual IntPtr NativePointer
 		{
 			get { return (IntPtr)_FbxCurve; }

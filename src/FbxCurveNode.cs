@@ -67,6 +67,21 @@ namespace Skill.FbxSDK {
             this.CollectManagedMemory();
             this.eto();
         }
+
+        /// <summary>
+        /// Releases the native object only when this wrapper owns it; the pointer is cleared
+        /// either way, so a second dispose releases nothing.
+        /// </summary>
+        private unsafe void eto()
+        {
+            if (this._Free && this._FbxCurveNode != null)
+            {
+                Module1.DeleteCurveNode(this._FbxCurveNode, 1u);
+            }
+            this._Free = false;
+            this._FbxCurveNode = null;
+            this._disposed = true;
+        }
         
         public virtual unsafe System.IntPtr NativePointer {
             get {

@@ -21,7 +21,7 @@ namespace Skill.FbxSDK
             _Free = false;
         }
 
-        internal void _SetPointer(KError* instance, bool free)
+        internal void _SetPointer(KError* instance, bool free = false)
         {
             _FbxError = instance;
             _Free = free;

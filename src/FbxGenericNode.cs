@@ -18,12 +18,12 @@ namespace Skill.FbxSDK
 		private FbxError _KError;
 		
 		/// <summary>
-		/// The emitter lies sizeof(IntPtr) bytes into the native object, so subtracting that gives
+		/// The emitter lies 4 bytes into the native object, so subtracting that gives
 		/// the object start. A null emitter yields null.
 		/// </summary>
 		internal unsafe fbxsdk_200901.KFbxGenericNode *_Ref()
 		{
-			return ((fbxsdk_200901.KFbxGenericNode *) (_FbxEmitter != null ? (((sbyte *) _FbxEmitter) - (sizeof(IntPtr))) : null));
+			return ((fbxsdk_200901.KFbxGenericNode *) (_FbxEmitter != null ? (((sbyte *) _FbxEmitter) - (4)) : null));
 		}
 		
 		/// <summary>

@@ -22,7 +22,7 @@ namespace Skill.FbxSDK
             this._FbxIOPluginRegistry = instance;
             this._Free = false;
         }
-        internal unsafe void _SetPointer(fbxsdk_200901.KFbxIOPluginRegistry* instance, [MarshalAs(UnmanagedType.U1)] bool free)
+        internal unsafe void _SetPointer(fbxsdk_200901.KFbxIOPluginRegistry* instance, [MarshalAs(UnmanagedType.U1)] bool free = false)
         {
             this._FbxIOPluginRegistry = instance;
             this._Free = free;
@@ -47,6 +47,21 @@ namespace Skill.FbxSDK
         {
             CollectManagedMemory();
             DisposeNative();
+        }
+
+        /// <summary>
+        /// Releases the native object only when this wrapper owns it; the pointer is cleared
+        /// either way, so a second dispose releases nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (_Free && _FbxIOPluginRegistry != null)
+            {
+                Module1.DeleteIOPluginRegistry(_FbxIOPluginRegistry, 1u);
+            }
+            _Free = false;
+            _FbxIOPluginRegistry = null;
+            _disposed = true;
         }
         #endregion
 

@@ -32,7 +32,7 @@ namespace Skill.FbxSDK
         /// disposed before the exception is rethrown, so no half-built wrapper keeps the native
         /// link.
         /// </summary>
-        internal unsafe FbxImageConverter(KFbxImageConverter* instance) : base(instance)
+        internal unsafe FbxImageConverter(KFbxImageConverter* instance) : base((fbxsdk_200901.KFbxObject*)instance)
         {
             try
             {            

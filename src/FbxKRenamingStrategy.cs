@@ -49,6 +49,21 @@ namespace Skill.FbxSDK
 			CollectManagedMemory();
 			esr();
 		}
+
+		/// <summary>
+		/// Releases the native object only when this wrapper owns it; the pointer is cleared
+		/// either way, so a second dispose releases nothing.
+		/// </summary>
+		private unsafe void esr()
+		{
+			if (_Free && _FbxKRenamingStrategy != null)
+			{
+				Module1.DeleteRenamingStrategy(_FbxKRenamingStrategy, 1u);
+			}
+			_Free = false;
+			_FbxKRenamingStrategy = null;
+			_disposed = true;
+		}
 		public virtual unsafe IntPtr NativePointer
 		{
 			get

@@ -203,7 +203,7 @@ namespace Skill.FbxSDK
 						// as owning. When the native side returns null the old wrapper stays
 						// cached with its previous pointer, and the next non-null result re-points
 						// that same object.
-						if (this._Normals != null) this._Normals._SetPointer(ptr, false);
+						if (this._Normals != null) this._Normals._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _Normals = new FbxLayerElementNormal(ptr);
 						return this._Normals;
 					}
@@ -242,7 +242,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementMaterial* ptr = Module1.FbxLayer_GetMaterials(this._Ref());
 					if (ptr != null)
 					{
-						if (this._Materials != null) this._Materials._SetPointer(ptr, false);
+						if (this._Materials != null) this._Materials._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _Materials = new FbxLayerElementMaterial(ptr);
 						return this._Materials;
 					}
@@ -276,7 +276,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementPolygonGroup* ptr = Module1.FbxLayer_GetPolygonGroups(this._Ref());
 					if (ptr != null)
 					{
-						if (this._PolygonGroups != null) this._PolygonGroups._SetPointer(ptr, false);
+						if (this._PolygonGroups != null) this._PolygonGroups._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _PolygonGroups = new FbxLayerElementPolygonGroup(ptr);
 						return this._PolygonGroups;
 					}
@@ -314,7 +314,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetEmissiveUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._EmissiveUV != null) this._EmissiveUV._SetPointer(ptr, false);
+						if (this._EmissiveUV != null) this._EmissiveUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _EmissiveUV = new FbxLayerElementUV(ptr);
 						return this._EmissiveUV;
 					}
@@ -332,7 +332,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetEmissiveFactorUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._EmissiveFactorUV != null) this._EmissiveFactorUV._SetPointer(ptr, false);
+						if (this._EmissiveFactorUV != null) this._EmissiveFactorUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _EmissiveFactorUV = new FbxLayerElementUV(ptr);
 						return this._EmissiveFactorUV;
 					}
@@ -350,7 +350,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetAmbientUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._AmbientUV != null) this._AmbientUV._SetPointer(ptr, false);
+						if (this._AmbientUV != null) this._AmbientUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _AmbientUV = new FbxLayerElementUV(ptr);
 						return this._AmbientUV;
 					}
@@ -368,7 +368,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetAmbientFactorUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._AmbientFactorUV != null) this._AmbientFactorUV._SetPointer(ptr, false);
+						if (this._AmbientFactorUV != null) this._AmbientFactorUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _AmbientFactorUV = new FbxLayerElementUV(ptr);
 						return this._AmbientFactorUV;
 					}
@@ -385,7 +385,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetDiffuseUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._DiffuseUV != null) this._DiffuseUV._SetPointer(ptr, false);
+						if (this._DiffuseUV != null) this._DiffuseUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _DiffuseUV = new FbxLayerElementUV(ptr);
 						return this._DiffuseUV;
 					}
@@ -403,7 +403,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetDiffuseFactorUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._DiffuseFactorUV != null) this._DiffuseFactorUV._SetPointer(ptr, false);
+						if (this._DiffuseFactorUV != null) this._DiffuseFactorUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _DiffuseFactorUV = new FbxLayerElementUV(ptr);
 						return this._DiffuseFactorUV;
 					}
@@ -421,7 +421,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetSpecularUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._SpecularUV != null) this._SpecularUV._SetPointer(ptr, false);
+						if (this._SpecularUV != null) this._SpecularUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _SpecularUV = new FbxLayerElementUV(ptr);
 						return this._SpecularUV;
 					}
@@ -439,7 +439,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetSpecularFactorUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._SpecularFactorUV != null) this._SpecularFactorUV._SetPointer(ptr, false);
+						if (this._SpecularFactorUV != null) this._SpecularFactorUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _SpecularFactorUV = new FbxLayerElementUV(ptr);
 						return this._SpecularFactorUV;
 					}
@@ -457,7 +457,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetShininessUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._ShininessUV != null) this._ShininessUV._SetPointer(ptr, false);
+						if (this._ShininessUV != null) this._ShininessUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _ShininessUV = new FbxLayerElementUV(ptr);
 						return this._ShininessUV;
 					}
@@ -475,7 +475,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetNormalMapUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._NormalMapUV != null) this._NormalMapUV._SetPointer(ptr, false);
+						if (this._NormalMapUV != null) this._NormalMapUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _NormalMapUV = new FbxLayerElementUV(ptr);
 						return this._NormalMapUV;
 					}
@@ -493,7 +493,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetBumpUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._BumpUV != null) this._BumpUV._SetPointer(ptr, false);
+						if (this._BumpUV != null) this._BumpUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _BumpUV = new FbxLayerElementUV(ptr);
 						return this._BumpUV;
 					}
@@ -511,7 +511,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetTransparentUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._TransparentUV != null) this._TransparentUV._SetPointer(ptr, false);
+						if (this._TransparentUV != null) this._TransparentUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _TransparentUV = new FbxLayerElementUV(ptr);
 						return this._TransparentUV;
 					}
@@ -529,7 +529,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetTransparencyFactorUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._TransparencyFactorUV != null) this._TransparencyFactorUV._SetPointer(ptr, false);
+						if (this._TransparencyFactorUV != null) this._TransparencyFactorUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _TransparencyFactorUV = new FbxLayerElementUV(ptr);
 						return this._TransparencyFactorUV;
 					}
@@ -547,7 +547,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetReflectionUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._ReflectionUV != null) this._ReflectionUV._SetPointer(ptr, false);
+						if (this._ReflectionUV != null) this._ReflectionUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _ReflectionUV = new FbxLayerElementUV(ptr);
 						return this._ReflectionUV;
 					}
@@ -565,7 +565,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementUV* ptr = Module1.FbxLayer_GetReflectionFactorUV(this._Ref());
 					if (ptr != null)
 					{
-						if (this._ReflectionFactorUV != null) this._ReflectionFactorUV._SetPointer(ptr, false);
+						if (this._ReflectionFactorUV != null) this._ReflectionFactorUV._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _ReflectionFactorUV = new FbxLayerElementUV(ptr);
 						return this._ReflectionFactorUV;
 					}
@@ -621,7 +621,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementVertexColor* ptr = Module1.FbxLayer_GetVertexColors(this._Ref());
 					if (ptr != null)
 					{
-						if (this._VertexColors != null) this._VertexColors._SetPointer(ptr, false);
+						if (this._VertexColors != null) this._VertexColors._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _VertexColors = new FbxLayerElementVertexColor(ptr);
 						return this._VertexColors;
 					}
@@ -655,7 +655,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementSmoothing* ptr = Module1.FbxLayer_GetSmoothing(this._Ref());
 					if (ptr != null)
 					{
-						if (this._Smoothing != null) this._Smoothing._SetPointer(ptr, false);
+						if (this._Smoothing != null) this._Smoothing._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _Smoothing = new FbxLayerElementSmoothing(ptr);
 						return this._Smoothing;
 					}
@@ -723,7 +723,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementVisibility* ptr = Module1.FbxLayer_GetVisibility(this._Ref());
 					if (ptr != null)
 					{
-						if (this._Visibility != null) this._Visibility._SetPointer(ptr, false);
+						if (this._Visibility != null) this._Visibility._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _Visibility = new FbxLayerElementVisibility(ptr);
 						return this._Visibility;
 					}
@@ -761,7 +761,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetEmissiveTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._EmissiveTextures != null) this._EmissiveTextures._SetPointer(ptr, false);
+						if (this._EmissiveTextures != null) this._EmissiveTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _EmissiveTextures = new FbxLayerElementTexture(ptr);
 						return this._EmissiveTextures;
 					}
@@ -795,7 +795,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetEmissiveFactorTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._EmissiveFactorTextures != null) this._EmissiveFactorTextures._SetPointer(ptr, false);
+						if (this._EmissiveFactorTextures != null) this._EmissiveFactorTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _EmissiveFactorTextures = new FbxLayerElementTexture(ptr);
 						return this._EmissiveFactorTextures;
 					}
@@ -829,7 +829,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetAmbientTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._AmbientTextures != null) this._AmbientTextures._SetPointer(ptr, false);
+						if (this._AmbientTextures != null) this._AmbientTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _AmbientTextures = new FbxLayerElementTexture(ptr);
 						return this._AmbientTextures;
 					}
@@ -862,7 +862,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetAmbientFactorTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._AmbientFactorTextures != null) this._AmbientFactorTextures._SetPointer(ptr, false);
+						if (this._AmbientFactorTextures != null) this._AmbientFactorTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _AmbientFactorTextures = new FbxLayerElementTexture(ptr);
 						return this._AmbientFactorTextures;
 					}
@@ -896,7 +896,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetDiffuseTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._DiffuseTextures != null) this._DiffuseTextures._SetPointer(ptr, false);
+						if (this._DiffuseTextures != null) this._DiffuseTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _DiffuseTextures = new FbxLayerElementTexture(ptr);
 						return this._DiffuseTextures;
 					}
@@ -930,7 +930,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetDiffuseFactorTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._DiffuseFactorTextures != null) this._DiffuseFactorTextures._SetPointer(ptr, false);
+						if (this._DiffuseFactorTextures != null) this._DiffuseFactorTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _DiffuseFactorTextures = new FbxLayerElementTexture(ptr);
 						return this._DiffuseFactorTextures;
 					}
@@ -964,7 +964,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetSpecularTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._SpecularTextures != null) this._SpecularTextures._SetPointer(ptr, false);
+						if (this._SpecularTextures != null) this._SpecularTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _SpecularTextures = new FbxLayerElementTexture(ptr);
 						return this._SpecularTextures;
 					}
@@ -998,7 +998,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetSpecularFactorTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._SpecularFactorTextures != null) this._SpecularFactorTextures._SetPointer(ptr, false);
+						if (this._SpecularFactorTextures != null) this._SpecularFactorTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _SpecularFactorTextures = new FbxLayerElementTexture(ptr);
 						return this._SpecularFactorTextures;
 					}
@@ -1032,7 +1032,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetShininessTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._ShininessTextures != null) this._ShininessTextures._SetPointer(ptr, false);
+						if (this._ShininessTextures != null) this._ShininessTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _ShininessTextures = new FbxLayerElementTexture(ptr);
 						return this._ShininessTextures;
 					}
@@ -1066,7 +1066,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetNormalMapTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._NormalMapTextures != null) this._NormalMapTextures._SetPointer(ptr, false);
+						if (this._NormalMapTextures != null) this._NormalMapTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _NormalMapTextures = new FbxLayerElementTexture(ptr);
 						return this._NormalMapTextures;
 					}
@@ -1100,7 +1100,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetBumpTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._BumpTextures != null) this._BumpTextures._SetPointer(ptr, false);
+						if (this._BumpTextures != null) this._BumpTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _BumpTextures = new FbxLayerElementTexture(ptr);
 						return this._BumpTextures;
 					}
@@ -1134,7 +1134,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetTransparentTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._TransparentTextures != null) this._TransparentTextures._SetPointer(ptr, false);
+						if (this._TransparentTextures != null) this._TransparentTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _TransparentTextures = new FbxLayerElementTexture(ptr);
 						return this._TransparentTextures;
 					}
@@ -1168,7 +1168,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetTransparencyFactorTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._TransparencyFactorTextures != null) this._TransparencyFactorTextures._SetPointer(ptr, false);
+						if (this._TransparencyFactorTextures != null) this._TransparencyFactorTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _TransparencyFactorTextures = new FbxLayerElementTexture(ptr);
 						return this._TransparencyFactorTextures;
 					}
@@ -1202,7 +1202,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetReflectionTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._ReflectionTextures != null) this._ReflectionTextures._SetPointer(ptr, false);
+						if (this._ReflectionTextures != null) this._ReflectionTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _ReflectionTextures = new FbxLayerElementTexture(ptr);
 						return this._ReflectionTextures;
 					}
@@ -1236,7 +1236,7 @@ namespace Skill.FbxSDK
 					fbxsdk_200901.KFbxLayerElementTexture* ptr = Module1.FbxLayer_GetReflectionFactorTextures(this._Ref());
 					if (ptr != null)
 					{
-						if (this._ReflectionFactorTextures != null) this._ReflectionFactorTextures._SetPointer(ptr, false);
+						if (this._ReflectionFactorTextures != null) this._ReflectionFactorTextures._SetPointer((fbxsdk_200901.KFbxLayerElement*)ptr, false);
 						else _ReflectionFactorTextures = new FbxLayerElementTexture(ptr);
 						return this._ReflectionFactorTextures;
 					}

@@ -153,5 +153,13 @@ namespace Skill.FbxSDK
         /// <returns>The item at the requested position, otherwise undefined.</returns>
         /// <remarks>No index out of bounds check is performed.</remarks>
         public FbxColor this[int index] { get { return GetAt(index); } }
+
+        /// <summary>
+        /// Wraps the item in place, without owning it; no bounds check is made.
+        /// </summary>
+        unsafe public FbxColor GetAt(Int32 index)
+        {
+            return new FbxColor(Module1.FbxLayerElementArrayColor_GetAt(_Ref(), index));
+        }
     }
 }

@@ -149,5 +149,13 @@ namespace Skill.FbxSDK
         /// <returns>The item at the requested position, otherwise undefined.</returns>
         /// <remarks>No index out of bounds check is performed.</remarks>
         public FbxVector2 this[int index] { get { return GetAt(index); } }
+
+        /// <summary>
+        /// Wraps the item in place, without owning it; no bounds check is made.
+        /// </summary>
+        unsafe public FbxVector2 GetAt(Int32 index)
+        {
+            return new FbxVector2(Module1.FbxLayerElementArrayVector2_GetAt(_Ref(), index));
+        }
     }
 }

@@ -130,5 +130,13 @@ namespace Skill.FbxSDK
                 return tmp;
 			}
 		}
+
+        /// <summary>
+        /// Wraps the item in place, without owning it; no bounds check is made.
+        /// </summary>
+		public unsafe FbxVector4 GetAt(int index)
+		{
+			return new FbxVector4(Module1.FbxLayerElementArrayVector4_GetAt(this._Ref(), index));
+		}
 	}
 }

@@ -18,14 +18,14 @@ namespace Skill.FbxSDK
 		private FbxLibrary _ParentLibrary;
 		
 		/// <summary>
-		/// The stored emitter pointer sits sizeof(IntPtr) bytes past the start of the native
+		/// The stored emitter pointer sits 4 bytes past the start of the native
 		/// object, so stepping back by that amount gives the object's address. For example, an
 		/// emitter at 0x1008 on a 64-bit process resolves to 0x1000. If no emitter is set, this
 		/// returns null.
 		/// </summary>
 		internal unsafe fbxsdk_200901.KFbxLibrary *_Ref()
 		{
-			return ((fbxsdk_200901.KFbxLibrary *) (_FbxEmitter != null ? (((sbyte *) _FbxEmitter) - (sizeof(IntPtr))) : null));
+			return ((fbxsdk_200901.KFbxLibrary *) (_FbxEmitter != null ? (((sbyte *) _FbxEmitter) - (4)) : null));
 		}
 		
 		/// <summary>
@@ -172,7 +172,7 @@ namespace Skill.FbxSDK
 		public unsafe FbxLibrary ParentLibrary
 		{
 			// One wrapper is reused across calls. It is re-pointed at the current native parent,
-			// whose emitter lies sizeof(IntPtr) past the object start, so this returns the same
+			// whose emitter lies 4 past the object start, so this returns the same
 			// managed instance as long as a parent exists.
 			get
 			{
@@ -181,7 +181,7 @@ namespace Skill.FbxSDK
 				{
 					if (_ParentLibrary != null)
 					{
-						_ParentLibrary._SetPointer(((fbxsdk_200901.kfbxevents.KFbxEmitter *) (ptr != null ? (((sbyte *) ptr) + sizeof(IntPtr)) : null)), false);
+						_ParentLibrary._SetPointer(((fbxsdk_200901.kfbxevents.KFbxEmitter *) (ptr != null ? (((sbyte *) ptr) + 4) : null)), false);
 					}
 					else
 					{

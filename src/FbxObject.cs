@@ -261,6 +261,11 @@ namespace Skill.FbxSDK
             return GetUpdateId(FbxObject.FbxUpdateIdType.Object);
         }
 
+        public unsafe int GetUpdateId(FbxObject.FbxUpdateIdType updateId)
+        {
+            return Module1.KFbxObject_GetUpdateId(_Ref(), (int)updateId);
+        }
+
         /// <summary>
         /// The return code comes straight from the native call.
         /// </summary>
@@ -318,6 +323,40 @@ namespace Skill.FbxSDK
         public FbxProperty FindPropertyHierarchical(string name)
         {
             return FindPropertyHierarchical(name, true);
+        }
+
+        /// <summary>
+        /// The native side hands back a property handle of its own, which the returned wrapper
+        /// owns. The name is copied to unmanaged ANSI memory for the call and freed after it.
+        /// </summary>
+        public unsafe FbxProperty FindProperty(string name, FbxDataType dataType, bool caseSensitive)
+        {
+            System.IntPtr nameHandle = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
+            fbxsdk_200901.KFbxProperty* native = Module1.KFbxObject_FindProperty(_Ref(), (sbyte*)nameHandle.ToPointer(), dataType._Ref(), caseSensitive);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(nameHandle);
+            FbxProperty result = new FbxProperty(native);
+            result._SetPointer(native, true);
+            return result;
+        }
+
+        public unsafe FbxProperty FindProperty(string name, bool caseSensitive)
+        {
+            System.IntPtr nameHandle = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
+            fbxsdk_200901.KFbxProperty* native = Module1.KFbxObject_FindProperty(_Ref(), (sbyte*)nameHandle.ToPointer(), caseSensitive);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(nameHandle);
+            FbxProperty result = new FbxProperty(native);
+            result._SetPointer(native, true);
+            return result;
+        }
+
+        public unsafe FbxProperty FindPropertyHierarchical(string name, bool caseSensitive)
+        {
+            System.IntPtr nameHandle = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
+            fbxsdk_200901.KFbxProperty* native = Module1.KFbxObject_FindPropertyHierarchical(_Ref(), (sbyte*)nameHandle.ToPointer(), caseSensitive);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(nameHandle);
+            FbxProperty result = new FbxProperty(native);
+            result._SetPointer(native, true);
+            return result;
         }
         /// <summary>
         /// obj must be non-null because its pointer is read. The connection type is cast straight

@@ -30,7 +30,7 @@ namespace Skill.FbxSDK
         /// Wraps an existing native metadata object. If setup throws, the base part is disposed
         /// before the exception is rethrown.
         /// </summary>
-        internal unsafe FbxObjectMetaData(KFbxObjectMetaData* instance) : base(instance)
+        internal unsafe FbxObjectMetaData(KFbxObjectMetaData* instance) : base((fbxsdk_200901.KFbxObject*)instance)
         {
             try
             {            

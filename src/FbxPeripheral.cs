@@ -54,6 +54,21 @@ namespace Skill.FbxSDK {
             this.CollectManagedMemory();
             this.etu();
         }
+
+        /// <summary>
+        /// Releases the native object only when this wrapper owns it; the pointer is cleared
+        /// either way, so a second dispose releases nothing.
+        /// </summary>
+        private unsafe void etu()
+        {
+            if (this._Free && this._FbxPeripheral != null)
+            {
+                Module1.DeletePeripheral(this._FbxPeripheral, 1u);
+            }
+            this._Free = false;
+            this._FbxPeripheral = null;
+            this._disposed = true;
+        }
         
         public virtual unsafe System.IntPtr NativePointer {
             get {

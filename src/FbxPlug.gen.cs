@@ -22,6 +22,15 @@ namespace Skill.FbxSDK
         {
         }
 
+        /// <summary>
+        /// Stores the emitter part, which sits 4 bytes into the native plug (_Ref steps back
+        /// again); a null plug stays null. The wrapper does not own the plug.
+        /// </summary>
+        internal FbxPlug(fbxsdk_200901.KFbxPlug* instance)
+            : base(instance != null ? (fbxsdk_200901.kfbxevents.KFbxEmitter*)((byte*)instance + 4) : null)
+        {
+        }
+
         #endregion // constructors
 
         #region internal and private methods

@@ -65,7 +65,7 @@ namespace Skill.FbxSDK
         /// Wraps an existing native pose and starts with an empty node list. If setup throws, the
         /// base part is disposed before the exception is rethrown.
         /// </summary>
-        internal unsafe FbxPose(KFbxPose* instance) : base(instance)
+        internal unsafe FbxPose(KFbxPose* instance) : base((fbxsdk_200901.KFbxObject*)instance)
         {
             try
             {            

@@ -694,6 +694,18 @@ namespace Skill.FbxSDK
         }
 
         /// <summary>
+        /// The item's property handle comes from the native side and is owned by the returned
+        /// wrapper.
+        /// </summary>
+        public unsafe FbxProperty GetArrayItem(int index)
+        {
+            KFbxProperty* native = Module1.KFbxProperty_GetArrayItem(_Ref(), index);
+            FbxProperty result = new FbxProperty(native);
+            result._SetPointer(native, true);
+            return result;
+        }
+
+        /// <summary>
         /// Create a new FbxCurveNode. This node may be connected to channels. 
         /// MotionEngine exclusive.
         /// </summary>

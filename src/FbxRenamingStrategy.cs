@@ -81,5 +81,13 @@ namespace Skill.FbxSDK
 		{
 			return this.RenameUnparentNameSpace(node, false);
 		}
+
+		/// <summary>
+		/// A null node is passed on as a null native node.
+		/// </summary>
+		unsafe public bool RenameUnparentNameSpace(FbxNode node, bool isRecursive)
+		{
+			return Module1.KFbxRenamingStrategy_RenameUnparentNameSpace(this._Ref(), node != null ? node._Ref() : null, isRecursive);
+		}
 	}
 }

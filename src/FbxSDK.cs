@@ -297,6 +297,21 @@ namespace Skill.FbxSDK {
             _UNMANAGED_RELEASE();
         }
 
+        /// <summary>
+        /// Releases the native object only when this wrapper owns it; the pointer is cleared
+        /// either way, so a second dispose releases nothing.
+        /// </summary>
+        private unsafe void _UNMANAGED_RELEASE()
+        {
+            if (_Free && _FbxMemoryAllocator != null)
+            {
+                Module1.DeleteMemoryAllocator(_FbxMemoryAllocator, 1u);
+            }
+            _Free = false;
+            _FbxMemoryAllocator = null;
+            _disposed = true;
+        }
+
         #region IFbxNativePointer implementation
         
         /// <summary>
@@ -403,6 +418,21 @@ namespace Skill.FbxSDK {
             _UNMANAGED_RELEASE();
         }
 
+        /// <summary>
+        /// Releases the native object only when this wrapper owns it; the pointer is cleared
+        /// either way, so a second dispose releases nothing.
+        /// </summary>
+        private unsafe void _UNMANAGED_RELEASE()
+        {
+            if (_Free && _FbxNodeIterator != null)
+            {
+                Module1.DeleteNodeIterator(_FbxNodeIterator, 1u);
+            }
+            _Free = false;
+            _FbxNodeIterator = null;
+            _disposed = true;
+        }
+
         #region IFbxNativePointer implementation
         
         /// <summary>
@@ -490,6 +520,21 @@ namespace Skill.FbxSDK {
             _UNMANAGED_RELEASE();
         }
 
+        /// <summary>
+        /// Releases the native object only when this wrapper owns it; the pointer is cleared
+        /// either way, so a second dispose releases nothing.
+        /// </summary>
+        private unsafe void _UNMANAGED_RELEASE()
+        {
+            if (_Free && _FbxProductInfo != null)
+            {
+                Module1.DeleteProductInfo(_FbxProductInfo, 1u);
+            }
+            _Free = false;
+            _FbxProductInfo = null;
+            _disposed = true;
+        }
+
         #region IFbxNativePointer implementation
         
         /// <summary>
@@ -557,7 +602,7 @@ namespace Skill.FbxSDK {
         /// <summary>
         /// Ownership is taken only here, when free is true.
         /// </summary>
-        internal unsafe void _SetPointer(Fbx.KFbxXRefManager* instance, [MarshalAs(UnmanagedType.U1)] bool free) { this._FbxXRefManager = instance; this._Free = free; }
+        internal unsafe void _SetPointer(Fbx.KFbxXRefManager* instance, [MarshalAs(UnmanagedType.U1)] bool free = false) { this._FbxXRefManager = instance; this._Free = free; }
         
         /// <summary>
         /// Called when the object is disposed upon calling the Dispose method.
@@ -578,6 +623,21 @@ namespace Skill.FbxSDK {
         {
             this.CollectManagedMemory();
             _UNMANAGED_RELEASE();
+        }
+
+        /// <summary>
+        /// Releases the native object only when this wrapper owns it; the pointer is cleared
+        /// either way, so a second dispose releases nothing.
+        /// </summary>
+        private unsafe void _UNMANAGED_RELEASE()
+        {
+            if (_Free && _FbxXRefManager != null)
+            {
+                Module1.DeleteXRefManager(_FbxXRefManager, 1u);
+            }
+            _Free = false;
+            _FbxXRefManager = null;
+            _disposed = true;
         }
 
         #region IFbxNativePointer implementation

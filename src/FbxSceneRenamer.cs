@@ -97,6 +97,21 @@ namespace Skill.FbxSDK
       UncollectNativeMemory();
     }
 
+    /// <summary>
+    /// Releases the native object only when this wrapper owns it; the pointer is cleared
+    /// either way, so a second dispose releases nothing.
+    /// </summary>
+    private unsafe void UncollectNativeMemory()
+    {
+      if (_Free && _FbxSceneRenamer != null)
+      {
+        Module1.DeleteSceneRenamer(_FbxSceneRenamer, 1u);
+      }
+      _Free = false;
+      _FbxSceneRenamer = null;
+      _disposed = true;
+    }
+
     #endregion
 
     #endregion

@@ -93,6 +93,21 @@ namespace Skill.FbxSDK
 			this._InternalDispose();
 		}
 
+		/// <summary>
+		/// Releases the native object only when this wrapper owns it; the pointer is cleared
+		/// either way, so a second dispose releases nothing.
+		/// </summary>
+		private unsafe void _InternalDispose()
+		{
+			if (this._Free && this._FbxSdkManager != null)
+			{
+				Module1.KFbxSdkManagerDestroy(this._FbxSdkManager);
+			}
+			this._Free = false;
+			this._FbxSdkManager = null;
+			this._disposed = true;
+		}
+
 
 
 

@@ -9,15 +9,15 @@ namespace Skill.FbxSDK
 
 		/// <summary>
 		/// Hides the base _Ref so calls on this class get the Lambert native type; the 4-byte step
-		/// back and 32-bit truncation match the base.
+		/// back and pointer-sized address match the base.
 		/// </summary>
 		unsafe internal new global::fbxsdk_200901.KFbxSurfaceLambert* _Ref()
 		{
 			global::fbxsdk_200901.kfbxevents.KFbxEmitter* _FbxEmitter = this._FbxEmitter;
-			int num;
+			nint num;
 			if (_FbxEmitter != null)
 			{
-				num = (int)((long)_FbxEmitter - 4L);
+				num = (nint)((long)_FbxEmitter - 4L);
 			}
 			else
 			{

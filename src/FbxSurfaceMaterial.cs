@@ -48,12 +48,12 @@ namespace Skill.FbxSDK
 		unsafe internal global::fbxsdk_200901.KFbxSurfaceMaterial* _Ref()
 		{
 			global::fbxsdk_200901.kfbxevents.KFbxEmitter* _FbxEmitter = this._FbxEmitter;
-			int num;
+			nint num;
 			if (_FbxEmitter != null)
 			{
-				// Steps back 4 bytes from the emitter subobject to the material start; truncated
-				// to 32 bits, and null stays null.
-				num = (int)((long)_FbxEmitter - 4L);
+				// Steps back 4 bytes from the emitter subobject to the material start, kept
+				// pointer-sized, and null stays null.
+				num = (nint)((long)_FbxEmitter - 4L);
 			}
 			else
 			{

@@ -128,6 +128,11 @@ namespace Skill.FbxSDK
 			return GetScaleFactorAsString(true);
 		}
 
+		public unsafe string GetScaleFactorAsString(bool abbreviated)
+		{
+			return new string(Module1.KFbxSystemUnit_GetScaleFactorAsString(_Ref(), abbreviated));
+		}
+
 		public unsafe double Multiplier
 		{
 			get { return KFbxSystemUnit.GetMultiplier(_Ref()); }

@@ -71,6 +71,21 @@ namespace Skill.FbxSDK
 			CollectManagedMemory();
 			ReleaseNative();
 		}
+
+		/// <summary>
+		/// Releases the native object only when this wrapper owns it; the pointer is cleared
+		/// either way, so a second dispose releases nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+			if (_Free && _FbxTakeInfo != null)
+			{
+				Module1.DeleteTakeInfo(_FbxTakeInfo, 1u);
+			}
+			_Free = false;
+			_FbxTakeInfo = null;
+			_disposed = true;
+		}
 	
 		public virtual unsafe System.IntPtr NativePointer
 		{

@@ -26,20 +26,19 @@ namespace Skill.FbxSDK
 		unsafe internal global::fbxsdk_200901.KFbxTexture* _Ref()
 		{
 			global::fbxsdk_200901.kfbxevents.KFbxEmitter* _FbxEmitter = this._FbxEmitter;
-			int num;
+			nint num;
 			if (_FbxEmitter != null)
 			{
 				// The wrapper stores the emitter subobject pointer, which sits 4 bytes into the
 				// native texture, so stepping back 4 bytes recovers the object start; a null
 				// emitter maps to a null texture pointer.
-				num = (int)((long)_FbxEmitter - 4L);
+				num = (nint)((long)_FbxEmitter - 4L);
 			}
 			else
 			{
 				num = 0;
 			}
-			// The address is narrowed to a 32-bit int before the cast, so this only holds in a
-			// 32-bit process.
+			// The address is kept pointer-sized before the cast, so it holds in a 64-bit process.
 			global::fbxsdk_200901.KFbxTexture* result = (global::fbxsdk_200901.KFbxTexture*)num;
 			return result;
 		}

@@ -20,6 +20,15 @@ namespace Skill.FbxSDK
         }
 
         /// <summary>
+        /// Makes a fresh native vector that this wrapper owns and releases on disposal.
+        /// </summary>
+        public unsafe FbxVector4()
+        {
+            _FbxVector4 = Module1.KFbxVector4Create();
+            _Free = true;
+        }
+
+        /// <summary>
         /// Replaces the wrapped pointer without releasing the previous one; free decides whether
         /// disposal later makes the native release call.
         /// </summary>

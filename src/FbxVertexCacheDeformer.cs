@@ -18,12 +18,12 @@ namespace Skill.FbxSDK
 		private FbxCache _Cache;
 		
 		/// <summary>
-		/// The emitter lies sizeof(IntPtr) past the native object start, so stepping back yields
+		/// The emitter lies 4 past the native object start, so stepping back yields
 		/// the object. A null emitter gives null.
 		/// </summary>
 		internal unsafe fbxsdk_200901.KFbxVertexCacheDeformer *_Ref()
 		{
-			return ((fbxsdk_200901.KFbxVertexCacheDeformer *) (_FbxEmitter != null ? (((sbyte *) _FbxEmitter) - (sizeof(IntPtr))) : null));
+			return ((fbxsdk_200901.KFbxVertexCacheDeformer *) (_FbxEmitter != null ? (((sbyte *) _FbxEmitter) - (4)) : null));
 		}
 		
 		/// <summary>
@@ -150,7 +150,7 @@ namespace Skill.FbxSDK
 		public unsafe FbxCache Cache
 		{
 			// Reuses one FbxCache wrapper, re-pointing it at the native cache's emitter (the cache
-			// address plus sizeof(IntPtr)). If no cache is attached, this returns null.
+			// address plus 4). If no cache is attached, this returns null.
 			get
 			{
 				fbxsdk_200901.KFbxCache *ptr = Module1.egg(_Ref());
@@ -158,7 +158,7 @@ namespace Skill.FbxSDK
 				{
 					if (_Cache != null)
 					{
-						_Cache._SetPointer(((fbxsdk_200901.kfbxevents.KFbxEmitter *) (ptr != null ? (((sbyte *) ptr) + sizeof(IntPtr)) : null)), false);
+						_Cache._SetPointer(((fbxsdk_200901.kfbxevents.KFbxEmitter *) (ptr != null ? (((sbyte *) ptr) + 4) : null)), false);
 					}
 					else
 					{

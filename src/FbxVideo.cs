@@ -18,12 +18,12 @@ namespace Skill.FbxSDK
 		private FbxError _KError;
 		
 		/// <summary>
-		/// The emitter is stored sizeof(IntPtr) bytes past the native object start; for example,
+		/// The emitter is stored 4 bytes past the native object start; for example,
 		/// 0x2008 maps back to 0x2000 on 64-bit.
 		/// </summary>
 		internal unsafe fbxsdk_200901.KFbxVideo *_Ref()
 		{
-			return ((fbxsdk_200901.KFbxVideo *) (_FbxEmitter != null ? (((sbyte *) _FbxEmitter) - (sizeof(IntPtr))) : null));
+			return ((fbxsdk_200901.KFbxVideo *) (_FbxEmitter != null ? (((sbyte *) _FbxEmitter) - (4)) : null));
 		}
 		
 		/// <summary>

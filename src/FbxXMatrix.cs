@@ -26,6 +26,15 @@ namespace Skill.FbxSDK
 		}
 
 		/// <summary>
+		/// Makes a fresh native matrix that this wrapper owns and releases on disposal.
+		/// </summary>
+		public unsafe FbxXMatrix()
+		{
+			_FbxXMatrix = Module1.KFbxXMatrixCreate();
+			_Free = true;
+		}
+
+		/// <summary>
 		/// The finalizer path touches only native memory, since managed objects it references may
 		/// already be finalized.
 		/// </summary>

@@ -879,7 +879,7 @@ internal partial class Module1
         // aki returns the header. Without a buffer the capacity is 0.
         if (Module1.GetArrayHeader(pArray) != null)
         {
-            capacity = *(int*)((uint)Module1.GetArrayHeader(pArray) + 4U);
+            capacity = *(int*)((nuint)Module1.GetArrayHeader(pArray) + 4U);
         }
         else
         {

@@ -53,6 +53,21 @@ namespace Skill.FbxSDK
 			FreeNative();
 		}
 
+		/// <summary>
+		/// Releases the native object only when this wrapper owns it; the pointer is cleared
+		/// either way, so a second dispose releases nothing.
+		/// </summary>
+		private unsafe void FreeNative()
+		{
+			if (_Free && _FbxLimits != null)
+			{
+				Module1.DeleteLimits(_FbxLimits, 1u);
+			}
+			_Free = false;
+			_FbxLimits = null;
+			_disposed = true;
+		}
+
 		public virtual unsafe IntPtr NativePointer
 		{
 			get
@@ -100,7 +115,7 @@ namespace Skill.FbxSDK
 			IntPtr nativePointer = NativePointer;
 			intPtr = other.NativePointer;
 			int num;
-			if ((int)nativePointer.ToPointer() == (int)intPtr.ToPointer())
+			if ((nint)nativePointer.ToPointer() == (nint)intPtr.ToPointer())
 			{
 				num = 1;
 			}
@@ -321,7 +336,7 @@ namespace Skill.FbxSDK
 			IntPtr nativePointer = NativePointer;
 			intPtr = other.NativePointer;
 			int num;
-			if ((int)nativePointer.ToPointer() == (int)intPtr.ToPointer())
+			if ((nint)nativePointer.ToPointer() == (nint)intPtr.ToPointer())
 			{
 				num = 1;
 			}
@@ -629,7 +644,7 @@ namespace Skill.FbxSDK
 			IntPtr nativePointer = NativePointer;
 			intPtr = other.NativePointer;
 			int num;
-			if ((int)nativePointer.ToPointer() == (int)intPtr.ToPointer())
+			if ((nint)nativePointer.ToPointer() == (nint)intPtr.ToPointer())
 			{
 				num = 1;
 			}
@@ -811,7 +826,7 @@ namespace Skill.FbxSDK
 			IntPtr nativePointer = NativePointer;
 			intPtr = other.NativePointer;
 			int num;
-			if ((int)nativePointer.ToPointer() == (int)intPtr.ToPointer())
+			if ((nint)nativePointer.ToPointer() == (nint)intPtr.ToPointer())
 			{
 				num = 1;
 			}
@@ -888,6 +903,21 @@ namespace Skill.FbxSDK
 			FreeNative();
 		}
 
+		/// <summary>
+		/// Releases the native object only when this wrapper owns it; the pointer is cleared
+		/// either way, so a second dispose releases nothing.
+		/// </summary>
+		private unsafe void FreeNative()
+		{
+			if (_Free && _FbxCloneManager != null)
+			{
+				Module1.DeleteCloneManager(_FbxCloneManager, 1u);
+			}
+			_Free = false;
+			_FbxCloneManager = null;
+			_disposed = true;
+		}
+
 		public virtual unsafe IntPtr NativePointer
 		{
 			get
@@ -929,7 +959,7 @@ namespace Skill.FbxSDK
 			IntPtr nativePointer = NativePointer;
 			intPtr = other.NativePointer;
 			int num;
-			if ((int)nativePointer.ToPointer() == (int)intPtr.ToPointer())
+			if ((nint)nativePointer.ToPointer() == (nint)intPtr.ToPointer())
 			{
 				num = 1;
 			}

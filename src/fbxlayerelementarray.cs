@@ -74,6 +74,21 @@ namespace Skill.FbxSDK
         CollectManagedMemory();
         _Dispose_Unmanaged();
       }
+
+      /// <summary>
+      /// Releases the native object only when this wrapper owns it; the pointer is cleared
+      /// either way, so a second dispose releases nothing.
+      /// </summary>
+      private unsafe void _Dispose_Unmanaged()
+      {
+        if (_Free && _FbxLayerElementArray != null)
+        {
+          Module1.DeleteLayerElementArray(_FbxLayerElementArray, 1u);
+        }
+        _Free = false;
+        _FbxLayerElementArray = null;
+        _disposed = true;
+      }
       
       /// <summary>
       /// The pointer within the memory

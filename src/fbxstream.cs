@@ -85,6 +85,21 @@ namespace Skill.FbxSDK
         CollectManagedMemory();
         _Dispose_Unmanaged();
       }
+
+      /// <summary>
+      /// Releases the native object only when this wrapper owns it; the pointer is cleared
+      /// either way, so a second dispose releases nothing.
+      /// </summary>
+      private unsafe void _Dispose_Unmanaged()
+      {
+        if (_Free && _FbxStream != null)
+        {
+          Module1.DeleteStream(_FbxStream, 1u);
+        }
+        _Free = false;
+        _FbxStream = null;
+        _disposed = true;
+      }
       
       /// <summary>
       /// The pointer within the memory

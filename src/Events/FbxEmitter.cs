@@ -29,6 +29,13 @@ namespace Skill.FbxSDK.Events
 		}
 
 		/// <summary>
+		/// An empty wrapper, pointed at its native object later through _SetPointer.
+		/// </summary>
+		internal FbxEmitter()
+		{
+		}
+
+		/// <summary>
 		/// Re-pointing doesn't release the previous pointer; ownership follows free, which defaults
 		/// to false.
 		/// </summary>

@@ -84,6 +84,16 @@ namespace Skill.FbxSDK.Events
 			fbxsdkmanaged_typeinitdispose_native();
 		}
 
+		private unsafe void fbxsdkmanaged_typeinitdispose_native()
+		{
+			// Only an owned, non-null pointer is destroyed; clearing the fields afterwards makes
+			// repeated Dispose calls harmless.
+			if (_Free && _FbxEventHandler != null )  Module1.fbxsdkmanaged_FbxEventHandler_Destroy(_Ref());
+			_Free = false;
+			_FbxEventHandler = null;
+			_disposed = true;
+		}
+
 		public virtual unsafe IntPtr NativePointer
 		{
 			get
@@ -200,6 +210,16 @@ namespace Skill.FbxSDK.Events
 		{
 			CollectManagedMemory();
 			fbxsdkmanaged_typeinitdispose_native();
+		}
+
+		private unsafe void fbxsdkmanaged_typeinitdispose_native()
+		{
+			// Only an owned, non-null pointer is destroyed; clearing the fields afterwards makes
+			// repeated Dispose calls harmless.
+			if (_Free && _FbxEventBase != null )  Module1.fbxsdkmanaged_FbxEventBase_Destroy(_Ref());
+			_Free = false;
+			_FbxEventBase = null;
+			_disposed = true;
 		}
 			
 		public virtual unsafe IntPtr NativePointer

@@ -41,8 +41,8 @@ namespace Skill.FbxSDK.IO
             {
                 // Slot 69 returns the native error object; an existing wrapper is repointed rather
                 // than replaced, so every read returns the same instance.
-                if (_KError != null) { _KError._SetPointer((IntPtr)((fbxsdk_200901.KFbxIO*)_Ref()->mTable[69](_Ref())), false); }
-                else { _KError = new FbxError((IntPtr)((fbxsdk_200901.KFbxIO*)_Ref()->mTable[69](_Ref()))); }
+                if (_KError != null) { _KError._SetPointer((fbxsdk_200901.KError*)((fbxsdk_200901.KFbxIO*)_Ref()->mTable[69](_Ref())), false); }
+                else { _KError = new FbxError((fbxsdk_200901.KError*)((fbxsdk_200901.KFbxIO*)_Ref()->mTable[69](_Ref()))); }
                 return _KError;
             }
         }
@@ -75,6 +75,18 @@ namespace Skill.FbxSDK.IO
                       // Virtual slot 73 writes the message into the caller's string object rather
                       // than returning it; a null message throws before the native call.
                       _Ref()->mTable[73](_Ref(), message._Ref());
+        }
+        /// <summary>
+        /// Opens the file for reading or writing. Virtual so the importer can add its own steps;
+        /// the name is copied to unmanaged ANSI memory for the native call and freed after it.
+        /// </summary>
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool Initialize(string fileName)
+        {
+            IntPtr namePtr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(fileName);
+            bool __ret__ = Module1.KFbxIOInitialize(_Ref(), (sbyte*)namePtr.ToPointer());
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(namePtr);
+            return __ret__;
         }
     }
 }

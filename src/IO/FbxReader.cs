@@ -50,6 +50,21 @@ namespace Skill.FbxSDK.IO
             CollectManagedMemory();
             DisposeNative();
         }
+
+        /// <summary>
+        /// Releases the native object only when this wrapper owns it; the pointer is cleared
+        /// either way, so a second dispose releases nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (_Free && _FbxReader != null)
+            {
+                Module1.DeleteReader(_FbxReader, 1u);
+            }
+            _Free = false;
+            _FbxReader = null;
+            _disposed = true;
+        }
         #endregion
 
         #region IFbxNativePointer Members
@@ -86,6 +101,14 @@ namespace Skill.FbxSDK.IO
         public virtual FbxStreamOptions GetReadOptions()
         {
             return GetReadOptions(false);
+        }
+
+        /// <summary>
+        /// A null native result comes back as null.
+        /// </summary>
+        public virtual unsafe FbxStreamOptions GetReadOptions(bool parseFileAsNeeded)
+        {
+            return FbxCreator.CreateFbxStreamOptions(Module1.KFbxReader_GetReadOptions(this._Ref(), parseFileAsNeeded));
         }
         #endregion
 

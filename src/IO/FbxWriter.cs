@@ -49,6 +49,21 @@ namespace Skill.FbxSDK.IO
             CollectManagedMemory();
             DisposeNative();
         }
+
+        /// <summary>
+        /// Releases the native object only when this wrapper owns it; the pointer is cleared
+        /// either way, so a second dispose releases nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (_Free && _FbxWriter != null)
+            {
+                Module1.DeleteWriter(_FbxWriter, 1u);
+            }
+            _Free = false;
+            _FbxWriter = null;
+            _disposed = true;
+        }
         #endregion
 
         #region IFbxNativePointer Members

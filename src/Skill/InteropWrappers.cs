@@ -44,6 +44,21 @@ namespace Skill
                 DisposeInternalUnsafe2();
             }
 
+            /// <summary>
+            /// Releases the native object only when this wrapper owns it; the pointer is cleared
+            /// either way, so a second dispose releases nothing.
+            /// </summary>
+            private unsafe void DisposeInternalUnsafe2()
+            {
+                if (_Free && _FbxNodeFinder != null)
+                {
+                    Module1.delete(_FbxNodeFinder);
+                }
+                _Free = false;
+                _FbxNodeFinder = null;
+                _disposed = true;
+            }
+
             public virtual unsafe IntPtr NativePointer
             {
                 get

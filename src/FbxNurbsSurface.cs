@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Skill.FbxSDK
+{
+	/// <summary>
+	/// Wraps a native NURBS surface, as handed out by trim surfaces and the geometry converter.
+	/// </summary>
+	public class FbxNurbsSurface : FbxGeometry
+	{
+		private static FbxClassId _FbxNurbsSurfaceclassID;
+
+		/// <summary>
+		/// The stored emitter pointer sits 4 bytes into the native object, so stepping back 4
+		/// bytes recovers it; a null emitter gives null.
+		/// </summary>
+		internal unsafe fbxsdk_200901.KFbxNurbsSurface* _Ref()
+		{
+			fbxsdk_200901.kfbxevents.KFbxEmitter* emitter = _FbxEmitter;
+			return emitter != null ? (fbxsdk_200901.KFbxNurbsSurface*)((byte*)emitter - 4) : null;
+		}
+
+		/// <summary>
+		/// Wraps an existing native object without owning it, so disposing the wrapper leaves the
+		/// native object alone.
+		/// </summary>
+		internal unsafe FbxNurbsSurface(fbxsdk_200901.KFbxNurbsSurface* instance)
+			: base((fbxsdk_200901.KFbxGeometry*)instance)
+		{
+			bool initialized = false;
+			try
+			{
+				_Free = false;
+				initialized = true;
+			}
+			finally
+			{
+				if (!initialized)
+					base.Dispose(true);
+			}
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Skill.FbxSDK
+{
+	/// <summary>
+	/// Wraps a native skin deformer, as handed out by FbxGeometry.GetDeformer.
+	/// </summary>
+	public class FbxSkin : FbxDeformer
+	{
+		private static FbxClassId _FbxSkinclassID;
+
+		/// <summary>
+		/// The stored emitter pointer sits 4 bytes into the native object, so stepping back 4
+		/// bytes recovers it; a null emitter gives null.
+		/// </summary>
+		internal unsafe fbxsdk_200901.KFbxSkin* _Ref()
+		{
+			fbxsdk_200901.kfbxevents.KFbxEmitter* emitter = _FbxEmitter;
+			return emitter != null ? (fbxsdk_200901.KFbxSkin*)((byte*)emitter - 4) : null;
+		}
+
+		/// <summary>
+		/// Wraps an existing native object without owning it, so disposing the wrapper leaves the
+		/// native object alone.
+		/// </summary>
+		internal unsafe FbxSkin(fbxsdk_200901.KFbxSkin* instance)
+			: base((fbxsdk_200901.KFbxDeformer*)instance)
+		{
+			bool initialized = false;
+			try
+			{
+				_Free = false;
+				initialized = true;
+			}
+			finally
+			{
+				if (!initialized)
+					base.Dispose(true);
+			}
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Skill.FbxSDK
+{
+	/// <summary>
+	/// Wraps native stream options, as handed out by importers, readers and writers.
+	/// </summary>
+	public class FbxStreamOptions : FbxObject
+	{
+		private static FbxClassId _FbxStreamOptionsclassID;
+
+		/// <summary>
+		/// The stored emitter pointer sits 4 bytes into the native object, so stepping back 4
+		/// bytes recovers it; a null emitter gives null.
+		/// </summary>
+		internal unsafe fbxsdk_200901.KFbxStreamOptions* _Ref()
+		{
+			fbxsdk_200901.kfbxevents.KFbxEmitter* emitter = _FbxEmitter;
+			return emitter != null ? (fbxsdk_200901.KFbxStreamOptions*)((byte*)emitter - 4) : null;
+		}
+
+		/// <summary>
+		/// Wraps an existing native object without owning it, so disposing the wrapper leaves the
+		/// native object alone.
+		/// </summary>
+		internal unsafe FbxStreamOptions(fbxsdk_200901.KFbxStreamOptions* instance)
+			: base((fbxsdk_200901.KFbxObject*)instance)
+		{
+			bool initialized = false;
+			try
+			{
+				_Free = false;
+				initialized = true;
+			}
+			finally
+			{
+				if (!initialized)
+					base.Dispose(true);
+			}
+		}
+	}
+}
