@@ -247,3 +247,9 @@ namespace fbxsdk_200901
         internal unsafe void SetValue(float p0) { throw new NotImplementedException("issue 10: takes, animation curves and curve filters"); }
     }
 }
+
+internal partial class Module1
+{
+    internal unsafe static void DeleteCurve(KFCurve* p, uint flags) { throw new NotImplementedException("issue 10: takes, animation curves and curve filters"); }
+    internal unsafe static void DeleteCurveNode(KFCurveNode* p, uint flags) { throw new NotImplementedException("issue 10: takes, animation curves and curve filters"); }
+}

@@ -211,3 +211,19 @@ namespace fbxsdk_200901
         internal unsafe int Get() { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
     }
 }
+
+internal partial class Module1
+{
+    internal unsafe static void duv(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+    internal unsafe static int duw(KFbxScene* p0, sbyte* p1) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+    internal unsafe static KFbxCharacterPose* dux(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+    internal unsafe static int duy(KFbxScene* p0) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+    internal unsafe static void duz(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+    internal unsafe static int dva(KFbxScene* p0, sbyte* p1) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+    internal unsafe static KFbxControlSetPlug* dvb(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+    internal unsafe static int dvc(KFbxScene* p0) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+    internal unsafe static void dvd(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+    internal unsafe static int dve(KFbxScene* p0, sbyte* p1) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+    internal unsafe static KFbxCharacter* dvf(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+    internal unsafe static int dvg(KFbxScene* p0) { throw new NotImplementedException("issue 11: constraints, characters and control sets"); }
+}

@@ -164,3 +164,19 @@ namespace fbxsdk_200901
         internal unsafe static KFbxPose* Create(KFbxSdkManager* p0, sbyte* p1, KFbxPose* p2) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
     }
 }
+
+internal partial class Module1
+{
+    internal unsafe static KFbxGlobalTimeSettings* dul(KFbxScene* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+    internal unsafe static KFbxGlobalCameraSettings* dum(KFbxScene* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+    internal unsafe static KFbxGlobalLightSettings* dun(KFbxScene* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+    internal unsafe static KFbxGlobalSettings* duo(KFbxScene* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+    internal unsafe static void dup(KFbxScene* p0, KFbxDocumentInfo* p1) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+    internal unsafe static KFbxDocumentInfo* duq(KFbxScene* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+    internal unsafe static int dvq(KFbxSdkManager* p0, KFbxScene* p1) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+    internal unsafe static void dvr(KFbxSdkManager* p0, KFbxScene* p1) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+    internal unsafe static KFbxXRefManager* dwl(KFbxSdkManager* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+    internal unsafe static KFbxLibrary* dwo(KFbxSdkManager* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+    internal unsafe static KFbxLibrary* dwp(KFbxSdkManager* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+    internal unsafe static KFbxLibrary* dwq(KFbxSdkManager* p0) { throw new NotImplementedException("issue 6: documents, libraries, settings and poses"); }
+}

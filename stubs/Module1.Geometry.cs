@@ -340,3 +340,18 @@ internal partial class Module1
     internal unsafe static void KFbxLayerContainer_RemoveFromLayerElementsList(KFbxLayerContainer* p0, KFbxLayerElement* p1) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
     internal unsafe static KFbxLayerContainer* KFbxLayerContainer_TypedClone(KFbxLayerContainer* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
 }
+
+internal partial class Module1
+{
+    internal unsafe static void DeleteLayerElementArray(KFbxLayerElementArray* p, uint flags) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
+    internal unsafe static KFbxColor* FbxLayerElementArrayColor_GetAt(gf* array, int index) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
+    internal unsafe static KFbxVector2* FbxLayerElementArrayVector2_GetAt(gm* array, int index) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
+    internal unsafe static KFbxVector4* FbxLayerElementArrayVector4_GetAt(ft* array, int index) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
+}
+
+internal partial class Module1
+{
+    internal unsafe static void dtf(KFbxScene* p0) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
+    internal unsafe static void dtg(KFbxScene* p0) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
+    internal unsafe static void dth(KFbxScene* p0) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
+}

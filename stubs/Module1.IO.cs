@@ -65,3 +65,29 @@ namespace fbxsdk_200901
         internal unsafe sbyte* GetLastErrorString() { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
     }
 }
+
+internal partial class Module1
+{
+    internal unsafe static KFbxExporter* KFbxExporterCreate(KFbxObject* container, sbyte* name) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static KFbxExporter* KFbxExporterCreate(KFbxSdkManager* manager, sbyte* name) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static KFbxIOSettings* KFbxIOSettingsCreate(KFbxObject* container, sbyte* name) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static KFbxIOSettings* KFbxIOSettingsCreate(KFbxSdkManager* manager, sbyte* name) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static bool KFbxIOInitialize(KFbxIO* io, sbyte* fileName) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static KFbxStreamOptions* KFbxReader_GetReadOptions(KFbxReader* reader, bool parseFileAsNeeded) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+}
+
+internal partial class Module1
+{
+    internal unsafe static void dvu(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static void dvv(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static void dvw(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static void dvx(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static void dvy(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static void dvz(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static void dwa(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static void dwb(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static void dwc(KFbxSdkManager* p0, KFbxIOSettings* p1, bool p2) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static void dwd(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static void dwe(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+    internal unsafe static KFbxIOPluginRegistry* dwk(KFbxSdkManager* p0) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
+}

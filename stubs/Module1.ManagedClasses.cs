@@ -40,32 +40,10 @@ internal partial class Module1
     // (null above the root), so a wrapper can be found for classes that have none of their own.
 
     // Objects that callers create themselves.
-    internal unsafe static KFbxExporter* KFbxExporterCreate(KFbxObject* container, sbyte* name) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
-    internal unsafe static KFbxExporter* KFbxExporterCreate(KFbxSdkManager* manager, sbyte* name) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
-    internal unsafe static KFbxIOSettings* KFbxIOSettingsCreate(KFbxObject* container, sbyte* name) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
-    internal unsafe static KFbxIOSettings* KFbxIOSettingsCreate(KFbxSdkManager* manager, sbyte* name) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
 
     // Fresh value types owned by their wrappers.
-    internal unsafe static KFbxVector2* KFbxVector2Create() { throw new NotImplementedException("issue 5: math, time, axis systems and units"); }
-    internal unsafe static KFbxVector4* KFbxVector4Create() { throw new NotImplementedException("issue 5: math, time, axis systems and units"); }
-    internal unsafe static KFbxXMatrix* KFbxXMatrixCreate() { throw new NotImplementedException("issue 5: math, time, axis systems and units"); }
-    internal unsafe static bool KFbxIOInitialize(KFbxIO* io, sbyte* fileName) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
 
     // Release functions of the dispose patterns.
-    internal unsafe static void DeleteCurve(KFCurve* p, uint flags) { throw new NotImplementedException("issue 10: takes, animation curves and curve filters"); }
-    internal unsafe static void DeleteCurveNode(KFCurveNode* p, uint flags) { throw new NotImplementedException("issue 10: takes, animation curves and curve filters"); }
-    internal unsafe static void DeleteLayerElementArray(KFbxLayerElementArray* p, uint flags) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
 
     // Overloads and accessors of existing classes that the first commit calls but declares nowhere.
-    internal unsafe static int KFbxObject_GetUpdateId(KFbxObject* obj, int updateId) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxProperty* KFbxObject_FindProperty(KFbxObject* obj, sbyte* name, KFbxDataType* dataType, bool caseSensitive) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxProperty* KFbxObject_FindProperty(KFbxObject* obj, sbyte* name, bool caseSensitive) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxProperty* KFbxObject_FindPropertyHierarchical(KFbxObject* obj, sbyte* name, bool caseSensitive) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxProperty* KFbxProperty_GetArrayItem(KFbxProperty* property, int index) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool KFbxRenamingStrategy_RenameUnparentNameSpace(KFbxRenamingStrategy* strategy, KFbxNode* node, bool isRecursive) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static sbyte* KFbxSystemUnit_GetScaleFactorAsString(KFbxSystemUnit* unit, bool abbreviated) { throw new NotImplementedException("issue 5: math, time, axis systems and units"); }
-    internal unsafe static KFbxStreamOptions* KFbxReader_GetReadOptions(KFbxReader* reader, bool parseFileAsNeeded) { throw new NotImplementedException("issue 12: import, readers, writers and IO settings"); }
-    internal unsafe static KFbxColor* FbxLayerElementArrayColor_GetAt(gf* array, int index) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
-    internal unsafe static KFbxVector2* FbxLayerElementArrayVector2_GetAt(gm* array, int index) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
-    internal unsafe static KFbxVector4* FbxLayerElementArrayVector4_GetAt(ft* array, int index) { throw new NotImplementedException("issue 7: geometry, layers and layer elements"); }
 }

@@ -126,3 +126,15 @@ namespace fbxsdk_200901
         internal unsafe static KFbxImageConverter* Create(KFbxSdkManager* p0, sbyte* p1, KFbxImageConverter* p2) { throw new NotImplementedException("issue 9: materials, textures, video and image conversion"); }
     }
 }
+
+internal partial class Module1
+{
+
+}
+
+internal partial class Module1
+{
+    internal unsafe static void dui(KFbxScene* p0) { throw new NotImplementedException("issue 9: materials, textures, video and image conversion"); }
+    internal unsafe static void duj(KFbxScene* p0) { throw new NotImplementedException("issue 9: materials, textures, video and image conversion"); }
+    internal unsafe static void duk(KFbxScene* p0) { throw new NotImplementedException("issue 9: materials, textures, video and image conversion"); }
+}

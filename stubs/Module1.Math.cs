@@ -141,3 +141,11 @@ namespace fbxsdk_200901
         internal unsafe void CopyFrom(KFbxXMatrix* p0) { throw new NotImplementedException("issue 5: math, time, axis systems and units"); }
     }
 }
+
+internal partial class Module1
+{
+    internal unsafe static KFbxVector2* KFbxVector2Create() { throw new NotImplementedException("issue 5: math, time, axis systems and units"); }
+    internal unsafe static KFbxVector4* KFbxVector4Create() { throw new NotImplementedException("issue 5: math, time, axis systems and units"); }
+    internal unsafe static KFbxXMatrix* KFbxXMatrixCreate() { throw new NotImplementedException("issue 5: math, time, axis systems and units"); }
+    internal unsafe static sbyte* KFbxSystemUnit_GetScaleFactorAsString(KFbxSystemUnit* unit, bool abbreviated) { throw new NotImplementedException("issue 5: math, time, axis systems and units"); }
+}

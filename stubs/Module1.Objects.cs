@@ -391,3 +391,28 @@ namespace fbxsdk_200901
         internal unsafe static KFbxUnaryQueryOperator* Create(KFbxQuery* p0, eFbxUnaryQueryOperator p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
     }
 }
+
+internal partial class Module1
+{
+    internal unsafe static int KFbxObject_GetUpdateId(KFbxObject* obj, int updateId) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static KFbxProperty* KFbxObject_FindProperty(KFbxObject* obj, sbyte* name, KFbxDataType* dataType, bool caseSensitive) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static KFbxProperty* KFbxObject_FindProperty(KFbxObject* obj, sbyte* name, bool caseSensitive) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static KFbxProperty* KFbxObject_FindPropertyHierarchical(KFbxObject* obj, sbyte* name, bool caseSensitive) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static KFbxProperty* KFbxProperty_GetArrayItem(KFbxProperty* property, int index) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static bool KFbxRenamingStrategy_RenameUnparentNameSpace(KFbxRenamingStrategy* strategy, KFbxNode* node, bool isRecursive) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+}
+
+internal partial class Module1
+{
+    internal unsafe static bool dvs(KFbxSdkManager* p0, KFbxObject* p1, KFbxObject* p2, bool p3, bool p4) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static void dwf(KFbxSdkManager* p0, KFbxPlug* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static void dwg(KFbxSdkManager* p0, KFbxPlug* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static bool dwh(KFbxSdkManager* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static bool dwi(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static bool dwj(KFbxSdkManager* p0, sbyte* p1, sbyte* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static sbyte* dwm(KFbxSdkManager* p0, sbyte* p1, sbyte* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static bool dwn(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static KFbxDataType* dwr(KFbxSdkManager* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static int dws(KFbxSdkManager* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    internal unsafe static bool dwy(KFbxMemoryAllocator* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+}

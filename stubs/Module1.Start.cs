@@ -7,63 +7,10 @@ using fbxsdk_200901;
 internal partial class Module1
 {
     internal unsafe static void afa(KError* p0, uint p1) { delete(p0); }
-    internal unsafe static void dtf(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dtg(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dth(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dui(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void duj(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void duk(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxGlobalTimeSettings* dul(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxGlobalCameraSettings* dum(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxGlobalLightSettings* dun(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxGlobalSettings* duo(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dup(KFbxScene* p0, KFbxDocumentInfo* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxDocumentInfo* duq(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void duv(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int duw(KFbxScene* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxCharacterPose* dux(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int duy(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void duz(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dva(KFbxScene* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxControlSetPlug* dvb(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dvc(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dvd(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dve(KFbxScene* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxCharacter* dvf(KFbxScene* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dvg(KFbxScene* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dvq(KFbxSdkManager* p0, KFbxScene* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dvr(KFbxSdkManager* p0, KFbxScene* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dvs(KFbxSdkManager* p0, KFbxObject* p1, KFbxObject* p2, bool p3, bool p4) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dvu(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dvv(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dvw(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dvx(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dvy(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dvz(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dwa(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dwb(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dwc(KFbxSdkManager* p0, KFbxIOSettings* p1, bool p2) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dwd(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dwe(KFbxSdkManager* p0, KFbxIOSettings* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dwf(KFbxSdkManager* p0, KFbxPlug* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static void dwg(KFbxSdkManager* p0, KFbxPlug* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dwh(KFbxSdkManager* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dwi(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dwj(KFbxSdkManager* p0, sbyte* p1, sbyte* p2) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxIOPluginRegistry* dwk(KFbxSdkManager* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxXRefManager* dwl(KFbxSdkManager* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static sbyte* dwm(KFbxSdkManager* p0, sbyte* p1, sbyte* p2) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static bool dwn(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxLibrary* dwo(KFbxSdkManager* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxLibrary* dwp(KFbxSdkManager* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxLibrary* dwq(KFbxSdkManager* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static KFbxDataType* dwr(KFbxSdkManager* p0, int p1) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
-    internal unsafe static int dws(KFbxSdkManager* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
     internal unsafe static sbyte* dwu(KFbxSdkManager* p0) { return ErrorText(p0); }
     internal unsafe static Skill.FbxSDK.FbxSdkManager.Error dwv(KFbxSdkManager* p0) { return (Skill.FbxSDK.FbxSdkManager.Error)ErrorId(p0); }
     internal unsafe static KError* dww(KFbxSdkManager* p0) { return ErrorOf(p0); }
     internal unsafe static KFbxSdkManager* dwx() { return (KFbxSdkManager*)NewBlock("KFbxSdkManager"); }
-    internal unsafe static bool dwy(KFbxMemoryAllocator* p0) { throw new NotImplementedException("issue 3: start: scenes, nodes, strings"); }
 }
 
 /// <summary>KString, as FbxString uses it; texts compare ordinally.</summary>
