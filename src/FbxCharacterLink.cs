@@ -180,8 +180,7 @@ namespace Skill.FbxSDK
         }
 
         /// <summary>
-        /// The string starts at offset 4, right after the node pointer, so the layout assumes a
-        /// 4-byte pointer.
+        /// The string starts at offset 8, right after the node pointer.
         /// </summary>
         public unsafe FbxString TemplateName
         {
@@ -191,11 +190,11 @@ namespace Skill.FbxSDK
                 // false, so it never releases memory embedded in the link.
                 if (this._TemplateName != null)
                 {
-                    this._TemplateName._SetPointer((KString*) (((sbyte*) this._Ref()) + 4), false);
+                    this._TemplateName._SetPointer((KString*) (((sbyte*) this._Ref()) + 8), false);
                 }
                 else
                 {
-                    this._TemplateName = new FbxString((KString*) (((sbyte*) this._Ref()) + 4));
+                    this._TemplateName = new FbxString((KString*) (((sbyte*) this._Ref()) + 8));
                 }
                 FbxString str1 = this._TemplateName;
                 return str1;
@@ -204,7 +203,7 @@ namespace Skill.FbxSDK
             {
                 // Copies the value into the embedded string rather than replacing it. A null value
                 // throws before anything is written.
-                Module1.AssignString((KString*) (((sbyte*) this._Ref()) + 4), value._Ref());
+                Module1.AssignString((KString*) (((sbyte*) this._Ref()) + 8), value._Ref());
             }
         }
 

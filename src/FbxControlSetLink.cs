@@ -141,7 +141,7 @@ namespace Skill.FbxSDK
             get { 
                 // The first four bytes of the native link hold the node pointer, read as a 32-bit
                 // value; zero means no node is linked and the getter returns null.
-                KFbxNode* ptr = (KFbxNode*)*(int*)_Ref();
+                KFbxNode* ptr = (KFbxNode*)*(nint*)_Ref();
                 FbxNode _property;
                 if( ptr == null ) {
                     _property = null;
@@ -163,9 +163,9 @@ namespace Skill.FbxSDK
                 // link's first four bytes; null stores zero.
                 _Node = value; 
                 if(value != null){
-                    *(int*)_Ref() = (int)_Node._Ref();
+                    *(nint*)_Ref() = (nint)_Node._Ref();
                 }else{
-                    *(int*)_Ref() = 0;
+                    *(nint*)_Ref() = 0;
                 } 
             }
         }
@@ -174,12 +174,12 @@ namespace Skill.FbxSDK
         /// </summary> 
         public unsafe FbxString TemplateName { 
             get { 
-                // The template name lives inside the link's own memory at byte offset 4, so the
+                // The template name lives inside the link's own memory at byte offset 8, so the
                 // wrapper never owns it and must not outlive this link.
                 if( _TemplateName != null ) {
-                    _TemplateName._SetPointer( (KString*)(((byte*)_Ref()) + 4), false );
+                    _TemplateName._SetPointer( (KString*)(((byte*)_Ref()) + 8), false );
                 }else{
-                    _TemplateName = new FbxString( (KString*)(((byte*)_Ref()) + 4) );
+                    _TemplateName = new FbxString( (KString*)(((byte*)_Ref()) + 8) );
                 }
                 return _TemplateName;
             }

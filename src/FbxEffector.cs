@@ -153,37 +153,37 @@ namespace Skill.FbxSDK
         }
 
         /// <summary>
-        /// One byte per flag from offset 4: Show 4, TActive 5, RActive 6, CandidateTActive 7,
-        /// CandidateRActive 8. Any nonzero byte reads as true.
+        /// One byte per flag from offset 8: Show 8, TActive 9, RActive 10, CandidateTActive 11,
+        /// CandidateRActive 12. Any nonzero byte reads as true.
         /// </summary>
         public unsafe bool Show
         {
-            get { return *((byte*)_Ref() + 4) != 0; }
-            set { *(bool*)((byte*)_Ref() + 4) = value; }
+            get { return *((byte*)_Ref() + 8) != 0; }
+            set { *(bool*)((byte*)_Ref() + 8) = value; }
         }
 
         public unsafe bool TActive
         {
-            get { return *((byte*)_Ref() + 5) != 0; }
-            set { *(bool*)((byte*)_Ref() + 5) = value; }
+            get { return *((byte*)_Ref() + 9) != 0; }
+            set { *(bool*)((byte*)_Ref() + 9) = value; }
         }
 
         public unsafe bool RActive
         {
-            get { return *((byte*)_Ref() + 6) != 0; }
-            set { *(bool*)((byte*)_Ref() + 6) = value; }
+            get { return *((byte*)_Ref() + 10) != 0; }
+            set { *(bool*)((byte*)_Ref() + 10) = value; }
         }
 
         public unsafe bool CandidateTActive
         {
-            get { return *((byte*)_Ref() + 7) != 0; }
-            set { *(bool*)((byte*)_Ref() + 7) = value; }
+            get { return *((byte*)_Ref() + 11) != 0; }
+            set { *(bool*)((byte*)_Ref() + 11) = value; }
         }
 
         public unsafe bool CandidateRActive
         {
-            get { return *((byte*)_Ref() + 8) != 0; }
-            set { *(bool*)((byte*)_Ref() + 8) = value; }
+            get { return *((byte*)_Ref() + 12) != 0; }
+            set { *(bool*)((byte*)_Ref() + 12) = value; }
         }
 
         /// <summary>
