@@ -45,6 +45,12 @@ namespace Skill.FbxSDK
             // _SetPointer with free set to true grants ownership.
             _Free = false;
 		}
+		/// <summary>
+        /// A fresh link owned by this wrapper, for FbxControlSet.GetControlSetLink to fill.
+        /// </summary>
+		public unsafe FbxControlSetLink() : this((KFbxControlSetLink*)Module1.@new(sizeof(KFbxControlSetLink))) {
+			_Free = true;
+		}
 		internal unsafe void _SetPointer( KFbxControlSetLink* instance, [MarshalAs( UnmanagedType.U1 )] bool free) {
 			_FbxControlSetLink = instance;
             _Free = free;

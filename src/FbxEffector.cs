@@ -26,6 +26,14 @@ namespace Skill.FbxSDK
         }
 
         /// <summary>
+        /// A fresh effector owned by this wrapper, for FbxControlSet.GetEffector to fill.
+        /// </summary>
+        public unsafe FbxEffector() : this((KFbxEffector*)Module1.@new(sizeof(KFbxEffector)))
+        {
+            _Free = true;
+        }
+
+        /// <summary>
         /// Passing free = true makes Dispose or the finalizer delete the native effector.
         /// </summary>
         internal unsafe void _SetPointer(KFbxEffector* instance, bool free)

@@ -235,7 +235,7 @@ namespace fbxsdk_200901
         {
         }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 12)]
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal unsafe partial struct KFbxControlSetLink
     {
     }
