@@ -719,7 +719,7 @@ internal partial class Module1
 
     internal static unsafe fbxsdk_200901.KFbxObject* GetInfoObject(fbxsdk_200901.KsoInfo* pInfo)
     {
-        fbxsdk_200901.KFbxObject* result = (fbxsdk_200901.KFbxObject*)(*(int*)((uint)pInfo + 4U));
+        fbxsdk_200901.KFbxObject* result = (fbxsdk_200901.KFbxObject*)(*(nint*)((nint)pInfo + 4));
         return result;
     }
 
