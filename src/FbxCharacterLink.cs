@@ -20,6 +20,14 @@ namespace Skill.FbxSDK
             this._Free = false;
         }
 
+        /// <summary>
+        /// A fresh link owned by this wrapper.
+        /// </summary>
+        public unsafe FbxCharacterLink() : this((KFbxCharacterLink*)Module1.@new(sizeof(KFbxCharacterLink)))
+        {
+            this._Free = true;
+        }
+
         private void __dtor()
         {
             this.CollectManagedMemory();

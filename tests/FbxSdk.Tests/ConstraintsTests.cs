@@ -173,11 +173,10 @@ namespace FbxSdk.Tests
             FbxScene scene = FbxScene.Create(manager, "s");
             FbxNode hips = FbxNode.Create(scene, "hips");
             FbxControlSet controlSet = FbxControlSet.GetControlSet(scene.GetCharacter(scene.GetCharacter("c")));
-            // Links and effectors are values the caller fills; nothing in the library hands them out.
-            FbxControlSetLink link = new FbxControlSetLink((fbxsdk_200901.KFbxControlSetLink*)Module1.@new(16));
-            FbxControlSetLink read = new FbxControlSetLink((fbxsdk_200901.KFbxControlSetLink*)Module1.@new(16));
+            FbxControlSetLink link = new FbxControlSetLink();
+            FbxControlSetLink read = new FbxControlSetLink();
             link.Node = hips;
-            Module1.SetKStr((fbxsdk_200901.KString*)(link.NativePointer + 8), "HipsTemplate");
+            link.TemplateName.Append("HipsTemplate");
             Assert.False(controlSet.GetControlSetLink(FbxCharacterNodeId.CharacterHips, read));
             Assert.False(controlSet.SetControlSetLink(FbxCharacterNodeId.CharacterLastNodeId, link));
             Assert.True(controlSet.SetControlSetLink(FbxCharacterNodeId.CharacterHips, link));
@@ -188,8 +187,8 @@ namespace FbxSdk.Tests
             read.Reset();
             Assert.Null(read.Node);
 
-            FbxEffector effector = new FbxEffector((fbxsdk_200901.KFbxEffector*)Module1.@new(16));
-            FbxEffector back = new FbxEffector((fbxsdk_200901.KFbxEffector*)Module1.@new(16));
+            FbxEffector effector = new FbxEffector();
+            FbxEffector back = new FbxEffector();
             effector.Node = hips;
             effector.Show = true;
             effector.CandidateRActive = true;
@@ -205,7 +204,7 @@ namespace FbxSdk.Tests
             Assert.Equal(FbxEffectorNodeId.EffectorLeftAnkle, FbxControlSet.GetEffectorNodeId("LeftAnkle"));
             Assert.Equal(FbxEffectorNodeId.EffectorLastNodeId, FbxControlSet.GetEffectorNodeId("Tail"));
 
-            FbxCharacterLink characterLink = new FbxCharacterLink((fbxsdk_200901.KFbxCharacterLink*)Module1.@new(296));
+            FbxCharacterLink characterLink = new FbxCharacterLink();
             FbxString template = FbxString.Create();
             template.CopyFrom(12);
             characterLink.Node = hips;
