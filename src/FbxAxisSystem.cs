@@ -59,6 +59,15 @@ namespace Skill.FbxSDK
 		}
 
 		/// <summary>
+		/// Makes a fresh axis system of a predefined kind that this wrapper owns.
+		/// </summary>
+		public unsafe FbxAxisSystem(PreDefinedAxisSystem axisSystem)
+		{
+			_FbxAxisSystem = Module1.KFbxAxisSystemCreate((int)axisSystem);
+			_Free = _FbxAxisSystem != null;
+		}
+
+		/// <summary>
 		/// Replaces the wrapped pointer and sets whether this wrapper owns it. The previous pointer
 		/// is not released here.
 		/// </summary>

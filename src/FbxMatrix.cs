@@ -21,6 +21,15 @@ namespace Skill.FbxSDK
 		}
 
 		/// <summary>
+		/// Makes a fresh identity matrix that this wrapper owns and releases on disposal.
+		/// </summary>
+		public unsafe FbxMatrix()
+		{
+			_FbxMatrix = Module1.KFbxMatrixCreate();
+			_Free = true;
+		}
+
+		/// <summary>
 		/// The finalizer frees native memory only and skips managed cleanup.
 		/// </summary>
 		~FbxMatrix()

@@ -37,6 +37,10 @@ namespace Skill.FbxSDK {
         /// </summary>
         internal unsafe FbxQuaternion(Fbx.KFbxQuaternion* instance) { this._FbxQuaternion = instance; this._Free = false; }
         /// <summary>
+        /// A fresh identity quaternion (0, 0, 0, 1) that this wrapper owns.
+        /// </summary>
+        public unsafe FbxQuaternion() { this._FbxQuaternion = Module1.KFbxQuaternionCreate(); this._Free = true; }
+        /// <summary>
         /// This is the only way to take ownership. Pass free as true only for a pointer nothing
         /// else will hand to Module1.atj.
         /// </summary>

@@ -54,6 +54,15 @@ namespace Skill.FbxSDK
 			_FbxSystemUnit = instance;
 			_Free = false;
 		}
+
+		/// <summary>
+		/// Makes a fresh unit of a predefined kind that this wrapper owns.
+		/// </summary>
+		public unsafe FbxSystemUnit(PredefinedSystemUnit unit)
+		{
+			_FbxSystemUnit = Module1.KFbxSystemUnitCreate((int)unit);
+			_Free = _FbxSystemUnit != null;
+		}
 		#endregion
 
 		#region KFbxSystemUnit Pointer

@@ -87,6 +87,15 @@ namespace Skill.FbxSDK
 		}
 
 		/// <summary>
+		/// Makes a fresh zero time that this instance owns.
+		/// </summary>
+		public FbxTime()
+		{
+			_FbxTime = Module1.KTimeCreate();
+			_Free = true;
+		}
+
+		/// <summary>
 		/// The previous pointer is replaced without being released. The free argument decides
 		/// whether the new one is deleted on disposal.
 		/// </summary>

@@ -19,6 +19,15 @@ namespace Skill.FbxSDK
     		_Free = false;
     	}
 
+    	/// <summary>
+    	/// Makes a fresh span from zero to zero that this instance owns.
+    	/// </summary>
+    	public FbxTimeSpan()
+    	{
+    		_FbxTimeSpan = Module1.KTimeSpanCreate();
+    		_Free = true;
+    	}
+
     	internal void _SetPointer(KTimeSpan* instance, bool free)
     	{
     		_FbxTimeSpan = instance;

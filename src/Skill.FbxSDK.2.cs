@@ -229,6 +229,15 @@ namespace Skill.FbxSDK
 			_Free = false;
 		}
 
+		/// <summary>
+		/// Makes fresh limits, all off, for the given node; this wrapper owns them.
+		/// </summary>
+		public unsafe FbxNodeLimits(FbxNode limitedNode)
+		{
+			_FbxNodeLimits = Module1.KFbxNodeLimitsCreate(limitedNode != null ? limitedNode._Ref() : null);
+			_Free = true;
+		}
+
 		internal unsafe void _SetPointer(KFbxNodeLimits* instance, [MarshalAs(UnmanagedType.U1)] bool free)
 		{
 			_FbxNodeLimits = instance;

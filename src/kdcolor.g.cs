@@ -20,6 +20,15 @@ namespace Skill.FbxSDK
             _FbxColor = instance;
             _Free = false;
         }
+
+        /// <summary>
+        /// Makes a fresh opaque black colour that this wrapper owns.
+        /// </summary>
+        public FbxColor()
+        {
+            _FbxColor = Module1.KFbxColorCreate();
+            _Free = true;
+        }
         
         internal void _SetPointer(fbxsdk_200901.KFbxColor* instance, [MarshalAs(UnmanagedType.U1)]bool free)
         {
