@@ -293,7 +293,7 @@ internal partial class Module1
     /// <summary>A predefined system: up axis, up sign, front parity, front sign, handedness.</summary>
     internal unsafe static KFbxAxisSystem* KFbxAxisSystemCreate(int predefined)
     {
-        int[][] systems = { new[] { 3, 1, 2, 1, 0 }, new[] { 2, 1, 2, 1, 0 }, new[] { 3, 1, 2, -1, 0 }, new[] { 2, 1, 2, 1, 0 }, new[] { 2, 1, 2, 1, 0 }, new[] { 2, 1, 2, 1, 1 }, new[] { 2, 1, 2, 1, 1 } };
+        int[][] systems = { new[] { 3, 1, 2, -1, 0 }, new[] { 2, 1, 2, 1, 0 }, new[] { 3, 1, 2, -1, 0 }, new[] { 2, 1, 2, 1, 0 }, new[] { 2, 1, 2, 1, 0 }, new[] { 2, 1, 2, 1, 1 }, new[] { 2, 1, 2, 1, 1 } };
         if (predefined < 0 || predefined >= systems.Length) return null;
         int* a = (int*)@new(28);
         for (int i = 0; i < 5; i++) a[i] = systems[predefined][i];
@@ -495,7 +495,7 @@ internal partial class Module1
     }
 
     /// <summary>The scene's axis system, made Y up, right-handed on first use.</summary>
-    private unsafe static int* SceneAxes(void* scene)
+    internal unsafe static int* SceneAxes(void* scene)
     {
         nint a = Get<nint>(scene, "axisSystem");
         if (a == 0) Set(scene, "axisSystem", a = (nint)KFbxAxisSystemCreate(1));
