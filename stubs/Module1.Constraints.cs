@@ -51,12 +51,6 @@ internal partial class Module1
         else if (className == "KFbxCharacterPose") InitPose(obj);
     }
 
-    internal unsafe static KFbxProperty* PropertyNamed(void* obj, string name)
-    {
-        foreach (nint q in ListOf<nint>(obj, "properties")) if (Get<string>((void*)q, "name") == name) return (KFbxProperty*)q;
-        return null;
-    }
-
     internal unsafe static bool FlagOf(void* obj, string name) { bool v = false; bir(PropertyNamed(obj, name), &v, (EFbxType)1); return v; }
     internal unsafe static void SetFlag(void* obj, string name, bool v) { biq(PropertyNamed(obj, name), &v, (EFbxType)1, false); }
     internal unsafe static double NumberOf(void* obj, string name) { double v = 0; bir(PropertyNamed(obj, name), &v, (EFbxType)4); return v; }

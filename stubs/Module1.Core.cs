@@ -375,6 +375,13 @@ internal partial class Module1
         return (KFbxProperty*)p;
     }
 
+    /// <summary>An object's declared property of that name, or null.</summary>
+    internal unsafe static KFbxProperty* PropertyNamed(void* obj, string name)
+    {
+        foreach (nint q in ListOf<nint>(obj, "properties")) if (Get<string>((void*)q, "name") == name) return (KFbxProperty*)q;
+        return null;
+    }
+
     internal unsafe static bool IsProperty(void* p)
     {
         return p != null && Get<object>(p, "value") != null;

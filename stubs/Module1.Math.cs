@@ -515,12 +515,6 @@ internal partial class Module1
         return nodes;
     }
 
-    private unsafe static KFbxProperty* PropertyNamed(void* obj, string name)
-    {
-        foreach (nint p in ListOf<nint>(obj, "properties")) if (Get<string>((void*)p, "name") == name) return (KFbxProperty*)p;
-        return null;
-    }
-
     /// <summary>Turns a node's local translation, rotation and scaling from one axis system into another.</summary>
     private unsafe static void ConvertNode(void* node, int* from, int* to)
     {
