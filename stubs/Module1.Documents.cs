@@ -185,11 +185,19 @@ internal partial class Module1
 
     internal unsafe static List<nint> Assets(void* lib) { return Sources(lib).Where(s => !IsA(ClassOf((void*)s), "KFbxLibrary")).ToList(); }
 
-    internal unsafe static void* Library(void* manager, string key, string name, bool system)
+    /// <summary>The manager's root library with its system and user libraries, made together on first use.</summary>
+    internal unsafe static void* Library(void* manager, string key)
     {
-        void* root = Owned(manager, "rootLibrary", () => (nint)NewObject(manager, "KFbxLibrary", Ansi("RootLibrary")));
-        if (key == null) return root;
-        return Owned(manager, key, () => { void* l = NewObject(root, "KFbxLibrary", Ansi(name)); Set(l, "system", system); return (nint)l; });
+        if (Get<nint>(manager, "rootLibrary") == 0)
+        {
+            void* root = NewObject(manager, "KFbxLibrary", Ansi("RootLibrary"));
+            void* system = NewObject(root, "KFbxLibrary", Ansi("SystemLibraries"));
+            Set(system, "system", true);
+            Set(manager, "rootLibrary", (nint)root);
+            Set(manager, "systemLibraries", (nint)system);
+            Set(manager, "userLibraries", (nint)NewObject(root, "KFbxLibrary", Ansi("UserLibraries")));
+        }
+        return (void*)Get<nint>(manager, key);
     }
 
     internal unsafe static bool ImportFrom(void* lib, void* src)
@@ -229,9 +237,9 @@ internal partial class Module1
     internal unsafe static KFbxLibrary* cve(KFbxSdkManager* p0, sbyte* p1, KFbxLibrary* p2) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
     internal unsafe static KFbxLibrary* cvf(KFbxObject* p0, sbyte* p1) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
     internal unsafe static KFbxLibrary* cvf(KFbxSdkManager* p0, sbyte* p1) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
-    internal unsafe static KFbxLibrary* dwo(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, "userLibraries", "UserLibraries", false); }
-    internal unsafe static KFbxLibrary* dwp(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, "systemLibraries", "SystemLibraries", true); }
-    internal unsafe static KFbxLibrary* dwq(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, null, null, false); }
+    internal unsafe static KFbxLibrary* dwo(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, "userLibraries"); }
+    internal unsafe static KFbxLibrary* dwp(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, "systemLibraries"); }
+    internal unsafe static KFbxLibrary* dwq(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, "rootLibrary"); }
 }
 
 /// <summary>
@@ -286,7 +294,7 @@ internal partial class Module1
     /// <summary>A document's project: its name, and the file its document info names (Original_FileName).</summary>
     internal unsafe static bool ejf(KFbxXRefManager* p0, KFbxObject* p1)
     {
-        void* info = p1 == null ? null : (void*)Get<nint>(p1, "KFbxDocumentInfo");
+        void* info = p1 != null && IsA(ClassOf(p1), "KFbxScene") ? duq((KFbxScene*)p1) : null;
         return info != null && AddProject(p0, NameOf(p1), "", Get<object>((byte*)info + 68, "value") as string);
     }
     internal unsafe static bool ejf(KFbxXRefManager* p0, sbyte* p1, sbyte* p2) { return AddProject(p0, Str(p1), "", Str(p2)); }
