@@ -10,7 +10,7 @@
 //   line per channel "channel <data type> <point count> <start frame> <sampling rate> <sample
 //   count> <name>". Its data files are named <file without .xml>.mc (one file) or
 //   <file without .xml>Frame<n>.mc (one per frame); they are not written.
-// Times are frames / sampling rate, in ticks of 1/46186158000 s.
+// Times are frames / sampling rate, in KTime ticks (Module1.TicksPerSecond).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -141,7 +141,6 @@ internal partial class Module1
 /// </summary>
 internal partial class Module1
 {
-    internal const long TicksPerSecond = 46186158000L;
 
     internal sealed class CacheChannel
     {

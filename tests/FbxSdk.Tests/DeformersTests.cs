@@ -8,7 +8,7 @@ namespace FbxSdk.Tests
 {
     public class DeformersTests
     {
-        const long TicksPerSecond = 46186158000L;
+        const long TicksPerSecond = Module1.TicksPerSecond;
 
         // FbxTime has no public constructor; a time that the cache fills in is made on its own eight bytes.
         static unsafe FbxTime NewTime() { return new FbxTime((fbxsdk_200901.KTime*)Marshal.AllocHGlobal(8)); }

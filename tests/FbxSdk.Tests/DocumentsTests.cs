@@ -253,7 +253,7 @@ namespace FbxSdk.Tests
             {
                 // Markers come in with a file; nothing public adds one.
                 Module1.AddTimeMarker((fbxsdk_200901.KFbxGlobalTimeSettings*)time.NativePointer, "start", 0, false);
-                Module1.AddTimeMarker((fbxsdk_200901.KFbxGlobalTimeSettings*)time.NativePointer, "loop", 46186158000, true);
+                Module1.AddTimeMarker((fbxsdk_200901.KFbxGlobalTimeSettings*)time.NativePointer, "loop", 600000000, true);
             }
             Assert.Equal(2, time.TimeMarkerCount);
             Assert.Equal("loop", time.GetTimeMarker(1).Name);

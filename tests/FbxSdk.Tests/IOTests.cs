@@ -52,7 +52,7 @@ Connections:  {
 Takes:  {
 	Current: ""Run""
 	Take: ""Walk"" {
-		LocalTime: 0,46186158000
+		LocalTime: 0,600000000
 		ReferenceTime: 0,92372316000
 	}
 	Take: ""Run"" {
@@ -112,7 +112,7 @@ Takes:  {
             FbxTakeInfo walk = importer.GetTakeInfo(0), run = importer.GetTakeInfo(1);
             Assert.Equal("Walk", walk.Name.ToString());
             Assert.Equal("fast", run.Description.ToString());
-            Assert.Equal(46186158000L, Marshal.ReadInt64(walk.LocalTimeSpan.NativePointer, 8));
+            Assert.Equal(600000000L, Marshal.ReadInt64(walk.LocalTimeSpan.NativePointer, 8));
             Assert.Equal(92372316000L, Marshal.ReadInt64(walk.ReferenceTimeSpan.NativePointer, 8));
             Assert.Equal(1539538600L, Marshal.ReadInt64(run.ReferenceTimeSpan.NativePointer));
             Assert.Null(importer.GetTakeInfo(2));
