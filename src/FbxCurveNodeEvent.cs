@@ -27,10 +27,9 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe int EventCount { get { return *(int*)((byte*)_Ref() + 8); } set { *(int*)((byte*)_Ref() + 8) = value; } }
         /// <summary>
-        /// The data pointer is stored as a 32-bit int at offset 12, so addresses must fit in 32
-        /// bits; a stored zero reads back as IntPtr.Zero.
+        /// The data pointer is stored at offset 12; a stored zero reads back as IntPtr.Zero.
         /// </summary>
-        public unsafe IntPtr Data { get { return *(int*)((byte*)_Ref() + 12) != 0 ? new IntPtr(*(int*)((byte*)_Ref() + 12)) : IntPtr.Zero; } set { *(int*)((byte*)_Ref() + 12) = (int)value.ToPointer(); } }
+        public unsafe IntPtr Data { get { return *(nint*)((byte*)_Ref() + 12) != 0 ? new IntPtr(*(nint*)((byte*)_Ref() + 12)) : IntPtr.Zero; } set { *(nint*)((byte*)_Ref() + 12) = (nint)value.ToPointer(); } }
 
         public unsafe void Clear()
         {
