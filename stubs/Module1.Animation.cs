@@ -600,6 +600,7 @@ internal partial class Module1
     {
         KFbxTakeInfo* p = (KFbxTakeInfo*)NewBlock("KFbxTakeInfo", 128);
         SetKStr((KString*)((byte*)p + 8), name);
+        Set((byte*)p + 92, "layers", new List<nint>());
         return p;
     }
 
