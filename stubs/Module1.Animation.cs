@@ -1,6 +1,6 @@
 // Stand-in for the native FBX SDK 2009.1, takes, animation curves and curve filters (issue 10).
 // A curve keeps its keys in its registry entry, sorted by time (a KTime is a long tick count,
-// 46186158000 ticks a second). Keys hold the native data slots: right slope, next-left slope,
+// Module1.TicksPerSecond ticks a second). Keys hold the native data slots: right slope, next-left slope,
 // right weight, next-left weight, right velocity, next-left velocity, so a key's left tangent sits
 // on the key before it (key 0's on a hidden key before the first). Evaluation is the plainest
 // computation of the result: constant holds the left key (or the next one in "next" constant
@@ -18,7 +18,6 @@ using fbxsdk_200901;
 
 internal partial class Module1
 {
-    internal const long TicksPerSecond = 46186158000L;
 
     /// <summary>One key: time, value, modes and the six native data slots.</summary>
     internal sealed class CurveKey

@@ -8,7 +8,7 @@ namespace FbxSdk.Tests
     // the importer's takes belong to other areas), so the tests make them over fresh native values.
     public unsafe class AnimationTests
     {
-        const long Second = 46186158000L;
+        const long Second = Module1.TicksPerSecond;
 
         static FbxTime T(long ticks)
         {
