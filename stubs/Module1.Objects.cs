@@ -1,325 +1,752 @@
 // Stand-in for the native FBX SDK 2009.1, objects, properties, connections, queries, events (issue 4).
+// Plain computations where the native SDK does heavier work:
+// - a clone copies name and property values (Core's CloneObject); a deep clone also clones the
+//   source objects and connects the copies, a reference clone records what it refers to;
+// - queries are small trees of blocks evaluated against each connected item;
+// - renaming makes clashing names unique by appending a number, and drops name-space prefixes;
+// - the stand-in loads no native plug-ins: LoadPlugin and LoadPluginsDirectory look the file or
+//   folder up and fail with ObjectNotFound when it is missing, and load nothing from it;
+// - Localize has no translation tables: it hands back the default text, or the id.
+// Class ids and data types are 8-byte values holding the address of an info block (name, parent
+// name, type); the KArrayTemplate helpers reached through dgk/cge keep their buffers at 32-bit
+// addresses as their callers store them.
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using fbxsdk_200901;
-
-internal partial class Module1
-{
-    internal unsafe static int AddEnumValue(KFbxProperty* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void aes(AccumulatorEntry* p0, uint p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void aet(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, uint p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void ajp(KFbxMesh.KDuplicateVertex* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void akr(KFbxGlobalLightSettings.KFbxShadowPlane* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool alo(KFbxLayerElementArray* p0, bool* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool amx(KFbxLayerElementArray* p0, KFbxColor* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool ant(KFbxLayerElementArray* p0, int* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool apc(KFbxLayerElementArray* p0, KFbxSurfaceMaterial** p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool aqg(KFbxLayerElementArray* p0, KFbxTexture** p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool arn(KFbxLayerElementArray* p0, KFbxVector2* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool asq(KFbxLayerElementArray* p0, KFbxVector4* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int avk(hg* p0, int p1, KFbxTexture* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int avl(hh* p0, int p1, KFbxSurfaceMaterial* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int avm(hi* p0, int p1, KFbxVideo* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int avn(hk* p0, int p1, KFbxGenericNode* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool axv(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int axw(KFbxObject* p0, kFbxClassId p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int axw(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObjectMetaData* axx(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObjectMetaData* axx(KFbxObject* p0, int p1, kFbxClassId p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObjectMetaData* axy(KFbxObject* p0, sbyte* p1, kFbxClassId p2, int p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObjectMetaData* axy(KFbxObject* p0, sbyte* p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int axz(KFbxObject* p0, kFbxClassId p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int axz(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObjectMetaData* aya(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObjectMetaData* aya(KFbxObject* p0, int p1, kFbxClassId p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool ayb(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int ayc(KFbxObject* p0, kFbxClassId p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int ayc(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxMesh* ayd(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxMesh* ayd(KFbxObject* p0, int p1, kFbxClassId p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxMesh* aye(KFbxObject* p0, sbyte* p1, kFbxClassId p2, int p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxMesh* aye(KFbxObject* p0, sbyte* p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int ayf(KFbxObject* p0, kFbxClassId p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int ayf(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxMesh* ayg(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxMesh* ayg(KFbxObject* p0, int p1, kFbxClassId p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KString* bbl(fp* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool bcu(AccumulatorEntry* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* bcv(KString* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KString* bcw(AccumulatorEntry* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int bcx(AccumulatorEntry* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static Skill.FbxSDK.FbxAccumulatorEntry.AEClass bda(AccumulatorEntry* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bdc(KString* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bdq(KString* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bdx(KFbxAxisSystem* p0, KFbxAxisSystem* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bdz(KFbxAxisSystem* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void BeginCreateOrFindProperty(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bej(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bek(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxBindingTableEntry* bel(KFbxBindingTableBase* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxBindingTableEntry* bem(KFbxBindingTableBase* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void ben(KFbxBindingTableBase* p0, KFbxBindingTableBase* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxBindingTableEntry* beo(KFbxBindingTableBase* p0, uint p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static uint bep(KFbxBindingTableBase* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxBindingTableEntry* beq(KFbxBindingTableBase* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bgq(KFbxVector4* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bke(KFbxMatrix* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void blf(KFbxNodeLimits* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bly(KFbxCharacterLink* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bmk(KCharPtrSet* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bnc(KFbxPropertyHandle* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bop(KFbxQuery* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bop(int p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void boq(KFbxQuery* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void boq(int p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bow(KFbxColor* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void buq(KFbxControlSetLink* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bvz(KFbxVector2* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void bwa(ImageConverterBuffer* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void cdw(KFCurveNodeCandidateState* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool cev(KFbxDataType* p0, KFbxDataType* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void cew(KFbxDataType* p0, KFbxDataType* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* cez(KFbxDataType* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static Skill.FbxSDK.FbxType cfa(KFbxDataType* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool cfb(KFbxDataType* p0, KFbxDataType* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool cfc(KFbxDataType* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void cfd(KFbxDataType* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void cge(int p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void cgp(fr* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void cgt(fs* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* cgw(KFbxGenericNode* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static Skill.FbxSDK.FbxGenericNode.Error cgx(KFbxGenericNode* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KError* cgy(KFbxGenericNode* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxGenericNode* cgz(KFbxGenericNode* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxGenericNode* cha(KFbxSdkManager* p0, sbyte* p1, KFbxGenericNode* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxGenericNode* chb(KFbxObject* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxGenericNode* chb(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void cix(KFbxWeightedMapping* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void ciy(KFbxGeometryConverter* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void ClearConnectCache(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void clq(KFbxSystemUnit* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int cnl(KEventBase* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void cnt(KName* p0, KName* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void cnu(KName* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool CompareValue(KFbxProperty* p0, KFbxProperty* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool ConnectDstObject(KFbxProperty* p0, KFbxObject* p1, kFbxConnectionType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool ConnectDstProperty(KFbxProperty* p0, KFbxProperty* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool ConnectSrcObject(KFbxProperty* p0, KFbxObject* p1, kFbxConnectionType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool ConnectSrcProperty(KFbxProperty* p0, KFbxProperty* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void CopyFlagsFrom(KFbxProperty* p0, KFbxProperty* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool CopyValue(KFbxProperty* p0, KFbxProperty* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFCurveNode* CreateKFCurveNode(KFbxProperty* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void csh(KFbxLayerElementArray* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int csj(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int csk(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int csl(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void csr(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void css(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int cst(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int csu(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void cyk(KFbxQuaternion* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void DestroyProperty(KFbxProperty* p0, bool p1, bool p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int dgk(int p0, uint p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectAllDstObject(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectAllDstObject(KFbxProperty* p0, KFbxCriteria* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectAllDstObject(KFbxProperty* p0, kFbxClassId* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectAllDstObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectAllSrcObject(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectAllSrcObject(KFbxProperty* p0, KFbxCriteria* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectAllSrcObject(KFbxProperty* p0, kFbxClassId* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectAllSrcObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectDstObject(KFbxProperty* p0, KFbxObject* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectDstProperty(KFbxProperty* p0, KFbxProperty* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectSrcObject(KFbxProperty* p0, KFbxObject* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool DisconnectSrcProperty(KFbxProperty* p0, KFbxProperty* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void dkn(KFbxObject* p0, KFbxObject.EObjectFlag p1, bool p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void dkn(KFbxObject* p0, uint p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static uint dko(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dko(KFbxObject* p0, KFbxObject.EObjectFlag p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* dkp(KFbxObject* p0, kFbxClassId p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int dkq(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int dkq(KFbxObject* p0, kFbxClassId p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dkr(KFbxObject* p0, KFbxObject* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dks(KFbxObject* p0, KFbxObject* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dkt(KFbxObject* p0, KFbxObject* p1, kFbxConnectionType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* dku(KFbxObject* p0, kFbxClassId p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* dku(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int dkv(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int dkv(KFbxObject* p0, KFbxCriteria* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int dkv(KFbxObject* p0, kFbxClassId p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dkw(KFbxObject* p0, KFbxObject* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dkx(KFbxObject* p0, KFbxObject* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dky(KFbxObject* p0, KFbxObject* p1, kFbxConnectionType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxLibrary* dkz(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxScene* dla(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxDocument* dlb(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxDocument* dlc(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dlj(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void dlk(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void dll(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dlm(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int dln(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int dlo(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int* dlp(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* dmd(KFbxObject* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int dme(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dmf(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dmg(KFbxObject* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* dmh(KFbxObject* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* dmi(KFbxSdkManager* p0, sbyte* p1, KFbxObject* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* dmj(KFbxObject* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* dmj(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void dpu(int p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void dsk(KFbxSceneRenamer* p0, KFbxSceneRenamer.ERenamingMode p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void ebr(KFbxTakeNode* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void ekb(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void ekc(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, fbxsdk_200901.kfbxevents.KFbxEventHandler* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void ekd(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, fbxsdk_200901.kfbxevents.KFbxEventHandler* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void eke(fbxsdk_200901.kfbxevents.KFbxListener* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void EndCreateOrFindProperty(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void epb(fbxsdk_200901.kfbxmp.KFbxMutexHelper* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool EqualOperator(KFbxProperty* p0, KFbxProperty* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static double* fbxDouble2_At(fr* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static double* fbxDouble4_At(fs* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void FbxName_CopyFrom(KName* p0, KName* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* FbxName_CurrentName_get(KName* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void FbxName_CurrentName_set(KName* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void FbxName_delete(KName* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* FbxName_InitialName_get(KName* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void FbxName_InitialName_set(KName* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool FbxName_IsRenamed_get(KName* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* FbxName_NameSpace_get(KName* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void FbxName_NameSpace_set(KName* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFCurve* FbxPropertyAnimCurve(KFbxProperty* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFCurve* FbxPropertyAnimCurve(KFbxProperty* p0, sbyte* p1, sbyte* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool FbxPropertyConnectedToDstObject(KFbxProperty* p0, KFbxObject* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool FbxPropertyGetAsBool(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static double FbxPropertyGetAsDouble(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static float FbxPropertyGetAsFloat(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int FbxPropertyGetAsInt(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool FbxPropertyValid(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void fbxsdkmanaged_FbxListener_Destroy(fbxsdk_200901.kfbxevents.KFbxListener* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void fbxsdkmanaged_FbxMutex_Acquire(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void fbxsdkmanaged_FbxMutex_Destroy(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void fbxsdkmanaged_FbxMutex_Release(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static Skill.FbxSDK.FbxProperty.UserPropertyType FbxUserPropertyTypeFromDataType(KFbxDataType* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* FindDstObject(KFbxProperty* p0, KFbxCriteria* p1, sbyte* p2, int p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* FindDstObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2, sbyte* p3, int p4) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* FindDstObject(KFbxProperty* p0, kFbxClassId* p1, sbyte* p2, int p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* FindDstObject(KFbxProperty* p0, sbyte* p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* FindSrcObject(KFbxProperty* p0, KFbxCriteria* p1, sbyte* p2, int p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* FindSrcObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2, sbyte* p3, int p4) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* FindSrcObject(KFbxProperty* p0, kFbxClassId* p1, sbyte* p2, int p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* FindSrcObject(KFbxProperty* p0, sbyte* p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetArraySize(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* GetDstObject(KFbxProperty* p0, KFbxCriteria* p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* GetDstObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2, int p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* GetDstObject(KFbxProperty* p0, kFbxClassId* p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* GetDstObject(KFbxProperty* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetDstObjectCount(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetDstObjectCount(KFbxProperty* p0, KFbxCriteria* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetDstObjectCount(KFbxProperty* p0, kFbxClassId* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetDstObjectCount(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetDstPropertyCount(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetEnumCount(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* GetEnumValue(KFbxProperty* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool GetIsRoot(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFCurveNode* GetKFCurveNode(KFbxProperty* p0, bool p1, sbyte* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static double GetMaxLimit(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static double GetMinLimit(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* GetObjectOwner(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool GetPropertyFlag(KFbxProperty* p0, FbxPropertyFlags.eFbxPropertyFlags p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static Skill.FbxSDK.FbxInheritType GetPropertyFlagInheritType(KFbxProperty* p0, FbxPropertyFlags.eFbxPropertyFlags p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* GetSrcObject(KFbxProperty* p0, KFbxCriteria* p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* GetSrcObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2, int p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* GetSrcObject(KFbxProperty* p0, kFbxClassId* p1, int p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxObject* GetSrcObject(KFbxProperty* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetSrcObjectCount(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetSrcObjectCount(KFbxProperty* p0, KFbxCriteria* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetSrcObjectCount(KFbxProperty* p0, kFbxClassId* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetSrcObjectCount(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetSrcPropertyCount(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int GetUserTag(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static Skill.FbxSDK.FbxInheritType GetValueInheritType(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool HasMaxLimit(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool HasMinLimit(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void InsertEnumValue(KFbxProperty* p0, int p1, sbyte* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool IsConnectedDstProperty(KFbxProperty* p0, KFbxProperty* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool IsConnectedSrcObject(KFbxProperty* p0, KFbxObject* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool IsConnectedSrcProperty(KFbxProperty* p0, KFbxProperty* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KCharPtrSet_Clear(KCharPtrSet* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int KCharPtrSet_GetCount(KCharPtrSet* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool KCharPtrSet_Remove(KCharPtrSet* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KCharPtrSet_RemoveFromIndex(KCharPtrSet* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KCharPtrSet_Sort(KCharPtrSet* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxBindingTableEntry_CopyFrom(KFbxBindingTableEntry* p0, KFbxBindingTableEntry* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* KFbxBindingTableEntry_GetDestination(KFbxBindingTableEntry* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* KFbxBindingTableEntry_GetEntryType(KFbxBindingTableEntry* p0, bool p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* KFbxBindingTableEntry_GetSource(KFbxBindingTableEntry* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void* KFbxBindingTableEntry_GetUserDataPtr(KFbxBindingTableEntry* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxBindingTableEntry_ScalarDeletingDestructor(KFbxBindingTableEntry* p0, uint p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxBindingTableEntry_SetDestination(KFbxBindingTableEntry* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxBindingTableEntry_SetEntryType(KFbxBindingTableEntry* p0, sbyte* p1, bool p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxBindingTableEntry_SetSource(KFbxBindingTableEntry* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxBindingTableEntry_SetUserDataPtr(KFbxBindingTableEntry* p0, void* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int KFbxClassId_ClassInstanceDecRef(kFbxClassId* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int KFbxClassId_ClassInstanceIncRef(kFbxClassId* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxPlug* KFbxClassId_Create(kFbxClassId* p0, KFbxSdkManager* p1, sbyte* p2, KFbxPlug* p3) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxClassId_Destroy(kFbxClassId* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* KFbxClassId_GetFbxFileSubTypeName(kFbxClassId* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* KFbxClassId_GetFbxFileTypeName(kFbxClassId* p0, bool p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int KFbxClassId_GetInstanceRef(kFbxClassId* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* KFbxClassId_GetName(kFbxClassId* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* KFbxClassId_GetObjectTypePrefix(kFbxClassId* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxPropertyHandle* KFbxClassId_GetRootClassDefaultPropertyHandle(kFbxClassId* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool KFbxClassId_Is(kFbxClassId* p0, kFbxClassId p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool KFbxClassId_IsValid(kFbxClassId* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool KFbxClassId_OpEquality(kFbxClassId* p0, kFbxClassId* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxClassId_SetObjectTypePrefix(kFbxClassId* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static Skill.FbxSDK.FbxConnectEventDirection KFbxConnectEvent_GetDirection(KFbxConnectEvent* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static Skill.FbxSDK.FbxConnectEventType KFbxConnectEvent_GetType(KFbxConnectEvent* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxNodeAttribute* KFbxNodeAttribute_Create__6(KFbxObject* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxNodeAttribute* KFbxNodeAttribute_Create__6(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxNodeAttribute* KFbxNodeAttribute_CreateForClone__6(KFbxSdkManager* p0, sbyte* p1, KFbxNodeAttribute* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxNode* KFbxNodeAttribute_GetNode_2(KFbxNodeAttribute* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxNodeAttribute* KFbxNodeAttribute_TypedClone__11(KFbxNodeAttribute* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxPlug* KFbxPlug_Create(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxPropertyDelete(KFbxProperty* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxPropertyNameCacheDelete(KFbxProperty.KFbxPropertyNameCache* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static double KFbxTypedProperty_kFbxDouble1__Get_16(ea* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static double KFbxTypedProperty_kFbxDouble1__Get_16(ea* p0, KFbxEvaluationInfo* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxTypedProperty_kFbxDouble2__CopyFrom_2(KFbxTypedProperty_fbxDouble2* p0, KFbxTypedProperty_fbxDouble2* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fr* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fr* p1, bool p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(eb* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(eb* p0, KFbxEvaluationInfo* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int KStringRefArray_Add(fp* p0, KString* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KStringRefArray_Empty(fq* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int KStringRefArray_InsertAt(fp* p0, int p1, KString* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void memmove(void* p0, void* p1, uint p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool Modified(KFbxProperty* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool ModifiedPropertyFlag(KFbxProperty* p0, FbxPropertyFlags.eFbxPropertyFlags p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void ModifyPropertyFlag(KFbxProperty* p0, FbxPropertyFlags.eFbxPropertyFlags p1, bool p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void RemoveEnumValue(KFbxProperty* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool SetArraySize(KFbxProperty* p0, int p1, bool p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void SetEnumValue(KFbxProperty* p0, int p1, sbyte* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void SetLimits(KFbxProperty* p0, double p1, double p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void SetMaxLimit(KFbxProperty* p0, double p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void SetMinLimit(KFbxProperty* p0, double p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool SetParent(KFbxProperty* p0, KFbxProperty* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool SetPropertyFlagInheritType(KFbxProperty* p0, FbxPropertyFlags.eFbxPropertyFlags p1, KFbxInheritType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void SetUserTag(KFbxProperty* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool SetValueInheritType(KFbxProperty* p0, KFbxInheritType p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* KFbxRenamingStrategy_NoPrefixName(KString* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* KFbxRenamingStrategy_NoPrefixName(sbyte* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void KFbxRenamingStrategy_SetClashSoverType(KFbxRenamingStrategy* p0, KFbxRenamingStrategy.EClashType p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-}
 
 namespace fbxsdk_200901
 {
-    internal unsafe partial struct KFbxBindingTable
+    /// <summary>A class id: the address of its class-info block (name; parent by ClassParent).</summary>
+    internal unsafe partial struct kFbxClassId
     {
-        internal unsafe void CopyFrom(KFbxBindingTable p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-        internal unsafe KFbxBindingTable* TypedClone(KFbxObject* p0, KFbxObject.ECloneType p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+        internal nint Info;
+    }
+}
+
+/// <summary>Shared helpers of the objects area: class ids, data types, connections, queries.</summary>
+internal partial class Module1
+{
+    private static readonly Dictionary<string, nint> ClassInfos = new Dictionary<string, nint>();
+    private static int LastUniqueId;
+
+    /// <summary>The class-info block of a class name, one per name.</summary>
+    internal unsafe static nint ClassInfo(string name)
+    {
+        if (name == null) return 0;
+        lock (ClassInfos)
+        {
+            if (!ClassInfos.TryGetValue(name, out nint info))
+            {
+                ClassInfos[name] = info = (nint)NewBlock("KFbxClassInfo", 16);
+                Set((void*)info, "name", name);
+            }
+            return info;
+        }
+    }
+
+    /// <summary>A class id value (8 bytes in a block of its own) for a class name.</summary>
+    internal unsafe static kFbxClassId* ClassIdOf(string name)
+    {
+        kFbxClassId* id = (kFbxClassId*)@new(8);
+        id->Info = ClassInfo(name);
+        return id;
+    }
+
+    private unsafe static string ClassNameOf(kFbxClassId id) { return id.Info == 0 ? null : Get<string>((void*)id.Info, "name"); }
+
+    private unsafe static string ClassNameOf(kFbxClassId* id) { return id == null ? null : ClassNameOf(*id); }
+
+    /// <summary>The standard data types, by their EFbxType code (index = code).</summary>
+    private static readonly string[] DataTypeNames = { "Unidentified", "Bool", "Integer", "Float", "Double", "Double2", "Double3", "Double4", "Double44", "Enum", "String", "Time", "Reference", "Blob", "Distance", "DateTime" };
+
+    private unsafe static nint DataTypeInfo(KFbxDataType* p) { return p == null ? 0 : *(nint*)p; }
+
+    /// <summary>The manager's data types, made on first use: one 8-byte value per standard type.</summary>
+    private unsafe static List<nint> DataTypesOf(void* manager)
+    {
+        List<nint> types = ListOf<nint>(manager, "dataTypes");
+        if (types.Count == 0)
+        {
+            for (int i = 1; i < DataTypeNames.Length; i++)
+            {
+                nint info = ClassInfo("DataType:" + DataTypeNames[i]);
+                Set((void*)info, "type", i);
+                void* value = NewBlock("KFbxDataType", 8);
+                *(nint*)value = info;
+                types.Add((nint)value);
+            }
+        }
+        return types;
+    }
+
+    private unsafe static int DataTypeCode(KFbxDataType* p) { nint info = DataTypeInfo(p); return info == 0 ? 0 : Get<int>((void*)info, "type"); }
+
+    /// <summary>The item on the other side of each connection, objects or properties only, filtered.</summary>
+    private unsafe static List<nint> Linked(void* p, bool sources, bool properties, string className = null, KFbxCriteria* criteria = null)
+    {
+        List<nint> all = sources ? Sources(p) : Destinations(p);
+        return all.Where(q => IsProperty((void*)q) == properties
+            && (className == null || IsA(ClassOf((void*)q), className))
+            && (criteria == null || Matches((KFbxQuery*)*(nint*)criteria, (void*)q, sources ? (void*)q : p, sources ? p : (void*)q))).ToList();
+    }
+
+    private unsafe static void* At(List<nint> items, int index) { return index >= 0 && index < items.Count ? (void*)items[index] : null; }
+
+    /// <summary>The first item named so, from a start index on.</summary>
+    private unsafe static void* Named(List<nint> items, sbyte* name, int start)
+    {
+        string n = Str(name);
+        for (int i = Math.Max(start, 0); i < items.Count; i++) if (NameOf((void*)items[i]) == n) return (void*)items[i];
+        return null;
+    }
+
+    /// <summary>Connects src to dst with a connection type; the object changes, so its update id moves on.</summary>
+    private unsafe static bool ConnectTyped(void* src, void* dst, int type)
+    {
+        if (!Connect(src, dst)) return false;
+        Get<Dictionary<nint, int>>(dst, "connTypes", null)?.Remove((nint)src);
+        if (Get<object>(dst, "connTypes") == null) Set(dst, "connTypes", new Dictionary<nint, int>());
+        Get<Dictionary<nint, int>>(dst, "connTypes")[(nint)src] = type;
+        Touch(dst);
+        Touch(src);
+        return true;
+    }
+
+    private unsafe static bool DisconnectTouched(void* src, void* dst)
+    {
+        if (!Disconnect(src, dst)) return false;
+        Touch(dst);
+        Touch(src);
+        return true;
+    }
+
+    private unsafe static int DisconnectAll(void* p, bool sources, string className, KFbxCriteria* criteria)
+    {
+        List<nint> items = Linked(p, sources, false, className, criteria);
+        foreach (nint q in items) { if (sources) DisconnectTouched((void*)q, p); else DisconnectTouched(p, (void*)q); }
+        return items.Count;
+    }
+
+    /// <summary>Marks an object, or the owner of a property, as changed.</summary>
+    private unsafe static void Touch(void* p)
+    {
+        if (IsProperty(p)) Changed(p);
+        else if (ClassOf(p) != null) Set(p, "updateId", Get<int>(p, "updateId") + 1);
+    }
+
+    /// <summary>The nearest object of a class reached by walking destinations (breadth first).</summary>
+    private unsafe static void* NearestDestination(void* obj, string className)
+    {
+        HashSet<nint> seen = new HashSet<nint> { (nint)obj };
+        Queue<nint> next = new Queue<nint>(Destinations(obj));
+        while (next.Count > 0)
+        {
+            nint d = next.Dequeue();
+            if (!seen.Add(d)) continue;
+            if (!IsProperty((void*)d) && IsA(ClassOf((void*)d), className)) return (void*)d;
+            foreach (nint e in Destinations((void*)d)) next.Enqueue(e);
+        }
+        return null;
+    }
+
+    /// <summary>A clone by type: 0 surface (object and property values), 1 reference (also records
+    /// what it refers to), 2 deep (also clones the source objects and connects the copies).</summary>
+    private unsafe static void* CloneTyped(void* source, void* container, int cloneType)
+    {
+        if (source == null) return null;
+        void* p = CloneObject(source, container);
+        if (cloneType == 1)
+        {
+            Set(p, "refTo", (nint)source);
+            ListOf<nint>(source, "referencedBy").Add((nint)p);
+        }
+        if (cloneType == 2)
+        {
+            foreach (nint s in Linked(source, true, false).ToArray())
+            {
+                void* c = CloneTyped((void*)s, null, 2);
+                ConnectTyped(c, p, Get<Dictionary<nint, int>>(source, "connTypes", null)?.GetValueOrDefault(s) ?? 0);
+            }
+        }
+        return p;
+    }
+
+    /// <summary>A new query block of a kind.</summary>
+    internal unsafe static void* NewQuery(string kind, string className)
+    {
+        void* q = NewBlock("KFbxQuery", 8);
+        Set(q, "kind", kind);
+        Set(q, "class", className);
+        Set(q, "refs", 1);
+        return q;
+    }
+
+    /// <summary>Whether an item meets a query; src and dst are the ends of the connection it came by.</summary>
+    private unsafe static bool Matches(KFbxQuery* query, void* item, void* src, void* dst)
+    {
+        if (query == null) return true;
+        bool isProperty = IsProperty(item);
+        switch (Get<string>(query, "kind"))
+        {
+            case "classId": return !isProperty && ClassOf(item) == Get<string>(query, "class");
+            case "isA": return !isProperty && IsA(ClassOf(item), Get<string>(query, "class"));
+            case "property": return isProperty;
+            case "connectionType":
+                int want = Get<int>(query, "type"), have = Get<Dictionary<nint, int>>(dst, "connTypes", null)?.GetValueOrDefault((nint)src) ?? 0;
+                return want == 0 ? have == 0 : (have & want) != 0;
+            case "operator":
+                bool a = Matches((KFbxQuery*)Get<nint>(query, "a"), item, src, dst), b = Matches((KFbxQuery*)Get<nint>(query, "b"), item, src, dst);
+                return Get<int>(query, "op") == 0 ? a && b : a || b;
+            case "not": return !Matches((KFbxQuery*)Get<nint>(query, "a"), item, src, dst);
+            default: return false;
+        }
+    }
+
+    /// <summary>The query block whose address a 32-bit handle holds (the criteria helpers cut it to an int).</summary>
+    private unsafe static KFbxQuery* QueryOfHandle(int handle)
+    {
+        lock (Registry) return (KFbxQuery*)Registry.FirstOrDefault(r => r.Value.ClassName == "KFbxQuery" && (int)r.Key == handle).Key;
+    }
+
+    /// <summary>A name made unique among taken names by appending the lowest free number.</summary>
+    private static string UniqueName(string name, HashSet<string> taken)
+    {
+        if (taken.Add(name)) return name;
+        string stem = name.TrimEnd("0123456789".ToCharArray());
+        for (int i = 1; ; i++) if (taken.Add(stem + i)) return stem + i;
+    }
+
+    private static string NoPrefix(string name)
+    {
+        if (name == null) return null;
+        int at = name.LastIndexOf("::", StringComparison.Ordinal);
+        return at < 0 ? name : name.Substring(at + 2);
+    }
+
+    /// <summary>A value type's destructor: its bytes stay with the caller, its registry entry goes.</summary>
+    private unsafe static void Destructed(void* p)
+    {
+        if (p != null) lock (Registry) Registry.Remove((nint)p);
+    }
+
+    /// <summary>The listeners of an emitter, kept on its object (the emitter sits at object+4).</summary>
+    private unsafe static List<nint> ListenersOf(fbxsdk_200901.kfbxevents.KFbxEmitter* emitter) { return ListOf<nint>((byte*)emitter - 4, "listeners"); }
+
+    /// <summary>The items of a layer element array: each the bytes of one value.</summary>
+    private unsafe static List<byte[]> ItemsOf(KFbxLayerElementArray* p) { return ListOf<byte[]>(p, "items"); }
+
+    private unsafe static byte[] ItemBytes(void* item, EFbxType type)
+    {
+        byte[] bytes = new byte[TypeSize(type)];
+        Marshal.Copy((nint)item, bytes, 0, bytes.Length);
+        return bytes;
+    }
+
+    private unsafe static int FindItem(KFbxLayerElementArray* p, void* item, EFbxType type, int from, int step)
+    {
+        List<byte[]> items = ItemsOf(p);
+        byte[] bytes = ItemBytes(item, type);
+        for (int i = from; i >= 0 && i < items.Count; i += step) if (items[i].AsSpan().SequenceEqual(bytes)) return i;
+        return -1;
+    }
+
+    /// <summary>Objects declare the properties their wrappers reach at fixed offsets; each object
+    /// gets its unique id.</summary>
+    unsafe static partial void InitObjects(void* obj, string className)
+    {
+        Set(obj, "uid", System.Threading.Interlocked.Increment(ref LastUniqueId));
+        if (className == "KFbxBindingTable")
+        {
+            // The table's first bytes hold its own address, so a by-value copy still names it.
+            *(nint*)obj = (nint)obj;
+            string[] names = { "TargetName", "TargetType", "DescRelativeURL", "DescAbsoluteURL", "DescTAG", "CodeRelativeURL", "CodeAbsoluteURL", "CodeTAG" };
+            for (int i = 0; i < names.Length; i++) DeclareProperty(obj, 36 + 8 * i, names[i], (EFbxType)10);
+        }
+    }
+
+    /// <summary>A property handle of a flag word: bit masks; a flag set or cleared is overridden here.</summary>
+    private unsafe static Dictionary<int, int> FlagInheritOf(void* p)
+    {
+        if (Get<object>(p, "flagInherit") == null) Set(p, "flagInherit", new Dictionary<int, int>());
+        return Get<Dictionary<int, int>>(p, "flagInherit");
+    }
+
+    private unsafe static KFbxProperty* FindNamed(IEnumerable<nint> props, string name, bool caseSensitive, int type = -1)
+    {
+        StringComparison c = caseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
+        foreach (nint q in props)
+        {
+            if (IsProperty((void*)q) && string.Equals(Get<string>((void*)q, "name"), name, c) && (type < 0 || (int)Get<EFbxType>((void*)q, "type") == type)) return (KFbxProperty*)q;
+        }
+        return null;
+    }
+
+    private unsafe static bool CopyBytes(KFbxProperty* dst, KFbxProperty* src)
+    {
+        if (!IsProperty(dst) || !IsProperty(src) || Get<EFbxType>(dst, "type") != Get<EFbxType>(src, "type")) return false;
+        object v = Get<object>(src, "value");
+        Set(dst, "value", v is byte[] bytes ? bytes.Clone() : v);
+        Set(dst, "valueInherit", 0);
+        Changed(dst);
+        return true;
+    }
+
+    private unsafe static double ScalarValue(KFbxProperty* p)
+    {
+        double d = 0;
+        return bir(p, &d, (EFbxType)4) ? d : 0;
+    }
+
+    /// <summary>The curve node of a property in a take (null take: the current one), made on demand.</summary>
+    private unsafe static KFCurveNode* CurveNodeOf(KFbxProperty* p, sbyte* take, bool create)
+    {
+        if (!IsProperty(p)) return null;
+        string key = "curveNode:" + (Str(take) ?? "");
+        nint node = Get<nint>(p, key);
+        if (node == 0 && create)
+        {
+            Set(p, key, node = (nint)NewBlock("KFCurveNode"));
+            Set((void*)node, "name", Get<string>(p, "name"));
+        }
+        return (KFCurveNode*)node;
+    }
+}
+
+internal partial class Module1
+{
+    internal unsafe static int AddEnumValue(KFbxProperty* p0, sbyte* p1) { List<string> e = ListOf<string>(p0, "enum"); e.Add(Str(p1)); return e.Count - 1; }
+    internal unsafe static void aes(AccumulatorEntry* p0, uint p1) { foreach (nint d in ListOf<nint>(p0, "details")) FreeKString((KString*)d); if ((p1 & 1u) != 0u) delete(p0); else Destructed(p0); }
+    internal unsafe static void aet(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, uint p1) { ListenersOf(p0).Clear(); }
+    internal unsafe static void ajp(KFbxMesh.KDuplicateVertex* p0) { Destructed(p0); }
+    internal unsafe static void akr(KFbxGlobalLightSettings.KFbxShadowPlane* p0) { Destructed(p0); }
+    internal unsafe static bool alo(KFbxLayerElementArray* p0, bool* p1) { int i = csl(p0, p1, (EFbxType)1); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
+    internal unsafe static bool amx(KFbxLayerElementArray* p0, KFbxColor* p1) { int i = csl(p0, p1, (EFbxType)7); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
+    internal unsafe static bool ant(KFbxLayerElementArray* p0, int* p1) { int i = csl(p0, p1, (EFbxType)2); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
+    internal unsafe static bool apc(KFbxLayerElementArray* p0, KFbxSurfaceMaterial** p1) { int i = csl(p0, p1, (EFbxType)11); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
+    internal unsafe static bool aqg(KFbxLayerElementArray* p0, KFbxTexture** p1) { int i = csl(p0, p1, (EFbxType)11); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
+    internal unsafe static bool arn(KFbxLayerElementArray* p0, KFbxVector2* p1) { int i = csl(p0, p1, (EFbxType)5); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
+    internal unsafe static bool asq(KFbxLayerElementArray* p0, KFbxVector4* p1) { int i = csl(p0, p1, (EFbxType)7); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
+    internal unsafe static int avk(hg* p0, int p1, KFbxTexture* p2) { return InsertTextureItem((hm*)p0, p1, &p2); }
+    internal unsafe static int avl(hh* p0, int p1, KFbxSurfaceMaterial* p2) { return InsertMaterialItem((hn*)p0, p1, &p2); }
+    internal unsafe static int avm(hi* p0, int p1, KFbxVideo* p2) { return InsertVideoItem((hj*)p0, p1, &p2); }
+    internal unsafe static int avn(hk* p0, int p1, KFbxGenericNode* p2) { return InsertGenericNodeItem((hl*)p0, p1, &p2); }
+    internal unsafe static bool axv(KFbxObject* p0, int p1) { return DisconnectAll(p0, true, "KFbxObjectMetaData", null) > 0; }
+    internal unsafe static int axw(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, true, false, "KFbxObjectMetaData").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
+    internal unsafe static int axw(KFbxObject* p0, int p1) { return Linked(p0, true, false, "KFbxObjectMetaData").Count; }
+    internal unsafe static KFbxObjectMetaData* axx(KFbxObject* p0, int p1) { return (KFbxObjectMetaData*)At(Linked(p0, true, false, "KFbxObjectMetaData"), p1); }
+    internal unsafe static KFbxObjectMetaData* axx(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxObjectMetaData*)At(Linked(p0, true, false, "KFbxObjectMetaData").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
+    internal unsafe static KFbxObjectMetaData* axy(KFbxObject* p0, sbyte* p1, kFbxClassId p2, int p3) { return (KFbxObjectMetaData*)Named(Linked(p0, true, false, "KFbxObjectMetaData").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1, p3); }
+    internal unsafe static KFbxObjectMetaData* axy(KFbxObject* p0, sbyte* p1, int p2) { return (KFbxObjectMetaData*)Named(Linked(p0, true, false, "KFbxObjectMetaData"), p1, p2); }
+    internal unsafe static int axz(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, false, false, "KFbxObjectMetaData").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
+    internal unsafe static int axz(KFbxObject* p0, int p1) { return Linked(p0, false, false, "KFbxObjectMetaData").Count; }
+    internal unsafe static KFbxObjectMetaData* aya(KFbxObject* p0, int p1) { return (KFbxObjectMetaData*)At(Linked(p0, false, false, "KFbxObjectMetaData"), p1); }
+    internal unsafe static KFbxObjectMetaData* aya(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxObjectMetaData*)At(Linked(p0, false, false, "KFbxObjectMetaData").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
+    internal unsafe static bool ayb(KFbxObject* p0, int p1) { return DisconnectAll(p0, true, "KFbxMesh", null) > 0; }
+    internal unsafe static int ayc(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, true, false, "KFbxMesh").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
+    internal unsafe static int ayc(KFbxObject* p0, int p1) { return Linked(p0, true, false, "KFbxMesh").Count; }
+    internal unsafe static KFbxMesh* ayd(KFbxObject* p0, int p1) { return (KFbxMesh*)At(Linked(p0, true, false, "KFbxMesh"), p1); }
+    internal unsafe static KFbxMesh* ayd(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxMesh*)At(Linked(p0, true, false, "KFbxMesh").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
+    internal unsafe static KFbxMesh* aye(KFbxObject* p0, sbyte* p1, kFbxClassId p2, int p3) { return (KFbxMesh*)Named(Linked(p0, true, false, "KFbxMesh").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1, p3); }
+    internal unsafe static KFbxMesh* aye(KFbxObject* p0, sbyte* p1, int p2) { return (KFbxMesh*)Named(Linked(p0, true, false, "KFbxMesh"), p1, p2); }
+    internal unsafe static int ayf(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, false, false, "KFbxMesh").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
+    internal unsafe static int ayf(KFbxObject* p0, int p1) { return Linked(p0, false, false, "KFbxMesh").Count; }
+    internal unsafe static KFbxMesh* ayg(KFbxObject* p0, int p1) { return (KFbxMesh*)At(Linked(p0, false, false, "KFbxMesh"), p1); }
+    internal unsafe static KFbxMesh* ayg(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxMesh*)At(Linked(p0, false, false, "KFbxMesh").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
+    internal unsafe static KString* bbl(fp* p0, int p1) { return p1 >= 0 && p1 < GetArrayCount((fq*)p0) ? *GetStringSlot(p0, p1) : null; }
+    internal unsafe static bool bcu(AccumulatorEntry* p0) { return Get<bool>(p0, "muted"); }
+    internal unsafe static sbyte* bcv(KString* p0) { return p0 == null ? null : exf(p0); }
+    internal unsafe static KString* bcw(AccumulatorEntry* p0, int p1) { return (KString*)At(ListOf<nint>(p0, "details"), p1); }
+    internal unsafe static int bcx(AccumulatorEntry* p0) { return ListOf<nint>(p0, "details").Count; }
+    internal unsafe static Skill.FbxSDK.FbxAccumulatorEntry.AEClass bda(AccumulatorEntry* p0) { return (Skill.FbxSDK.FbxAccumulatorEntry.AEClass)Get<int>(p0, "class"); }
+    internal unsafe static void bdc(KString* p0) { *(sbyte**)p0 = null; SetKStr(p0, ""); }
+    internal unsafe static void bdq(KString* p0) { if (*(sbyte**)p0 != null) Marshal.FreeHGlobal((nint)(*(sbyte**)p0)); *(sbyte**)p0 = null; }
+    internal unsafe static void bdx(KFbxAxisSystem* p0, KFbxAxisSystem* p1) { Buffer.MemoryCopy(p1, p0, sizeof(KFbxAxisSystem), sizeof(KFbxAxisSystem)); }
+    internal unsafe static void bdz(KFbxAxisSystem* p0) { Destructed(p0); }
+    internal unsafe static void BeginCreateOrFindProperty(KFbxProperty* p0) { Set(p0, "createOrFind", Get<int>(p0, "createOrFind") + 1); }
+    internal unsafe static void bej(KFbxProperty* p0) { *(nint*)p0 = 0; }
+    internal unsafe static void bek(KFbxProperty* p0) { }
+    internal unsafe static KFbxBindingTableEntry* bel(KFbxBindingTableBase* p0, sbyte* p1) { return (KFbxBindingTableEntry*)ListOf<nint>(p0, "entries").FirstOrDefault(e => Get<string>((void*)e, "destination") == Str(p1)); }
+    internal unsafe static KFbxBindingTableEntry* bem(KFbxBindingTableBase* p0, sbyte* p1) { return (KFbxBindingTableEntry*)ListOf<nint>(p0, "entries").FirstOrDefault(e => Get<string>((void*)e, "source") == Str(p1)); }
+    internal unsafe static void ben(KFbxBindingTableBase* p0, KFbxBindingTableBase* p1)
+    {
+        if (p0 == p1) return;
+        foreach (nint e in ListOf<nint>(p0, "entries")) delete((void*)e);
+        ListOf<nint>(p0, "entries").Clear();
+        foreach (nint e in ListOf<nint>(p1, "entries")) KFbxBindingTableEntry_CopyFrom(beq(p0), (KFbxBindingTableEntry*)e);
+    }
+    internal unsafe static KFbxBindingTableEntry* beo(KFbxBindingTableBase* p0, uint p1) { return (KFbxBindingTableEntry*)At(ListOf<nint>(p0, "entries"), (int)Math.Min(p1, int.MaxValue)); }
+    internal unsafe static uint bep(KFbxBindingTableBase* p0) { return (uint)ListOf<nint>(p0, "entries").Count; }
+    internal unsafe static KFbxBindingTableEntry* beq(KFbxBindingTableBase* p0) { void* e = NewBlock("KFbxBindingTableEntry", 16); ListOf<nint>(p0, "entries").Add((nint)e); Touch(p0); return (KFbxBindingTableEntry*)e; }
+    internal unsafe static void bgq(KFbxVector4* p0) { Destructed(p0); }
+    internal unsafe static void bke(KFbxMatrix* p0) { Destructed(p0); }
+    internal unsafe static void blf(KFbxNodeLimits* p0) { Destructed(p0); }
+    internal unsafe static void bly(KFbxCharacterLink* p0) { Destructed(p0); }
+    internal unsafe static void bmk(KCharPtrSet* p0) { ListOf<string>(p0, "items").Clear(); }
+    internal unsafe static void bnc(KFbxPropertyHandle* p0) { Destructed(p0); }
+    internal unsafe static void bop(KFbxQuery* p0) { if (p0 != null) Set(p0, "refs", Get<int>(p0, "refs") + 1); }
+    internal unsafe static void bop(int p0) { bop(QueryOfHandle(p0)); }
+    /// <summary>Drops a reference; the last one frees the query and its operands' references.</summary>
+    internal unsafe static void boq(KFbxQuery* p0)
+    {
+        if (p0 == null) return;
+        int refs = Get<int>(p0, "refs") - 1;
+        Set(p0, "refs", refs);
+        if (refs > 0) return;
+        boq((KFbxQuery*)Get<nint>(p0, "a"));
+        boq((KFbxQuery*)Get<nint>(p0, "b"));
+        delete(p0);
+    }
+    internal unsafe static void boq(int p0) { boq(QueryOfHandle(p0)); }
+    internal unsafe static void bow(KFbxColor* p0) { Destructed(p0); }
+    internal unsafe static void buq(KFbxControlSetLink* p0) { Destructed(p0); }
+    internal unsafe static void bvz(KFbxVector2* p0) { Destructed(p0); }
+    internal unsafe static void bwa(ImageConverterBuffer* p0) { Destructed(p0); }
+    internal unsafe static void cdw(KFCurveNodeCandidateState* p0) { Destructed(p0); }
+    internal unsafe static bool cev(KFbxDataType* p0, KFbxDataType* p1) { return DataTypeInfo(p0) == DataTypeInfo(p1); }
+    internal unsafe static void cew(KFbxDataType* p0, KFbxDataType* p1) { *(nint*)p0 = DataTypeInfo(p1); }
+    internal unsafe static sbyte* cez(KFbxDataType* p0) { nint info = DataTypeInfo(p0); return info == 0 ? Ansi("") : Ansi(Get<string>((void*)info, "name").Substring("DataType:".Length)); }
+    internal unsafe static Skill.FbxSDK.FbxType cfa(KFbxDataType* p0) { return (Skill.FbxSDK.FbxType)DataTypeCode(p0); }
+    internal unsafe static bool cfb(KFbxDataType* p0, KFbxDataType* p1) { return DataTypeInfo(p0) != 0 && DataTypeCode(p0) == DataTypeCode(p1); }
+    internal unsafe static bool cfc(KFbxDataType* p0) { return DataTypeInfo(p0) != 0; }
+    internal unsafe static void cfd(KFbxDataType* p0) { *(nint*)p0 = 0; }
+    /// <summary>Frees a KArrayTemplate buffer, whose address its caller keeps as an int.</summary>
+    internal unsafe static void cge(int p0) { NativeMemory.Free((void*)(nint)p0); }
+    internal unsafe static void cgp(fr* p0) { Destructed(p0); }
+    internal unsafe static void cgt(fs* p0) { Destructed(p0); }
+    internal unsafe static sbyte* cgw(KFbxGenericNode* p0) { return ErrorText(p0); }
+    internal unsafe static Skill.FbxSDK.FbxGenericNode.Error cgx(KFbxGenericNode* p0) { return (Skill.FbxSDK.FbxGenericNode.Error)ErrorId(p0); }
+    internal unsafe static KError* cgy(KFbxGenericNode* p0) { return ErrorOf(p0); }
+    internal unsafe static KFbxGenericNode* cgz(KFbxGenericNode* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxGenericNode*)CloneTyped(p0, p1, (int)p2); }
+    internal unsafe static KFbxGenericNode* cha(KFbxSdkManager* p0, sbyte* p1, KFbxGenericNode* p2) { return (KFbxGenericNode*)NewObject(p0, "KFbxGenericNode", p1); }
+    internal unsafe static KFbxGenericNode* chb(KFbxObject* p0, sbyte* p1) { return (KFbxGenericNode*)NewObject(p0, "KFbxGenericNode", p1); }
+    internal unsafe static KFbxGenericNode* chb(KFbxSdkManager* p0, sbyte* p1) { return (KFbxGenericNode*)NewObject(p0, "KFbxGenericNode", p1); }
+    internal unsafe static void cix(KFbxWeightedMapping* p0) { Destructed(p0); }
+    internal unsafe static void ciy(KFbxGeometryConverter* p0) { Destructed(p0); }
+    internal unsafe static void ClearConnectCache(KFbxProperty* p0) { }
+    internal unsafe static void clq(KFbxSystemUnit* p0) { Destructed(p0); }
+    /// <summary>An event's type id: the first int of the event.</summary>
+    internal unsafe static int cnl(KEventBase* p0) { return p0 == null ? 0 : *(int*)p0; }
+    internal unsafe static void cnt(KName* p0, KName* p1) { FbxName_CopyFrom(p0, p1); }
+    internal unsafe static void cnu(KName* p0) { Destructed(p0); }
+    internal unsafe static bool CompareValue(KFbxProperty* p0, KFbxProperty* p1)
+    {
+        if (!IsProperty(p0) || !IsProperty(p1) || Get<EFbxType>(p0, "type") != Get<EFbxType>(p1, "type")) return false;
+        object a = Get<object>(p0, "value"), b = Get<object>(p1, "value");
+        return a is byte[] x && b is byte[] y ? x.AsSpan().SequenceEqual(y) : Equals(a, b);
+    }
+    internal unsafe static bool ConnectDstObject(KFbxProperty* p0, KFbxObject* p1, kFbxConnectionType p2) { return IsProperty(p0) && ConnectTyped(p0, p1, (int)p2); }
+    internal unsafe static bool ConnectDstProperty(KFbxProperty* p0, KFbxProperty* p1) { return p0 != p1 && IsProperty(p0) && IsProperty(p1) && ConnectTyped(p0, p1, 0); }
+    internal unsafe static bool ConnectSrcObject(KFbxProperty* p0, KFbxObject* p1, kFbxConnectionType p2) { return IsProperty(p0) && ConnectTyped(p1, p0, (int)p2); }
+    internal unsafe static bool ConnectSrcProperty(KFbxProperty* p0, KFbxProperty* p1) { return p0 != p1 && IsProperty(p0) && IsProperty(p1) && ConnectTyped(p1, p0, 0); }
+    internal unsafe static void CopyFlagsFrom(KFbxProperty* p0, KFbxProperty* p1)
+    {
+        Set(p0, "flags", Get<int>(p1, "flags"));
+        Set(p0, "flagInherit", new Dictionary<int, int>(FlagInheritOf(p1)));
+    }
+    internal unsafe static bool CopyValue(KFbxProperty* p0, KFbxProperty* p1) { return CopyBytes(p0, p1); }
+    internal unsafe static KFCurveNode* CreateKFCurveNode(KFbxProperty* p0, sbyte* p1) { return CurveNodeOf(p0, p1, true); }
+    internal unsafe static void csh(KFbxLayerElementArray* p0) { ItemsOf(p0).Clear(); }
+    internal unsafe static int csj(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return FindItem(p0, p2, p3, Math.Min(p1, ItemsOf(p0).Count) - 1, -1); }
+    internal unsafe static int csk(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return FindItem(p0, p2, p3, Math.Max(p1 + 1, 0), 1); }
+    internal unsafe static int csl(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { return FindItem(p0, p1, p2, 0, 1); }
+    internal unsafe static void csr(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { List<byte[]> items = ItemsOf(p0); if (items.Count > 0) items[items.Count - 1] = ItemBytes(p1, p2); }
+    internal unsafe static void css(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { List<byte[]> items = ItemsOf(p0); if (p1 >= 0 && p1 < items.Count) items[p1] = ItemBytes(p2, p3); }
+    internal unsafe static int cst(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { List<byte[]> items = ItemsOf(p0); int at = Math.Clamp(p1, 0, items.Count); items.Insert(at, ItemBytes(p2, p3)); return at; }
+    internal unsafe static int csu(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { List<byte[]> items = ItemsOf(p0); items.Add(ItemBytes(p1, p2)); return items.Count - 1; }
+    internal unsafe static void cyk(KFbxQuaternion* p0) { Destructed(p0); }
+    /// <summary>Cuts a property off: its connections go, it leaves its owner's table and is no longer valid.</summary>
+    internal unsafe static void DestroyProperty(KFbxProperty* p0, bool p1, bool p2)
+    {
+        if (!IsProperty(p0)) return;
+        if (p1) foreach (nint c in ListOf<nint>(p0, "children").ToArray()) DestroyProperty((KFbxProperty*)c, true, p2);
+        foreach (nint s in Sources(p0).ToArray()) DisconnectTouched((void*)s, p0);
+        foreach (nint d in Destinations(p0).ToArray()) DisconnectTouched(p0, (void*)d);
+        void* owner = (void*)Get<nint>(p0, "owner");
+        if (owner != null) { ListOf<nint>(owner, "properties").Remove((nint)p0); Touch(owner); }
+        Set(p0, "value", null);
+    }
+    /// <summary>Grows a KArrayTemplate buffer, whose address its caller keeps as an int.</summary>
+    internal unsafe static int dgk(int p0, uint p1) { return (int)(nint)NativeMemory.Realloc((void*)(nint)p0, p1); }
+    internal unsafe static bool DisconnectAllDstObject(KFbxProperty* p0) { return DisconnectAll(p0, false, null, null) > 0; }
+    internal unsafe static bool DisconnectAllDstObject(KFbxProperty* p0, KFbxCriteria* p1) { return DisconnectAll(p0, false, null, p1) > 0; }
+    internal unsafe static bool DisconnectAllDstObject(KFbxProperty* p0, kFbxClassId* p1) { return DisconnectAll(p0, false, ClassNameOf(p1), null) > 0; }
+    internal unsafe static bool DisconnectAllDstObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2) { return DisconnectAll(p0, false, ClassNameOf(p1), p2) > 0; }
+    internal unsafe static bool DisconnectAllSrcObject(KFbxProperty* p0) { return DisconnectAll(p0, true, null, null) > 0; }
+    internal unsafe static bool DisconnectAllSrcObject(KFbxProperty* p0, KFbxCriteria* p1) { return DisconnectAll(p0, true, null, p1) > 0; }
+    internal unsafe static bool DisconnectAllSrcObject(KFbxProperty* p0, kFbxClassId* p1) { return DisconnectAll(p0, true, ClassNameOf(p1), null) > 0; }
+    internal unsafe static bool DisconnectAllSrcObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2) { return DisconnectAll(p0, true, ClassNameOf(p1), p2) > 0; }
+    internal unsafe static bool DisconnectDstObject(KFbxProperty* p0, KFbxObject* p1) { return DisconnectTouched(p0, p1); }
+    internal unsafe static bool DisconnectDstProperty(KFbxProperty* p0, KFbxProperty* p1) { return IsProperty(p1) && DisconnectTouched(p0, p1); }
+    internal unsafe static bool DisconnectSrcObject(KFbxProperty* p0, KFbxObject* p1) { return !IsProperty(p1) && DisconnectTouched(p1, p0); }
+    internal unsafe static bool DisconnectSrcProperty(KFbxProperty* p0, KFbxProperty* p1) { return IsProperty(p1) && DisconnectTouched(p1, p0); }
+    internal unsafe static void dkn(KFbxObject* p0, KFbxObject.EObjectFlag p1, bool p2) { dkn(p0, p2 ? dko(p0) | (uint)p1 : dko(p0) & ~(uint)p1); }
+    internal unsafe static void dkn(KFbxObject* p0, uint p1) { if (p1 != dko(p0)) { Set(p0, "flags", p1); Touch(p0); } }
+    internal unsafe static uint dko(KFbxObject* p0) { return Get<uint>(p0, "flags"); }
+    internal unsafe static bool dko(KFbxObject* p0, KFbxObject.EObjectFlag p1) { return (dko(p0) & (uint)p1) != 0; }
+    internal unsafe static KFbxObject* dkp(KFbxObject* p0, kFbxClassId p1, int p2) { return (KFbxObject*)At(Linked(p0, false, false, ClassNameOf(p1)), p2); }
+    internal unsafe static int dkq(KFbxObject* p0) { return Linked(p0, false, false).Count; }
+    internal unsafe static int dkq(KFbxObject* p0, kFbxClassId p1) { return Linked(p0, false, false, ClassNameOf(p1)).Count; }
+    internal unsafe static bool dkr(KFbxObject* p0, KFbxObject* p1) { return DisconnectTouched(p0, p1); }
+    internal unsafe static bool dks(KFbxObject* p0, KFbxObject* p1) { return p1 != null && Destinations(p0).Contains((nint)p1); }
+    internal unsafe static bool dkt(KFbxObject* p0, KFbxObject* p1, kFbxConnectionType p2) { return p0 != p1 && ConnectTyped(p0, p1, (int)p2); }
+    internal unsafe static KFbxObject* dku(KFbxObject* p0, kFbxClassId p1, int p2) { return (KFbxObject*)At(Linked(p0, true, false, ClassNameOf(p1)), p2); }
+    internal unsafe static KFbxObject* dku(KFbxObject* p0, int p1) { return (KFbxObject*)At(Linked(p0, true, false), p1); }
+    internal unsafe static int dkv(KFbxObject* p0) { return Linked(p0, true, false).Count; }
+    internal unsafe static int dkv(KFbxObject* p0, KFbxCriteria* p1) { return Linked(p0, true, false, null, p1).Count; }
+    internal unsafe static int dkv(KFbxObject* p0, kFbxClassId p1) { return Linked(p0, true, false, ClassNameOf(p1)).Count; }
+    internal unsafe static bool dkw(KFbxObject* p0, KFbxObject* p1) { return DisconnectTouched(p1, p0); }
+    internal unsafe static bool dkx(KFbxObject* p0, KFbxObject* p1) { return p1 != null && Sources(p0).Contains((nint)p1); }
+    internal unsafe static bool dky(KFbxObject* p0, KFbxObject* p1, kFbxConnectionType p2) { return p0 != p1 && ConnectTyped(p1, p0, (int)p2); }
+    internal unsafe static KFbxLibrary* dkz(KFbxObject* p0) { return (KFbxLibrary*)NearestDestination(p0, "KFbxLibrary"); }
+    internal unsafe static KFbxScene* dla(KFbxObject* p0) { return (KFbxScene*)NearestDestination(p0, "KFbxScene"); }
+    /// <summary>The outermost document: the document of the document, until there is none.</summary>
+    internal unsafe static KFbxDocument* dlb(KFbxObject* p0)
+    {
+        void* doc = NearestDestination(p0, "KFbxDocument");
+        for (void* up = doc; up != null; up = NearestDestination(up, "KFbxDocument")) doc = up;
+        return (KFbxDocument*)doc;
+    }
+    internal unsafe static KFbxDocument* dlc(KFbxObject* p0) { return (KFbxDocument*)NearestDestination(p0, "KFbxDocument"); }
+    internal unsafe static bool dlj(KFbxObject* p0) { return Get<int>(p0, "contentLocks") > 0; }
+    internal unsafe static void dlk(KFbxObject* p0) { Set(p0, "contentLocks", Get<int>(p0, "contentLocks") + 1); }
+    internal unsafe static void dll(KFbxObject* p0) { Set(p0, "contentLocks", Math.Max(Get<int>(p0, "contentLocks") - 1, 0)); }
+    internal unsafe static bool dlm(KFbxObject* p0) { return dko(p0, (KFbxObject.EObjectFlag)Skill.FbxSDK.FbxObject.ObjectFlag.ContentLoadedFlag); }
+    /// <summary>Loads the content: 1 when it was loaded now, 0 when it already was.</summary>
+    internal unsafe static int dln(KFbxObject* p0) { if (dlm(p0)) return 0; dkn(p0, (KFbxObject.EObjectFlag)Skill.FbxSDK.FbxObject.ObjectFlag.ContentLoadedFlag, true); return 1; }
+    /// <summary>Unloads the content: 1 when it was unloaded now, 0 when not loaded or locked.</summary>
+    internal unsafe static int dlo(KFbxObject* p0) { if (!dlm(p0) || dlj(p0)) return 0; dkn(p0, (KFbxObject.EObjectFlag)Skill.FbxSDK.FbxObject.ObjectFlag.ContentLoadedFlag, false); return 1; }
+    internal unsafe static int* dlp(KFbxObject* p0)
+    {
+        nint id = Get<nint>(p0, "uidValue");
+        if (id == 0) { Set(p0, "uidValue", id = (nint)NewBlock("KFbxUniqueId", 4)); *(int*)id = Get<int>(p0, "uid"); }
+        return (int*)id;
+    }
+    internal unsafe static KFbxObject* dmd(KFbxObject* p0, int p1) { return (KFbxObject*)At(ListOf<nint>(p0, "referencedBy"), p1); }
+    internal unsafe static int dme(KFbxObject* p0) { return ListOf<nint>(p0, "referencedBy").Count; }
+    internal unsafe static bool dmf(KFbxObject* p0) { return dme(p0) > 0; }
+    internal unsafe static bool dmg(KFbxObject* p0) { return Get<nint>(p0, "refTo") != 0; }
+    internal unsafe static KFbxObject* dmh(KFbxObject* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxObject*)CloneTyped(p0, p1, (int)p2); }
+    internal unsafe static KFbxObject* dmi(KFbxSdkManager* p0, sbyte* p1, KFbxObject* p2) { return (KFbxObject*)NewObject(p0, p2 != null ? ClassOf(p2) : "KFbxObject", p1); }
+    internal unsafe static KFbxObject* dmj(KFbxObject* p0, sbyte* p1) { return (KFbxObject*)NewObject(p0, "KFbxObject", p1); }
+    internal unsafe static KFbxObject* dmj(KFbxSdkManager* p0, sbyte* p1) { return (KFbxObject*)NewObject(p0, "KFbxObject", p1); }
+    /// <summary>A property name cache: the property it was made for (its first bytes).</summary>
+    internal unsafe static void dpu(int p0) { }
+    /// <summary>Renames the scene's objects for the mode: clashing names come out unique, with name-space prefixes dropped.</summary>
+    internal unsafe static void dsk(KFbxSceneRenamer* p0, KFbxSceneRenamer.ERenamingMode p1)
+    {
+        void* scene = (void*)*(nint*)p0;
+        if (scene == null || (int)p1 == 0) return;
+        HashSet<string> taken = new HashSet<string>();
+        foreach (nint o in Linked(scene, true, false)) Set((void*)o, "name", UniqueName(NoPrefix(NameOf((void*)o)), taken));
+    }
+    internal unsafe static void ebr(KFbxTakeNode* p0) { Destructed(p0); }
+    internal unsafe static void ekb(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { Get<System.Threading.SemaphoreSlim>(p0, "lock")?.Dispose(); Destructed(p0); }
+    internal unsafe static void ekc(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, fbxsdk_200901.kfbxevents.KFbxEventHandler* p1) { ListenersOf(p0).Remove((nint)p1); }
+    internal unsafe static void ekd(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, fbxsdk_200901.kfbxevents.KFbxEventHandler* p1) { if (p1 != null && !ListenersOf(p0).Contains((nint)p1)) ListenersOf(p0).Add((nint)p1); }
+    internal unsafe static void eke(fbxsdk_200901.kfbxevents.KFbxListener* p0) { Destructed(p0); }
+    internal unsafe static void EndCreateOrFindProperty(KFbxProperty* p0) { Set(p0, "createOrFind", Math.Max(Get<int>(p0, "createOrFind") - 1, 0)); }
+    internal unsafe static void epb(fbxsdk_200901.kfbxmp.KFbxMutexHelper* p0) { Destructed(p0); }
+    internal unsafe static bool EqualOperator(KFbxProperty* p0, KFbxProperty* p1) { return p0 == p1; }
+    internal unsafe static double* fbxDouble2_At(fr* p0, int p1) { return p1 >= 0 && p1 < 2 ? (double*)p0 + p1 : null; }
+    internal unsafe static double* fbxDouble4_At(fs* p0, int p1) { return p1 >= 0 && p1 < 4 ? (double*)p0 + p1 : null; }
+    internal unsafe static void FbxName_CopyFrom(KName* p0, KName* p1) { foreach (string k in new[] { "initial", "current", "namespace" }) Set(p0, k, Get<string>(p1, k, "")); }
+    internal unsafe static sbyte* FbxName_CurrentName_get(KName* p0) { return Ansi(Get<string>(p0, "current", "")); }
+    internal unsafe static void FbxName_CurrentName_set(KName* p0, sbyte* p1) { Set(p0, "current", Str(p1) ?? ""); }
+    internal unsafe static void FbxName_delete(KName* p0) { delete(p0); }
+    internal unsafe static sbyte* FbxName_InitialName_get(KName* p0) { return Ansi(Get<string>(p0, "initial", "")); }
+    /// <summary>Setting the initial name starts the name over: the current name is the same.</summary>
+    internal unsafe static void FbxName_InitialName_set(KName* p0, sbyte* p1) { Set(p0, "initial", Str(p1) ?? ""); Set(p0, "current", Str(p1) ?? ""); }
+    internal unsafe static bool FbxName_IsRenamed_get(KName* p0) { return Get<string>(p0, "initial", "") != Get<string>(p0, "current", ""); }
+    internal unsafe static sbyte* FbxName_NameSpace_get(KName* p0) { return Ansi(Get<string>(p0, "namespace", "")); }
+    internal unsafe static void FbxName_NameSpace_set(KName* p0, sbyte* p1) { Set(p0, "namespace", Str(p1) ?? ""); }
+    /// <summary>The curve of a channel (null: the first) of the property's curve node in a take.</summary>
+    internal unsafe static KFCurve* FbxPropertyAnimCurve(KFbxProperty* p0, sbyte* p1) { return FbxPropertyAnimCurve(p0, p1, null); }
+    internal unsafe static KFCurve* FbxPropertyAnimCurve(KFbxProperty* p0, sbyte* p1, sbyte* p2)
+    {
+        KFCurveNode* node = CurveNodeOf(p0, p2, false);
+        if (node == null) return null;
+        string key = "curve:" + (Str(p1) ?? "");
+        nint curve = Get<nint>(node, key);
+        if (curve == 0) Set(node, key, curve = (nint)NewBlock("KFCurve"));
+        return (KFCurve*)curve;
+    }
+    internal unsafe static bool FbxPropertyConnectedToDstObject(KFbxProperty* p0, KFbxObject* p1) { return p1 != null && Destinations(p0).Contains((nint)p1); }
+    internal unsafe static bool FbxPropertyGetAsBool(KFbxProperty* p0) { return ScalarValue(p0) != 0; }
+    internal unsafe static double FbxPropertyGetAsDouble(KFbxProperty* p0) { return ScalarValue(p0); }
+    internal unsafe static float FbxPropertyGetAsFloat(KFbxProperty* p0) { return (float)ScalarValue(p0); }
+    internal unsafe static int FbxPropertyGetAsInt(KFbxProperty* p0) { return (int)ScalarValue(p0); }
+    internal unsafe static bool FbxPropertyValid(KFbxProperty* p0) { return IsProperty(p0); }
+    internal unsafe static void fbxsdkmanaged_FbxListener_Destroy(fbxsdk_200901.kfbxevents.KFbxListener* p0) { eke(p0); delete(p0); }
+    internal unsafe static void fbxsdkmanaged_FbxMutex_Acquire(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { MutexOf(p0).Wait(); }
+    internal unsafe static void fbxsdkmanaged_FbxMutex_Destroy(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { ekb(p0); delete(p0); }
+    internal unsafe static void fbxsdkmanaged_FbxMutex_Release(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { System.Threading.SemaphoreSlim s = MutexOf(p0); if (s.CurrentCount == 0) s.Release(); }
+    /// <summary>The user property kind of a data type: Bool, Integer, Real, Color (double3), Vector (double4), Matrix, List (enum).</summary>
+    internal unsafe static Skill.FbxSDK.FbxProperty.UserPropertyType FbxUserPropertyTypeFromDataType(KFbxDataType* p0)
+    {
+        int[] kinds = { 0, 1, 4, 2, 2, 0, 3, 5, 7, 6 };
+        int code = DataTypeCode(p0);
+        return (Skill.FbxSDK.FbxProperty.UserPropertyType)(code < kinds.Length ? kinds[code] : 0);
+    }
+    internal unsafe static KFbxObject* FindDstObject(KFbxProperty* p0, KFbxCriteria* p1, sbyte* p2, int p3) { return (KFbxObject*)Named(Linked(p0, false, false, null, p1), p2, p3); }
+    internal unsafe static KFbxObject* FindDstObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2, sbyte* p3, int p4) { return (KFbxObject*)Named(Linked(p0, false, false, ClassNameOf(p1), p2), p3, p4); }
+    internal unsafe static KFbxObject* FindDstObject(KFbxProperty* p0, kFbxClassId* p1, sbyte* p2, int p3) { return (KFbxObject*)Named(Linked(p0, false, false, ClassNameOf(p1)), p2, p3); }
+    internal unsafe static KFbxObject* FindDstObject(KFbxProperty* p0, sbyte* p1, int p2) { return (KFbxObject*)Named(Linked(p0, false, false), p1, p2); }
+    internal unsafe static KFbxObject* FindSrcObject(KFbxProperty* p0, KFbxCriteria* p1, sbyte* p2, int p3) { return (KFbxObject*)Named(Linked(p0, true, false, null, p1), p2, p3); }
+    internal unsafe static KFbxObject* FindSrcObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2, sbyte* p3, int p4) { return (KFbxObject*)Named(Linked(p0, true, false, ClassNameOf(p1), p2), p3, p4); }
+    internal unsafe static KFbxObject* FindSrcObject(KFbxProperty* p0, kFbxClassId* p1, sbyte* p2, int p3) { return (KFbxObject*)Named(Linked(p0, true, false, ClassNameOf(p1)), p2, p3); }
+    internal unsafe static KFbxObject* FindSrcObject(KFbxProperty* p0, sbyte* p1, int p2) { return (KFbxObject*)Named(Linked(p0, true, false), p1, p2); }
+    internal unsafe static int GetArraySize(KFbxProperty* p0) { return IsProperty(p0) ? Get<int>(p0, "arraySize") : 0; }
+    internal unsafe static KFbxObject* GetDstObject(KFbxProperty* p0, KFbxCriteria* p1, int p2) { return (KFbxObject*)At(Linked(p0, false, false, null, p1), p2); }
+    internal unsafe static KFbxObject* GetDstObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2, int p3) { return (KFbxObject*)At(Linked(p0, false, false, ClassNameOf(p1), p2), p3); }
+    internal unsafe static KFbxObject* GetDstObject(KFbxProperty* p0, kFbxClassId* p1, int p2) { return (KFbxObject*)At(Linked(p0, false, false, ClassNameOf(p1)), p2); }
+    internal unsafe static KFbxObject* GetDstObject(KFbxProperty* p0, int p1) { return (KFbxObject*)At(Linked(p0, false, false), p1); }
+    internal unsafe static int GetDstObjectCount(KFbxProperty* p0) { return Linked(p0, false, false).Count; }
+    internal unsafe static int GetDstObjectCount(KFbxProperty* p0, KFbxCriteria* p1) { return Linked(p0, false, false, null, p1).Count; }
+    internal unsafe static int GetDstObjectCount(KFbxProperty* p0, kFbxClassId* p1) { return Linked(p0, false, false, ClassNameOf(p1)).Count; }
+    internal unsafe static int GetDstObjectCount(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2) { return Linked(p0, false, false, ClassNameOf(p1), p2).Count; }
+    internal unsafe static int GetDstPropertyCount(KFbxProperty* p0) { return Linked(p0, false, true).Count; }
+    internal unsafe static int GetEnumCount(KFbxProperty* p0) { return ListOf<string>(p0, "enum").Count; }
+    internal unsafe static sbyte* GetEnumValue(KFbxProperty* p0, int p1) { List<string> e = ListOf<string>(p0, "enum"); return p1 >= 0 && p1 < e.Count ? Ansi(e[p1]) : null; }
+    internal unsafe static bool GetIsRoot(KFbxProperty* p0) { return IsProperty(p0) && Get<nint>(p0, "parent") == 0; }
+    internal unsafe static KFCurveNode* GetKFCurveNode(KFbxProperty* p0, bool p1, sbyte* p2) { return CurveNodeOf(p0, p2, p1); }
+    internal unsafe static double GetMaxLimit(KFbxProperty* p0) { return Get<double>(p0, "max"); }
+    internal unsafe static double GetMinLimit(KFbxProperty* p0) { return Get<double>(p0, "min"); }
+    internal unsafe static KFbxObject* GetObjectOwner(KFbxProperty* p0) { return IsProperty(p0) ? (KFbxObject*)Get<nint>(p0, "owner") : null; }
+    internal unsafe static bool GetPropertyFlag(KFbxProperty* p0, FbxPropertyFlags.eFbxPropertyFlags p1) { return (Get<int>(p0, "flags") & (int)p1) != 0; }
+    /// <summary>A flag never set here is inherited (1); setting it overrides (0).</summary>
+    internal unsafe static Skill.FbxSDK.FbxInheritType GetPropertyFlagInheritType(KFbxProperty* p0, FbxPropertyFlags.eFbxPropertyFlags p1) { return (Skill.FbxSDK.FbxInheritType)FlagInheritOf(p0).GetValueOrDefault((int)p1, 1); }
+    internal unsafe static KFbxObject* GetSrcObject(KFbxProperty* p0, KFbxCriteria* p1, int p2) { return (KFbxObject*)At(Linked(p0, true, false, null, p1), p2); }
+    internal unsafe static KFbxObject* GetSrcObject(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2, int p3) { return (KFbxObject*)At(Linked(p0, true, false, ClassNameOf(p1), p2), p3); }
+    internal unsafe static KFbxObject* GetSrcObject(KFbxProperty* p0, kFbxClassId* p1, int p2) { return (KFbxObject*)At(Linked(p0, true, false, ClassNameOf(p1)), p2); }
+    internal unsafe static KFbxObject* GetSrcObject(KFbxProperty* p0, int p1) { return (KFbxObject*)At(Linked(p0, true, false), p1); }
+    internal unsafe static int GetSrcObjectCount(KFbxProperty* p0) { return Linked(p0, true, false).Count; }
+    internal unsafe static int GetSrcObjectCount(KFbxProperty* p0, KFbxCriteria* p1) { return Linked(p0, true, false, null, p1).Count; }
+    internal unsafe static int GetSrcObjectCount(KFbxProperty* p0, kFbxClassId* p1) { return Linked(p0, true, false, ClassNameOf(p1)).Count; }
+    internal unsafe static int GetSrcObjectCount(KFbxProperty* p0, kFbxClassId* p1, KFbxCriteria* p2) { return Linked(p0, true, false, ClassNameOf(p1), p2).Count; }
+    internal unsafe static int GetSrcPropertyCount(KFbxProperty* p0) { return Linked(p0, true, true).Count; }
+    internal unsafe static int GetUserTag(KFbxProperty* p0) { return Get<int>(p0, "userTag"); }
+    /// <summary>A value never written through the property's own natives is inherited (1).</summary>
+    internal unsafe static Skill.FbxSDK.FbxInheritType GetValueInheritType(KFbxProperty* p0) { return (Skill.FbxSDK.FbxInheritType)Get<int>(p0, "valueInherit", 1); }
+    internal unsafe static bool HasMaxLimit(KFbxProperty* p0) { return Get<bool>(p0, "hasMax"); }
+    internal unsafe static bool HasMinLimit(KFbxProperty* p0) { return Get<bool>(p0, "hasMin"); }
+    internal unsafe static void InsertEnumValue(KFbxProperty* p0, int p1, sbyte* p2) { List<string> e = ListOf<string>(p0, "enum"); e.Insert(Math.Clamp(p1, 0, e.Count), Str(p2)); }
+    internal unsafe static bool IsConnectedDstProperty(KFbxProperty* p0, KFbxProperty* p1) { return p1 != null && Destinations(p0).Contains((nint)p1); }
+    internal unsafe static bool IsConnectedSrcObject(KFbxProperty* p0, KFbxObject* p1) { return p1 != null && Sources(p0).Contains((nint)p1); }
+    internal unsafe static bool IsConnectedSrcProperty(KFbxProperty* p0, KFbxProperty* p1) { return p1 != null && Sources(p0).Contains((nint)p1); }
+    internal unsafe static void KCharPtrSet_Clear(KCharPtrSet* p0) { ListOf<string>(p0, "items").Clear(); }
+    internal unsafe static int KCharPtrSet_GetCount(KCharPtrSet* p0) { return ListOf<string>(p0, "items").Count; }
+    internal unsafe static bool KCharPtrSet_Remove(KCharPtrSet* p0, sbyte* p1) { return ListOf<string>(p0, "items").Remove(Str(p1)); }
+    internal unsafe static void KCharPtrSet_RemoveFromIndex(KCharPtrSet* p0, int p1) { List<string> items = ListOf<string>(p0, "items"); if (p1 >= 0 && p1 < items.Count) items.RemoveAt(p1); }
+    internal unsafe static void KCharPtrSet_Sort(KCharPtrSet* p0) { ListOf<string>(p0, "items").Sort(string.CompareOrdinal); }
+    internal unsafe static void KFbxBindingTableEntry_CopyFrom(KFbxBindingTableEntry* p0, KFbxBindingTableEntry* p1) { foreach (string k in new[] { "source", "destination", "sourceType", "destinationType", "userData" }) Set(p0, k, Get<object>(p1, k)); }
+    internal unsafe static sbyte* KFbxBindingTableEntry_GetDestination(KFbxBindingTableEntry* p0) { return Ansi(Get<string>(p0, "destination", "")); }
+    internal unsafe static sbyte* KFbxBindingTableEntry_GetEntryType(KFbxBindingTableEntry* p0, bool p1) { return Ansi(Get<string>(p0, p1 ? "sourceType" : "destinationType", "")); }
+    internal unsafe static sbyte* KFbxBindingTableEntry_GetSource(KFbxBindingTableEntry* p0) { return Ansi(Get<string>(p0, "source", "")); }
+    internal unsafe static void* KFbxBindingTableEntry_GetUserDataPtr(KFbxBindingTableEntry* p0) { return (void*)Get<nint>(p0, "userData"); }
+    /// <summary>Frees an entry; it leaves the table that held it.</summary>
+    internal unsafe static void KFbxBindingTableEntry_ScalarDeletingDestructor(KFbxBindingTableEntry* p0, uint p1)
+    {
+        lock (Registry) foreach (Entry e in Registry.Values.ToArray()) if (e.Data.TryGetValue("entries", out object list) && list is List<nint> entries) entries.Remove((nint)p0);
+        if ((p1 & 1u) != 0u) delete(p0); else Destructed(p0);
+    }
+    internal unsafe static void KFbxBindingTableEntry_SetDestination(KFbxBindingTableEntry* p0, sbyte* p1) { Set(p0, "destination", Str(p1) ?? ""); }
+    internal unsafe static void KFbxBindingTableEntry_SetEntryType(KFbxBindingTableEntry* p0, sbyte* p1, bool p2) { Set(p0, p2 ? "sourceType" : "destinationType", Str(p1) ?? ""); }
+    internal unsafe static void KFbxBindingTableEntry_SetSource(KFbxBindingTableEntry* p0, sbyte* p1) { Set(p0, "source", Str(p1) ?? ""); }
+    internal unsafe static void KFbxBindingTableEntry_SetUserDataPtr(KFbxBindingTableEntry* p0, void* p1) { Set(p0, "userData", (nint)p1); }
+    internal unsafe static int KFbxClassId_ClassInstanceDecRef(kFbxClassId* p0) { int n = Math.Max(KFbxClassId_GetInstanceRef(p0) - 1, 0); Set((void*)p0->Info, "instances", n); return n; }
+    internal unsafe static int KFbxClassId_ClassInstanceIncRef(kFbxClassId* p0) { int n = KFbxClassId_GetInstanceRef(p0) + 1; Set((void*)p0->Info, "instances", n); return n; }
+    internal unsafe static KFbxPlug* KFbxClassId_Create(kFbxClassId* p0, KFbxSdkManager* p1, sbyte* p2, KFbxPlug* p3) { return KFbxClassId_IsValid(p0) ? (KFbxPlug*)NewObject(p1, ClassNameOf(p0), p2) : null; }
+    internal unsafe static void KFbxClassId_Destroy(kFbxClassId* p0) { p0->Info = 0; }
+    internal unsafe static sbyte* KFbxClassId_GetFbxFileSubTypeName(kFbxClassId* p0) { return Ansi(KFbxClassId_IsValid(p0) ? Get<string>((void*)p0->Info, "subTypeName", "") : ""); }
+    /// <summary>The class name without its prefix; asking the parent gives the parent class's.</summary>
+    internal unsafe static sbyte* KFbxClassId_GetFbxFileTypeName(kFbxClassId* p0, bool p1)
+    {
+        string name = ClassNameOf(p0);
+        if (p1 && name != null && ClassParent.TryGetValue(name, out string parent)) name = parent;
+        return Ansi(name == null ? "" : name.StartsWith("KFbx", StringComparison.Ordinal) ? name.Substring(4) : name);
+    }
+    internal unsafe static int KFbxClassId_GetInstanceRef(kFbxClassId* p0) { return KFbxClassId_IsValid(p0) ? Get<int>((void*)p0->Info, "instances") : 0; }
+    internal unsafe static sbyte* KFbxClassId_GetName(kFbxClassId* p0) { return Ansi(ClassNameOf(p0) ?? ""); }
+    internal unsafe static sbyte* KFbxClassId_GetObjectTypePrefix(kFbxClassId* p0) { return Ansi(KFbxClassId_IsValid(p0) ? Get<string>((void*)p0->Info, "prefix", "") : ""); }
+    internal unsafe static KFbxPropertyHandle* KFbxClassId_GetRootClassDefaultPropertyHandle(kFbxClassId* p0)
+    {
+        if (!KFbxClassId_IsValid(p0)) return null;
+        nint h = Get<nint>((void*)p0->Info, "rootProperty");
+        if (h == 0) Set((void*)p0->Info, "rootProperty", h = (nint)NewBlock("KFbxPropertyHandle", 8));
+        return (KFbxPropertyHandle*)h;
+    }
+    internal unsafe static bool KFbxClassId_Is(kFbxClassId* p0, kFbxClassId p1) { return KFbxClassId_IsValid(p0) && p1.Info != 0 && IsA(ClassNameOf(p0), ClassNameOf(p1)); }
+    internal unsafe static bool KFbxClassId_IsValid(kFbxClassId* p0) { return p0 != null && p0->Info != 0; }
+    internal unsafe static bool KFbxClassId_OpEquality(kFbxClassId* p0, kFbxClassId* p1) { return p0 != null && p1 != null && p0->Info == p1->Info; }
+    internal unsafe static void KFbxClassId_SetObjectTypePrefix(kFbxClassId* p0, sbyte* p1) { if (KFbxClassId_IsValid(p0)) Set((void*)p0->Info, "prefix", Str(p1) ?? ""); }
+    /// <summary>A connect event: its type and direction are its first two ints.</summary>
+    internal unsafe static Skill.FbxSDK.FbxConnectEventDirection KFbxConnectEvent_GetDirection(KFbxConnectEvent* p0) { return (Skill.FbxSDK.FbxConnectEventDirection)((int*)p0)[1]; }
+    internal unsafe static Skill.FbxSDK.FbxConnectEventType KFbxConnectEvent_GetType(KFbxConnectEvent* p0) { return (Skill.FbxSDK.FbxConnectEventType)((int*)p0)[0]; }
+    internal unsafe static KFbxNodeAttribute* KFbxNodeAttribute_Create__6(KFbxObject* p0, sbyte* p1) { return (KFbxNodeAttribute*)NewObject(p0, "KFbxNodeAttribute", p1); }
+    internal unsafe static KFbxNodeAttribute* KFbxNodeAttribute_Create__6(KFbxSdkManager* p0, sbyte* p1) { return (KFbxNodeAttribute*)NewObject(p0, "KFbxNodeAttribute", p1); }
+    internal unsafe static KFbxNodeAttribute* KFbxNodeAttribute_CreateForClone__6(KFbxSdkManager* p0, sbyte* p1, KFbxNodeAttribute* p2) { return (KFbxNodeAttribute*)NewObject(p0, p2 != null ? ClassOf(p2) : "KFbxNodeAttribute", p1); }
+    /// <summary>The node the attribute is connected to as a source, or null.</summary>
+    internal unsafe static KFbxNode* KFbxNodeAttribute_GetNode_2(KFbxNodeAttribute* p0) { return (KFbxNode*)At(Linked(p0, false, false, "KFbxNode"), 0); }
+    internal unsafe static KFbxNodeAttribute* KFbxNodeAttribute_TypedClone__11(KFbxNodeAttribute* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxNodeAttribute*)CloneTyped(p0, p1, (int)p2); }
+    internal unsafe static KFbxPlug* KFbxPlug_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxPlug*)NewObject(p0, "KFbxPlug", p1); }
+    /// <summary>Handles handed out by FindProperty and GetArrayItem stay with their object; only a
+    /// handle with no owner is freed.</summary>
+    internal unsafe static void KFbxPropertyDelete(KFbxProperty* p0, int p1) { if (p0 != null && Get<nint>(p0, "owner") == 0 && Get<nint>(p0, "array") == 0 && (p1 & 1) != 0) delete(p0); }
+    internal unsafe static void KFbxPropertyNameCacheDelete(KFbxProperty.KFbxPropertyNameCache* p0, int p1) { if ((p1 & 1) != 0) delete(p0); else Destructed(p0); }
+    internal unsafe static double KFbxTypedProperty_kFbxDouble1__Get_16(ea* p0) { return ScalarValue((KFbxProperty*)p0); }
+    internal unsafe static double KFbxTypedProperty_kFbxDouble1__Get_16(ea* p0, KFbxEvaluationInfo* p1) { return ScalarValue((KFbxProperty*)p0); }
+    internal unsafe static void KFbxTypedProperty_kFbxDouble2__CopyFrom_2(KFbxTypedProperty_fbxDouble2* p0, KFbxTypedProperty_fbxDouble2* p1) { CopyBytes((KFbxProperty*)p0, (KFbxProperty*)p1); }
+    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fr* p1) { return KFbxTypedProperty_kFbxDouble2__Set_6(p0, p1, true); }
+    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fr* p1, bool p2) { return biq((KFbxProperty*)p0, p1, (EFbxType)5, p2); }
+    internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(eb* p0) { return (int)ScalarValue((KFbxProperty*)p0); }
+    internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(eb* p0, KFbxEvaluationInfo* p1) { return (int)ScalarValue((KFbxProperty*)p0); }
+    internal unsafe static int KStringRefArray_Add(fp* p0, KString* p1) { return InsertString((fq*)p0, GetArrayCount((fq*)p0), &p1); }
+    internal unsafe static void KStringRefArray_Empty(fq* p0) { cge((int)(nint)GetArrayHeader(p0)); *(int*)p0 = 0; }
+    internal unsafe static int KStringRefArray_InsertAt(fp* p0, int p1, KString* p2) { return InsertString((fq*)p0, Math.Max(p1, 0), &p2); }
+    internal unsafe static void memmove(void* p0, void* p1, uint p2) { Buffer.MemoryCopy(p1, p0, p2, p2); }
+    internal unsafe static bool Modified(KFbxProperty* p0) { return IsProperty(p0) && (int)GetValueInheritType(p0) == 0; }
+    internal unsafe static bool ModifiedPropertyFlag(KFbxProperty* p0, FbxPropertyFlags.eFbxPropertyFlags p1) { return IsProperty(p0) && (int)GetPropertyFlagInheritType(p0, p1) == 0; }
+    internal unsafe static void ModifyPropertyFlag(KFbxProperty* p0, FbxPropertyFlags.eFbxPropertyFlags p1, bool p2)
+    {
+        int flags = Get<int>(p0, "flags");
+        Set(p0, "flags", p2 ? flags | (int)p1 : flags & ~(int)p1);
+        FlagInheritOf(p0)[(int)p1] = 0;
+    }
+    internal unsafe static void RemoveEnumValue(KFbxProperty* p0, int p1) { List<string> e = ListOf<string>(p0, "enum"); if (p1 >= 0 && p1 < e.Count) e.RemoveAt(p1); }
+    internal unsafe static bool SetArraySize(KFbxProperty* p0, int p1, bool p2) { if (!IsProperty(p0) || p1 < 0) return false; Set(p0, "arraySize", p1); Set(p0, "variableArray", p2); return true; }
+    internal unsafe static void SetEnumValue(KFbxProperty* p0, int p1, sbyte* p2) { List<string> e = ListOf<string>(p0, "enum"); if (p1 >= 0 && p1 < e.Count) e[p1] = Str(p2); }
+    internal unsafe static void SetLimits(KFbxProperty* p0, double p1, double p2) { SetMinLimit(p0, p1); SetMaxLimit(p0, p2); }
+    internal unsafe static void SetMaxLimit(KFbxProperty* p0, double p1) { Set(p0, "max", p1); Set(p0, "hasMax", true); }
+    internal unsafe static void SetMinLimit(KFbxProperty* p0, double p1) { Set(p0, "min", p1); Set(p0, "hasMin", true); }
+    /// <summary>Makes the other property this one's parent; false for itself, an invalid one or a loop.</summary>
+    internal unsafe static bool SetParent(KFbxProperty* p0, KFbxProperty* p1)
+    {
+        if (!IsProperty(p0) || !IsProperty(p1) || p0 == p1) return false;
+        for (nint up = Get<nint>(p1, "parent"); up != 0; up = Get<nint>((void*)up, "parent")) if (up == (nint)p0) return false;
+        nint old = Get<nint>(p0, "parent");
+        if (old != 0) ListOf<nint>((void*)old, "children").Remove((nint)p0);
+        Set(p0, "parent", (nint)p1);
+        ListOf<nint>(p1, "children").Add((nint)p0);
+        return true;
+    }
+    internal unsafe static bool SetPropertyFlagInheritType(KFbxProperty* p0, FbxPropertyFlags.eFbxPropertyFlags p1, KFbxInheritType p2) { if (!IsProperty(p0)) return false; FlagInheritOf(p0)[(int)p1] = (int)p2; return true; }
+    internal unsafe static void SetUserTag(KFbxProperty* p0, int p1) { Set(p0, "userTag", p1); }
+    internal unsafe static bool SetValueInheritType(KFbxProperty* p0, KFbxInheritType p1) { if (!IsProperty(p0)) return false; Set(p0, "valueInherit", (int)p1); return true; }
+    internal unsafe static sbyte* KFbxRenamingStrategy_NoPrefixName(KString* p0) { return Ansi(NoPrefix(KStr(p0))); }
+    internal unsafe static sbyte* KFbxRenamingStrategy_NoPrefixName(sbyte* p0) { return Ansi(NoPrefix(Str(p0))); }
+    internal unsafe static void KFbxRenamingStrategy_SetClashSoverType(KFbxRenamingStrategy* p0, KFbxRenamingStrategy.EClashType p1) { Set(p0, "clashType", (int)p1); }
+
+    private unsafe static System.Threading.SemaphoreSlim MutexOf(fbxsdk_200901.kfbxmp.KFbxMutex* p)
+    {
+        lock (Registry)
+        {
+            System.Threading.SemaphoreSlim s = Get<System.Threading.SemaphoreSlim>(p, "lock");
+            if (s == null) Set(p, "lock", s = new System.Threading.SemaphoreSlim(1, 1));
+            return s;
+        }
     }
 }
 
@@ -327,9 +754,31 @@ namespace fbxsdk_200901
 {
     internal unsafe partial struct KFbxBindingTable
     {
-        internal unsafe static KFbxBindingTable* Create(KFbxObject* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-        internal unsafe static KFbxBindingTable* Create(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-        internal unsafe static KFbxBindingTable* CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxBindingTable* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+        /// <summary>Copies the entries and property values of the table whose bytes were passed (its first bytes name it).</summary>
+        internal unsafe void CopyFrom(KFbxBindingTable p0)
+        {
+            void* self = Unsafe.AsPointer(ref this), other = (void*)*(nint*)&p0;
+            if (other == null || other == self) return;
+            Module1.ben((KFbxBindingTableBase*)self, (KFbxBindingTableBase*)other);
+            foreach (nint q in Module1.ListOf<nint>(self, "properties")) foreach (nint r in Module1.ListOf<nint>(other, "properties"))
+                if (Module1.Get<string>((void*)q, "name") == Module1.Get<string>((void*)r, "name")) Module1.CopyValue((KFbxProperty*)q, (KFbxProperty*)r);
+        }
+        internal unsafe KFbxBindingTable* TypedClone(KFbxObject* p0, KFbxObject.ECloneType p1)
+        {
+            KFbxBindingTable* clone = (KFbxBindingTable*)Module1.dmh((KFbxObject*)Unsafe.AsPointer(ref this), p0, p1);
+            Module1.ben((KFbxBindingTableBase*)clone, (KFbxBindingTableBase*)Unsafe.AsPointer(ref this));
+            return clone;
+        }
+    }
+}
+
+namespace fbxsdk_200901
+{
+    internal unsafe partial struct KFbxBindingTable
+    {
+        internal unsafe static KFbxBindingTable* Create(KFbxObject* p0, sbyte* p1) { return (KFbxBindingTable*)Module1.NewObject(p0, "KFbxBindingTable", p1); }
+        internal unsafe static KFbxBindingTable* Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxBindingTable*)Module1.NewObject(p0, "KFbxBindingTable", p1); }
+        internal unsafe static KFbxBindingTable* CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxBindingTable* p2) { return (KFbxBindingTable*)Module1.NewObject(p0, "KFbxBindingTable", p1); }
     }
 }
 
@@ -337,10 +786,10 @@ namespace fbxsdk_200901
 {
     internal unsafe partial struct KFbxObjectMetaData
     {
-        internal unsafe static KFbxObjectMetaData* Clone(KFbxObjectMetaData* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-        internal unsafe static KFbxObjectMetaData* Create(KFbxObject* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-        internal unsafe static KFbxObjectMetaData* Create(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-        internal unsafe static KFbxObjectMetaData* Create(KFbxSdkManager* p0, sbyte* p1, KFbxObjectMetaData* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+        internal unsafe static KFbxObjectMetaData* Clone(KFbxObjectMetaData* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxObjectMetaData*)Module1.dmh((KFbxObject*)p0, p1, p2); }
+        internal unsafe static KFbxObjectMetaData* Create(KFbxObject* p0, sbyte* p1) { return (KFbxObjectMetaData*)Module1.NewObject(p0, "KFbxObjectMetaData", p1); }
+        internal unsafe static KFbxObjectMetaData* Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxObjectMetaData*)Module1.NewObject(p0, "KFbxObjectMetaData", p1); }
+        internal unsafe static KFbxObjectMetaData* Create(KFbxSdkManager* p0, sbyte* p1, KFbxObjectMetaData* p2) { return (KFbxObjectMetaData*)Module1.NewObject(p0, "KFbxObjectMetaData", p1); }
     }
 }
 
@@ -348,7 +797,7 @@ namespace fbxsdk_200901
 {
     internal unsafe partial struct KFbxQueryClassId
     {
-        internal unsafe static KFbxQueryClassId* Create(kFbxClassId p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+        internal unsafe static KFbxQueryClassId* Create(kFbxClassId p0) { return (KFbxQueryClassId*)Module1.NewQuery("classId", Module1.Get<string>((void*)p0.Info, "name")); }
     }
 }
 
@@ -356,7 +805,7 @@ namespace fbxsdk_200901
 {
     internal unsafe partial struct KFbxQueryConnectionType
     {
-        internal unsafe static KFbxQueryConnectionType* Create(kFbxConnectionType p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+        internal unsafe static KFbxQueryConnectionType* Create(kFbxConnectionType p0) { KFbxQueryConnectionType* q = (KFbxQueryConnectionType*)Module1.NewQuery("connectionType", null); Module1.Set(q, "type", (int)p0); return q; }
     }
 }
 
@@ -364,7 +813,7 @@ namespace fbxsdk_200901
 {
     internal unsafe partial struct KFbxQueryIsA
     {
-        internal unsafe static KFbxQueryIsA* Create(kFbxClassId p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+        internal unsafe static KFbxQueryIsA* Create(kFbxClassId p0) { return (KFbxQueryIsA*)Module1.NewQuery("isA", Module1.Get<string>((void*)p0.Info, "name")); }
     }
 }
 
@@ -372,7 +821,18 @@ namespace fbxsdk_200901
 {
     internal unsafe partial struct KFbxQueryOperator
     {
-        internal unsafe static KFbxQueryOperator* Create(KFbxQuery* p0, eFbxQueryOperator p1, KFbxQuery* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+        /// <summary>And (0) or Or (1) of two queries; the operator holds a reference to each.</summary>
+        internal unsafe static KFbxQueryOperator* Create(KFbxQuery* p0, eFbxQueryOperator p1, KFbxQuery* p2)
+        {
+            if (p0 == null || p2 == null) return null;
+            KFbxQueryOperator* q = (KFbxQueryOperator*)Module1.NewQuery("operator", null);
+            Module1.Set(q, "op", (int)p1);
+            Module1.Set(q, "a", (nint)p0);
+            Module1.Set(q, "b", (nint)p2);
+            Module1.bop(p0);
+            Module1.bop(p2);
+            return q;
+        }
     }
 }
 
@@ -380,7 +840,7 @@ namespace fbxsdk_200901
 {
     internal unsafe partial struct KFbxQueryProperty
     {
-        internal unsafe static KFbxQueryProperty* Create() { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+        internal unsafe static KFbxQueryProperty* Create() { return (KFbxQueryProperty*)Module1.NewQuery("property", null); }
     }
 }
 
@@ -388,31 +848,100 @@ namespace fbxsdk_200901
 {
     internal unsafe partial struct KFbxUnaryQueryOperator
     {
-        internal unsafe static KFbxUnaryQueryOperator* Create(KFbxQuery* p0, eFbxUnaryQueryOperator p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+        internal unsafe static KFbxUnaryQueryOperator* Create(KFbxQuery* p0, eFbxUnaryQueryOperator p1)
+        {
+            if (p0 == null) return null;
+            KFbxUnaryQueryOperator* q = (KFbxUnaryQueryOperator*)Module1.NewQuery("not", null);
+            Module1.Set(q, "a", (nint)p0);
+            Module1.bop(p0);
+            return q;
+        }
     }
 }
 
 internal partial class Module1
 {
-    internal unsafe static int KFbxObject_GetUpdateId(KFbxObject* obj, int updateId) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxProperty* KFbxObject_FindProperty(KFbxObject* obj, sbyte* name, KFbxDataType* dataType, bool caseSensitive) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxProperty* KFbxObject_FindProperty(KFbxObject* obj, sbyte* name, bool caseSensitive) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxProperty* KFbxObject_FindPropertyHierarchical(KFbxObject* obj, sbyte* name, bool caseSensitive) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxProperty* KFbxProperty_GetArrayItem(KFbxProperty* property, int index) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool KFbxRenamingStrategy_RenameUnparentNameSpace(KFbxRenamingStrategy* strategy, KFbxNode* node, bool isRecursive) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    /// <summary>The object's own update id; the dependency id also counts its sources' changes.</summary>
+    internal unsafe static int KFbxObject_GetUpdateId(KFbxObject* obj, int updateId)
+    {
+        int own = Get<int>(obj, "updateId");
+        return updateId == 0 ? own : own + Linked(obj, true, false).Sum(s => Get<int>((void*)s, "updateId"));
+    }
+    internal unsafe static KFbxProperty* KFbxObject_FindProperty(KFbxObject* obj, sbyte* name, KFbxDataType* dataType, bool caseSensitive) { return FindNamed(ListOf<nint>(obj, "properties"), Str(name), caseSensitive, DataTypeCode(dataType)); }
+    internal unsafe static KFbxProperty* KFbxObject_FindProperty(KFbxObject* obj, sbyte* name, bool caseSensitive) { return FindNamed(ListOf<nint>(obj, "properties"), Str(name), caseSensitive); }
+    /// <summary>A name of parts separated by '|': the first names a root property, each next one a child.</summary>
+    internal unsafe static KFbxProperty* KFbxObject_FindPropertyHierarchical(KFbxObject* obj, sbyte* name, bool caseSensitive)
+    {
+        string[] parts = (Str(name) ?? "").Split('|');
+        KFbxProperty* p = FindNamed(ListOf<nint>(obj, "properties").Where(q => Get<nint>((void*)q, "parent") == 0), parts[0], caseSensitive);
+        for (int i = 1; i < parts.Length && p != null; i++) p = FindNamed(ListOf<nint>(p, "children"), parts[i], caseSensitive);
+        return p;
+    }
+    /// <summary>The item at an index of an array property (made on first use, of the property's type), or null.</summary>
+    internal unsafe static KFbxProperty* KFbxProperty_GetArrayItem(KFbxProperty* property, int index)
+    {
+        if (index < 0 || index >= GetArraySize(property)) return null;
+        string key = "item:" + index;
+        nint item = Get<nint>(property, key);
+        if (item == 0)
+        {
+            Set(property, key, item = (nint)DeclareProperty(null, -1, Get<string>(property, "name") + "[" + index + "]", Get<EFbxType>(property, "type")));
+            Set((void*)item, "array", (nint)property);
+            ListOf<nint>(property, "items").Add(item);
+        }
+        return (KFbxProperty*)item;
+    }
+    /// <summary>Drops the name-space prefix of the node's name (and of its child nodes' when recursive); true if any name changed.</summary>
+    internal unsafe static bool KFbxRenamingStrategy_RenameUnparentNameSpace(KFbxRenamingStrategy* strategy, KFbxNode* node, bool isRecursive)
+    {
+        if (node == null) return false;
+        string name = NameOf(node), plain = NoPrefix(name);
+        bool changed = plain != name;
+        Set(node, "name", plain);
+        if (isRecursive) foreach (nint c in Linked(node, true, false, "KFbxNode")) changed |= KFbxRenamingStrategy_RenameUnparentNameSpace(strategy, (KFbxNode*)c, true);
+        return changed;
+    }
 }
 
 internal partial class Module1
 {
-    internal unsafe static bool dvs(KFbxSdkManager* p0, KFbxObject* p1, KFbxObject* p2, bool p3, bool p4) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void dwf(KFbxSdkManager* p0, KFbxPlug* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static void dwg(KFbxSdkManager* p0, KFbxPlug* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dwh(KFbxSdkManager* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dwi(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dwj(KFbxSdkManager* p0, sbyte* p1, sbyte* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static sbyte* dwm(KFbxSdkManager* p0, sbyte* p1, sbyte* p2) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dwn(KFbxSdkManager* p0, sbyte* p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static KFbxDataType* dwr(KFbxSdkManager* p0, int p1) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static int dws(KFbxSdkManager* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
-    internal unsafe static bool dwy(KFbxMemoryAllocator* p0) { throw new NotImplementedException("issue 4: objects, properties, connections, queries, events"); }
+    /// <summary>Whether the source may be destroyed with the object: it is a source of it and of nothing else.</summary>
+    internal unsafe static bool dvs(KFbxSdkManager* p0, KFbxObject* p1, KFbxObject* p2, bool p3, bool p4) { return p2 != null && Sources(p1).Contains((nint)p2) && Destinations(p2).Count == 1; }
+    internal unsafe static void dwf(KFbxSdkManager* p0, KFbxPlug* p1) { ListOf<nint>(p0, "registered").Remove((nint)p1); }
+    internal unsafe static void dwg(KFbxSdkManager* p0, KFbxPlug* p1) { if (p1 != null && !ListOf<nint>(p0, "registered").Contains((nint)p1)) ListOf<nint>(p0, "registered").Add((nint)p1); }
+    internal unsafe static bool dwh(KFbxSdkManager* p0) { return true; }
+    /// <summary>The stand-in loads no native plug-in: a missing file fails with ObjectNotFound, an existing one is not loaded.</summary>
+    internal unsafe static bool dwi(KFbxSdkManager* p0, sbyte* p1)
+    {
+        string path = Str(p1);
+        if (string.IsNullOrEmpty(path) || !System.IO.File.Exists(path)) { SetError(p0, 0, "Plug-in file not found: " + path); return false; }
+        SetError(p0, 0, "Native plug-ins are not loaded by this build: " + path);
+        return false;
+    }
+    /// <summary>A missing folder fails with ObjectNotFound; in an existing one, no plug-in file (by extension) means nothing to load.</summary>
+    internal unsafe static bool dwj(KFbxSdkManager* p0, sbyte* p1, sbyte* p2)
+    {
+        string dir = Str(p1), ext = Str(p2);
+        if (string.IsNullOrEmpty(dir) || !System.IO.Directory.Exists(dir)) { SetError(p0, 0, "Plug-in folder not found: " + dir); return false; }
+        string[] files = System.IO.Directory.GetFiles(dir, "*" + (ext ?? "").TrimStart('*'));
+        if (files.Length == 0) return true;
+        SetError(p0, 0, "Native plug-ins are not loaded by this build: " + files[0]);
+        return false;
+    }
+    internal unsafe static sbyte* dwm(KFbxSdkManager* p0, sbyte* p1, sbyte* p2) { return p2 != null ? p2 : p1; }
+    internal unsafe static bool dwn(KFbxSdkManager* p0, sbyte* p1)
+    {
+        try { Set(p0, "locale", System.Globalization.CultureInfo.GetCultureInfo(Str(p1) ?? "").Name); return true; }
+        catch (System.Globalization.CultureNotFoundException) { return false; }
+    }
+    internal unsafe static KFbxDataType* dwr(KFbxSdkManager* p0, int p1) { return (KFbxDataType*)At(DataTypesOf(p0), p1); }
+    internal unsafe static int dws(KFbxSdkManager* p0) { return DataTypesOf(p0).Count; }
+    /// <summary>An allocator is taken only before any manager exists.</summary>
+    internal unsafe static bool dwy(KFbxMemoryAllocator* p0)
+    {
+        lock (Registry) if (p0 == null || Registry.Values.Any(e => e.ClassName == "KFbxSdkManager")) return false;
+        Allocator = (nint)p0;
+        return true;
+    }
+    private static nint Allocator;
 }
