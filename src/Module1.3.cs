@@ -881,12 +881,12 @@ internal partial class Module1
     }
     internal unsafe static KFbxQuery* GetCriteriaQuery(KFbxCriteria* criteria)
     {
-        KFbxQuery* result = (KFbxQuery*)*(int*)criteria;
+        KFbxQuery* result = (KFbxQuery*)*(nint*)criteria;
         return result;
     }
     internal unsafe static KFbxCriteria* ConstructCriteria(KFbxCriteria* criteria, KFbxQuery* pQuery)
     {
-        *(int*)criteria = (int)pQuery;
+        *(nint*)criteria = (nint)pQuery;
         return criteria;
     }
 }
