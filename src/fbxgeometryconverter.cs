@@ -29,6 +29,9 @@ namespace Skill.FbxSDK
         _Free = false;
       }
       
+      /// <summary>A converter for the manager's objects; the manager owns the native converter.</summary>
+      public unsafe FbxGeometryConverter(FbxSdkManager manager) : this(Module1.KFbxGeometryConverterCreate(manager._Ref())) { }
+
       internal unsafe void _SetPointer(fbxsdk_200901.KFbxGeometryConverter* instance, bool free)
       {
         _FbxGeometryConverter = instance;
