@@ -650,7 +650,7 @@ internal partial class Module1
     {
         int count = Get<int>(p, d + "count"), order = Get<int>(p, d + "order"), form = Get<int>(p, d + "form"), n = KnotCount(count, order, form);
         double* k = (double*)Buf(p, d + "knots", n * 8);
-        for (int i = 0; i < n; i++) k[i] = form != 0 ? i : Math.Clamp(i - order + 1, 0, count - order + 1);
+        for (int i = 0; i < n; i++) k[i] = form != 0 ? i : Math.Max(0, Math.Min(i - order + 1, count - order + 1));
         int* m = (int*)Buf(p, d + "mult", count * 4);
         for (int i = 0; i < count; i++) m[i] = 1;
     }
