@@ -93,7 +93,6 @@ internal partial class Module1
             && (criteria == null || Matches((KFbxQuery*)*(nint*)criteria, (void*)q, sources ? (void*)q : p, sources ? p : (void*)q))).ToList();
     }
 
-    private unsafe static void* At(List<nint> items, int index) { return index >= 0 && index < items.Count ? (void*)items[index] : null; }
 
     /// <summary>The first item named so, from a start index on.</summary>
     private unsafe static void* Named(List<nint> items, sbyte* name, int start)
@@ -235,24 +234,6 @@ internal partial class Module1
     /// <summary>The listeners of an emitter, kept on its object (the emitter sits at object+4).</summary>
     private unsafe static List<nint> ListenersOf(fbxsdk_200901.kfbxevents.KFbxEmitter* emitter) { return ListOf<nint>((byte*)emitter - 4, "listeners"); }
 
-    /// <summary>The items of a layer element array: each the bytes of one value.</summary>
-    private unsafe static List<byte[]> ItemsOf(KFbxLayerElementArray* p) { return ListOf<byte[]>(p, "items"); }
-
-    private unsafe static byte[] ItemBytes(void* item, EFbxType type)
-    {
-        byte[] bytes = new byte[TypeSize(type)];
-        Marshal.Copy((nint)item, bytes, 0, bytes.Length);
-        return bytes;
-    }
-
-    private unsafe static int FindItem(KFbxLayerElementArray* p, void* item, EFbxType type, int from, int step)
-    {
-        List<byte[]> items = ItemsOf(p);
-        byte[] bytes = ItemBytes(item, type);
-        for (int i = from; i >= 0 && i < items.Count; i += step) if (items[i].AsSpan().SequenceEqual(bytes)) return i;
-        return -1;
-    }
-
     /// <summary>Objects declare the properties their wrappers reach at fixed offsets; each object
     /// gets its unique id.</summary>
     unsafe static partial void InitObjects(void* obj, string className)
@@ -322,13 +303,13 @@ internal partial class Module1
     internal unsafe static void aet(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, uint p1) { ListenersOf(p0).Clear(); }
     internal unsafe static void ajp(KFbxMesh.KDuplicateVertex* p0) { Destructed(p0); }
     internal unsafe static void akr(KFbxGlobalLightSettings.KFbxShadowPlane* p0) { Destructed(p0); }
-    internal unsafe static bool alo(KFbxLayerElementArray* p0, bool* p1) { int i = csl(p0, p1, (EFbxType)1); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
-    internal unsafe static bool amx(KFbxLayerElementArray* p0, KFbxColor* p1) { int i = csl(p0, p1, (EFbxType)7); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
-    internal unsafe static bool ant(KFbxLayerElementArray* p0, int* p1) { int i = csl(p0, p1, (EFbxType)2); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
-    internal unsafe static bool apc(KFbxLayerElementArray* p0, KFbxSurfaceMaterial** p1) { int i = csl(p0, p1, (EFbxType)11); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
-    internal unsafe static bool aqg(KFbxLayerElementArray* p0, KFbxTexture** p1) { int i = csl(p0, p1, (EFbxType)11); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
-    internal unsafe static bool arn(KFbxLayerElementArray* p0, KFbxVector2* p1) { int i = csl(p0, p1, (EFbxType)5); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
-    internal unsafe static bool asq(KFbxLayerElementArray* p0, KFbxVector4* p1) { int i = csl(p0, p1, (EFbxType)7); if (i >= 0) ItemsOf(p0).RemoveAt(i); return i >= 0; }
+    internal unsafe static bool alo(KFbxLayerElementArray* p0, bool* p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool amx(KFbxLayerElementArray* p0, KFbxColor* p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool ant(KFbxLayerElementArray* p0, int* p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool apc(KFbxLayerElementArray* p0, KFbxSurfaceMaterial** p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool aqg(KFbxLayerElementArray* p0, KFbxTexture** p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool arn(KFbxLayerElementArray* p0, KFbxVector2* p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool asq(KFbxLayerElementArray* p0, KFbxVector4* p1) { return LayerArrayRemoveIt(p0, p1); }
     internal unsafe static int avk(hg* p0, int p1, KFbxTexture* p2) { return InsertTextureItem((hm*)p0, p1, &p2); }
     internal unsafe static int avl(hh* p0, int p1, KFbxSurfaceMaterial* p2) { return InsertMaterialItem((hn*)p0, p1, &p2); }
     internal unsafe static int avm(hi* p0, int p1, KFbxVideo* p2) { return InsertVideoItem((hj*)p0, p1, &p2); }
@@ -448,14 +429,14 @@ internal partial class Module1
     }
     internal unsafe static bool CopyValue(KFbxProperty* p0, KFbxProperty* p1) { return CopyBytes(p0, p1); }
     internal unsafe static KFCurveNode* CreateKFCurveNode(KFbxProperty* p0, sbyte* p1) { return CurveNodeOf(p0, p1, true); }
-    internal unsafe static void csh(KFbxLayerElementArray* p0) { ItemsOf(p0).Clear(); }
-    internal unsafe static int csj(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return FindItem(p0, p2, p3, Math.Min(p1, ItemsOf(p0).Count) - 1, -1); }
-    internal unsafe static int csk(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return FindItem(p0, p2, p3, Math.Max(p1 + 1, 0), 1); }
-    internal unsafe static int csl(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { return FindItem(p0, p1, p2, 0, 1); }
-    internal unsafe static void csr(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { List<byte[]> items = ItemsOf(p0); if (items.Count > 0) items[items.Count - 1] = ItemBytes(p1, p2); }
-    internal unsafe static void css(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { List<byte[]> items = ItemsOf(p0); if (p1 >= 0 && p1 < items.Count) items[p1] = ItemBytes(p2, p3); }
-    internal unsafe static int cst(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { List<byte[]> items = ItemsOf(p0); int at = Math.Clamp(p1, 0, items.Count); items.Insert(at, ItemBytes(p2, p3)); return at; }
-    internal unsafe static int csu(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { List<byte[]> items = ItemsOf(p0); items.Add(ItemBytes(p1, p2)); return items.Count - 1; }
+    internal unsafe static void csh(KFbxLayerElementArray* p0) { LayerArrayDestroy(p0); }
+    internal unsafe static int csj(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return LayerArrayFindBefore(p0, p1, p2, p3); }
+    internal unsafe static int csk(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return LayerArrayFindAfter(p0, p1, p2, p3); }
+    internal unsafe static int csl(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { return LayerArrayFind(p0, p1, p2); }
+    internal unsafe static void csr(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { LayerArraySetLast(p0, p1, p2); }
+    internal unsafe static void css(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { LayerArraySetAt(p0, p1, p2, p3); }
+    internal unsafe static int cst(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return LayerArrayInsert(p0, p1, p2, p3); }
+    internal unsafe static int csu(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { return LayerArrayInsert(p0, -1, p1, p2); }
     internal unsafe static void cyk(KFbxQuaternion* p0) { Destructed(p0); }
     /// <summary>Cuts a property off: its connections go, it leaves its owner's table and is no longer valid.</summary>
     internal unsafe static void DestroyProperty(KFbxProperty* p0, bool p1, bool p2)
