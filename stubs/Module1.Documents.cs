@@ -100,7 +100,13 @@ internal partial class Module1
 
     // Global settings: the axis system and system unit are kept as copies of their bytes.
     internal unsafe static void clg(KFbxGlobalSettings* p0, KFbxSystemUnit* p1) { if (p1 != null) Set(p0, "unit", BytesOf(p1, sizeof(KFbxSystemUnit))); }
-    internal unsafe static void cli(KFbxGlobalSettings* p0, KFbxAxisSystem* p1) { if (p1 != null) Set(p0, "axis", BytesOf(p1, sizeof(KFbxAxisSystem))); }
+    /// <summary>The axis system of a scene's global settings is the scene's own, the one ConvertScene starts from.</summary>
+    internal unsafe static void cli(KFbxGlobalSettings* p0, KFbxAxisSystem* p1)
+    {
+        if (p1 == null) return;
+        Set(p0, "axis", BytesOf(p1, sizeof(KFbxAxisSystem)));
+        foreach (nint d in Destinations(p0)) if (IsA(ClassOf((void*)d), "KFbxScene")) Buffer.MemoryCopy(p1, SceneAxes((void*)d), sizeof(KFbxAxisSystem), sizeof(KFbxAxisSystem));
+    }
     internal unsafe static void clk(KFbxGlobalSettings* p0, KFbxGlobalSettings* p1) { if (p1 != null) CopyKeys(p0, p1, "unit", "axis"); }
     internal unsafe static KFbxGlobalSettings* cll(KFbxGlobalSettings* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = CloneObject(p0, p1); clk((KFbxGlobalSettings*)c, p0); return (KFbxGlobalSettings*)c; }
     internal unsafe static KFbxGlobalSettings* clm(KFbxSdkManager* p0, sbyte* p1, KFbxGlobalSettings* p2) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }

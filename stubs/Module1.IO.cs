@@ -13,9 +13,8 @@
 // Native layouts this file writes (for the value types other areas read): a take info holds its
 // name, import name and description as KStrings at +8/+20/+32, Select at +44, its local and
 // reference time spans at +48 and +64 (start then stop, each a KTime of 8 bytes in FBX ticks); a
-// document info holds its texts as KStrings at +132..+192; an axis system holds three ints (the
-// up vector, signed 1..3; the front parity, signed 1..2; the coordinate system 0 right, 1 left)
-// and a system unit two doubles (scale factor in centimetres, multiplier); a KsoInfo holds its
+// document info holds its texts as KStrings at +132..+192; axis systems and system units are
+// filled in the layout of Module1.Math.cs; a KsoInfo holds its
 // time mode at +0 and its object pointer at +4.
 using System;
 using System.Collections.Generic;
@@ -300,6 +299,8 @@ internal partial class Module1
             if (parent != 0) Connect((void*)child, (void*)parent);
             else if (c.Value(2).StartsWith("Model::", StringComparison.Ordinal)) Note(p0, "Connection of " + c.Value(1) + " to the unknown " + c.Value(2) + " ignored");
         }
+        void* info = (void*)Get<nint>(p0, "sceneInfo");
+        if (info != null && IsA(ClassOf(p1), "KFbxScene")) cgh(duq((KFbxScene*)p1), (KFbxDocumentInfo*)info);
         Set(p0, "axisRead", true);
         return true;
     }
@@ -343,11 +344,14 @@ internal partial class Module1
         int[] others = Enumerable.Range(0, 3).Where(a => a != up).ToArray();
         if (p1 != null)
         {
-            ((int*)p1)[0] = (up + 1) * Math.Sign(Setting(fbx, "UpAxisSign", 1));
-            ((int*)p1)[1] = (Array.IndexOf(others, front) == 1 ? 2 : 1) * Math.Sign(Setting(fbx, "FrontAxisSign", 1));
-            ((int*)p1)[2] = Setting(fbx, "CoordAxisSign", 1) < 0 ? 1 : 0;
+            int* a = (int*)p1;
+            a[0] = up + 1;
+            a[1] = Math.Sign(Setting(fbx, "UpAxisSign", 1));
+            a[2] = Array.IndexOf(others, front) == 1 ? 2 : 1;
+            a[3] = Math.Sign(Setting(fbx, "FrontAxisSign", 1));
+            a[4] = Setting(fbx, "CoordAxisSign", 1) < 0 ? 1 : 0;
         }
-        if (p2 != null) { ((double*)p2)[0] = Setting(fbx, "UnitScaleFactor", 1); ((double*)p2)[1] = 1; }
+        if (p2 != null) *(double*)p2 = Setting(fbx, "UnitScaleFactor", 1);
         return true;
     }
 

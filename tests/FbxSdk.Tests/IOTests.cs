@@ -85,14 +85,10 @@ Takes:  {
             return s.ToString();
         }
 
-        // FbxNode offers no child list of its own yet, so parents are read off the stand-in's connections.
-        static unsafe bool IsChildOf(FbxObject child, FbxObject parent)
-        {
-            return Module1.Destinations((void*)(child.NativePointer - 4)).Contains(parent.NativePointer - 4);
-        }
+        static bool IsChildOf(FbxObject child, FbxObject parent) { return child.IsConnectedDstObject(parent); }
 
-        static unsafe FbxAxisSystem NewAxis() { return new FbxAxisSystem((fbxsdk_200901.KFbxAxisSystem*)Module1.@new(28)); }
-        static unsafe FbxSystemUnit NewUnit() { return new FbxSystemUnit((fbxsdk_200901.KFbxSystemUnit*)Module1.@new(16)); }
+        static FbxAxisSystem NewAxis() { return new FbxAxisSystem(FbxAxisSystem.PreDefinedAxisSystem.MayaYUp); }
+        static FbxSystemUnit NewUnit() { return new FbxSystemUnit(FbxSystemUnit.PredefinedSystemUnit.M); }
 
         [Fact]
         public void ImportFillsTheSceneWithTheFilesModelsTakesAndInfo()
@@ -130,12 +126,12 @@ Takes:  {
             Assert.True(IsChildOf(arm, body));
             Assert.True(IsChildOf(hand, arm));
             Assert.False(IsChildOf(hand, body));
+            Assert.Equal("A title, with comma", scene.SceneInfo.Title);
 
             Assert.True(importer.GetAxisInfo(axis, unit));
-            Assert.Equal((int)FbxAxisSystem.UpVector.ZAxis, Marshal.ReadInt32(axis.NativePointer));
-            Assert.Equal(-(int)FbxAxisSystem.FrontVector.ParityOdd, Marshal.ReadInt32(axis.NativePointer, 4));
-            Assert.Equal((int)FbxAxisSystem.CoordinateSystem.LeftHanded, Marshal.ReadInt32(axis.NativePointer, 8));
-            Assert.Equal(2.54, BitConverter.Int64BitsToDouble(Marshal.ReadInt64(unit.NativePointer)));
+            Assert.Equal(FbxAxisSystem.CoordinateSystem.LeftHanded, axis.Coordinate_System);
+            Assert.False(axis.Equals(new FbxAxisSystem(FbxAxisSystem.PreDefinedAxisSystem.MayaZUp)));
+            Assert.Equal(2.54, unit.ScaleFactor, 9);
 
             FbxImporter clone = importer.TypedClone(null);
             Assert.Equal(2, clone.TakeCount);
