@@ -71,6 +71,18 @@ namespace Skill.FbxSDK
 
         #endregion // SdkManager
 
+        /// <summary>
+        /// The class id of the native object's own class, built once and kept.
+        /// </summary>
+        public virtual unsafe FbxClassId RuntimeClassId
+        {
+            get
+            {
+                if (_RuntimeClassId == null) _RuntimeClassId = new FbxClassId(Module1.KFbxPlug_GetRuntimeClassId(_Ref()));
+                return _RuntimeClassId;
+            }
+        }
+
         #endregion // public properties
 
         #region public methods

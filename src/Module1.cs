@@ -465,11 +465,11 @@ internal partial class Module1
     [SpecialName]
     internal unsafe static KFbxCriteria* ConstructCriteria(KFbxCriteria* pThis, KFbxCriteria* pCriteria)
     {
-        *(int*)pThis = (int)(*(int*)pCriteria);
+        *(nint*)pThis = (nint)(*(nint*)pCriteria);
         // Zero marks an empty criteria. It is never passed to bop or boq.
-        if (*(int*)pThis != 0)
+        if (*(nint*)pThis != 0)
         {
-            bop(*(int*)pThis);
+            bop(*(nint*)pThis);
         }
         return pThis;
     }
@@ -488,11 +488,11 @@ internal partial class Module1
         {
             // The old handle is saved before it is overwritten, because boq has to run on it after
             // the new handle is in place.
-            int num = (int)(*(int*)pThis);
-            *(int*)pThis = (int)(*(int*)pCriteria);
-            if (*(int*)pThis != 0)
+            nint num = (nint)(*(nint*)pThis);
+            *(nint*)pThis = (nint)(*(nint*)pCriteria);
+            if (*(nint*)pThis != 0)
             {
-                bop(*(int*)pThis);
+                bop(*(nint*)pThis);
             }
             if (num != 0)
             {
@@ -508,15 +508,15 @@ internal partial class Module1
     /// </summary>
     internal unsafe static KFbxCriteria* ConstructCriteria(KFbxCriteria* pThis)
     {
-        *(int*)pThis = 0;
+        *(nint*)pThis = 0;
         return pThis;
     }
 
     internal unsafe static void Destruct(KFbxCriteria* pThis)
     {
-        if (*(int*)pThis != 0)
+        if (*(nint*)pThis != 0)
         {
-            boq(*(int*)pThis);
+            boq(*(nint*)pThis);
         }
     }
 

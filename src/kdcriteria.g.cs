@@ -23,6 +23,15 @@ namespace Skill.FbxSDK
             _Free = false;
         }
         
+        /// <summary>
+        /// A criteria owning a fresh native value that holds the query.
+        /// </summary>
+        public FbxCriteria(FbxQuery query)
+        {
+            _FbxCriteria = Module1.ConstructCriteria((fbxsdk_200901.KFbxCriteria*)Module1.@new(sizeof(fbxsdk_200901.KFbxCriteria)), query._Ref());
+            _Free = true;
+        }
+        
         internal void _SetPointer(fbxsdk_200901.KFbxCriteria* instance, [MarshalAs(UnmanagedType.U1)]bool free)
         {
             _FbxCriteria = instance;

@@ -55,6 +55,8 @@ internal partial class Module1
         return id;
     }
 
+    internal unsafe static kFbxClassId* KFbxPlug_GetRuntimeClassId(KFbxPlug* plug) { return ClassIdOf(ClassOf(plug)); }
+
     private unsafe static string ClassNameOf(kFbxClassId id) { return id.Info == 0 ? null : Get<string>((void*)id.Info, "name"); }
 
     private unsafe static string ClassNameOf(kFbxClassId* id) { return id == null ? null : ClassNameOf(*id); }
@@ -202,12 +204,6 @@ internal partial class Module1
             case "not": return !Matches((KFbxQuery*)Get<nint>(query, "a"), item, src, dst);
             default: return false;
         }
-    }
-
-    /// <summary>The query block whose address a 32-bit handle holds (the criteria helpers cut it to an int).</summary>
-    private unsafe static KFbxQuery* QueryOfHandle(int handle)
-    {
-        lock (Registry) return (KFbxQuery*)Registry.FirstOrDefault(r => r.Value.ClassName == "KFbxQuery" && (int)r.Key == handle).Key;
     }
 
     /// <summary>A name made unique among taken names by appending the lowest free number.</summary>
@@ -368,7 +364,7 @@ internal partial class Module1
     internal unsafe static void bmk(KCharPtrSet* p0) { ListOf<string>(p0, "items").Clear(); }
     internal unsafe static void bnc(KFbxPropertyHandle* p0) { Destructed(p0); }
     internal unsafe static void bop(KFbxQuery* p0) { if (p0 != null) Set(p0, "refs", Get<int>(p0, "refs") + 1); }
-    internal unsafe static void bop(int p0) { bop(QueryOfHandle(p0)); }
+    internal unsafe static void bop(nint p0) { bop((KFbxQuery*)p0); }
     /// <summary>Drops a reference; the last one frees the query and its operands' references.</summary>
     internal unsafe static void boq(KFbxQuery* p0)
     {
@@ -380,7 +376,7 @@ internal partial class Module1
         boq((KFbxQuery*)Get<nint>(p0, "b"));
         delete(p0);
     }
-    internal unsafe static void boq(int p0) { boq(QueryOfHandle(p0)); }
+    internal unsafe static void boq(nint p0) { boq((KFbxQuery*)p0); }
     internal unsafe static void bow(KFbxColor* p0) { Destructed(p0); }
     internal unsafe static void buq(KFbxControlSetLink* p0) { Destructed(p0); }
     internal unsafe static void bvz(KFbxVector2* p0) { Destructed(p0); }

@@ -39,6 +39,14 @@ namespace Skill.FbxSDK.Events
 
 		#region Constructors/Destructors/Methods
 
+		/// <summary>
+		/// A handler owning a fresh native one.
+		/// </summary>
+		public unsafe FbxEventHandler() : this( (fbxsdk_200901.kfbxevents.KFbxEventHandler*)Module1.@new( sizeof( fbxsdk_200901.kfbxevents.KFbxEventHandler ) ) )
+		{
+			_Free = true;
+		}
+
 		internal unsafe FbxEventHandler( fbxsdk_200901.kfbxevents.KFbxEventHandler* instance )
 		{
 			_FbxEventHandler = instance;

@@ -30,6 +30,14 @@ namespace Skill.FbxSDK.MP
 			
 		}
 
+		/// <summary>
+		/// A mutex owning a fresh native one.
+		/// </summary>
+		public unsafe FbxMutex() : this( (fbxsdk_200901.kfbxmp.KFbxMutex*)Module1.@new( sizeof( fbxsdk_200901.kfbxmp.KFbxMutex ) ) )
+		{
+			_Free = true;
+		}
+
 		internal unsafe void _SetPointer( fbxsdk_200901.kfbxmp.KFbxMutex* instance,[MarshalAs(UnmanagedType.U1)] bool free )
 		{
 			_FbxMutex = instance;

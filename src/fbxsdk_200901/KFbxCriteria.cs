@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace fbxsdk_200901
 {
-  [MiscellaneousBits(64), NativeCppClass, DebugInfoInPDB, StructLayout(LayoutKind.Sequential, Size = 4)]
+  [MiscellaneousBits(64), NativeCppClass, DebugInfoInPDB, StructLayout(LayoutKind.Sequential, Size = 8)]
   internal struct KFbxCriteria
   {
     /// <summary>

@@ -16,12 +16,7 @@ namespace FbxSdk.Tests
     {
         private static FbxClassId ClassId(string nativeClass) { return new FbxClassId(Module1.ClassIdOf(nativeClass)); }
 
-        private static FbxCriteria Criteria(FbxQuery query)
-        {
-            var native = (fbxsdk_200901.KFbxCriteria*)Module1.@new(8);
-            Module1.ConstructCriteria(native, query._Ref());
-            return new FbxCriteria(native);
-        }
+        private static FbxCriteria Criteria(FbxQuery query) { return new FbxCriteria(query); }
 
         [Fact]
         public void ManagerServicesListDataTypesAndFailOnMissingPlugins()
@@ -328,14 +323,14 @@ namespace FbxSdk.Tests
         {
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxScene scene = FbxScene.Create(manager, "s");
-            var handler = new FbxEventHandler((fbxsdk_200901.kfbxevents.KFbxEventHandler*)Module1.@new(8));
+            var handler = new FbxEventHandler();
             scene.AddListener(handler);
             scene.AddListener(handler);
             Assert.Single(Module1.ListOf<nint>(scene._Ref(), "listeners"));
             scene.RemoveListener(handler);
             Assert.Empty(Module1.ListOf<nint>(scene._Ref(), "listeners"));
 
-            var mutex = new FbxMutex((fbxsdk_200901.kfbxmp.KFbxMutex*)Module1.@new(8));
+            var mutex = new FbxMutex();
             mutex.Acquire();
             Task other = Task.Run(() => { mutex.Acquire(); mutex.Release(); });
             Assert.False(other.Wait(100));
