@@ -276,20 +276,6 @@ internal partial class Module1
         double d = 0;
         return bir(p, &d, (EFbxType)4) ? d : 0;
     }
-
-    /// <summary>The curve node of a property in a take (null take: the current one), made on demand.</summary>
-    private unsafe static KFCurveNode* CurveNodeOf(KFbxProperty* p, sbyte* take, bool create)
-    {
-        if (!IsProperty(p)) return null;
-        string key = "curveNode:" + (Str(take) ?? "");
-        nint node = Get<nint>(p, key);
-        if (node == 0 && create)
-        {
-            Set(p, key, node = (nint)NewBlock("KFCurveNode"));
-            Set((void*)node, "name", Get<string>(p, "name"));
-        }
-        return (KFCurveNode*)node;
-    }
 }
 
 internal partial class Module1
@@ -424,7 +410,7 @@ internal partial class Module1
         Set(p0, "flagInherit", new Dictionary<int, int>(FlagInheritOf(p1)));
     }
     internal unsafe static bool CopyValue(KFbxProperty* p0, KFbxProperty* p1) { return CopyBytes(p0, p1); }
-    internal unsafe static KFCurveNode* CreateKFCurveNode(KFbxProperty* p0, sbyte* p1) { return CurveNodeOf(p0, p1, true); }
+    internal unsafe static KFCurveNode* CreateKFCurveNode(KFbxProperty* p0, sbyte* p1) { return p1 == null ? null : PropertyCurveNode(p0, true, p1); }
     internal unsafe static void csh(KFbxLayerElementArray* p0) { LayerArrayDestroy(p0); }
     internal unsafe static int csj(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return LayerArrayFindBefore(p0, p1, p2, p3); }
     internal unsafe static int csk(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return LayerArrayFindAfter(p0, p1, p2, p3); }
@@ -540,16 +526,8 @@ internal partial class Module1
     internal unsafe static sbyte* FbxName_NameSpace_get(KName* p0) { return Ansi(Get<string>(p0, "namespace", "")); }
     internal unsafe static void FbxName_NameSpace_set(KName* p0, sbyte* p1) { Set(p0, "namespace", Str(p1) ?? ""); }
     /// <summary>The curve of a channel (null: the first) of the property's curve node in a take.</summary>
-    internal unsafe static KFCurve* FbxPropertyAnimCurve(KFbxProperty* p0, sbyte* p1) { return FbxPropertyAnimCurve(p0, p1, null); }
-    internal unsafe static KFCurve* FbxPropertyAnimCurve(KFbxProperty* p0, sbyte* p1, sbyte* p2)
-    {
-        KFCurveNode* node = CurveNodeOf(p0, p2, false);
-        if (node == null) return null;
-        string key = "curve:" + (Str(p1) ?? "");
-        nint curve = Get<nint>(node, key);
-        if (curve == 0) Set(node, key, curve = (nint)NewBlock("KFCurve"));
-        return (KFCurve*)curve;
-    }
+    internal unsafe static KFCurve* FbxPropertyAnimCurve(KFbxProperty* p0, sbyte* p1) { return PropertyCurve(p0, p1, null); }
+    internal unsafe static KFCurve* FbxPropertyAnimCurve(KFbxProperty* p0, sbyte* p1, sbyte* p2) { return PropertyCurve(p0, p1, p2); }
     internal unsafe static bool FbxPropertyConnectedToDstObject(KFbxProperty* p0, KFbxObject* p1) { return p1 != null && Destinations(p0).Contains((nint)p1); }
     internal unsafe static bool FbxPropertyGetAsBool(KFbxProperty* p0) { return ScalarValue(p0) != 0; }
     internal unsafe static double FbxPropertyGetAsDouble(KFbxProperty* p0) { return ScalarValue(p0); }
@@ -588,7 +566,7 @@ internal partial class Module1
     internal unsafe static int GetEnumCount(KFbxProperty* p0) { return ListOf<string>(p0, "enum").Count; }
     internal unsafe static sbyte* GetEnumValue(KFbxProperty* p0, int p1) { List<string> e = ListOf<string>(p0, "enum"); return p1 >= 0 && p1 < e.Count ? Ansi(e[p1]) : null; }
     internal unsafe static bool GetIsRoot(KFbxProperty* p0) { return IsProperty(p0) && Get<nint>(p0, "parent") == 0; }
-    internal unsafe static KFCurveNode* GetKFCurveNode(KFbxProperty* p0, bool p1, sbyte* p2) { return CurveNodeOf(p0, p2, p1); }
+    internal unsafe static KFCurveNode* GetKFCurveNode(KFbxProperty* p0, bool p1, sbyte* p2) { return PropertyCurveNode(p0, p1, p2); }
     internal unsafe static double GetMaxLimit(KFbxProperty* p0) { return Get<double>(p0, "max"); }
     internal unsafe static double GetMinLimit(KFbxProperty* p0) { return Get<double>(p0, "min"); }
     internal unsafe static KFbxObject* GetObjectOwner(KFbxProperty* p0) { return IsProperty(p0) ? (KFbxObject*)Get<nint>(p0, "owner") : null; }
