@@ -117,6 +117,12 @@ internal partial class Module1
     unsafe static partial void InitStart(void* obj, string className)
     {
         if (className == "KFbxScene") Set(obj, "root", (nint)NewObject(obj, "KFbxNode", Ansi("RootNode")));
+        if (className != "KFbxNode") return;
+        // A node's local transform, under the names FbxCurve's channel groups give it.
+        DeclareProperty(obj, -1, "Lcl Translation", (EFbxType)6);
+        DeclareProperty(obj, -1, "Lcl Rotation", (EFbxType)6);
+        double* one = stackalloc double[] { 1, 1, 1 };
+        biq(DeclareProperty(obj, -1, "Lcl Scaling", (EFbxType)6), one, (EFbxType)6, false);
     }
 
     internal unsafe static List<nint> Members(void* scene, string className)

@@ -158,9 +158,8 @@ namespace FbxSdk.Tests
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxScene scene = FbxScene.Create(manager, "s");
             FbxNode node = FbxNode.Create(scene, "n");
-            // The node's local transform, as the scene's reader would leave it.
-            var t = Module1.DeclareProperty(node._Ref(), -1, "Lcl Translation", (fbxsdk_200901.EFbxType)6);
-            var r = Module1.DeclareProperty(node._Ref(), -1, "Lcl Rotation", (fbxsdk_200901.EFbxType)6);
+            var t = (fbxsdk_200901.KFbxProperty*)node.FindProperty(FbxCurve.FBXCURVE_LCL_T).NativePointer;
+            var r = (fbxsdk_200901.KFbxProperty*)node.FindProperty(FbxCurve.FBXCURVE_LCL_R).NativePointer;
             double* value = stackalloc double[3] { 1, 2, 3 };
             Module1.biq(t, value, (fbxsdk_200901.EFbxType)6, false);
             value[0] = 0; value[1] = 90; value[2] = 0;
