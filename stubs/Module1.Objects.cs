@@ -366,7 +366,7 @@ internal partial class Module1
     internal unsafe static void bow(KFbxColor* p0) { Destructed(p0); }
     internal unsafe static void buq(KFbxControlSetLink* p0) { Destructed(p0); }
     internal unsafe static void bvz(KFbxVector2* p0) { Destructed(p0); }
-    internal unsafe static void bwa(ImageConverterBuffer* p0) { Destructed(p0); }
+    internal unsafe static void bwa(ImageConverterBuffer* p0) { delete((void*)Get<nint>(p0, "data")); Destructed(p0); }
     internal unsafe static void cdw(KFCurveNodeCandidateState* p0) { Destructed(p0); }
     internal unsafe static bool cev(KFbxDataType* p0, KFbxDataType* p1) { return DataTypeInfo(p0) == DataTypeInfo(p1); }
     internal unsafe static void cew(KFbxDataType* p0, KFbxDataType* p1) { *(nint*)p0 = DataTypeInfo(p1); }

@@ -14,12 +14,11 @@ namespace FbxSdk.Tests
             return str;
         }
 
-        /// <summary>FbxMatrix has no public constructor yet: a fresh native matrix holding the values.</summary>
-        static unsafe FbxMatrix Matrix(double first)
+        static FbxMatrix Matrix(double first)
         {
-            double* m = (double*)Module1.NewBlock("KFbxMatrix", 128);
-            for (int i = 0; i < 16; i++) m[i] = i == 0 ? first : (i % 5 == 0 ? 1 : 0);
-            return new FbxMatrix((fbxsdk_200901.KFbxMatrix*)m);
+            FbxMatrix m = new FbxMatrix();
+            m.Set(0, 0, first);
+            return m;
         }
 
         [Fact]
@@ -31,6 +30,9 @@ namespace FbxSdk.Tests
             Assert.Equal(info.NativePointer, scene.SceneInfo.NativePointer);
             Assert.Equal("", info.Title);
             Assert.Null(info.SceneThumbnail);
+            FbxThumbnail thumbnail = FbxThumbnail.Create(scene, "thumb");
+            info.SceneThumbnail = thumbnail;
+            Assert.True(info.SceneThumbnail.IsSameAs(thumbnail));
 
             Assert.True(info.EmbeddedUrl.Set(Text("a.fbx|b.fbx")));
             info.Original_FileName.Set(Text("c.fbx"));
