@@ -28,6 +28,14 @@ namespace Skill.FbxSDK
 			return result;
 		}
 
+		/// <summary>
+		/// A strategy owning a fresh native one.
+		/// </summary>
+		public unsafe FbxRenamingStrategy() : this((global::fbxsdk_200901.KFbxRenamingStrategy*)Module1.@new(sizeof(global::fbxsdk_200901.KFbxRenamingStrategy)))
+		{
+			_Free = true;
+		}
+
 		unsafe internal FbxRenamingStrategy(global::fbxsdk_200901.KFbxRenamingStrategy* instance) : base((global::fbxsdk_200901.KRenamingStrategy*)instance)
 		{
 			bool flag = false;

@@ -273,6 +273,8 @@ namespace Skill.FbxSDK {
         /// <summary>
         /// A borrowed pointer: _Free is false, so disposing never releases it.
         /// </summary>
+        /// <summary>An allocator owning a fresh native one.</summary>
+        public unsafe FbxMemoryAllocator() : this((Fbx.KFbxMemoryAllocator*)Module1.@new(sizeof(Fbx.KFbxMemoryAllocator))) { this._Free = true; }
         internal unsafe FbxMemoryAllocator(Fbx.KFbxMemoryAllocator* instance) { this._FbxMemoryAllocator = instance; this._Free = false; }
         /// <summary>
         /// Ownership is taken only here, when free is true.

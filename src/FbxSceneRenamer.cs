@@ -37,6 +37,15 @@ namespace Skill.FbxSDK
       _Free = false;
     }
 
+    /// <summary>
+    /// A renamer of the scene's objects, owning its native renamer.
+    /// </summary>
+    public unsafe FbxSceneRenamer(FbxScene scene)
+      : this(Module1.KFbxSceneRenamerCreate(scene._Ref()))
+    {
+      _Free = true;
+    }
+
     internal unsafe void _SetPointer(fbxsdk_200901.KFbxSceneRenamer* instance, [MarshalAs(UnmanagedType.U1)] Boolean free)
     {
       _FbxSceneRenamer = instance;

@@ -17,6 +17,14 @@ namespace Skill.FbxSDK
 		/// Wraps without owning: _Free starts false, so disposing never deletes this pointer. Only
 		/// _SetPointer with free set to true hands over ownership.
 		/// </summary>
+		/// <summary>
+		/// A name owning a fresh native one.
+		/// </summary>
+		public unsafe FbxName() : this( (KName*)Module1.@new( sizeof( KName ) ) )
+		{
+			this._Free = true;
+		}
+
 		internal unsafe FbxName( KName* instance )
 		{
 			this._FbxName = instance;

@@ -55,6 +55,9 @@ internal partial class Module1
         return id;
     }
 
+    /// <summary>A scene renamer holds its scene in its first word.</summary>
+    internal unsafe static KFbxSceneRenamer* KFbxSceneRenamerCreate(KFbxScene* scene) { KFbxSceneRenamer* r = (KFbxSceneRenamer*)@new(8); *(nint*)r = (nint)scene; return r; }
+
     internal unsafe static kFbxClassId* KFbxPlug_GetRuntimeClassId(KFbxPlug* plug) { return ClassIdOf(ClassOf(plug)); }
 
     private unsafe static string ClassNameOf(kFbxClassId id) { return id.Info == 0 ? null : Get<string>((void*)id.Info, "name"); }

@@ -12,18 +12,12 @@ namespace FbxSdk.Tests
 
         static FbxTime T(long ticks)
         {
-            FbxTime t = new FbxTime((fbxsdk_200901.KTime*)Module1.@new(8));
-            t._SetPointer(t._Ref(), true);
-            *(long*)t._Ref() = ticks;
+            FbxTime t = new FbxTime();
+            t.Set(ticks);
             return t;
         }
 
-        static long Ticks(FbxTime t) { return *(long*)t._Ref(); }
-
-        static FbxProperty Property(FbxObject owner, string name, int type)
-        {
-            return new FbxProperty(Module1.DeclareProperty(owner._Ref(), -1, name, (fbxsdk_200901.EFbxType)type));
-        }
+        static long Ticks(FbxTime t) { return t.Get(); }
 
         static FbxCurve NewCurve(FbxSdkManager manager, out FbxNode node)
         {
@@ -49,7 +43,7 @@ namespace FbxSdk.Tests
             Assert.Equal(0, node.CurrentTakeNodeIndex);
             Assert.Equal("cube", walk.KFCurveNode.Name);
 
-            FbxProperty translation = Property(node, "Lcl Translation", 6);
+            FbxProperty translation = node.FindProperty(FbxCurve.FBXCURVE_LCL_T);
             node.CreateChannelsForProperty(translation, walk);
             FbxCurveNode channel = walk.KFCurveNode.FindRecursive("Lcl Translation");
             Assert.NotNull(channel);
@@ -276,13 +270,13 @@ namespace FbxSdk.Tests
             converter.ApplyUnroll = true;
             converter.ResampleTranslation = true;
             converter.ResamplingPeriod = T(Second / 30);
-            FbxXMatrix m = new FbxXMatrix((fbxsdk_200901.KFbxXMatrix*)Module1.@new(128));
+            FbxXMatrix m = new FbxXMatrix();
             ((double*)m._Ref())[12] = 3.0;
             converter.SetSourceMatrix(FbxCurveFilterMatrixConverter.MatrixID.PreRotate, m);
             FbxCurveFilterMatrixConverter copy = converter.TypedClone(null);
             Assert.True(copy.ApplyUnroll && copy.ResampleTranslation);
             Assert.False(copy.ForceApply);
-            FbxXMatrix read = new FbxXMatrix((fbxsdk_200901.KFbxXMatrix*)Module1.@new(128));
+            FbxXMatrix read = new FbxXMatrix();
             copy.GetSourceMatrix(FbxCurveFilterMatrixConverter.MatrixID.PreRotate, read);
             Assert.Equal(3.0, ((double*)read._Ref())[12]);
             copy.GetSourceMatrix(FbxCurveFilterMatrixConverter.MatrixID.PostRotate, read);
@@ -298,6 +292,21 @@ namespace FbxSdk.Tests
             Assert.False(resample.IntelligentMode);
             resample.IntelligentMode = true;
             Assert.True(resample.TypedClone(null).IntelligentMode);
+            manager.Dispose();
+        }
+
+        [Fact]
+        public void PropertiesHandOutTheirCurveNodesAndChannelCurves()
+        {
+            FbxSdkManager manager = FbxSdkManager.Create();
+            FbxNode node = FbxNode.Create(manager, "n");
+            FbxProperty translation = node.FindProperty(FbxCurve.FBXCURVE_LCL_T);
+            Assert.Null(translation.GetKFCurveNode(false));
+            FbxCurveNode created = translation.GetKFCurveNode(true);
+            Assert.NotNull(created);
+            Assert.True(translation.GetKFCurveNode().IsSameAs(created));
+            Assert.True(translation.GetKFCurve("Y").IsSameAs(created.FindRecursive("Y").FCurveGet()));
+            Assert.Null(translation.GetKFCurve("Y", "no such take"));
             manager.Dispose();
         }
     }

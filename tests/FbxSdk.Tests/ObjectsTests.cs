@@ -44,7 +44,7 @@ namespace FbxSdk.Tests
             FbxPlug plug = FbxPlug.Create(manager, "plug");
             manager.RegisterObject(plug);
             manager.UnregisterObject(plug);
-            var allocator = new FbxMemoryAllocator((fbxsdk_200901.KFbxMemoryAllocator*)Module1.@new(8));
+            var allocator = new FbxMemoryAllocator();
             Assert.False(FbxSdkManager.SetMemoryAllocator(allocator));
             manager.Dispose();
         }
@@ -294,24 +294,22 @@ namespace FbxSdk.Tests
             FbxScene scene = FbxScene.Create(manager, "s");
             FbxGenericNode.Create(scene, "ns::item");
             FbxGenericNode.Create(scene, "item");
-            var renamerNative = (fbxsdk_200901.KFbxSceneRenamer*)Module1.@new(8);
-            *(nint*)renamerNative = (nint)scene._Ref();
-            new FbxSceneRenamer(renamerNative).RenameFor(FbxSceneRenamer.RenamingMode.FbxToFbx);
+            new FbxSceneRenamer(scene).RenameFor(FbxSceneRenamer.RenamingMode.FbxToFbx);
             Assert.NotNull(scene.GetGenericNode("item"));
             Assert.NotNull(scene.GetGenericNode("item1"));
 
             FbxNode node = FbxNode.Create(scene, "ns:a::leaf");
-            var strategy = new FbxRenamingStrategy((fbxsdk_200901.KFbxRenamingStrategy*)Module1.@new(8));
+            var strategy = new FbxRenamingStrategy();
             Assert.True(strategy.RenameUnparentNameSpace(node, true));
             Assert.False(strategy.RenameUnparentNameSpace(node, true));
 
-            var name = new FbxName((fbxsdk_200901.KName*)Module1.@new(36));
+            var name = new FbxName();
             name.InitialName = "a";
             Assert.False(name.IsRenamed);
             name.CurrentName = "b";
             name.NameSpace = "ns";
             Assert.True(name.IsRenamed);
-            var copy = new FbxName((fbxsdk_200901.KName*)Module1.@new(36));
+            var copy = new FbxName();
             copy.CopyFrom(name);
             Assert.Equal("b", copy.CurrentName);
             Assert.Equal("ns", copy.NameSpace);
