@@ -12,7 +12,7 @@
 //
 // Native layouts this file writes (for the value types other areas read): a take info holds its
 // name, import name and description as KStrings at +8/+20/+32, Select at +44, its local and
-// reference time spans at +48 and +64 (start then stop, each a KTime of 8 bytes in FBX ticks); a
+// reference time spans at +48 and +64 (start then stop, each a KTime of 8 bytes); a
 // document info holds its texts as KStrings at +132..+192; axis systems and system units are
 // filled in the layout of Module1.Math.cs; a KsoInfo holds its
 // time mode at +0 and its object pointer at +4.

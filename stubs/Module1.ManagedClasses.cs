@@ -1,7 +1,7 @@
 // Stand-in for the native FBX SDK 2009.1: the native functions that the managed classes added to
 // src/ call (the missing wrappers, the class-name query behind FbxCreator, the release functions of
 // the dispose patterns and the overloads the first commit calls) and that the first commit itself
-// names nowhere. Each throws until its area's issue is done.
+// names nowhere.
 using System;
 using fbxsdk_200901;
 
