@@ -103,7 +103,7 @@ namespace FbxSdk.Tests
             Assert.Equal("KFbxNode", node.Name);
             Assert.True(node.Is(obj) && scene.Is(doc));
             Assert.False(obj.Is(node) || node.Is(doc));
-            Assert.True(node.Equals(ClassId("KFbxNode")) && !node.Equals(obj));
+            Assert.True(node.Equals(FbxNode.Create(manager, "n").RuntimeClassId) && !node.Equals(obj));
             Assert.Equal("Node", node.GetFbxFileTypeName());
             Assert.IsType<FbxNode>(node.Create(manager, "made", FbxPlug.Create(manager, "template")));
             manager.Dispose();
