@@ -333,6 +333,7 @@ internal partial class Module1
     internal unsafe static void bdz(KFbxAxisSystem* p0) { Destructed(p0); }
     internal unsafe static void BeginCreateOrFindProperty(KFbxProperty* p0) { Set(p0, "createOrFind", Get<int>(p0, "createOrFind") + 1); }
     internal unsafe static void bej(KFbxProperty* p0) { *(nint*)p0 = 0; }
+    /// <summary>A property handle owns nothing outside its owner's entry, so destructing it frees nothing.</summary>
     internal unsafe static void bek(KFbxProperty* p0) { }
     internal unsafe static KFbxBindingTableEntry* bel(KFbxBindingTableBase* p0, sbyte* p1) { return (KFbxBindingTableEntry*)ListOf<nint>(p0, "entries").FirstOrDefault(e => Get<string>((void*)e, "destination") == Str(p1)); }
     internal unsafe static KFbxBindingTableEntry* bem(KFbxBindingTableBase* p0, sbyte* p1) { return (KFbxBindingTableEntry*)ListOf<nint>(p0, "entries").FirstOrDefault(e => Get<string>((void*)e, "source") == Str(p1)); }
@@ -391,6 +392,7 @@ internal partial class Module1
     internal unsafe static KFbxGenericNode* chb(KFbxSdkManager* p0, sbyte* p1) { return (KFbxGenericNode*)NewObject(p0, "KFbxGenericNode", p1); }
     internal unsafe static void cix(KFbxWeightedMapping* p0) { Destructed(p0); }
     internal unsafe static void ciy(KFbxGeometryConverter* p0) { Destructed(p0); }
+    /// <summary>Connections are read live from both ends, so there is no cache to clear.</summary>
     internal unsafe static void ClearConnectCache(KFbxProperty* p0) { }
     internal unsafe static void clq(KFbxSystemUnit* p0) { Destructed(p0); }
     /// <summary>An event's type id: the first int of the event.</summary>
@@ -498,7 +500,7 @@ internal partial class Module1
     internal unsafe static KFbxObject* dmi(KFbxSdkManager* p0, sbyte* p1, KFbxObject* p2) { return (KFbxObject*)NewObject(p0, p2 != null ? ClassOf(p2) : "KFbxObject", p1); }
     internal unsafe static KFbxObject* dmj(KFbxObject* p0, sbyte* p1) { return (KFbxObject*)NewObject(p0, "KFbxObject", p1); }
     internal unsafe static KFbxObject* dmj(KFbxSdkManager* p0, sbyte* p1) { return (KFbxObject*)NewObject(p0, "KFbxObject", p1); }
-    /// <summary>A property name cache: the property it was made for (its first bytes).</summary>
+    /// <summary>A property name cache names its property in its own first bytes; nothing more is kept.</summary>
     internal unsafe static void dpu(int p0) { }
     /// <summary>Renames the scene's objects for the mode: clashing names come out unique, with name-space prefixes dropped.</summary>
     internal unsafe static void dsk(KFbxSceneRenamer* p0, KFbxSceneRenamer.ERenamingMode p1)
@@ -867,6 +869,7 @@ internal partial class Module1
     internal unsafe static bool dvs(KFbxSdkManager* p0, KFbxObject* p1, KFbxObject* p2, bool p3, bool p4) { return p2 != null && Sources(p1).Contains((nint)p2) && Destinations(p2).Count == 1; }
     internal unsafe static void dwf(KFbxSdkManager* p0, KFbxPlug* p1) { ListOf<nint>(p0, "registered").Remove((nint)p1); }
     internal unsafe static void dwg(KFbxSdkManager* p0, KFbxPlug* p1) { if (p1 != null && !ListOf<nint>(p0, "registered").Contains((nint)p1)) ListOf<nint>(p0, "registered").Add((nint)p1); }
+    /// <summary>No plug-in is ever loaded, so unloading has nothing to undo and succeeds.</summary>
     internal unsafe static bool dwh(KFbxSdkManager* p0) { return true; }
     /// <summary>The stand-in loads no native plug-in: a missing file fails with ObjectNotFound, an existing one is not loaded.</summary>
     internal unsafe static bool dwi(KFbxSdkManager* p0, sbyte* p1)
