@@ -296,7 +296,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe FbxTime Time {set{Module1.cat(_Ref(), *value._Ref());}}
 		public unsafe void IncTime(FbxTime time)
-		{Module1.cat(_Ref(), *time._Ref());
+		{Module1.cau(_Ref(), *time._Ref());
 		}
 		public unsafe bool Selected {[return: MarshalAs(UnmanagedType.U1)]get {return Module1.cas(_Ref());} [param:MarshalAs(UnmanagedType.U1)] set{Module1.caq(_Ref(), value);}}
 		public unsafe bool MarkedForManipulation {[return: MarshalAs(UnmanagedType.U1)]get {return Module1.cap(_Ref());} [param:MarshalAs(UnmanagedType.U1)] set{Module1.cao(_Ref(), value);}}

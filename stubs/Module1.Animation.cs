@@ -255,6 +255,7 @@ internal partial class Module1
     internal unsafe static void caq(KFCurveKey* p0, bool p1) { KeyOf(p0).Sel = p1; }
     internal unsafe static bool cas(KFCurveKey* p0) { return KeyOf(p0).Sel; }
     internal unsafe static void cat(KFCurveKey* p0, KTime p1) { KeyOf(p0).T = Ticks(p1); }
+    internal unsafe static void cau(KFCurveKey* p0, KTime p1) { KeyOf(p0).T += Ticks(p1); }
     internal unsafe static void cav(KFCurveKey* p0, float p1) { CurveKey k = KeyOf(p0); k.D[0] *= p1; k.D[1] *= p1; }
     internal unsafe static void caw(KFCurveKey* p0, float p1) { KeyOf(p0).V *= p1; }
     internal unsafe static void cax(KFCurveKey* p0, float p1) { KeyOf(p0).V += p1; }

@@ -1,11 +1,12 @@
 using System;
 using Skill.FbxSDK;
+using Skill.FbxSDK.IO;
 using Xunit;
 
 namespace FbxSdk.Tests
 {
-    // FbxTime, FbxXMatrix and FbxTakeInfo have no public way in on this build (their natives and
-    // the importer's takes belong to other areas), so the tests make them over fresh native values.
+    // Take infos come from the importer; layer infos and external timing information have no
+    // public way in, so those are made over fresh native values.
     public unsafe class AnimationTests
     {
         const long Second = Module1.TicksPerSecond;
@@ -58,9 +59,9 @@ namespace FbxSdk.Tests
             Assert.Equal(Second, Ticks(start));
             Assert.Equal(3 * Second, Ticks(stop));
 
-            double* value = stackalloc double[3];
-            value[0] = 1; value[1] = 2; value[2] = 5;
-            Module1.biq(translation._Ref(), value, (fbxsdk_200901.EFbxType)6, false);
+            FbxVector4 value = new FbxVector4();
+            value.Z = 5;
+            translation.Set(value);
             node.UpdateFCurveFromProperty(translation, walk);
             Assert.Equal(5f, channel.FindRecursive("Z").FCurveGet().Value);
             manager.Dispose();
@@ -91,27 +92,30 @@ namespace FbxSdk.Tests
         public void TakeInfoKeepsItsFieldsAndCopies()
         {
             FbxSdkManager manager = FbxSdkManager.Create();
-            FbxTakeInfo info = new FbxTakeInfo(Module1.NewTakeInfo("Take 001"));
-            FbxTakeInfo other = new FbxTakeInfo(Module1.NewTakeInfo(""));
-            Assert.Equal("Take 001", info.Name.ToString());
+            FbxImporter importer = FbxImporter.Create(manager, "imp");
+            Assert.True(importer.Initialize(IOTests.Write("a.fbx", IOTests.Sample)));
+            FbxTakeInfo info = importer.GetTakeInfo(0), other = importer.GetTakeInfo(1);
+            Assert.Equal("Walk", info.Name.ToString());
             FbxString text = FbxString.Create();
             text.Append("a walk");
             info.Description = text;
-            info.Select = true;
+            info.Select = false;
             info.ImportOffsetType = FbxTakeInfo.TakeInfoImportOffsetType.Relative;
-            *(long*)info.ImportOffset._Ref() = 7 * Second;
+            info.ImportOffset.Set(7 * Second);
             info.CurrentLayer = 2;
+            // Layer lists have no public way in or out: a layer is put on and read back off the stand-in.
             fbxsdk_200901.KLayerInfo* layer = (fbxsdk_200901.KLayerInfo*)Module1.NewBlock("KLayerInfo", 20);
             FbxLayerInfo layerInfo = new FbxLayerInfo(layer);
             layerInfo.Name = text;
             layerInfo.ID = 4;
             Module1.LayersOf(info._Ref()).Add((nint)layer);
             other.CopyFrom(info);
-            Assert.Equal("Take 001", other.Name.ToString());
+            Assert.Equal("Walk", other.Name.ToString());
             Assert.Equal("a walk", other.Description.ToString());
-            Assert.True(other.Select);
+            Assert.False(other.Select);
             Assert.Equal(FbxTakeInfo.TakeInfoImportOffsetType.Relative, other.ImportOffsetType);
             Assert.Equal(7 * Second, Ticks(other.ImportOffset));
+            Assert.Equal(Second, Ticks(other.LocalTimeSpan.Stop));
             Assert.Equal(2, other.CurrentLayer);
             nint copied = Module1.LayersOf(other._Ref())[0];
             Assert.NotEqual((nint)layer, copied);

@@ -10,7 +10,7 @@ namespace FbxSdk.Tests
 {
     public class IOTests
     {
-        const string Sample = @"; FBX 6.1.0 project file
+        internal const string Sample = @"; FBX 6.1.0 project file
 FBXHeaderExtension:  {
 	FBXHeaderVersion: 1003
 	FBXVersion: 6100
@@ -53,16 +53,16 @@ Takes:  {
 	Current: ""Run""
 	Take: ""Walk"" {
 		LocalTime: 0,600000000
-		ReferenceTime: 0,92372316000
+		ReferenceTime: 0,1200000000
 	}
 	Take: ""Run"" {
 		Comments: ""fast""
-		LocalTime: 1539538600,3079077200
+		LocalTime: 20000000,40000000
 	}
 }
 ";
 
-        static string Write(string name, string text)
+        internal static string Write(string name, string text)
         {
             string dir = Path.Combine(Path.GetTempPath(), "fbxio-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -108,9 +108,9 @@ Takes:  {
             FbxTakeInfo walk = importer.GetTakeInfo(0), run = importer.GetTakeInfo(1);
             Assert.Equal("Walk", walk.Name.ToString());
             Assert.Equal("fast", run.Description.ToString());
-            Assert.Equal(600000000L, Marshal.ReadInt64(walk.LocalTimeSpan.NativePointer, 8));
-            Assert.Equal(92372316000L, Marshal.ReadInt64(walk.ReferenceTimeSpan.NativePointer, 8));
-            Assert.Equal(1539538600L, Marshal.ReadInt64(run.ReferenceTimeSpan.NativePointer));
+            Assert.Equal(600000000L, walk.LocalTimeSpan.Stop.Get());
+            Assert.Equal(1200000000L, walk.ReferenceTimeSpan.Stop.Get());
+            Assert.Equal(20000000L, run.ReferenceTimeSpan.Start.Get());
             Assert.Null(importer.GetTakeInfo(2));
             Assert.Equal("A title, with comma", importer.SceneInfo.Title);
             Assert.Equal("Me", importer.SceneInfo.Author);
@@ -197,14 +197,13 @@ Takes:  {
 
             FbxIOSettings ios = FbxIOSettings.Create(manager, "ios");
             manager.FillCommonIOSettings(ios, true);
-            manager.FillCommonIOSettings(ios, true);
             manager.FillIOSettingsForReadersRegistered(ios);
             manager.Fill_Motion_Base_WriterIOSettings(ios);
-            // Property lookup by name is another area's; the names are read off the stand-in.
-            string[] names = Module1.ListOf<nint>((void*)(ios.NativePointer - 4), "properties").Select(p => Module1.Get<string>((void*)p, "name")).ToArray();
-            Assert.Equal(new[] { "Import", "Import|Common", "Import|Common|Model", "Import|Common|FileFormat",
-                "Import|Readers|" + registry.GetReaderFormatDescription(0), "Export|MotionBase" }, names.Take(6));
-            Assert.Equal(5 + readers, names.Length);
+            Assert.True(ios.FindProperty("Import|Common|Model").GetValueAsBool());
+            Assert.Equal(id, ios.FindProperty("Import|Common|FileFormat").GetValueAsInt());
+            Assert.True(ios.FindProperty("Import|Readers|" + registry.GetReaderFormatDescription(0)).IsValid);
+            Assert.True(ios.FindProperty("Export|MotionBase").IsValid);
+            Assert.False(ios.FindProperty("Export|Common").IsValid);
             manager.Dispose();
         }
 
@@ -279,6 +278,7 @@ Takes:  {
         public unsafe void SoInfoKeepsTimeModeAndSceneUntilReset()
         {
             FbxSdkManager manager = FbxSdkManager.Create();
+            // Nothing public hands out an FbxSoInfo.
             FbxSoInfo info = new FbxSoInfo((fbxsdk_200901.KsoInfo*)Module1.NewBlock("KsoInfo", 16));
             FbxScene owned = FbxScene.Create(manager, "asf");
             info.SetTimeMode(FbxTime.TimeMode.Frames30, 0);
@@ -287,6 +287,7 @@ Takes:  {
             Assert.True(info.GetASFScene().IsSameAs(owned));
             info.Reset(FbxSoInfo.ImpExp.Import);
             Assert.Equal(FbxTime.TimeMode.DefaultMode, info.TimeMode);
+            // GetASFScene hands back its cached wrapper, so the cleared slot and the destroyed scene are read off the stand-in.
             Assert.Equal(IntPtr.Zero, Marshal.ReadIntPtr(info.NativePointer, 4));
             Assert.Null(Module1.ClassOf((void*)(owned.NativePointer - 4)));
             info._SetPointer(info._Ref(), true);
