@@ -278,7 +278,7 @@ Takes:  {
         public unsafe void SoInfoKeepsTimeModeAndSceneUntilReset()
         {
             FbxSdkManager manager = FbxSdkManager.Create();
-            // Nothing public hands out an FbxSoInfo.
+            // Nothing public hands out an FbxSoInfo and GetASFScene caches its wrapper, so both are reached off the stand-in.
             FbxSoInfo info = new FbxSoInfo((fbxsdk_200901.KsoInfo*)Module1.NewBlock("KsoInfo", 16));
             FbxScene owned = FbxScene.Create(manager, "asf");
             info.SetTimeMode(FbxTime.TimeMode.Frames30, 0);
@@ -287,7 +287,6 @@ Takes:  {
             Assert.True(info.GetASFScene().IsSameAs(owned));
             info.Reset(FbxSoInfo.ImpExp.Import);
             Assert.Equal(FbxTime.TimeMode.DefaultMode, info.TimeMode);
-            // GetASFScene hands back its cached wrapper, so the cleared slot and the destroyed scene are read off the stand-in.
             Assert.Equal(IntPtr.Zero, Marshal.ReadIntPtr(info.NativePointer, 4));
             Assert.Null(Module1.ClassOf((void*)(owned.NativePointer - 4)));
             info._SetPointer(info._Ref(), true);
