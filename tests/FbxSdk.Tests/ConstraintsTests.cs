@@ -100,7 +100,7 @@ namespace FbxSdk.Tests
             Assert.Equal(0, scene.CreateCharacterPose("Hips:$Pose"));
             FbxCharacterPose pose = scene.GetCharacterPose(0);
             Assert.NotNull(pose.Character);
-            unsafe { Assert.Equal("Hips", Module1.NameOf(pose.RootNode._Ref())); }
+            unsafe { Assert.Equal("Hips", Module1.NameOf(pose.RootNode._Ref())); } // objects have no public name getter
             Assert.Equal(1, scene.CharacterPoseCount);
             Assert.Equal(2, scene.CharacterCount);
             manager.Dispose();
