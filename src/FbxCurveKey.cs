@@ -165,6 +165,14 @@ namespace Skill.FbxSDK
 			_Free = false;
 		}
 		
+		/// <summary>
+		/// A key owning a fresh native one, for FbxCurve.KeyAdd and KeySet.
+		/// </summary>
+		public unsafe FbxCurveKey() : this((fbxsdk_200901.KFCurveKey*)Module1.@new(sizeof(fbxsdk_200901.KFCurveKey)))
+		{
+			_Free = true;
+		}
+		
 		internal unsafe void _SetPointer(fbxsdk_200901.KFCurveKey * instance, [MarshalAs(UnmanagedType.U1)]bool free)
 		{
 			_FbxCurveKey = instance;

@@ -23,6 +23,14 @@ namespace Skill.FbxSDK
 			_Free = false;
 		}
 		
+		/// <summary>
+		/// A tangent info owning a fresh native one, for FbxCurve.Insert and the derivative infos.
+		/// </summary>
+		public unsafe FbxCurveTangentInfo() : this((fbxsdk_200901.KFCurveTangeantInfo*)Module1.@new(sizeof(fbxsdk_200901.KFCurveTangeantInfo)))
+		{
+			_Free = true;
+		}
+		
 		internal unsafe void _SetPointer(fbxsdk_200901.KFCurveTangeantInfo * instance, [MarshalAs(UnmanagedType.U1)]bool free)
 		{
 			_FbxCurveTangentInfo = instance;

@@ -418,6 +418,14 @@ internal partial class Module1
         SetFlag(p1, "UseAxis", state.UseAxis);
         Set(p1, "controlSet", state.Copy());
     }
+    /// <summary>A plug's clone (its virtual slot 47) carries the plug's control set too.</summary>
+    internal unsafe static void* ClonePlug(void* plug, void* container)
+    {
+        void* clone = CloneObject(plug, container);
+        ControlSetState state = Get<ControlSetState>(plug, "controlSet");
+        if (state != null) Set(clone, "controlSet", state.Copy());
+        return clone;
+    }
     internal unsafe static void ControlSet_FromPlug(KFbxControlSet* p0, KFbxControlSetPlug* p1)
     {
         ControlSetState state = Get<ControlSetState>(p1, "controlSet")?.Copy() ?? new ControlSetState();

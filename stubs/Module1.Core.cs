@@ -81,14 +81,14 @@ internal partial class Module1
 internal partial class Module1
 {
     /// <summary>
-    /// The virtual function in a table slot: 47 clones the object into a container, 69 hands out
+    /// The virtual function in a table slot: 47 clones the (control-set plug) object into a container, 69 hands out
     /// its error object, 73 copies its last message into the given string.
     /// </summary>
     internal unsafe static fbxsdk_200901.VirtualSlot VirtualSlotOf(int slot)
     {
         switch (slot)
         {
-            case 47: return (self, container, cloneType) => CloneObject(self, container);
+            case 47: return (self, container, cloneType) => ClonePlug(self, container);
             case 69: return (self, arg, cloneType) => ErrorOf(self);
             case 73: return (self, message, cloneType) => { SetKStr((KString*)message, Get<string>(self, "message", "")); return null; };
             default: throw new ArgumentOutOfRangeException(nameof(slot));

@@ -309,5 +309,22 @@ namespace FbxSdk.Tests
             Assert.Null(translation.GetKFCurve("Y", "no such take"));
             manager.Dispose();
         }
+
+        [Fact]
+        public void KeysMadeByTheCallerAreAddedAndSetWithTheirTimeAndValue()
+        {
+            FbxSdkManager manager = FbxSdkManager.Create();
+            FbxCurve curve = NewCurve(manager, out FbxNode node);
+            FbxCurveKey key = new FbxCurveKey();
+            key.Set(T(Second), 4f, FbxCurveKey.KeyInterpolation.Constant, FbxCurveKey.KeyTangentMode.TangentUser, 0f, 0f, FbxCurveKey.KeyTangentWeightMode.None, 1f / 3f, 1f / 3f, 0f, 0f);
+            Assert.Equal(0, curve.KeyAdd(T(0), key));
+            key.IncTime(T(Second));
+            key.Value = 8f;
+            Assert.Equal(1, curve.KeyAdd(T(Second)));
+            Assert.True(curve.KeySet(1, key));
+            Assert.Equal(0.75, curve.KeyFind(T(3 * Second / 2)), 6);
+            Assert.Equal(8f, curve.Evaluate(T(3 * Second)));
+            manager.Dispose();
+        }
     }
 }

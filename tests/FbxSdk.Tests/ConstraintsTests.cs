@@ -155,11 +155,18 @@ namespace FbxSdk.Tests
 
             scene.CreateControlSetPlug("plug");
             FbxControlSetPlug plug = scene.GetControlSetPlug(0);
-            FbxControlSet.GetControlSet(scene.GetCharacter(scene.GetCharacter("c"))).Type = FbxControlSet.ControlSetType.IkOnl;
-            FbxControlSet.GetControlSet(scene.GetCharacter(0)).ToPlug(plug);
+            FbxControlSet source = FbxControlSet.GetControlSet(scene.GetCharacter(scene.GetCharacter("c")));
+            source.Type = FbxControlSet.ControlSetType.IkOnl;
+            FbxControlSetLink link = new FbxControlSetLink();
+            link.Node = FbxNode.Create(scene, "hips");
+            Assert.True(source.SetControlSetLink(FbxCharacterNodeId.CharacterHips, link));
+            source.ToPlug(plug);
             FbxControlSetPlug plugCopy = plug.TypedClone(scene);
             Assert.False(plugCopy.IsSameAs(plug));
             Assert.Equal(FbxControlSet.ControlSetType.IkOnl, plugCopy.ControlSet_Type);
+            FbxControlSet restored = FbxControlSet.GetControlSet(scene.GetCharacter(scene.GetCharacter("d")));
+            restored.FromPlug(plugCopy);
+            Assert.True(restored.GetControlSetLink(FbxCharacterNodeId.CharacterHips, new FbxControlSetLink()));
             Assert.Equal(2, scene.ControlSetPlugCount);
             Assert.True(plugCopy.KError.IsValid);
             Assert.Equal(-1, (int)plugCopy.LastErrorID);
