@@ -39,14 +39,13 @@ internal partial class Module1
         foreach (string key in DeformerKeys)
         {
             object v = Get<object>(from, key);
-            if (v == null) continue;
+            if (v == null) { EntryOf(to).Data.Remove(key); continue; }
             if (v is List<int> ints) v = new List<int>(ints);
             else if (v is List<double> doubles) v = new List<double>(doubles);
             else if (v is byte[] bytes) v = bytes.Clone();
             Set(to, key, v);
         }
-        void* cache = CacheOf(from);
-        if (cache != null) SetCacheOf(to, cache);
+        SetCacheOf(to, CacheOf(from));
     }
 
     /// <summary>A clone of a deformer, cluster or cache: properties and own data.</summary>

@@ -51,7 +51,7 @@ internal partial class Module1
     internal unsafe static bool cih(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxNurbsSurface", g => ConvertSurface(g, "KFbxNurb")); }
     internal unsafe static bool cii(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxNurb", g => ConvertSurface(g, "KFbxNurbsSurface")); }
     internal unsafe static KFbxNurb* cij(KFbxGeometryConverter* p0, KFbxNurbsSurface* p1) { return (KFbxNurb*)ConvertSurface(p1, "KFbxNurb"); }
-    internal unsafe static KFbxNurbsSurface* cik(KFbxGeometryConverter* p0, KFbxNurb* p1) { return (KFbxNurbsSurface*)ConvertSurface(p1, "KFbxNurbsSurface"); }
+    internal unsafe static KFbxNurbsSurface* cik(KFbxGeometryConverter* p0, KFbxNurb* p1) { return (KFbxNurbsSurface*)Supersede(p1, ConvertSurface(p1, "KFbxNurbsSurface"), true); }
     internal unsafe static bool cil(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxPatch", g => ConvertSurface(g, "KFbxNurbsSurface")); }
     internal unsafe static KFbxNurbsSurface* cim(KFbxGeometryConverter* p0, KFbxPatch* p1) { return (KFbxNurbsSurface*)ConvertSurface(p1, "KFbxNurbsSurface"); }
     internal unsafe static bool cin(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxPatch", g => ConvertSurface(g, "KFbxNurb")); }
@@ -59,7 +59,7 @@ internal partial class Module1
     internal unsafe static bool cip(KFbxGeometryConverter* p0, KFbxGeometry* p1, KFbxGeometry* p2, KFbxWeightedMapping* p3, bool p4) { return MapControlPoints(p1, p2, p3); }
     internal unsafe static bool ciq(KFbxGeometryConverter* p0, KFbxNode* p1, KFbxGeometry* p2, KFbxGeometry* p3) { if (p1 == null || p2 == null || p3 == null) return false; foreach (nint d in Deformers(p2)) Connect((void*)d, p3); return true; }
     internal unsafe static bool cir(KFbxGeometryConverter* p0, KFbxNode* p1, KFbxGeometry* p2, KFbxGeometry* p3, KFbxWeightedMapping* p4, bool p5) { if (p1 == null || p2 == null || p3 == null) return false; void* map = NewObject(ManagerOf(p2), "KFbxGeometryWeightedMap", Ansi(NameOf(p3))); CopyMapping(cjb((KFbxGeometryWeightedMap*)map), p4); Connect(p2, map); Connect(map, p3); Connect(p3, p1); if (p5) ciq(p0, p1, p2, p3); return true; }
-    internal unsafe static bool cis(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxGeometry", Triangulate); }
+    internal unsafe static bool cis(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxGeometry", Triangulate, false); }
     internal unsafe static KFbxMesh* cit(KFbxGeometryConverter* p0, KFbxNurb* p1) { return (KFbxMesh*)Triangulate(p1); }
     internal unsafe static KFbxMesh* ciu(KFbxGeometryConverter* p0, KFbxPatch* p1) { return (KFbxMesh*)Triangulate(p1); }
     internal unsafe static KFbxMesh* civ(KFbxGeometryConverter* p0, KFbxMesh* p1) { return (KFbxMesh*)Triangulate(p1); }
@@ -212,7 +212,7 @@ internal partial class Module1
     internal unsafe static void FbxLayer_SetUVs(KFbxLayer* p0, KFbxLayerElementUV* p1, KFbxLayerElement.ELayerElementType p2) { Set(p0, "uv" + (int)p2, (nint)p1); }
     internal unsafe static void FbxLayer_SetVertexColors(KFbxLayer* p0, KFbxLayerElementVertexColor* p1) { Set(p0, "el6", (nint)p1); }
     internal unsafe static void FbxLayer_SetVisibility(KFbxLayer* p0, KFbxLayerElementVisibility* p1) { Set(p0, "el9", (nint)p1); }
-    internal unsafe static void FbxLayerElement_CopyFrom(KFbxLayerElement* p0, KFbxLayerElement* p1) { if (p1 == null || p0 == p1) return; foreach (string k in new[] { "name", "map", "ref", "alpha", "blend" }) Set(p0, k, Get<object>(p1, k)); foreach (string k in new[] { "direct", "index" }) if (Get<nint>(p1, k) != 0) ArrCopy(ElementArray(p0, k, ((ArrHead*)Get<nint>(p1, k))->ItemSize), (KFbxLayerElementArray*)Get<nint>(p1, k)); }
+    internal unsafe static void FbxLayerElement_CopyFrom(KFbxLayerElement* p0, KFbxLayerElement* p1) { if (p1 == null || p0 == p1) return; foreach (string k in new[] { "name", "map", "ref", "alpha", "blend" }) { if (EntryOf(p1).Data.TryGetValue(k, out object v)) Set(p0, k, v); else EntryOf(p0).Data.Remove(k); } foreach (string k in new[] { "direct", "index" }) if (Get<nint>(p1, k) != 0) ArrCopy(ElementArray(p0, k, ((ArrHead*)Get<nint>(p1, k))->ItemSize), (KFbxLayerElementArray*)Get<nint>(p1, k)); else if (Get<nint>(p0, k) != 0) ArrResize((void*)Get<nint>(p0, k), 0); }
     internal unsafe static void FbxLayerElement_Destroy(KFbxLayerElement* p0) { foreach (string k in new[] { "direct", "index" }) DeleteLayerElementArray((KFbxLayerElementArray*)Get<nint>(p0, k), 1u); delete(p0); }
     internal unsafe static bool FbxLayerElement_Equals(KFbxLayerElement* p0, KFbxLayerElement* p1) { return p1 != null && FbxLayerElement_GetMappingMode(p0) == FbxLayerElement_GetMappingMode(p1) && FbxLayerElement_GetReferenceMode(p0) == FbxLayerElement_GetReferenceMode(p1) && Str(FbxLayerElement_GetName(p0)) == Str(FbxLayerElement_GetName(p1)) && ArrEquals(p0, p1, "direct") && ArrEquals(p0, p1, "index"); }
     internal unsafe static Skill.FbxSDK.FbxLayerElement.MappingMode FbxLayerElement_GetMappingMode(KFbxLayerElement* p0) { return (Skill.FbxSDK.FbxLayerElement.MappingMode)Get<int>(p0, "map"); }
@@ -361,9 +361,9 @@ internal partial class Module1
 
 internal partial class Module1
 {
-    internal unsafe static void dtf(KFbxScene* p0) { foreach (nint n in Members(p0, "KFbxNode")) ReplaceAttribute((void*)n, "KFbxNurbsSurface", g => ConvertSurface(g, "KFbxNurb")); }
+    internal unsafe static void dtf(KFbxScene* p0) { foreach (nint n in Members(p0, "KFbxNode")) foreach (nint g in Sources((void*)n).ToArray()) if (IsA(ClassOf((void*)g), "KFbxNurbsCurve")) Disconnect((void*)g, (void*)n); }
     internal unsafe static void dtg(KFbxScene* p0) { foreach (nint n in Members(p0, "KFbxNode")) foreach (nint g in Sources((void*)n).ToArray()) if (IsA(ClassOf((void*)g), "KFbxMesh")) EmulateNormals((void*)g); }
-    internal unsafe static void dth(KFbxScene* p0) { foreach (nint n in Members(p0, "KFbxNode")) foreach (nint g in Sources((void*)n).ToArray()) if (IsA(ClassOf((void*)g), "KFbxNurbsCurve")) Disconnect((void*)g, (void*)n); }
+    internal unsafe static void dth(KFbxScene* p0) { foreach (nint n in Members(p0, "KFbxNode")) ReplaceAttribute((void*)n, "KFbxNurbsSurface", g => ConvertSurface(g, "KFbxNurb")); }
 }
 
 /// <summary>
@@ -867,10 +867,11 @@ internal partial class Module1
 /// Geometry conversion, the plainest computation: triangulation turns each cell of the control
 /// point grid (u fastest; a closed direction wraps) into two triangles and each mesh polygon into a
 /// fan; conversions between patch, nurb and nurbs surface copy control points, counts, forms,
-/// orders and steps, and rebuild the knots; the in-place forms replace the node's attribute (its
-/// first source of the class). Normals and smoothing are computed from the mesh's polygons and its
-/// layers: face normals by Newell's method, an edge is smooth when its polygons' normals agree or
-/// share a non-zero smoothing group.
+/// orders and steps, and rebuild the knots; the in-place forms (and ConvertNurbToNurbsSurface) put
+/// the result in the place of the node's attribute (its first source of the class) in the node and
+/// scene, and destroy the converted one (a triangulated one stays). Normals and smoothing are
+/// computed from the mesh's polygons and its layers: face normals by Newell's method, an edge is
+/// smooth when its polygons' normals agree or share a non-zero smoothing group.
 /// </summary>
 internal partial class Module1
 {
@@ -881,13 +882,19 @@ internal partial class Module1
         return node == null ? null : (void*)Sources(node).FirstOrDefault(s => IsA(ClassOf((void*)s), className));
     }
 
-    private unsafe static bool ReplaceAttribute(void* node, string className, GeometryConversion convert)
+    private unsafe static bool ReplaceAttribute(void* node, string className, GeometryConversion convert, bool destroy = true)
     {
-        void* g = AttributeOf(node, className), r = g == null ? null : convert(g);
-        if (r == null) return false;
-        Disconnect(g, node);
-        Connect(r, node);
-        return true;
+        void* g = AttributeOf(node, className);
+        return g != null && Supersede(g, convert(g), destroy) != null;
+    }
+
+    /// <summary>The new geometry takes the old one's place in its node and scene; a conversion destroys the old one.</summary>
+    private unsafe static void* Supersede(void* old, void* r, bool destroy)
+    {
+        if (r == null) return null;
+        foreach (nint d in Destinations(old).ToArray()) { Disconnect(old, (void*)d); Connect(r, (void*)d); }
+        if (destroy) DestroyObject(old);
+        return r;
     }
 
     private unsafe static void* ConvertSurface(void* src, string className)
