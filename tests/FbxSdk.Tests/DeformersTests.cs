@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.InteropServices;
 using Skill.FbxSDK;
 using Xunit;
 
@@ -8,13 +7,6 @@ namespace FbxSdk.Tests
 {
     public class DeformersTests
     {
-        const long TicksPerSecond = Module1.TicksPerSecond;
-
-        // FbxTime has no public constructor; a time that the cache fills in is made on its own eight bytes.
-        static unsafe FbxTime NewTime() { return new FbxTime((fbxsdk_200901.KTime*)Marshal.AllocHGlobal(8)); }
-
-        static long Ticks(FbxTime t) { return Marshal.ReadInt64(t.NativePointer); }
-
         static string TempFile(string name)
         {
             string dir = Path.Combine(Path.GetTempPath(), "fbxsdk-deformers-" + Guid.NewGuid().ToString("N"));
@@ -73,20 +65,17 @@ namespace FbxSdk.Tests
             FbxXMatrix[] given = new FbxXMatrix[4];
             for (int i = 0; i < 4; i++)
             {
+                FbxVector4 t = new FbxVector4();
+                t.X = i + 1; t.Y = 2 * i; t.Z = -i;
                 given[i] = new FbxXMatrix();
-                Marshal.Copy(new double[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, i + 1, 2 * i, -i, 1 }, 0, given[i].NativePointer, 16);
+                given[i].T = t;
             }
             cluster.TransformMatrix = given[0];
             cluster.TransformLinkMatrix = given[1];
             cluster.TransformAssociateModelMatrix = given[2];
             cluster.TransformParentMatrix = given[3];
             FbxXMatrix[] read = { cluster.TransformMatrix, cluster.TransformLinkMatrix, cluster.TransformAssociateModelMatrix, cluster.TransformParentMatrix };
-            for (int i = 0; i < 4; i++)
-            {
-                double[] values = new double[16];
-                Marshal.Copy(read[i].NativePointer, values, 0, 16);
-                Assert.Equal(new double[] { i + 1, 2 * i, -i, 1 }, values[12..]);
-            }
+            for (int i = 0; i < 4; i++) Assert.Equal(new double[] { i + 1, 2 * i, -i, 1 }, new[] { read[i][3, 0], read[i][3, 1], read[i][3, 2], read[i][3, 3] });
             Assert.True(cluster.IsTransformParentSet);
             manager.Dispose();
         }
@@ -131,12 +120,12 @@ namespace FbxSdk.Tests
             Assert.Equal(24.0, reader.SamplingFrameRate);
             Assert.Equal(10.0, reader.FrameStartOffset);
             Assert.Equal(1, reader.ChannelCount);
-            FbxTime start = NewTime(), stop = NewTime(), rate = NewTime();
+            FbxTime start = new FbxTime(), stop = new FbxTime(), rate = new FbxTime();
             Assert.True(reader.GetAnimationRange(0, start, stop));
-            Assert.Equal(TicksPerSecond * 10 / 24, Ticks(start));
-            Assert.Equal(TicksPerSecond * 14 / 24, Ticks(stop));
+            Assert.Equal(10.0 / 24, start.SecondDouble, 9);
+            Assert.Equal(14.0 / 24, stop.SecondDouble, 9);
             Assert.True(reader.GetChannelSamplingRate(0, rate));
-            Assert.Equal(TicksPerSecond / 24, Ticks(rate));
+            Assert.Equal(1.0 / 24, rate.SecondDouble, 9);
             Assert.Equal(1, reader.CacheDataFileCount);
             FbxString rel = FbxString.Create(), abs = FbxString.Create();
             Assert.True(reader.GetCacheDataFileName(0, ref rel, ref abs));
@@ -210,6 +199,9 @@ namespace FbxSdk.Tests
             copy.CopyFrom(deformer);
             Assert.True(copy.IsActive);
             Assert.True(copy.Cache.IsSameAs(cache));
+            copy.CopyFrom(FbxVertexCacheDeformer.Create(manager, "blank"));
+            Assert.False(copy.IsActive);
+            Assert.Null(copy.Cache);
             deformer.Cache = null;
             Assert.Null(deformer.Cache);
             Assert.True(clone.Cache.IsSameAs(cache));
@@ -242,7 +234,7 @@ namespace FbxSdk.Tests
             Assert.False(mc.OpenFileForWrite(FbxCache.MCFileCount.OneFile, 24, ""));
             Assert.True(mc.OpenFileForWrite(FbxCache.MCFileCount.OneFile, 24, "shape"));
             Assert.Equal(-1, mc.GetChannelIndex("elsewhere"));
-            FbxTime start = NewTime(), stop = NewTime();
+            FbxTime start = new FbxTime(), stop = new FbxTime();
             Assert.False(mc.GetAnimationRange(1, start, stop));
             Assert.Equal(FbxCache.Error.ErrorInvalidChannelIndex, mc.LastErrorID);
             FbxString rel = FbxString.Create(), abs = FbxString.Create();

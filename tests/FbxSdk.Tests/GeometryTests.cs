@@ -244,12 +244,13 @@ namespace FbxSdk.Tests
             Assert.Equal(-1, geometry.GetLayerTypedIndex(0, FbxLayerElement.LayerElementType.VertexColor));
             Assert.Null(geometry.GetLayer(5));
             Assert.Null(geometry.GetLayer(1, FbxLayerElement.LayerElementType.VertexColor));
-            FbxLayerElementArrayTemplateInt32 groups = FbxLayerElementPolygonGroup.Create(geometry, "pg").DirectArray;
-            groups.Count = 3;
             FbxLayerElementNormal normals = FbxLayerElementNormal.Create(geometry, "n");
             normals.DirectArray.Add(Vector(1, 0, 0));
             normals.DirectArray.Add(Vector(1, 0, 0));
             normals.DirectArray.Add(Vector(0, 1, 0));
+            FbxLayerElementNormal copy = FbxLayerElementNormal.Create(geometry, "n");
+            copy.CopyFrom(normals);
+            Assert.True(copy.Equals(normals));
             second.Normals = normals;
             Assert.True(geometry.ConvertDirectToIndexToDirect(1));
             Assert.Equal(FbxLayerElement.ReferenceMode.IndexToDirect, normals.Reference_Mode);
@@ -261,15 +262,22 @@ namespace FbxSdk.Tests
             manager.Dispose();
         }
 
-        // Geometry error paths: deformer index past the end, invalid shape names; pivot round trip.
+        // Deformers by type, a deformer index past the end, invalid shape names; pivot round trip.
         [Fact]
         public void GeometryReportsBadIndicesAndShapeNames()
         {
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxGeometry geometry = FbxGeometry.Create(manager, "g");
-            Assert.Equal(0, geometry.DeformerCount);
-            Assert.Null(geometry.GetDeformer(0));
+            Assert.Equal(0, geometry.AddDeformer(FbxVertexCacheDeformer.Create(manager, "vc")));
+            Assert.Equal(1, geometry.GetDeformerCount(FbxDeformer.DeformerType.VertexCache));
+            Assert.IsType<FbxVertexCacheDeformer>(geometry.GetDeformer(0, FbxDeformer.DeformerType.VertexCache));
+            Assert.Null(geometry.GetDeformer(0, FbxDeformer.DeformerType.Skin));
+            Assert.Null(geometry.GetDeformer(1));
             Assert.Equal(FbxGeometry.Error.IndexOutOfRange, geometry.LastErrorID);
+            FbxXMatrix pivot = new FbxXMatrix();
+            pivot.T = Vector(1, 2, 3);
+            geometry.SetPivot(pivot);
+            Assert.Equal(2.0, geometry.GetPivot(new FbxXMatrix())[3, 1]);
             geometry.SetDefaultShape("smile", 40.0);
             geometry.SetDefaultShape(2, 10.0);
             Assert.Equal(40.0, geometry.GetDefaultShape("smile"));
@@ -277,6 +285,32 @@ namespace FbxSdk.Tests
             Assert.Equal(0.0, geometry.GetDefaultShape("frown"));
             geometry.SetDefaultShape("", 5.0);
             Assert.Equal(FbxGeometry.Error.ShapeInvalidName, geometry.LastErrorID);
+            manager.Dispose();
+        }
+
+        // In-place conversions put the new geometry in the old one's place in node and scene; scene-wide conversions.
+        [Fact]
+        public void InPlaceConversionsReplaceTheNodesGeometry()
+        {
+            FbxSdkManager manager = FbxSdkManager.Create();
+            FbxScene scene = FbxScene.Create(manager, "s");
+            FbxGeometryConverter converter = new FbxGeometryConverter(manager);
+            FbxNode node = FbxNode.Create(scene, "n"), curveNode = FbxNode.Create(scene, "c");
+            FbxPatch patch = FbxPatch.Create(scene, "patch");
+            patch.InitControlPoints(3, FbxPatch.PatchType.Linear, 2, FbxPatch.PatchType.Linear);
+            node.ConnectSrcObject(patch, FbxConnectionType.ConnectionSystem);
+            curveNode.ConnectSrcObject(FbxNurbsCurve.Create(scene, "curve"), FbxConnectionType.ConnectionSystem);
+            Assert.True(converter.ConvertPatchToNurbsSurfaceInPlace(node));
+            Assert.False(converter.ConvertPatchToNurbInPlace(node));
+            Assert.IsType<FbxNurbsSurface>(node.GetSrcObject(0));
+            Assert.Equal(2, scene.GeometryCount);
+            Assert.IsType<FbxNurbsSurface>(scene.GetGeometry(1));
+            scene.ConvertNurbsSurfaceToNurb();
+            Assert.Equal(3, ((FbxNurb)node.GetSrcObject(0)).UCount);
+            scene.ConvertNurbCurvesToNulls();
+            Assert.Equal(0, curveNode.GetSrcObjectCount());
+            Assert.True(converter.TriangulateInPlace(node));
+            Assert.IsType<FbxMesh>(node.GetSrcObject(0));
             manager.Dispose();
         }
 

@@ -145,11 +145,10 @@ namespace FbxSdk.Tests
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxTexture texture = FbxTexture.Create(manager, "t");
             texture.SetTranslation(1, 2);
-            double[] values = new double[4];
-            Marshal.Copy(texture.DefaultT.NativePointer, values, 0, 4);
-            Assert.Equal(new[] { 1.0, 2, 0, 1 }, values);
+            FbxVector4 t = texture.DefaultT;
+            Assert.Equal(new[] { 1.0, 2, 0, 1 }, new[] { t.X, t.Y, t.Z, t.W });
             FbxVector4 scale = new FbxVector4();
-            Marshal.Copy(new[] { 4.0, 5, 6, 1 }, 0, scale.NativePointer, 4);
+            scale.X = 4; scale.Y = 5; scale.Z = 6;
             texture.DefaultS = scale;
             texture.DefaultR = scale;
             Assert.Equal(new[] { 4.0, 5 }, new[] { texture.ScaleU, texture.ScaleV });
