@@ -8,7 +8,8 @@
 // from the header of the PNG or BMP image it names (the plainest stand-in for decoding it); other
 // files leave them at 0. An image converter buffer holds width x height x pixel-size zeroed bytes.
 // A scene's materials are tied to geometry through connections: a node holds its materials and its
-// geometries as sources, and a geometry's materials are its material sources, in node order.
+// geometries as sources, and a geometry's materials are its material sources, in node order (and,
+// once built, the direct array of its layer-0 material element).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -230,15 +231,19 @@ internal partial class Module1
         }
     }
 
-    /// <summary>BuildMaterialLayersDirectArray: a geometry's materials become its node's, in the node's order, so index i on both names one material.</summary>
+    /// <summary>BuildMaterialLayersDirectArray: a geometry's materials become its node's, in the node's order, so index i on both names one material; its layer-0 material element's direct array lists them.</summary>
     internal unsafe static void BuildMaterialLayers(KFbxScene* scene)
     {
         foreach (nint node in Members(scene, "KFbxNode"))
         {
+            List<nint> materials = SourcesOf((void*)node, "KFbxSurfaceMaterial");
             foreach (nint geometry in SourcesOf((void*)node, "KFbxGeometry"))
             {
                 foreach (nint material in SourcesOf((void*)geometry, "KFbxSurfaceMaterial")) Disconnect((void*)material, (void*)geometry);
-                foreach (nint material in SourcesOf((void*)node, "KFbxSurfaceMaterial")) Connect((void*)material, (void*)geometry);
+                foreach (nint material in materials) Connect((void*)material, (void*)geometry);
+                KFbxLayerElementArray* direct = ElementArray(LayerZeroElement((void*)geometry, 2), "direct", 8);
+                ArrResize(direct, materials.Count);
+                for (int i = 0; i < materials.Count; i++) *(nint*)ArrItem(direct, i) = materials[i];
             }
         }
     }

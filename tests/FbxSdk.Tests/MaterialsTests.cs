@@ -254,6 +254,7 @@ namespace FbxSdk.Tests
             scene.BuildMaterialLayersDirectArray();
             Assert.True(geometry.GetSrcObject(0).IsSameAs(a));
             Assert.True(geometry.GetSrcObject(1).IsSameAs(b));
+            Assert.True(geometry.GetLayer(0).Materials.DirectArray[1].IsSameAs(b));
 
             scene.RemoveMaterial(a);
             scene.ReindexMaterialConnections();
