@@ -22,6 +22,7 @@ using fbxsdk_200901;
 
 internal partial class Module1
 {
+    internal unsafe static KFbxSkin* KFbxSkinCreate(void* owner, sbyte* name) { return (KFbxSkin*)NewObject(owner, "KFbxSkin", name); }
     /// <summary>Entry keys that a clone or CopyFrom carries over, beside the properties.</summary>
     private static readonly string[] DeformerKeys =
     {

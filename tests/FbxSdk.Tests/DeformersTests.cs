@@ -94,6 +94,13 @@ namespace FbxSdk.Tests
             Assert.True(sub.TypedClone(null).MultiLayer);
             Assert.Equal(-1, (int)deformer.LastErrorID);
             Assert.Equal("", deformer.LastErrorString);
+
+            FbxGeometry geometry = FbxGeometry.Create(manager, "g");
+            geometry.AddDeformer(deformer);
+            geometry.AddDeformer(FbxSkin.Create(manager, "skin"));
+            Assert.Equal(1, geometry.GetDeformerCount(FbxDeformer.DeformerType.Skin));
+            Assert.IsType<FbxSkin>(geometry.GetDeformer(0, FbxDeformer.DeformerType.Skin));
+            Assert.IsType<FbxVertexCacheDeformer>(geometry.GetDeformer(0));
             Assert.True(deformer.KError.IsValid);
             Assert.Equal(-1, (int)sub.LastErrorID);
             Assert.Equal("", sub.LastErrorString);
