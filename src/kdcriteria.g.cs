@@ -24,10 +24,12 @@ namespace Skill.FbxSDK
         }
         
         /// <summary>
-        /// A criteria owning a fresh native value that holds the query.
+        /// A criteria owning a fresh native value that holds a reference to the query (released
+        /// when the criteria is freed).
         /// </summary>
         public FbxCriteria(FbxQuery query)
         {
+            Module1.bop(query._Ref());
             _FbxCriteria = Module1.ConstructCriteria((fbxsdk_200901.KFbxCriteria*)Module1.@new(sizeof(fbxsdk_200901.KFbxCriteria)), query._Ref());
             _Free = true;
         }

@@ -171,6 +171,7 @@ internal partial class Module1
         {
             foreach (nint s in Linked(source, true, false).ToArray())
             {
+                if (s == Get<nint>(source, "root")) continue; // a scene's clone has its own root node
                 void* c = CloneTyped((void*)s, null, 2);
                 ConnectTyped(c, p, Get<Dictionary<nint, int>>(source, "connTypes", null)?.GetValueOrDefault(s) ?? 0);
             }
@@ -238,6 +239,7 @@ internal partial class Module1
     unsafe static partial void InitObjects(void* obj, string className)
     {
         Set(obj, "uid", System.Threading.Interlocked.Increment(ref LastUniqueId));
+        if (IsA(className, "KFbxNodeAttribute")) DeclareProperty(obj, 44, "Color", (EFbxType)6);
         if (className == "KFbxBindingTable")
         {
             // The table's first bytes hold its own address, so a by-value copy still names it.

@@ -153,7 +153,7 @@ internal partial class Module1
     internal unsafe static KFbxScene* dvo(KFbxObject* p0, sbyte* p1) { return (KFbxScene*)NewObject(p0, "KFbxScene", p1); }
     internal unsafe static KFbxScene* dvo(KFbxSdkManager* p0, sbyte* p1) { return (KFbxScene*)NewObject(p0, "KFbxScene", p1); }
     internal unsafe static KFbxScene* dvn(KFbxSdkManager* p0, sbyte* p1, KFbxScene* p2) { return (KFbxScene*)NewObject(p0, "KFbxScene", p1); }
-    internal unsafe static KFbxScene* dvm(KFbxScene* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxScene*)CloneObject(p0, p1); }
+    internal unsafe static KFbxScene* dvm(KFbxScene* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxScene*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static KFbxNode* dvl(KFbxScene* p0) { return (KFbxNode*)Get<nint>(p0, "root"); }
 
     internal unsafe static int dtz(KFbxScene* p0) { return Members(p0, "KFbxNode").Count; }
