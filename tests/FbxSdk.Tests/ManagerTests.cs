@@ -17,6 +17,7 @@ namespace FbxSdk.Tests
             Assert.Equal("", manager.LastErrorString);
             Assert.True(manager.KError.IsValid);
             FbxScene scene = FbxScene.Create(manager, "scene made by ManagerTests");
+            // Nothing public can see a freed object, so the stand-in's registry is checked.
             void* native = (void*)(scene.NativePointer - 4);
             Assert.Equal("scene made by ManagerTests", Module1.NameOf(native));
             manager.Dispose();

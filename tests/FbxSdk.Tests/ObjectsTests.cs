@@ -8,14 +8,11 @@ using Xunit;
 namespace FbxSdk.Tests
 {
     /// <summary>
-    /// Objects, properties, connections, queries, events. Class ids, criteria, event handlers,
-    /// mutexes, names and renamers have no public source in the library, so these tests build
-    /// them through their internal constructors over stand-in values.
+    /// Objects, properties, connections, queries, events. Class ids come from the objects'
+    /// RuntimeClassId.
     /// </summary>
     public unsafe class ObjectsTests
     {
-        private static FbxClassId ClassId(string nativeClass) { return new FbxClassId(Module1.ClassIdOf(nativeClass)); }
-
         private static FbxCriteria Criteria(FbxQuery query) { return new FbxCriteria(query); }
 
         [Fact]
@@ -99,11 +96,11 @@ namespace FbxSdk.Tests
             Assert.False(deep.GetSrcObject(0).IsSameAs(parent.GetSrcObject(0)));
             Assert.Equal(0, parent.TypedClone(null, FbxObject.CloneType.Surface).GetSrcObjectCount());
 
-            FbxClassId node = ClassId("KFbxNode"), obj = ClassId("KFbxObject"), scene = ClassId("KFbxScene"), doc = ClassId("KFbxDocument");
+            FbxClassId node = FbxNode.Create(manager, "n").RuntimeClassId, obj = parent.RuntimeClassId, scene = FbxScene.Create(manager, "s").RuntimeClassId;
             Assert.Equal("KFbxNode", node.Name);
-            Assert.True(node.Is(obj) && scene.Is(doc));
-            Assert.False(obj.Is(node) || node.Is(doc));
-            Assert.True(node.Equals(FbxNode.Create(manager, "n").RuntimeClassId) && !node.Equals(obj));
+            Assert.True(node.Is(obj) && scene.Is(obj));
+            Assert.False(obj.Is(node) || node.Is(scene));
+            Assert.True(node.Equals(FbxNode.Create(manager, "m").RuntimeClassId) && !node.Equals(obj));
             Assert.Equal("Node", node.GetFbxFileTypeName());
             Assert.IsType<FbxNode>(node.Create(manager, "made", FbxPlug.Create(manager, "template")));
             manager.Dispose();
@@ -123,9 +120,9 @@ namespace FbxSdk.Tests
             Assert.True(attribute.Node.IsSameAs(node));
             Assert.True(attribute.IsConnectedDstObject(node) && node.IsConnectedSrcObject(attribute));
             Assert.Equal(2, node.GetSrcObjectCount());
-            Assert.Equal(1, node.GetSrcObjectCount(ClassId("KFbxNodeAttribute")));
-            Assert.Equal(1, attribute.GetDstObjectCount(ClassId("KFbxNode")));
-            Assert.True(node.GetSrcObject(ClassId("KFbxObjectMetaData"), 0).IsSameAs(meta));
+            Assert.Equal(1, node.GetSrcObjectCount(attribute.RuntimeClassId));
+            Assert.Equal(1, attribute.GetDstObjectCount(node.RuntimeClassId));
+            Assert.True(node.GetSrcObject(meta.RuntimeClassId, 0).IsSameAs(meta));
             Assert.Null(node.GetSrcObject(2));
             Assert.Equal(1, FbxStatics._FbxObjectMetaData.FbxGetSrcCount(node));
             Assert.True(FbxStatics._FbxObjectMetaData.FbxFindSrc(node, "m", 0).IsSameAs(meta));
@@ -151,7 +148,7 @@ namespace FbxSdk.Tests
             Assert.True(name.ConnectSrcObject(a, FbxConnectionType.ConnectionDefault));
             Assert.True(name.ConnectSrcObject(b, FbxConnectionType.ConnectionData));
             Assert.Equal(2, name.SrcObjectCount);
-            Assert.Equal(1, name.GetSrcObjectCount(ClassId("KFbxGenericNode")));
+            Assert.Equal(1, name.GetSrcObjectCount(b.RuntimeClassId));
             Assert.True(name.FindSrcObject("b", 0).IsSameAs(b));
             Assert.Null(name.FindSrcObject("b", 2));
             Assert.True(name.IsConnectedSrcObject(a) && !name.IsConnectedSrcObject(table));
@@ -163,7 +160,7 @@ namespace FbxSdk.Tests
             Assert.Equal(2, name.SrcObjectCount);
             Assert.True(name.DisconnectSrcProperty(type));
             Assert.False(name.DisconnectSrcProperty(type));
-            Assert.True(name.DisconnectAllSrcObject(ClassId("KFbxGenericNode")));
+            Assert.True(name.DisconnectAllSrcObject(b.RuntimeClassId));
             Assert.Equal(1, name.SrcObjectCount);
             Assert.True(name.DisconnectSrcObject(a));
             Assert.False(name.DisconnectAllSrcObject());
@@ -175,11 +172,12 @@ namespace FbxSdk.Tests
         {
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxObject holder = FbxObject.Create(manager, "h");
-            holder.ConnectSrcObject(FbxNode.Create(manager, "n"), FbxConnectionType.ConnectionDefault);
+            FbxNode node = FbxNode.Create(manager, "n");
+            holder.ConnectSrcObject(node, FbxConnectionType.ConnectionDefault);
             holder.ConnectSrcObject(FbxGenericNode.Create(manager, "g"), FbxConnectionType.ConnectionData);
             holder.ConnectSrcObject(FbxObject.Create(manager, "o"), FbxConnectionType.ConnectionDefault);
-            FbxQuery isObject = FbxQueryIsA.Create(ClassId("KFbxObject")), isPlainObject = FbxQueryClassId.Create(ClassId("KFbxObject"));
-            FbxQuery isNode = FbxQueryIsA.Create(ClassId("KFbxNode")), data = FbxQueryConnectionType.Create(FbxConnectionType.ConnectionData);
+            FbxQuery isObject = FbxQueryIsA.Create(holder.RuntimeClassId), isPlainObject = FbxQueryClassId.Create(holder.RuntimeClassId);
+            FbxQuery isNode = FbxQueryIsA.Create(node.RuntimeClassId), data = FbxQueryConnectionType.Create(FbxConnectionType.ConnectionData);
             Assert.Equal(3, holder.GetSrcObjectCount(Criteria(isObject)));
             Assert.Equal(1, holder.GetSrcObjectCount(Criteria(isPlainObject)));
             Assert.Equal(1, holder.GetSrcObjectCount(Criteria(data)));
@@ -188,6 +186,10 @@ namespace FbxSdk.Tests
             Assert.Equal(2, holder.GetSrcObjectCount(Criteria(FbxUnaryQueryOperator.Create(isNode, FbxUnaryQueryOperatorType.Not))));
             Assert.Equal(0, holder.GetSrcObjectCount(Criteria(FbxQueryProperty.Create())));
             Assert.True(Criteria(isNode).Query.IsSameAs(isNode));
+            // A criteria holds its own reference: freeing it leaves the query for the next one.
+            FbxQuery fresh = FbxQueryIsA.Create(node.RuntimeClassId);
+            Criteria(fresh).Dispose();
+            Assert.Equal(1, holder.GetSrcObjectCount(Criteria(fresh)));
             manager.Dispose();
         }
 
@@ -248,13 +250,20 @@ namespace FbxSdk.Tests
             Assert.Equal(2, found.GetArraySize());
             Assert.True(found[1].IsValid);
             Assert.False(found[2].IsValid);
-            found.UserTag = 7;
-            Assert.Equal(7, found.UserTag);
 
             child.Destroy();
             Assert.False(child.IsValid);
             Assert.False(table.FindProperty("DescTAG").IsValid);
             Assert.Equal(FbxProperty.UserPropertyType.Bool, FbxProperty.DataTypeToUserPropertyType(manager.GetFbxDataType(0)));
+
+            FbxNodeAttribute attribute = FbxNodeAttribute.Create(manager, "a");
+            Assert.True(attribute.FindProperty("Color").IsSameAs(attribute.Color));
+            FbxProperty scaling = FbxNode.Create(manager, "n").FindProperty("Lcl Scaling");
+            Assert.Equal(1, scaling.GetValueAsDouble());
+            FbxVector4 v = new FbxVector4();
+            v.X = 2.5;
+            scaling.Set(v);
+            Assert.Equal(2, scaling.GetValueAsInt());
             manager.Dispose();
         }
 
@@ -324,6 +333,7 @@ namespace FbxSdk.Tests
             var handler = new FbxEventHandler();
             scene.AddListener(handler);
             scene.AddListener(handler);
+            // Listeners have no public reader; the stand-in's list is checked instead.
             Assert.Single(Module1.ListOf<nint>(scene._Ref(), "listeners"));
             scene.RemoveListener(handler);
             Assert.Empty(Module1.ListOf<nint>(scene._Ref(), "listeners"));

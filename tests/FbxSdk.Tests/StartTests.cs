@@ -58,6 +58,12 @@ namespace FbxSdk.Tests
             FbxScene inner = FbxScene.Create(scene, "inner");
             Assert.Equal(1, inner.NodeCount);
             Assert.False(inner.RootNode.IsSameAs(scene.RootNode));
+
+            // A deep clone (the default) copies the nodes beside its own root; a surface clone does not.
+            FbxScene copy = scene.TypedClone(null);
+            Assert.Equal(2, copy.NodeCount);
+            Assert.False(copy.FindNodeByName(Text("inside")).IsSameAs(node));
+            Assert.Equal(1, scene.TypedClone(null, FbxObject.CloneType.Surface).NodeCount);
             manager.Dispose();
         }
 
