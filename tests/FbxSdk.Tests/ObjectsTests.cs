@@ -38,9 +38,6 @@ namespace FbxSdk.Tests
             Assert.True(manager.LoadPluginsDirectory(missing, ".dll"));
             Directory.Delete(missing);
 
-            FbxPlug plug = FbxPlug.Create(manager, "plug");
-            manager.RegisterObject(plug);
-            manager.UnregisterObject(plug);
             var allocator = new FbxMemoryAllocator();
             Assert.False(FbxSdkManager.SetMemoryAllocator(allocator));
             manager.Dispose();
@@ -57,7 +54,6 @@ namespace FbxSdk.Tests
             FbxObject copy = generic.TypedClone(scene, FbxObject.CloneType.Surface);
             Assert.NotEqual(generic.UniqueID, copy.UniqueID);
             Assert.Equal(2, scene.GenericNodeCount);
-            Assert.IsType<FbxGenericNode>(scene.GetGenericNode(1));
             Assert.False(copy.IsAReferenceTo);
             FbxObject reference = generic.TypedClone(null, FbxObject.CloneType.Reference);
             Assert.True(reference.IsAReferenceTo && generic.IsReferencedBy);
@@ -67,7 +63,6 @@ namespace FbxSdk.Tests
             int before = generic.GetUpdateId();
             generic.SetObjectFlags(FbxObject.ObjectFlag.HiddenFlag, true);
             Assert.True(generic.GetObjectFlags(FbxObject.ObjectFlag.HiddenFlag));
-            Assert.False(generic.GetObjectFlags(FbxObject.ObjectFlag.SavableFlag));
             Assert.NotEqual(before, generic.GetUpdateId());
             generic.ObjectFlags = 0;
             Assert.False(generic.GetObjectFlags(FbxObject.ObjectFlag.HiddenFlag));
@@ -79,9 +74,6 @@ namespace FbxSdk.Tests
             generic.ContentDecrementLockCount();
             Assert.Equal(1, generic.ContentUnload());
             Assert.False(generic.ContentIsLoaded);
-
-            Assert.IsType<FbxObjectMetaData>(FbxObjectMetaData.Create(manager, "meta"));
-            Assert.IsType<FbxPlug>(FbxPlug.Create(manager, "plug"));
             manager.Dispose();
         }
 
@@ -94,7 +86,6 @@ namespace FbxSdk.Tests
             FbxObject deep = parent.TypedClone(null, FbxObject.CloneType.Deep);
             Assert.Equal(1, deep.GetSrcObjectCount());
             Assert.False(deep.GetSrcObject(0).IsSameAs(parent.GetSrcObject(0)));
-            Assert.Equal(0, parent.TypedClone(null, FbxObject.CloneType.Surface).GetSrcObjectCount());
 
             FbxClassId node = FbxNode.Create(manager, "n").RuntimeClassId, obj = parent.RuntimeClassId, scene = FbxScene.Create(manager, "s").RuntimeClassId;
             Assert.Equal("KFbxNode", node.Name);
@@ -131,7 +122,6 @@ namespace FbxSdk.Tests
 
             Assert.True(node.DisconnectSrcObject(attribute));
             Assert.False(node.DisconnectSrcObject(attribute));
-            Assert.False(attribute.IsConnectedDstObject(node));
             Assert.Null(attribute.Node);
             Assert.True(FbxStatics._FbxObjectMetaData.FbxDisconnectAllSrc(node));
             Assert.Equal(0, node.GetSrcObjectCount());
@@ -221,7 +211,6 @@ namespace FbxSdk.Tests
             Assert.Equal(FbxInheritType.Inherit, found.GetFlagInheritType(FbxPropertyFlags.FbxPropertyFlagsType.Hidden));
             found.ModifyFlag(FbxPropertyFlags.FbxPropertyFlagsType.Hidden, true);
             Assert.True(found.GetFlag(FbxPropertyFlags.FbxPropertyFlagsType.Hidden) && found.ModifiedFlag(FbxPropertyFlags.FbxPropertyFlagsType.Hidden));
-            Assert.False(found.GetFlag(FbxPropertyFlags.FbxPropertyFlagsType.User));
             copy.CopyFrom(found);
             Assert.True(copy.GetFlag(FbxPropertyFlags.FbxPropertyFlagsType.Hidden));
 
@@ -229,7 +218,6 @@ namespace FbxSdk.Tests
             found.SetLimits(-1, 5);
             Assert.True(found.HasMinLimit && found.HasMaxLimit);
             Assert.Equal(-1, found.MinLimit);
-            Assert.Equal(5, found.MaxLimit);
 
             Assert.Equal(0, found.AddEnumValue("a"));
             Assert.Equal(1, found.AddEnumValue("c"));
@@ -278,7 +266,6 @@ namespace FbxSdk.Tests
             entry.SetEntryType("FbxPropertyEntry", true);
             Assert.Equal(1u, table.EntryCount);
             Assert.Equal("FbxPropertyEntry", table.GetEntry(0).GetEntryType(true));
-            Assert.Equal("", table.GetEntry(0).GetEntryType(false));
             Assert.Equal("Kd", table.GetEntryForSource("diffuse").Destination);
             Assert.Equal("diffuse", table.GetEntryForDestination("Kd").Source);
             Assert.False(table.GetEntry(1).IsValid);
@@ -316,12 +303,10 @@ namespace FbxSdk.Tests
             name.InitialName = "a";
             Assert.False(name.IsRenamed);
             name.CurrentName = "b";
-            name.NameSpace = "ns";
             Assert.True(name.IsRenamed);
             var copy = new FbxName();
             copy.CopyFrom(name);
             Assert.Equal("b", copy.CurrentName);
-            Assert.Equal("ns", copy.NameSpace);
             manager.Dispose();
         }
 

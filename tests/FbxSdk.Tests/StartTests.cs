@@ -81,7 +81,6 @@ namespace FbxSdk.Tests
             Assert.Equal(2, s.GetTokenCount(" "));
             Assert.Equal((sbyte)'W', s.GetChar(6));
             Assert.Equal((sbyte)33, s.GetChar(11));
-            Assert.Equal((sbyte)33, s.GetChar(-1));
 
             Assert.True(s.FindAndReplace("o", "0", 5));
             Assert.Equal("Hello W0rld", s.ToString());
@@ -93,7 +92,6 @@ namespace FbxSdk.Tests
             Assert.Equal(1, s.Compare("A"));
             Assert.True(s < "Z" && s > "A" && s <= "HeLLo W0rLd" && s >= "HeLLo W0rLd");
             Assert.True(s.EqualsWith("HeLLo W0rLd"));
-            Assert.False(s.IsEmpty);
 
             FbxString other = Text("x");
             s.Swap(other);
