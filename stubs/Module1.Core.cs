@@ -72,9 +72,10 @@ internal partial class Module1
         return e != null && e.Data.TryGetValue(key, out object v) ? (T)v : fallback;
     }
 
+    /// <summary>Keeps a value in the block's entry; with no block (a null handle) nothing is kept.</summary>
     internal unsafe static void Set(void* p, string key, object value)
     {
-        EntryOf(p).Data[key] = value;
+        if (p != null) EntryOf(p).Data[key] = value;
     }
 }
 
@@ -249,6 +250,7 @@ internal partial class Module1
     /// <summary>The list kept under a key of a block, made empty on first use.</summary>
     internal unsafe static List<T> ListOf<T>(void* p, string key)
     {
+        if (p == null) return new List<T>();
         Entry e = EntryOf(p);
         if (!e.Data.TryGetValue(key, out object v)) e.Data[key] = v = new List<T>();
         return (List<T>)v;
@@ -429,8 +431,9 @@ internal partial class Module1
         return true;
     }
 
-    /// <summary>Writes a property's value from storage of the given type (scalars convert); with
-    /// the check on, an equal value is not written again (the update id then stays).</summary>
+    /// <summary>Writes a property's value from storage of the given type (scalars convert): the
+    /// value is then its own, no longer inherited; with the check on, an equal value is not
+    /// written again (the update id then stays).</summary>
     internal unsafe static bool biq(KFbxProperty* p0, void* p1, EFbxType p2, bool p3)
     {
         if (!IsProperty(p0) || p1 == null) return false;
@@ -440,6 +443,7 @@ internal partial class Module1
             if (own != given) return false;
             string s = KStr((KString*)p1);
             if (!(p3 && s == Get<string>(p0, "value"))) { Set(p0, "value", s); Changed(p0); }
+            Set(p0, "valueInherit", 0);
             return true;
         }
         byte[] bytes = new byte[TypeSize((EFbxType)own)];
@@ -448,6 +452,7 @@ internal partial class Module1
             if (own != given && IsScalar(own) && IsScalar(given)) StoreScalar(b, own, ScalarOf(p1, given));
             else Buffer.MemoryCopy(p1, b, bytes.Length, Math.Min(bytes.Length, TypeSize(p2)));
         }
+        Set(p0, "valueInherit", 0);
         if (p3 && bytes.AsSpan().SequenceEqual((byte[])Get<object>(p0, "value"))) return true;
         Set(p0, "value", bytes);
         Changed(p0);

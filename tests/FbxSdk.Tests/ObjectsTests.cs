@@ -205,7 +205,10 @@ namespace FbxSdk.Tests
             FbxProperty copy = other.FindProperty("TargetName");
             Assert.False(copy.CompareValue(found));
             Assert.True(copy.CopyValue(found) && copy.CompareValue(found) && copy.Modified);
-            Assert.False(found.Modified);
+            Assert.True(found.Modified);
+            Assert.False(table.FindProperty("TargetType").Modified);
+            FbxProperty unknown = table.FindProperty("NoSuchProperty");
+            Assert.Equal(0, unknown.EnumCount + unknown.SrcObjectCount);
             Assert.True(found.Equals(table.FindProperty("TargetName")) && !found.Equals(copy));
 
             Assert.Equal(FbxInheritType.Inherit, found.GetFlagInheritType(FbxPropertyFlags.FbxPropertyFlagsType.Hidden));
