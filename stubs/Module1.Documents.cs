@@ -7,7 +7,8 @@
 //   cluster of the scene links to is in the pose (nodes here carry no transforms to compare);
 // - CreateMissingBindPoses adds, in one new bind pose, every cluster link node of the scene that
 //   no bind pose holds, with the cluster's transform-link matrix as its global matrix;
-// - ImportAssets clones the assets of the source library and of its sub-libraries into this one.
+// - ImportAssets clones the assets of the source library and of its sub-libraries into this one
+//   (with criteria, those that meet the criteria's query).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -107,7 +108,15 @@ internal partial class Module1
         Set(p0, "axis", BytesOf(p1, sizeof(KFbxAxisSystem)));
         foreach (nint d in Destinations(p0)) if (IsA(ClassOf((void*)d), "KFbxScene")) Buffer.MemoryCopy(p1, SceneAxes((void*)d), sizeof(KFbxAxisSystem), sizeof(KFbxAxisSystem));
     }
-    internal unsafe static void clk(KFbxGlobalSettings* p0, KFbxGlobalSettings* p1) { if (p1 != null) CopyKeys(p0, p1, "unit", "axis"); }
+    /// <summary>Copies the unit and the axis system (the source scene's current one, if it has a scene).</summary>
+    internal unsafe static void clk(KFbxGlobalSettings* p0, KFbxGlobalSettings* p1)
+    {
+        if (p1 == null) return;
+        CopyKeys(p0, p1, "unit");
+        byte[] axis = Get<byte[]>(p1, "axis");
+        foreach (nint d in Destinations(p1)) if (IsA(ClassOf((void*)d), "KFbxScene")) axis = BytesOf(SceneAxes((void*)d), sizeof(KFbxAxisSystem));
+        if (axis != null) fixed (byte* a = axis) cli(p0, (KFbxAxisSystem*)a);
+    }
     internal unsafe static KFbxGlobalSettings* cll(KFbxGlobalSettings* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = CloneObject(p0, p1); clk((KFbxGlobalSettings*)c, p0); return (KFbxGlobalSettings*)c; }
     internal unsafe static KFbxGlobalSettings* clm(KFbxSdkManager* p0, sbyte* p1, KFbxGlobalSettings* p2) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }
     internal unsafe static KFbxGlobalSettings* cln(KFbxObject* p0, sbyte* p1) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }
@@ -206,11 +215,12 @@ internal partial class Module1
         return (void*)Get<nint>(manager, key);
     }
 
-    internal unsafe static bool ImportFrom(void* lib, void* src)
+    /// <summary>Clones the assets of a library and its sub-libraries that meet the query (all when null).</summary>
+    internal unsafe static bool ImportFrom(void* lib, void* src, KFbxQuery* query = null)
     {
         if (src == null || src == lib) return false;
-        foreach (nint a in Assets(src)) CloneObject((void*)a, lib);
-        foreach (nint s in SubLibraries(src)) ImportFrom(lib, (void*)s);
+        foreach (nint a in Assets(src)) if (Matches(query, (void*)a, (void*)a, src)) CloneObject((void*)a, lib);
+        foreach (nint s in SubLibraries(src)) ImportFrom(lib, (void*)s, query);
         return true;
     }
 
@@ -219,8 +229,7 @@ internal partial class Module1
     internal unsafe static bool cup(KFbxLibrary* p0, KFbxObject* p1) { return Assets(p0).Contains((nint)p1) && Disconnect(p1, p0); }
     internal unsafe static bool cuq(KFbxLibrary* p0, KFbxObject* p1) { return p1 != null && !IsA(ClassOf(p1), "KFbxLibrary") && Connect(p1, p0); }
     internal unsafe static bool cur(KFbxLibrary* p0, KFbxLibrary* p1) { return ImportFrom(p0, p1); }
-    /// <summary>Criteria come from queries that callers cannot build yet; a null one imports nothing.</summary>
-    internal unsafe static bool cur(KFbxLibrary* p0, KFbxLibrary* p1, KFbxCriteria* p2) { return p2 != null && ImportFrom(p0, p1); }
+    internal unsafe static bool cur(KFbxLibrary* p0, KFbxLibrary* p1, KFbxCriteria* p2) { return ImportFrom(p0, p1, p2 == null ? null : (KFbxQuery*)*(nint*)p2); }
     internal unsafe static KFbxObject* cuu(KFbxLibrary* p0, KFbxObject* p1, KFbxObject* p2) { return p1 == null ? null : (KFbxObject*)CloneObject(p1, p2); }
     internal unsafe static KFbxLibrary* cuv(KFbxLibrary* p0, int p1) { List<nint> s = SubLibraries(p0); return p1 >= 0 && p1 < s.Count ? (KFbxLibrary*)s[p1] : null; }
     internal unsafe static int cuw(KFbxLibrary* p0) { return SubLibraries(p0).Count; }
@@ -428,9 +437,9 @@ namespace fbxsdk_200901
 {
     /// <summary>
     /// Poses: a bind pose (the default) or a rest pose, holding entries of a node, a 128-byte
-    /// matrix and whether it is local. A bind pose holds a node once; with multiple bind poses
-    /// off, a node already in another bind pose of the same scene is refused too. A rest pose
-    /// takes a node again by replacing its matrix.
+    /// matrix and whether it is local. A pose holds a node once (FbxPose keeps its node list in
+    /// step with the entries); with multiple bind poses off, a bind pose also refuses a node
+    /// already in another bind pose of the same scene.
     /// </summary>
     internal unsafe partial struct KFbxPose
     {
@@ -456,18 +465,13 @@ namespace fbxsdk_200901
         {
             void* self = Self;
             if (p0 == null || p1 == null) { Module1.SetError(self, 0, "Null node or matrix"); return -1; }
-            int at = IndexOf(self, p0);
-            if (IsBind(self) && at >= 0) { Module1.SetError(self, 0, "The node is already in the bind pose"); return -1; }
+            if (IndexOf(self, p0) >= 0) { Module1.SetError(self, 0, "The node is already in the pose"); return -1; }
             if (IsBind(self) && !p3 && ScenesOf(self).Any(s => Module1.Members((void*)s, "KFbxPose").Any(q => q != (nint)self && IsBind((void*)q) && IndexOf((void*)q, p0) >= 0)))
             {
                 Module1.SetError(self, 0, "The node is already in another bind pose");
                 return -1;
             }
-            PoseEntry e = at >= 0 ? Entries(self)[at] : new PoseEntry { Node = (nint)p0 };
-            e.Matrix = Module1.BytesOf(p1, 128);
-            e.Local = p2;
-            if (at >= 0) return at;
-            Entries(self).Add(e);
+            Entries(self).Add(new PoseEntry { Node = (nint)p0, Matrix = Module1.BytesOf(p1, 128), Local = p2 });
             return Entries(self).Count - 1;
         }
         internal unsafe int Find(KFbxNode* p0) { return p0 == null ? -1 : IndexOf(Self, p0); }

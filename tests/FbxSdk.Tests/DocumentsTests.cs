@@ -78,12 +78,16 @@ namespace FbxSdk.Tests
             Assert.IsType<FbxPose>(clone);
             Assert.NotEqual(asset.NativePointer, clone.NativePointer);
 
+            FbxThumbnail.Create(mine, "thumb");
             FbxLibrary other = FbxLibrary.Create(manager, "other");
-            Assert.True(other.ImportAssets(mine));
+            Assert.True(other.ImportAssets(mine, new FbxCriteria(FbxQueryIsA.Create(asset.RuntimeClassId))));
             Assert.Equal(1, other.ShadingObjectCount);
+            Assert.IsType<FbxPose>(other.GetShadingObject(0));
             Assert.NotEqual(asset.NativePointer, other.GetShadingObject(0).NativePointer);
+            Assert.True(other.ImportAssets(mine));
+            Assert.Equal(3, other.ShadingObjectCount);
             Assert.True(mine.RemoveShadingObject(asset));
-            Assert.Equal(0, mine.ShadingObjectCount);
+            Assert.Equal(1, mine.ShadingObjectCount);
             manager.Dispose();
         }
 
@@ -253,7 +257,7 @@ namespace FbxSdk.Tests
             Assert.False(time.SetCurrentTimeMarker(0));
             unsafe
             {
-                // Markers come in with a file; nothing public adds one.
+                // Nothing public adds a time marker.
                 Module1.AddTimeMarker((fbxsdk_200901.KFbxGlobalTimeSettings*)time.NativePointer, "start", 0, false);
                 Module1.AddTimeMarker((fbxsdk_200901.KFbxGlobalTimeSettings*)time.NativePointer, "loop", 600000000, true);
             }
@@ -315,7 +319,7 @@ namespace FbxSdk.Tests
         }
 
         [Fact]
-        public void BindPosesRefuseANodeTwiceAndRestPosesReplaceIt()
+        public void PosesRefuseANodeTwiceAndBindPosesANodeOfAnother()
         {
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxScene scene = FbxScene.Create(manager, "s");
@@ -334,9 +338,10 @@ namespace FbxSdk.Tests
 
             FbxPose rest = FbxPose.Create(scene, "rest");
             rest.IsBindPose = false;
-            Assert.Equal(0, rest.Add(node, Matrix(1), false, false));
-            Assert.Equal(0, rest.Add(again, Matrix(5), true, false));
+            Assert.Equal(0, rest.Add(node, Matrix(1), true, false));
+            Assert.Equal(-1, rest.Add(again, Matrix(5), false, false));
             Assert.Equal(1, rest.Count);
+            Assert.Null(rest.GetNode(1));
             Assert.True(rest.IsLocalMatrix(0));
             Assert.False(rest.IsLocalMatrix(1));
             Assert.False(rest.IsValidBindPose(scene.RootNode));

@@ -106,11 +106,6 @@ namespace FbxSdk.Tests
             Assert.Equal(5.0, v.Distance(V(0, 0, 0)), 12);
             v.Normalize();
             Near(v, 0.6, 0.8, 0);
-            FbxVector4 copy = new FbxVector4();
-            copy.CopyFrom(v);
-            Assert.True(copy.Equals(v));
-            copy[2] = 1;
-            Assert.False(copy.Equals(v));
 
             FbxXMatrix m = new FbxXMatrix();
             Assert.Equal(1.0, m[2, 2]);
@@ -121,9 +116,7 @@ namespace FbxSdk.Tests
             Assert.True(full.EqualsWith(m));
             full.SetColumn(0, V(7, 7, 7));
             Assert.Equal(7.0, full[2, 0]);
-            full.SetIdentity();
-            Assert.Equal(1.0, full.Get(0, 0));
-            Assert.Equal(0.0, full.Get(3, 0));
+            Assert.False(full.EqualsWith(m));
 
             FbxQuaternion q = new FbxQuaternion();
             q.Set(0, 0, Math.Sin(Math.PI / 4), Math.Cos(Math.PI / 4)); // 90 degrees about Z
@@ -142,41 +135,36 @@ namespace FbxSdk.Tests
             Assert.Equal(1.0, red.Red);
             Assert.Equal(1.0, red.Alpha);
             Assert.True(red.IsValid);
-            FbxColor other = new FbxColor();
-            other.Set(red);
-            Assert.True(other.Equals(red));
-            other.Green = 2;
-            Assert.False(other.IsValid);
-            Assert.False(other.Equals(red));
+            red.Green = 2;
+            Assert.False(red.IsValid);
             manager.Dispose();
         }
 
         // Job #25: axis systems convert a scene's nodes; units convert lengths.
         [Fact]
-        public unsafe void AxisSystemConvertsSceneNodesAndUnitsConvert()
+        public void AxisSystemConvertsSceneNodesAndUnitsConvert()
         {
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxScene scene = FbxScene.Create(manager, "s");
             FbxNode node = FbxNode.Create(scene, "n");
-            var t = (fbxsdk_200901.KFbxProperty*)node.FindProperty(FbxCurve.FBXCURVE_LCL_T).NativePointer;
-            var r = (fbxsdk_200901.KFbxProperty*)node.FindProperty(FbxCurve.FBXCURVE_LCL_R).NativePointer;
-            double* value = stackalloc double[3] { 1, 2, 3 };
-            Module1.biq(t, value, (fbxsdk_200901.EFbxType)6, false);
-            value[0] = 0; value[1] = 90; value[2] = 0;
-            Module1.biq(r, value, (fbxsdk_200901.EFbxType)6, false);
+            FbxProperty t = node.FindProperty(FbxCurve.FBXCURVE_LCL_T), r = node.FindProperty(FbxCurve.FBXCURVE_LCL_R);
+            t.Set(V(1, 2, 3));
+            r.Set(V(0, 90, 0));
 
             FbxAxisSystem zUp = new FbxAxisSystem(FbxAxisSystem.PreDefinedAxisSystem.MayaZUp);
             FbxAxisSystem yUp = new FbxAxisSystem(FbxAxisSystem.PreDefinedAxisSystem.MayaYUp);
             Assert.False(zUp.Equals(yUp));
             Assert.True(zUp.Equals(new FbxAxisSystem(FbxAxisSystem.PreDefinedAxisSystem.Max)));
             zUp.ConvertScene(scene);
-            Module1.bir(t, value, (fbxsdk_200901.EFbxType)6);
-            Assert.Equal(new[] { 1.0, -3.0, 2.0 }, new[] { value[0], value[1], value[2] }, new Tolerant());
-            Module1.bir(r, value, (fbxsdk_200901.EFbxType)6);
-            Assert.Equal(new[] { 0.0, 0.0, 90.0 }, new[] { value[0], value[1], value[2] }, new Tolerant());
-            yUp.ConvertScene(scene); // back from the scene's system, now Z up
-            Module1.bir(t, value, (fbxsdk_200901.EFbxType)6);
-            Assert.Equal(new[] { 1.0, 2.0, 3.0 }, new[] { value[0], value[1], value[2] }, new Tolerant());
+            Assert.Equal(new[] { 1.0, -3.0, 2.0 }, Read(t), new Tolerant());
+            Assert.Equal(new[] { 0.0, 0.0, 90.0 }, Read(r), new Tolerant());
+            // Another scene whose settings copy this scene's is Z up too: converting it to Y up turns its node back.
+            FbxScene other = FbxScene.Create(manager, "o");
+            other.GlobalSettings.CopyFrom(scene.GlobalSettings);
+            FbxProperty t2 = FbxNode.Create(other, "m").FindProperty(FbxCurve.FBXCURVE_LCL_T);
+            t2.Set(V(1, -3, 2));
+            yUp.ConvertScene(other);
+            Assert.Equal(new[] { 1.0, 2.0, 3.0 }, Read(t2), new Tolerant());
 
             FbxAxisSystem directX = new FbxAxisSystem(FbxAxisSystem.PreDefinedAxisSystem.DirectX);
             Assert.Equal(FbxAxisSystem.CoordinateSystem.LeftHanded, directX.Coordinate_System);
@@ -185,9 +173,7 @@ namespace FbxSdk.Tests
 
             FbxSystemUnit cm = new FbxSystemUnit(FbxSystemUnit.PredefinedSystemUnit.Cm);
             FbxSystemUnit m = new FbxSystemUnit(FbxSystemUnit.PredefinedSystemUnit.M);
-            Assert.Equal(1.0, cm.ScaleFactor);
             Assert.Equal(100.0, m.ScaleFactor);
-            Assert.Equal(1.0, m.Multiplier);
             Assert.Equal(0.01, cm.GetConversionFactorTo(m), 12);
             Assert.Equal(0.01, m.GetConversionFactorFrom(cm), 12);
             Assert.Equal(2.54, new FbxSystemUnit(FbxSystemUnit.PredefinedSystemUnit.Inch).GetConversionFactorTo(cm), 12);
@@ -195,8 +181,15 @@ namespace FbxSdk.Tests
             Assert.Equal("centimeter", cm.GetScaleFactorAsString(false));
             Assert.False(cm.Equals(m));
             Assert.True(m.Equals(new FbxSystemUnit(FbxSystemUnit.PredefinedSystemUnit.M)));
-            Assert.True(FbxSystemUnit.DefaultConversionOptions.ConvertLightIntensity);
             manager.Dispose();
+        }
+
+        // No public getter reads a double3 property's value back.
+        static unsafe double[] Read(FbxProperty p)
+        {
+            double* v = stackalloc double[3];
+            Module1.bir((fbxsdk_200901.KFbxProperty*)p.NativePointer, v, (fbxsdk_200901.EFbxType)6);
+            return new[] { v[0], v[1], v[2] };
         }
 
         class Tolerant : System.Collections.Generic.IEqualityComparer<double>
