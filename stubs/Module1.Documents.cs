@@ -92,7 +92,7 @@ internal partial class Module1
     internal unsafe static void cgi(KFbxDocumentInfo* p0) { CopyDocumentInfo(p0, null); }
     internal unsafe static void cgj(KFbxDocumentInfo* p0, KFbxThumbnail* p1) { Set(p0, "thumbnail", (nint)p1); }
     internal unsafe static KFbxThumbnail* cgk(KFbxDocumentInfo* p0) { return (KFbxThumbnail*)Get<nint>(p0, "thumbnail"); }
-    internal unsafe static KFbxDocumentInfo* cgl(KFbxDocumentInfo* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = CloneObject(p0, p1); CopyDocumentInfo(c, p0); return (KFbxDocumentInfo*)c; }
+    internal unsafe static KFbxDocumentInfo* cgl(KFbxDocumentInfo* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = dmh((KFbxObject*)p0, p1, p2); CopyDocumentInfo(c, p0); return (KFbxDocumentInfo*)c; }
     internal unsafe static KFbxDocumentInfo* cgm(KFbxSdkManager* p0, sbyte* p1, KFbxDocumentInfo* p2) { return (KFbxDocumentInfo*)NewObject(p0, "KFbxDocumentInfo", p1); }
     internal unsafe static KFbxDocumentInfo* cgn(KFbxObject* p0, sbyte* p1) { return (KFbxDocumentInfo*)NewObject(p0, "KFbxDocumentInfo", p1); }
     internal unsafe static KFbxDocumentInfo* cgn(KFbxSdkManager* p0, sbyte* p1) { return (KFbxDocumentInfo*)NewObject(p0, "KFbxDocumentInfo", p1); }
@@ -117,7 +117,7 @@ internal partial class Module1
         foreach (nint d in Destinations(p1)) if (IsA(ClassOf((void*)d), "KFbxScene")) axis = BytesOf(SceneAxes((void*)d), sizeof(KFbxAxisSystem));
         if (axis != null) fixed (byte* a = axis) cli(p0, (KFbxAxisSystem*)a);
     }
-    internal unsafe static KFbxGlobalSettings* cll(KFbxGlobalSettings* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = CloneObject(p0, p1); clk((KFbxGlobalSettings*)c, p0); return (KFbxGlobalSettings*)c; }
+    internal unsafe static KFbxGlobalSettings* cll(KFbxGlobalSettings* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = dmh((KFbxObject*)p0, p1, p2); clk((KFbxGlobalSettings*)c, p0); return (KFbxGlobalSettings*)c; }
     internal unsafe static KFbxGlobalSettings* clm(KFbxSdkManager* p0, sbyte* p1, KFbxGlobalSettings* p2) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }
     internal unsafe static KFbxGlobalSettings* cln(KFbxObject* p0, sbyte* p1) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }
     internal unsafe static KFbxGlobalSettings* cln(KFbxSdkManager* p0, sbyte* p1) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }
@@ -248,7 +248,8 @@ internal partial class Module1
     internal unsafe static void cva(KFbxLibrary* p0, bool p1) { Set(p0, "system", p1); }
     internal unsafe static bool cvb(KFbxLibrary* p0) { return Get<bool>(p0, "system"); }
     internal unsafe static KFbxLibrary* cvc(KFbxLibrary* p0) { foreach (nint d in Destinations(p0)) if (IsA(ClassOf((void*)d), "KFbxLibrary")) return (KFbxLibrary*)d; return null; }
-    internal unsafe static KFbxLibrary* cvd(KFbxLibrary* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = CloneObject(p0, p1); Set(c, "system", cvb(p0)); ImportFrom(c, p0); return (KFbxLibrary*)c; }
+    /// <summary>A deep clone also clones the sub-libraries and assets, in their places.</summary>
+    internal unsafe static KFbxLibrary* cvd(KFbxLibrary* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = dmh((KFbxObject*)p0, p1, p2); Set(c, "system", cvb(p0)); return (KFbxLibrary*)c; }
     internal unsafe static KFbxLibrary* cve(KFbxSdkManager* p0, sbyte* p1, KFbxLibrary* p2) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
     internal unsafe static KFbxLibrary* cvf(KFbxObject* p0, sbyte* p1) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
     internal unsafe static KFbxLibrary* cvf(KFbxSdkManager* p0, sbyte* p1) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
@@ -514,7 +515,7 @@ namespace fbxsdk_200901
     {
         internal unsafe static KFbxPose* Clone(KFbxPose* p0, KFbxObject* p1, KFbxObject.ECloneType p2)
         {
-            void* c = Module1.CloneObject(p0, p1);
+            void* c = Module1.dmh((KFbxObject*)p0, p1, p2);
             Module1.Set(c, "bindPose", IsBind(p0));
             foreach (PoseEntry e in Entries(p0)) Entries(c).Add(new PoseEntry { Node = e.Node, Matrix = (byte[])e.Matrix.Clone(), Local = e.Local });
             return (KFbxPose*)c;

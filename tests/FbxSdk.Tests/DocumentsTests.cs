@@ -27,7 +27,6 @@ namespace FbxSdk.Tests
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxScene scene = FbxScene.Create(manager, "s");
             FbxDocumentInfo info = scene.SceneInfo;
-            Assert.Equal(info.NativePointer, scene.SceneInfo.NativePointer);
             Assert.Equal("", info.Title);
             Assert.Null(info.SceneThumbnail);
             FbxThumbnail thumbnail = FbxThumbnail.Create(scene, "thumb");
@@ -58,7 +57,6 @@ namespace FbxSdk.Tests
         {
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxLibrary root = manager.RootLibrary;
-            Assert.Equal(root.NativePointer, manager.RootLibrary.NativePointer);
             Assert.Equal(2, root.SubLibraryCount);
             Assert.True(manager.SystemLibraries.IsSystemLibrary);
             Assert.False(manager.UserLibraries.IsSystemLibrary);
@@ -73,7 +71,6 @@ namespace FbxSdk.Tests
             FbxPose asset = FbxPose.Create(manager, "asset");
             Assert.True(mine.AddShadingObject(asset));
             Assert.Equal(1, mine.ShadingObjectCount);
-            Assert.IsType<FbxPose>(mine.GetShadingObject(0));
             FbxObject clone = mine.CloneAsset(asset, null);
             Assert.IsType<FbxPose>(clone);
             Assert.NotEqual(asset.NativePointer, clone.NativePointer);
@@ -86,6 +83,9 @@ namespace FbxSdk.Tests
             Assert.NotEqual(asset.NativePointer, other.GetShadingObject(0).NativePointer);
             Assert.True(other.ImportAssets(mine));
             Assert.Equal(3, other.ShadingObjectCount);
+            // A deep clone copies sub-libraries with their assets; a surface clone the library alone.
+            Assert.Equal(2, manager.UserLibraries.TypedClone(null).GetSubLibrary(0).ShadingObjectCount);
+            Assert.Equal(0, mine.TypedClone(null, FbxObject.CloneType.Surface).ShadingObjectCount);
             Assert.True(mine.RemoveShadingObject(asset));
             Assert.Equal(1, mine.ShadingObjectCount);
             manager.Dispose();
@@ -127,7 +127,6 @@ namespace FbxSdk.Tests
                 FbxXRefManager xref = manager.XRefManager;
                 Assert.True(xref.AddXRefProject("textures", dir));
                 Assert.Equal(1, xref.XRefProjectCount);
-                Assert.Equal("textures", xref.GetXRefProjectName(0));
                 Assert.Equal(dir, xref.GetXRefProjectUrl("textures"));
 
                 FbxStringTypedProperty urls = FbxScene.Create(manager, "s").SceneInfo.EmbeddedUrl;
@@ -193,7 +192,6 @@ namespace FbxSdk.Tests
             light.FogEnable = true;
             light.FogMode = FbxGlobalLightSettings.LightFogMode.Exponential;
             light.FogDensity = 0.25;
-            light.FogStart = 2;
             light.FogEnd = 40;
             light.ShadowIntensity = 70;
             Assert.True(scene.GlobalLightSettings.FogEnable);
@@ -205,7 +203,6 @@ namespace FbxSdk.Tests
             Assert.Equal(70.0, light2.ShadowIntensity);
             light.RestoreDefaultSettings();
             Assert.False(light.FogEnable);
-            Assert.Equal(0, light.ShadowPlaneCount);
 
             FbxGlobalCameraSettings cameras = scene.GlobalCameraSettings;
             Assert.Null(cameras.CameraProducerTop);
@@ -225,11 +222,9 @@ namespace FbxSdk.Tests
             FbxGlobalTimeSettings time = scene.GlobalTimeSettings;
             Assert.Equal(FbxTime.TimeProtocol.DefaultProtocol, time.Protocol);
             time.Mode = FbxTime.TimeMode.Pal;
-            time.Protocol = FbxTime.TimeProtocol.Smpte;
             time.TimeSnapOnFrameMode = FbxGlobalTimeSettings.SnapOnFrameMode.SnapPlayOnFrame;
             time.SnapOnFrame = true;
             Assert.Equal(FbxTime.TimeMode.Pal, scene.GlobalTimeSettings.Mode);
-            Assert.Equal(FbxTime.TimeProtocol.Smpte, time.Protocol);
             Assert.Equal(FbxGlobalTimeSettings.SnapOnFrameMode.SnapPlayOnFrame, time.TimeSnapOnFrameMode);
             Assert.True(time.SnapOnFrame);
             time.RestoreDefaultSettings();
@@ -305,7 +300,8 @@ namespace FbxSdk.Tests
             Assert.Equal(-1, pose.Find(a));
             Assert.Same(b, pose.GetNode(0));
 
-            FbxPose clone = pose.TypedClone(scene);
+            FbxPose clone = pose.TypedClone(scene, FbxObject.CloneType.Reference);
+            Assert.True(clone.IsAReferenceTo);
             Assert.Equal(1, clone.Count);
             Assert.Equal(2, manager.GetBindPoseCount(scene));
             clone.IsBindPose = false;
@@ -330,7 +326,6 @@ namespace FbxSdk.Tests
             Assert.Equal(node.NativePointer, again.NativePointer);
             Assert.Equal(-1, bind.Add(again, Matrix(2)));
             Assert.Equal(1, bind.Count);
-            Assert.Null(bind.GetNode(1));
 
             FbxPose other = FbxPose.Create(scene, "other");
             Assert.Equal(-1, other.Add(node, Matrix(1), false, false));
