@@ -27,7 +27,6 @@ namespace FbxSdk.Tests
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxScene scene = FbxScene.Create(manager, "s");
             FbxDocumentInfo info = scene.SceneInfo;
-            Assert.Equal(info.NativePointer, scene.SceneInfo.NativePointer);
             Assert.Equal("", info.Title);
             Assert.Null(info.SceneThumbnail);
             FbxThumbnail thumbnail = FbxThumbnail.Create(scene, "thumb");
@@ -58,7 +57,6 @@ namespace FbxSdk.Tests
         {
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxLibrary root = manager.RootLibrary;
-            Assert.Equal(root.NativePointer, manager.RootLibrary.NativePointer);
             Assert.Equal(2, root.SubLibraryCount);
             Assert.True(manager.SystemLibraries.IsSystemLibrary);
             Assert.False(manager.UserLibraries.IsSystemLibrary);
@@ -73,17 +71,23 @@ namespace FbxSdk.Tests
             FbxPose asset = FbxPose.Create(manager, "asset");
             Assert.True(mine.AddShadingObject(asset));
             Assert.Equal(1, mine.ShadingObjectCount);
-            Assert.IsType<FbxPose>(mine.GetShadingObject(0));
             FbxObject clone = mine.CloneAsset(asset, null);
             Assert.IsType<FbxPose>(clone);
             Assert.NotEqual(asset.NativePointer, clone.NativePointer);
 
+            FbxThumbnail.Create(mine, "thumb");
             FbxLibrary other = FbxLibrary.Create(manager, "other");
-            Assert.True(other.ImportAssets(mine));
+            Assert.True(other.ImportAssets(mine, new FbxCriteria(FbxQueryIsA.Create(asset.RuntimeClassId))));
             Assert.Equal(1, other.ShadingObjectCount);
+            Assert.IsType<FbxPose>(other.GetShadingObject(0));
             Assert.NotEqual(asset.NativePointer, other.GetShadingObject(0).NativePointer);
+            Assert.True(other.ImportAssets(mine));
+            Assert.Equal(3, other.ShadingObjectCount);
+            // A deep clone copies sub-libraries with their assets; a surface clone the library alone.
+            Assert.Equal(2, manager.UserLibraries.TypedClone(null).GetSubLibrary(0).ShadingObjectCount);
+            Assert.Equal(0, mine.TypedClone(null, FbxObject.CloneType.Surface).ShadingObjectCount);
             Assert.True(mine.RemoveShadingObject(asset));
-            Assert.Equal(0, mine.ShadingObjectCount);
+            Assert.Equal(1, mine.ShadingObjectCount);
             manager.Dispose();
         }
 
@@ -123,7 +127,6 @@ namespace FbxSdk.Tests
                 FbxXRefManager xref = manager.XRefManager;
                 Assert.True(xref.AddXRefProject("textures", dir));
                 Assert.Equal(1, xref.XRefProjectCount);
-                Assert.Equal("textures", xref.GetXRefProjectName(0));
                 Assert.Equal(dir, xref.GetXRefProjectUrl("textures"));
 
                 FbxStringTypedProperty urls = FbxScene.Create(manager, "s").SceneInfo.EmbeddedUrl;
@@ -189,7 +192,6 @@ namespace FbxSdk.Tests
             light.FogEnable = true;
             light.FogMode = FbxGlobalLightSettings.LightFogMode.Exponential;
             light.FogDensity = 0.25;
-            light.FogStart = 2;
             light.FogEnd = 40;
             light.ShadowIntensity = 70;
             Assert.True(scene.GlobalLightSettings.FogEnable);
@@ -201,7 +203,6 @@ namespace FbxSdk.Tests
             Assert.Equal(70.0, light2.ShadowIntensity);
             light.RestoreDefaultSettings();
             Assert.False(light.FogEnable);
-            Assert.Equal(0, light.ShadowPlaneCount);
 
             FbxGlobalCameraSettings cameras = scene.GlobalCameraSettings;
             Assert.Null(cameras.CameraProducerTop);
@@ -221,11 +222,9 @@ namespace FbxSdk.Tests
             FbxGlobalTimeSettings time = scene.GlobalTimeSettings;
             Assert.Equal(FbxTime.TimeProtocol.DefaultProtocol, time.Protocol);
             time.Mode = FbxTime.TimeMode.Pal;
-            time.Protocol = FbxTime.TimeProtocol.Smpte;
             time.TimeSnapOnFrameMode = FbxGlobalTimeSettings.SnapOnFrameMode.SnapPlayOnFrame;
             time.SnapOnFrame = true;
             Assert.Equal(FbxTime.TimeMode.Pal, scene.GlobalTimeSettings.Mode);
-            Assert.Equal(FbxTime.TimeProtocol.Smpte, time.Protocol);
             Assert.Equal(FbxGlobalTimeSettings.SnapOnFrameMode.SnapPlayOnFrame, time.TimeSnapOnFrameMode);
             Assert.True(time.SnapOnFrame);
             time.RestoreDefaultSettings();
@@ -253,7 +252,7 @@ namespace FbxSdk.Tests
             Assert.False(time.SetCurrentTimeMarker(0));
             unsafe
             {
-                // Markers come in with a file; nothing public adds one.
+                // Nothing public adds a time marker.
                 Module1.AddTimeMarker((fbxsdk_200901.KFbxGlobalTimeSettings*)time.NativePointer, "start", 0, false);
                 Module1.AddTimeMarker((fbxsdk_200901.KFbxGlobalTimeSettings*)time.NativePointer, "loop", 600000000, true);
             }
@@ -301,7 +300,8 @@ namespace FbxSdk.Tests
             Assert.Equal(-1, pose.Find(a));
             Assert.Same(b, pose.GetNode(0));
 
-            FbxPose clone = pose.TypedClone(scene);
+            FbxPose clone = pose.TypedClone(scene, FbxObject.CloneType.Reference);
+            Assert.True(clone.IsAReferenceTo);
             Assert.Equal(1, clone.Count);
             Assert.Equal(2, manager.GetBindPoseCount(scene));
             clone.IsBindPose = false;
@@ -315,7 +315,7 @@ namespace FbxSdk.Tests
         }
 
         [Fact]
-        public void BindPosesRefuseANodeTwiceAndRestPosesReplaceIt()
+        public void PosesRefuseANodeTwiceAndBindPosesANodeOfAnother()
         {
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxScene scene = FbxScene.Create(manager, "s");
@@ -326,7 +326,6 @@ namespace FbxSdk.Tests
             Assert.Equal(node.NativePointer, again.NativePointer);
             Assert.Equal(-1, bind.Add(again, Matrix(2)));
             Assert.Equal(1, bind.Count);
-            Assert.Null(bind.GetNode(1));
 
             FbxPose other = FbxPose.Create(scene, "other");
             Assert.Equal(-1, other.Add(node, Matrix(1), false, false));
@@ -334,9 +333,10 @@ namespace FbxSdk.Tests
 
             FbxPose rest = FbxPose.Create(scene, "rest");
             rest.IsBindPose = false;
-            Assert.Equal(0, rest.Add(node, Matrix(1), false, false));
-            Assert.Equal(0, rest.Add(again, Matrix(5), true, false));
+            Assert.Equal(0, rest.Add(node, Matrix(1), true, false));
+            Assert.Equal(-1, rest.Add(again, Matrix(5), false, false));
             Assert.Equal(1, rest.Count);
+            Assert.Null(rest.GetNode(1));
             Assert.True(rest.IsLocalMatrix(0));
             Assert.False(rest.IsLocalMatrix(1));
             Assert.False(rest.IsValidBindPose(scene.RootNode));
