@@ -698,14 +698,14 @@ internal partial class Module1
     internal unsafe static void FbxCurveFilterMatrixConverter_SetResamplingPeriod(KFbxKFCurveFilterMatrixConverter* p0, KTime* p1) { FilterValue(p0, "ResamplingPeriod", p1, 4, true); }
     internal unsafe static void FbxCurveFilterMatrixConverter_SetSourceMatrix(KFbxKFCurveFilterMatrixConverter* p0, KFbxKFCurveFilterMatrixConverter.EMatrixID p1, KFbxXMatrix* p2) { FilterValue(p0, "SourceMatrix" + (int)p1, p2, 8, true); }
     internal unsafe static void FbxCurveFilterMatrixConverter_SetSrcRotateOrder(KFbxKFCurveFilterMatrixConverter* p0, int p1) { FilterValue(p0, "SrcRotateOrder", &p1, 2, true); }
-    internal unsafe static KFbxKFCurveFilterMatrixConverter* FbxCurveFilterMatrixConverter_TypedClone(KFbxKFCurveFilterMatrixConverter* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxKFCurveFilterMatrixConverter*)CloneObject(p0, p1); }
+    internal unsafe static KFbxKFCurveFilterMatrixConverter* FbxCurveFilterMatrixConverter_TypedClone(KFbxKFCurveFilterMatrixConverter* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxKFCurveFilterMatrixConverter*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static KFbxKFCurveFilterResample* FbxCurveFilterResample_Create(KFbxObject* p0, sbyte* p1) { return (KFbxKFCurveFilterResample*)NewFilter(p0, "KFbxKFCurveFilterResample", p1, null); }
     internal unsafe static KFbxKFCurveFilterResample* FbxCurveFilterResample_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxKFCurveFilterResample*)NewFilter(p0, "KFbxKFCurveFilterResample", p1, null); }
     internal unsafe static KFbxKFCurveFilterResample* FbxCurveFilterResample_Create(KFbxSdkManager* p0, sbyte* p1, KFbxKFCurveFilterResample* p2) { return (KFbxKFCurveFilterResample*)NewFilter(p0, "KFbxKFCurveFilterResample", p1, p2); }
     internal unsafe static bool FbxCurveFilterResample_IntelligentMode(KFbxKFCurveFilterResample* p0) { return FilterFlag(p0, "IntelligentMode"); }
     internal unsafe static void FbxCurveFilterResample_SetIntelligentMode(KFbxKFCurveFilterResample* p0, bool p1) { SetFilterFlag(p0, "IntelligentMode", p1); }
     internal unsafe static void FbxCurveFilterResample_SetPeriodTime(KFbxKFCurveFilterResample* p0, KTime* p1) { FilterValue(p0, "PeriodTime", p1, 4, true); }
-    internal unsafe static KFbxKFCurveFilterResample* FbxCurveFilterResample_TypedClone(KFbxKFCurveFilterResample* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxKFCurveFilterResample*)CloneObject(p0, p1); }
+    internal unsafe static KFbxKFCurveFilterResample* FbxCurveFilterResample_TypedClone(KFbxKFCurveFilterResample* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxKFCurveFilterResample*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static KFbxKFCurveFilterUnroll* FbxCurveFilterUnroll_Create(KFbxObject* p0, sbyte* p1) { return (KFbxKFCurveFilterUnroll*)NewFilter(p0, "KFbxKFCurveFilterUnroll", p1, null); }
     internal unsafe static KFbxKFCurveFilterUnroll* FbxCurveFilterUnroll_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxKFCurveFilterUnroll*)NewFilter(p0, "KFbxKFCurveFilterUnroll", p1, null); }
     internal unsafe static KFbxKFCurveFilterUnroll* FbxCurveFilterUnroll_Create(KFbxSdkManager* p0, sbyte* p1, KFbxKFCurveFilterUnroll* p2) { return (KFbxKFCurveFilterUnroll*)NewFilter(p0, "KFbxKFCurveFilterUnroll", p1, p2); }
@@ -713,7 +713,7 @@ internal partial class Module1
     internal unsafe static void FbxCurveFilterUnroll_SetQualityTolerance(KFbxKFCurveFilterUnroll* p0, double p1) { FilterValue(p0, "QualityTolerance", &p1, 4, true); }
     internal unsafe static void FbxCurveFilterUnroll_SetTestForPath(KFbxKFCurveFilterUnroll* p0, bool p1) { SetFilterFlag(p0, "TestForPath", p1); }
     internal unsafe static bool FbxCurveFilterUnroll_TestForPath(KFbxKFCurveFilterUnroll* p0) { return FilterFlag(p0, "TestForPath"); }
-    internal unsafe static KFbxKFCurveFilterUnroll* FbxCurveFilterUnroll_TypedClone(KFbxKFCurveFilterUnroll* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxKFCurveFilterUnroll*)CloneObject(p0, p1); }
+    internal unsafe static KFbxKFCurveFilterUnroll* FbxCurveFilterUnroll_TypedClone(KFbxKFCurveFilterUnroll* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxKFCurveFilterUnroll*)CloneTyped(p0, p1, (int)p2); }
 }
 
 namespace fbxsdk_200901

@@ -281,7 +281,7 @@ internal partial class Module1
         DestroyObject((void*)Get<nint>(p0, "pose.root"));
         InitPose(p0);
     }
-    internal unsafe static KFbxCharacterPose* bmc(KFbxCharacterPose* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxCharacterPose*)CloneObject(p0, p1); }
+    internal unsafe static KFbxCharacterPose* bmc(KFbxCharacterPose* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxCharacterPose*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static KFbxCharacterPose* bmd(KFbxSdkManager* p0, sbyte* p1, KFbxCharacterPose* p2) { return (KFbxCharacterPose*)NewObject(p0, "KFbxCharacterPose", p1); }
     internal unsafe static KFbxCharacterPose* bme(KFbxObject* p0, sbyte* p1) { return (KFbxCharacterPose*)NewObject(p0, "KFbxCharacterPose", p1); }
     internal unsafe static KFbxCharacterPose* bme(KFbxSdkManager* p0, sbyte* p1) { return (KFbxCharacterPose*)NewObject(p0, "KFbxCharacterPose", p1); }
@@ -419,9 +419,9 @@ internal partial class Module1
         Set(p1, "controlSet", state.Copy());
     }
     /// <summary>A plug's clone (its virtual slot 47) carries the plug's control set too.</summary>
-    internal unsafe static void* ClonePlug(void* plug, void* container)
+    internal unsafe static void* ClonePlug(void* plug, void* container, int cloneType)
     {
-        void* clone = CloneObject(plug, container);
+        void* clone = CloneTyped(plug, container, cloneType);
         ControlSetState state = Get<ControlSetState>(plug, "controlSet");
         if (state != null) Set(clone, "controlSet", state.Copy());
         return clone;

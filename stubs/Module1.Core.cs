@@ -89,7 +89,7 @@ internal partial class Module1
     {
         switch (slot)
         {
-            case 47: return (self, container, cloneType) => ClonePlug(self, container);
+            case 47: return (self, container, cloneType) => ClonePlug(self, container, (int)cloneType);
             case 69: return (self, arg, cloneType) => ErrorOf(self);
             case 73: return (self, message, cloneType) => { SetKStr((KString*)message, Get<string>(self, "message", "")); return null; };
             default: throw new ArgumentOutOfRangeException(nameof(slot));

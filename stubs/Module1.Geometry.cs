@@ -70,7 +70,7 @@ internal partial class Module1
     internal unsafe static sbyte* cjd(KFbxGeometryWeightedMap* p0) { return ErrorText(p0); }
     internal unsafe static Skill.FbxSDK.FbxGeometryWeightedMap.Error cje(KFbxGeometryWeightedMap* p0) { return (Skill.FbxSDK.FbxGeometryWeightedMap.Error)ErrorId(p0); }
     internal unsafe static KError* cjf(KFbxGeometryWeightedMap* p0) { return ErrorOf(p0); }
-    internal unsafe static KFbxGeometryWeightedMap* cjg(KFbxGeometryWeightedMap* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = CloneObject(p0, p1); CopyMapping(cjb((KFbxGeometryWeightedMap*)c), cjb(p0)); return (KFbxGeometryWeightedMap*)c; }
+    internal unsafe static KFbxGeometryWeightedMap* cjg(KFbxGeometryWeightedMap* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = CloneTyped(p0, p1, (int)p2); CopyMapping(cjb((KFbxGeometryWeightedMap*)c), cjb(p0)); return (KFbxGeometryWeightedMap*)c; }
     internal unsafe static KFbxGeometryWeightedMap* cjh(KFbxSdkManager* p0, sbyte* p1, KFbxGeometryWeightedMap* p2) { return (KFbxGeometryWeightedMap*)NewObject(p0, "KFbxGeometryWeightedMap", p1); }
     internal unsafe static KFbxGeometryWeightedMap* cji(KFbxObject* p0, sbyte* p1) { return (KFbxGeometryWeightedMap*)NewObject(p0, "KFbxGeometryWeightedMap", p1); }
     internal unsafe static KFbxGeometryWeightedMap* cji(KFbxSdkManager* p0, sbyte* p1) { return (KFbxGeometryWeightedMap*)NewObject(p0, "KFbxGeometryWeightedMap", p1); }

@@ -287,7 +287,7 @@ internal partial class Module1
     internal unsafe static void ehl(KFbxVideo* p0, bool p1) { SetBool(p0, "ImageTextureMipMap", p1); }
     internal unsafe static bool ehm(KFbxVideo* p0) { return GetBool(p0, "ImageTextureMipMap"); }
     internal unsafe static void ehn(KFbxVideo* p0) { VideoDefaults(p0); }
-    internal unsafe static KFbxVideo* eho(KFbxVideo* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxVideo*)CloneObject(p0, p1); }
+    internal unsafe static KFbxVideo* eho(KFbxVideo* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxVideo*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static KFbxVideo* ehp(KFbxSdkManager* p0, sbyte* p1, KFbxVideo* p2) { return (KFbxVideo*)NewObject(p0, "KFbxVideo", p1); }
     internal unsafe static KFbxVideo* ehq(KFbxObject* p0, sbyte* p1) { return (KFbxVideo*)NewObject(p0, "KFbxVideo", p1); }
     internal unsafe static KFbxVideo* ehq(KFbxSdkManager* p0, sbyte* p1) { return (KFbxVideo*)NewObject(p0, "KFbxVideo", p1); }
@@ -303,19 +303,19 @@ internal partial class Module1
     internal unsafe static bool ejz(ImageConverterBuffer* p0) { return Get<int>(p0, "width") > 0 && Get<int>(p0, "height") > 0 && Get<sbyte>(p0, "pixelSize") > 0 && (!Get<bool>(p0, "useDataBuffer") || Get<nint>(p0, "data") != 0); }
     internal unsafe static KFbxSurfacePhong* FbxSurfacePhong_FbxSurfacePhong_13(KFbxSdkManager* p0, sbyte* p1) { return (KFbxSurfacePhong*)NewObject(p0, "KFbxSurfacePhong", p1); }
     internal unsafe static KFbxSurfacePhong* FbxSurfacePhong_FbxSurfacePhong_13(KFbxSdkManager* p0, sbyte* p1, KFbxSurfacePhong* p2) { return (KFbxSurfacePhong*)NewObject(p0, "KFbxSurfacePhong", p1); }
-    internal unsafe static KFbxSurfacePhong* FbxSurfacePhong_TypedClone_20(KFbxSurfacePhong* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxSurfacePhong*)CloneObject(p0, p1); }
+    internal unsafe static KFbxSurfacePhong* FbxSurfacePhong_TypedClone_20(KFbxSurfacePhong* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxSurfacePhong*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static KFbxShadingNode* FbxShadingNode_Create(KFbxObject* p0, sbyte* p1) { return (KFbxShadingNode*)NewObject(p0, "KFbxShadingNode", p1); }
     internal unsafe static KFbxShadingNode* FbxShadingNode_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxShadingNode*)NewObject(p0, "KFbxShadingNode", p1); }
     internal unsafe static KFbxShadingNode* FbxShadingNode_Create(KFbxSdkManager* p0, sbyte* p1, KFbxShadingNode* p2) { return (KFbxShadingNode*)NewObject(p0, "KFbxShadingNode", p1); }
-    internal unsafe static KFbxShadingNode* FbxShadingNode_TypedClone(KFbxShadingNode* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxShadingNode*)CloneObject(p0, p1); }
+    internal unsafe static KFbxShadingNode* FbxShadingNode_TypedClone(KFbxShadingNode* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxShadingNode*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static KFbxSurfaceLambert* KFbxSurfaceLambertCreate(KFbxObject* p0, sbyte* p1) { return (KFbxSurfaceLambert*)NewObject(p0, "KFbxSurfaceLambert", p1); }
     internal unsafe static KFbxSurfaceLambert* KFbxSurfaceLambertCreate(KFbxSdkManager* p0, sbyte* p1) { return (KFbxSurfaceLambert*)NewObject(p0, "KFbxSurfaceLambert", p1); }
     internal unsafe static KFbxSurfaceLambert* KFbxSurfaceLambertCreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxSurfaceLambert* p2) { return (KFbxSurfaceLambert*)NewObject(p0, "KFbxSurfaceLambert", p1); }
-    internal unsafe static KFbxSurfaceLambert* KFbxSurfaceLambertTypedClone(KFbxSurfaceLambert* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxSurfaceLambert*)CloneObject(p0, p1); }
+    internal unsafe static KFbxSurfaceLambert* KFbxSurfaceLambertTypedClone(KFbxSurfaceLambert* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxSurfaceLambert*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static KFbxSurfaceMaterial* KFbxSurfaceMaterialCreate(KFbxObject* p0, sbyte* p1) { return (KFbxSurfaceMaterial*)NewObject(p0, "KFbxSurfaceMaterial", p1); }
     internal unsafe static KFbxSurfaceMaterial* KFbxSurfaceMaterialCreate(KFbxSdkManager* p0, sbyte* p1) { return (KFbxSurfaceMaterial*)NewObject(p0, "KFbxSurfaceMaterial", p1); }
     internal unsafe static KFbxSurfaceMaterial* KFbxSurfaceMaterialCreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxSurfaceMaterial* p2) { return (KFbxSurfaceMaterial*)NewObject(p0, "KFbxSurfaceMaterial", p1); }
-    internal unsafe static KFbxSurfaceMaterial* KFbxSurfaceMaterialTypedClone(KFbxSurfaceMaterial* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxSurfaceMaterial*)CloneObject(p0, p1); }
+    internal unsafe static KFbxSurfaceMaterial* KFbxSurfaceMaterialTypedClone(KFbxSurfaceMaterial* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxSurfaceMaterial*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static double KFbxTexture_GetAlpha(ea* p0) { return PropDouble(p0); }
     internal unsafe static Skill.FbxSDK.FbxTexture.AlphaSource KFbxTexture_GetAlphaSrc(KFbxTexture* p0) { return (Skill.FbxSDK.FbxTexture.AlphaSource)GetInt(p0, "AlphaSource"); }
     internal unsafe static int KFbxTexture_GetCroppingBottom(KFbxTexture* p0) { return GetInt(p0, "CroppingBottom"); }
@@ -369,14 +369,14 @@ internal partial class Module1
     internal unsafe static KFbxTexture* KFbxTextureCreate(KFbxObject* p0, sbyte* p1) { return (KFbxTexture*)NewObject(p0, "KFbxTexture", p1); }
     internal unsafe static KFbxTexture* KFbxTextureCreate(KFbxSdkManager* p0, sbyte* p1) { return (KFbxTexture*)NewObject(p0, "KFbxTexture", p1); }
     internal unsafe static KFbxTexture* KFbxTextureCreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxTexture* p2) { return (KFbxTexture*)NewObject(p0, "KFbxTexture", p1); }
-    internal unsafe static KFbxTexture* KFbxTextureTypedClone(KFbxTexture* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxTexture*)CloneObject(p0, p1); }
+    internal unsafe static KFbxTexture* KFbxTextureTypedClone(KFbxTexture* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxTexture*)CloneTyped(p0, p1, (int)p2); }
 }
 
 namespace fbxsdk_200901
 {
     internal unsafe partial struct KFbxImageConverter
     {
-        internal unsafe static KFbxImageConverter* Clone(KFbxImageConverter* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxImageConverter*)Module1.CloneObject(p0, p1); }
+        internal unsafe static KFbxImageConverter* Clone(KFbxImageConverter* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxImageConverter*)Module1.CloneTyped(p0, p1, (int)p2); }
         internal unsafe static KFbxImageConverter* Create(KFbxObject* p0, sbyte* p1) { return (KFbxImageConverter*)Module1.NewObject(p0, "KFbxImageConverter", p1); }
         internal unsafe static KFbxImageConverter* Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxImageConverter*)Module1.NewObject(p0, "KFbxImageConverter", p1); }
         internal unsafe static KFbxImageConverter* Create(KFbxSdkManager* p0, sbyte* p1, KFbxImageConverter* p2) { return (KFbxImageConverter*)Module1.NewObject(p0, "KFbxImageConverter", p1); }

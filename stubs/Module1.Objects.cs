@@ -158,7 +158,7 @@ internal partial class Module1
 
     /// <summary>A clone by type: 0 surface (object and property values), 1 reference (also records
     /// what it refers to), 2 deep (also clones the source objects and connects the copies).</summary>
-    private unsafe static void* CloneTyped(void* source, void* container, int cloneType)
+    internal unsafe static void* CloneTyped(void* source, void* container, int cloneType)
     {
         if (source == null) return null;
         void* p = CloneObject(source, container);
