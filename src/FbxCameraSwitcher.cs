@@ -39,5 +39,32 @@ namespace Skill.FbxSDK
 					base.Dispose(true);
 			}
 		}
+
+		/// <summary>
+		/// The name is copied to unmanaged ANSI memory for the native call and freed after it. A
+		/// null native result comes back as null.
+		/// </summary>
+		public static unsafe FbxCameraSwitcher Create(FbxObject container, string name)
+		{
+			FbxCameraSwitcher instance = null;
+			IntPtr namePtr = Marshal.StringToHGlobalAnsi(name);
+			sbyte* n_name = (sbyte*)namePtr.ToPointer();
+			fbxsdk_200901.KFbxCameraSwitcher* native = Module1.KFbxCameraSwitcherCreate(container._Ref(), n_name);
+			if (native != null) instance = new FbxCameraSwitcher(native);
+			Marshal.FreeHGlobal(new IntPtr(n_name));
+			return instance;
+		}
+
+		public static unsafe FbxCameraSwitcher Create(FbxSdkManager manager, string name)
+		{
+			FbxCameraSwitcher instance = null;
+			IntPtr namePtr = Marshal.StringToHGlobalAnsi(name);
+			sbyte* n_name = (sbyte*)namePtr.ToPointer();
+			fbxsdk_200901.KFbxCameraSwitcher* native = Module1.KFbxCameraSwitcherCreate(manager._Ref(), n_name);
+			if (native != null) instance = new FbxCameraSwitcher(native);
+			Marshal.FreeHGlobal(new IntPtr(n_name));
+			if (instance != null) instance.sdkManager = manager;
+			return instance;
+		}
 	}
 }

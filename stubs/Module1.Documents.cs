@@ -97,6 +97,7 @@ internal partial class Module1
     internal unsafe static KFbxDocumentInfo* cgn(KFbxObject* p0, sbyte* p1) { return (KFbxDocumentInfo*)NewObject(p0, "KFbxDocumentInfo", p1); }
     internal unsafe static KFbxDocumentInfo* cgn(KFbxSdkManager* p0, sbyte* p1) { return (KFbxDocumentInfo*)NewObject(p0, "KFbxDocumentInfo", p1); }
     /// <summary>A thumbnail object, for the document and take infos that hold one.</summary>
+    internal unsafe static KFbxCameraSwitcher* KFbxCameraSwitcherCreate(void* p0, sbyte* p1) { return (KFbxCameraSwitcher*)NewObject(p0, "KFbxCameraSwitcher", p1); }
     internal unsafe static KFbxThumbnail* KFbxThumbnailCreate(void* p0, sbyte* p1) { return (KFbxThumbnail*)NewObject(p0, "KFbxThumbnail", p1); }
 
     // Global settings: the axis system and system unit are kept as copies of their bytes.

@@ -215,6 +215,10 @@ namespace FbxSdk.Tests
             Assert.Equal("Producer Top", cameras.GetDefaultCamera());
             cameras.DefaultViewingMode = FbxGlobalCameraSettings.ViewingMode.Xray;
             Assert.Equal(FbxGlobalCameraSettings.ViewingMode.Xray, scene.GlobalCameraSettings.DefaultViewingMode);
+            Assert.Null(cameras.CameraSwitcher);
+            FbxCameraSwitcher switcher = FbxCameraSwitcher.Create(scene, "switcher");
+            cameras.CameraSwitcher = switcher;
+            Assert.True(cameras.CameraSwitcher.IsSameAs(switcher));
             cameras.DestroyProducerCameras();
             Assert.Null(cameras.CameraProducerTop);
             Assert.False(cameras.IsProducerCamera(top));
