@@ -384,6 +384,14 @@ internal partial class Module1
         return null;
     }
 
+    // Values of an object's properties by name.
+    internal unsafe static bool FlagOf(void* obj, string name) { bool v = false; bir(PropertyNamed(obj, name), &v, (EFbxType)1); return v; }
+    internal unsafe static void SetFlag(void* obj, string name, bool v) { biq(PropertyNamed(obj, name), &v, (EFbxType)1, false); }
+    internal unsafe static double NumberOf(void* obj, string name) { double v = 0; bir(PropertyNamed(obj, name), &v, (EFbxType)4); return v; }
+    internal unsafe static void SetNumber(void* obj, string name, double v) { biq(PropertyNamed(obj, name), &v, (EFbxType)4, false); }
+    internal unsafe static int IntOf(void* obj, string name) { int v = 0; bir(PropertyNamed(obj, name), &v, (EFbxType)2); return v; }
+    internal unsafe static void SetIntOf(void* obj, string name, int v) { biq(PropertyNamed(obj, name), &v, (EFbxType)2, false); }
+
     internal unsafe static bool IsProperty(void* p)
     {
         return p != null && Get<object>(p, "value") != null;

@@ -18,29 +18,16 @@ using fbxsdk_200901;
 
 internal partial class Module1
 {
-    /// <summary>The property of an object by name, or null.</summary>
-    internal unsafe static KFbxProperty* Prop(void* obj, string name)
-    {
-        foreach (nint q in ListOf<nint>(obj, "properties")) if (Get<string>((void*)q, "name") == name) return (KFbxProperty*)q;
-        return null;
-    }
-
     internal unsafe static int PropInt(void* prop) { int v = 0; bir((KFbxProperty*)prop, &v, (EFbxType)2); return v; }
     internal unsafe static double PropDouble(void* prop) { double v = 0; bir((KFbxProperty*)prop, &v, (EFbxType)4); return v; }
     internal unsafe static void SetPropText(void* prop, string value) { Set(prop, "value", value ?? ""); Changed(prop); }
-    internal unsafe static int GetInt(void* obj, string name) { return PropInt(Prop(obj, name)); }
-    internal unsafe static void SetInt(void* obj, string name, int value) { biq(Prop(obj, name), &value, (EFbxType)2, false); }
-    internal unsafe static bool GetBool(void* obj, string name) { return GetInt(obj, name) != 0; }
-    internal unsafe static void SetBool(void* obj, string name, bool value) { biq(Prop(obj, name), &value, (EFbxType)1, false); }
-    internal unsafe static double GetDouble(void* obj, string name) { return PropDouble(Prop(obj, name)); }
-    internal unsafe static void SetDouble(void* obj, string name, double value) { biq(Prop(obj, name), &value, (EFbxType)4, false); }
-    internal unsafe static string GetText(void* obj, string name) { return Get<string>(Prop(obj, name), "value", ""); }
-    internal unsafe static bool SetText(void* obj, string name, string value) { if (value == null) return false; SetPropText(Prop(obj, name), value); return true; }
+    internal unsafe static string GetText(void* obj, string name) { return Get<string>(PropertyNamed(obj, name), "value", ""); }
+    internal unsafe static bool SetText(void* obj, string name, string value) { if (value == null) return false; SetPropText(PropertyNamed(obj, name), value); return true; }
 
     internal unsafe static double[] GetDouble3(void* obj, string name)
     {
         double[] v = new double[3];
-        fixed (double* p = v) bir(Prop(obj, name), p, (EFbxType)6);
+        fixed (double* p = v) bir(PropertyNamed(obj, name), p, (EFbxType)6);
         return v;
     }
 
@@ -49,7 +36,7 @@ internal partial class Module1
     {
         double[] v = GetDouble3(obj, name);
         for (int i = 0; i < count; i++) v[i] = values[i];
-        fixed (double* p = v) biq(Prop(obj, name), p, (EFbxType)6, false);
+        fixed (double* p = v) biq(PropertyNamed(obj, name), p, (EFbxType)6, false);
     }
 
     /// <summary>A double3 property as a point vector (w = 1).</summary>
@@ -88,7 +75,7 @@ internal partial class Module1
             foreach (string factor in new[] { "EmissiveFactor", "AmbientFactor", "DiffuseFactor", "TransparencyFactor" })
             {
                 Declare(obj, -1, factor, 4);
-                SetDouble(obj, factor, factor == "TransparencyFactor" ? 0 : 1);
+                SetNumber(obj, factor, factor == "TransparencyFactor" ? 0 : 1);
             }
         }
         if (IsA(className, "KFbxSurfacePhong"))
@@ -98,7 +85,7 @@ internal partial class Module1
             foreach (string factor in new[] { "SpecularFactor", "Shininess", "ReflectionFactor" })
             {
                 Declare(obj, -1, factor, 4);
-                SetDouble(obj, factor, factor == "Shininess" ? 20 : 1);
+                SetNumber(obj, factor, factor == "Shininess" ? 20 : 1);
             }
         }
         if (className == "KFbxTexture")
@@ -127,12 +114,12 @@ internal partial class Module1
     /// <summary>A texture's state after Create or Reset.</summary>
     internal unsafe static void TextureDefaults(void* tex)
     {
-        foreach (string name in new[] { "TextureTypeUse", "WrapModeU", "WrapModeV", "AlphaSource", "PlanarMappingNormal", "CroppingLeft", "CroppingTop", "CroppingRight", "CroppingBottom" }) SetInt(tex, name, 0);
-        SetBool(tex, "UVSwap", false);
-        SetBool(tex, "UseMaterial", false);
-        SetDouble(tex, "Texture alpha", 1);
-        SetInt(tex, "MappingType", (int)Skill.FbxSDK.FbxTexture.MappingType.Uv);
-        SetInt(tex, "CurrentTextureBlendMode", (int)Skill.FbxSDK.FbxTexture.BlendMode.Additive);
+        foreach (string name in new[] { "TextureTypeUse", "WrapModeU", "WrapModeV", "AlphaSource", "PlanarMappingNormal", "CroppingLeft", "CroppingTop", "CroppingRight", "CroppingBottom" }) SetIntOf(tex, name, 0);
+        SetFlag(tex, "UVSwap", false);
+        SetFlag(tex, "UseMaterial", false);
+        SetNumber(tex, "Texture alpha", 1);
+        SetIntOf(tex, "MappingType", (int)Skill.FbxSDK.FbxTexture.MappingType.Uv);
+        SetIntOf(tex, "CurrentTextureBlendMode", (int)Skill.FbxSDK.FbxTexture.BlendMode.Additive);
         double* zero = stackalloc double[] { 0, 0, 0 }, one = stackalloc double[] { 1, 1, 1 };
         foreach (string name in new[] { "Translation", "Rotation", "RotationPivot", "ScalingPivot" }) SetDouble3(tex, name, zero, 3);
         SetDouble3(tex, "Scaling", one, 3);
@@ -146,11 +133,11 @@ internal partial class Module1
     internal unsafe static void UnifyMapping(void* tex)
     {
         Skill.FbxSDK.FbxTexture.UnifiedMappingType unified;
-        switch ((Skill.FbxSDK.FbxTexture.MappingType)GetInt(tex, "MappingType"))
+        switch ((Skill.FbxSDK.FbxTexture.MappingType)IntOf(tex, "MappingType"))
         {
             case Skill.FbxSDK.FbxTexture.MappingType.Uv: unified = Skill.FbxSDK.FbxTexture.UnifiedMappingType.UV; break;
             case Skill.FbxSDK.FbxTexture.MappingType.Planar:
-                int normal = GetInt(tex, "PlanarMappingNormal");
+                int normal = IntOf(tex, "PlanarMappingNormal");
                 unified = normal == 0 ? Skill.FbxSDK.FbxTexture.UnifiedMappingType.YZ : normal == 1 ? Skill.FbxSDK.FbxTexture.UnifiedMappingType.XZ : Skill.FbxSDK.FbxTexture.UnifiedMappingType.XY;
                 break;
             case Skill.FbxSDK.FbxTexture.MappingType.Spherical: unified = Skill.FbxSDK.FbxTexture.UnifiedMappingType.Spherical; break;
@@ -160,17 +147,17 @@ internal partial class Module1
             case Skill.FbxSDK.FbxTexture.MappingType.Environment: unified = Skill.FbxSDK.FbxTexture.UnifiedMappingType.Environment; break;
             default: unified = Skill.FbxSDK.FbxTexture.UnifiedMappingType.NoMapping; break;
         }
-        SetInt(tex, "CurrentMappingType", (int)unified);
+        SetIntOf(tex, "CurrentMappingType", (int)unified);
     }
 
     /// <summary>A video's state after Create or Reset.</summary>
     internal unsafe static void VideoDefaults(void* video)
     {
-        foreach (string name in new[] { "ImageTextureMipMap", "FreeRunning", "Loop" }) SetBool(video, name, false);
-        foreach (string name in new[] { "Width", "Height", "LastFrame", "StartFrame", "StopFrame", "InterlaceMode", "AccessMode" }) SetInt(video, name, 0);
-        SetDouble(video, "FrameRate", 0);
-        SetDouble(video, "Offset", 0);
-        SetDouble(video, "PlaySpeed", 1);
+        foreach (string name in new[] { "ImageTextureMipMap", "FreeRunning", "Loop" }) SetFlag(video, name, false);
+        foreach (string name in new[] { "Width", "Height", "LastFrame", "StartFrame", "StopFrame", "InterlaceMode", "AccessMode" }) SetIntOf(video, name, 0);
+        SetNumber(video, "FrameRate", 0);
+        SetNumber(video, "Offset", 0);
+        SetNumber(video, "PlaySpeed", 1);
         SetText(video, "Path", "");
         SetText(video, "RelPath", "");
     }
@@ -196,9 +183,9 @@ internal partial class Module1
             }
         }
         catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException) { }
-        SetInt(video, "Width", width);
-        SetInt(video, "Height", height);
-        SetInt(video, "LastFrame", 0);
+        SetIntOf(video, "Width", width);
+        SetIntOf(video, "Height", height);
+        SetIntOf(video, "LastFrame", 0);
     }
 
     /// <summary>Sets up an image buffer; with a data buffer, width x height x pixel size zeroed bytes replace the old ones.</summary>
@@ -214,19 +201,14 @@ internal partial class Module1
         Set(buffer, "pixelSize", pixelSize);
     }
 
-    private unsafe static List<nint> SourcesOf(void* obj, string className)
-    {
-        return Sources(obj).Where(s => IsA(ClassOf((void*)s), className)).ToList();
-    }
-
     /// <summary>ConnectMaterials: each node's materials are connected to the node's geometries.</summary>
     internal unsafe static void ConnectSceneMaterials(KFbxScene* scene)
     {
         foreach (nint node in Members(scene, "KFbxNode"))
         {
-            foreach (nint geometry in SourcesOf((void*)node, "KFbxGeometry"))
+            foreach (nint geometry in Members((void*)node, "KFbxGeometry"))
             {
-                foreach (nint material in SourcesOf((void*)node, "KFbxSurfaceMaterial")) Connect((void*)material, (void*)geometry);
+                foreach (nint material in Members((void*)node, "KFbxSurfaceMaterial")) Connect((void*)material, (void*)geometry);
             }
         }
     }
@@ -236,10 +218,10 @@ internal partial class Module1
     {
         foreach (nint node in Members(scene, "KFbxNode"))
         {
-            List<nint> materials = SourcesOf((void*)node, "KFbxSurfaceMaterial");
-            foreach (nint geometry in SourcesOf((void*)node, "KFbxGeometry"))
+            List<nint> materials = Members((void*)node, "KFbxSurfaceMaterial");
+            foreach (nint geometry in Members((void*)node, "KFbxGeometry"))
             {
-                foreach (nint material in SourcesOf((void*)geometry, "KFbxSurfaceMaterial")) Disconnect((void*)material, (void*)geometry);
+                foreach (nint material in Members((void*)geometry, "KFbxSurfaceMaterial")) Disconnect((void*)material, (void*)geometry);
                 foreach (nint material in materials) Connect((void*)material, (void*)geometry);
                 KFbxLayerElementArray* direct = ElementArray(LayerZeroElement((void*)geometry, 2), "direct", 8);
                 ArrResize(direct, materials.Count);
@@ -254,38 +236,38 @@ internal partial class Module1
         List<nint> materials = Members(scene, "KFbxSurfaceMaterial");
         foreach (nint node in Members(scene, "KFbxNode"))
         {
-            foreach (nint holder in SourcesOf((void*)node, "KFbxGeometry").Prepend(node))
+            foreach (nint holder in Members((void*)node, "KFbxGeometry").Prepend(node))
             {
-                foreach (nint material in SourcesOf((void*)holder, "KFbxSurfaceMaterial")) if (!materials.Contains(material)) Disconnect((void*)material, (void*)holder);
+                foreach (nint material in Members((void*)holder, "KFbxSurfaceMaterial")) if (!materials.Contains(material)) Disconnect((void*)material, (void*)holder);
             }
         }
     }
     internal unsafe static sbyte* egk(KFbxVideo* p0) { return ErrorText(p0); }
     internal unsafe static Skill.FbxSDK.FbxVideo.Error egl(KFbxVideo* p0) { return (Skill.FbxSDK.FbxVideo.Error)ErrorId(p0); }
     internal unsafe static KError* egm(KFbxVideo* p0) { return ErrorOf(p0); }
-    internal unsafe static void egn(KFbxVideo* p0, KFbxVideo.EAccessMode p1) { SetInt(p0, "AccessMode", (int)p1); }
-    internal unsafe static Skill.FbxSDK.FbxVideo.AccessMode ego(KFbxVideo* p0) { return (Skill.FbxSDK.FbxVideo.AccessMode)GetInt(p0, "AccessMode"); }
-    internal unsafe static void egp(KFbxVideo* p0, KFbxVideo.EInterlaceMode p1) { SetInt(p0, "InterlaceMode", (int)p1); }
-    internal unsafe static Skill.FbxSDK.FbxVideo.InterlaceMode egq(KFbxVideo* p0) { return (Skill.FbxSDK.FbxVideo.InterlaceMode)GetInt(p0, "InterlaceMode"); }
-    internal unsafe static void egr(KFbxVideo* p0, bool p1) { SetBool(p0, "Loop", p1); }
-    internal unsafe static bool egs(KFbxVideo* p0) { return GetBool(p0, "Loop"); }
-    internal unsafe static void egt(KFbxVideo* p0, bool p1) { SetBool(p0, "FreeRunning", p1); }
-    internal unsafe static bool egu(KFbxVideo* p0) { return GetBool(p0, "FreeRunning"); }
-    internal unsafe static void egv(KFbxVideo* p0, KTime p1) { SetDouble(p0, "Offset", *(long*)&p1); }
-    internal unsafe static void egx(KFbxVideo* p0, double p1) { SetDouble(p0, "PlaySpeed", p1); }
-    internal unsafe static double egy(KFbxVideo* p0) { return GetDouble(p0, "PlaySpeed"); }
-    internal unsafe static void egz(KFbxVideo* p0, int p1) { SetInt(p0, "StopFrame", p1); }
-    internal unsafe static int eha(KFbxVideo* p0) { return GetInt(p0, "StopFrame"); }
-    internal unsafe static void ehb(KFbxVideo* p0, int p1) { SetInt(p0, "StartFrame", p1); }
-    internal unsafe static int ehc(KFbxVideo* p0) { return GetInt(p0, "StartFrame"); }
-    internal unsafe static int ehd(KFbxVideo* p0) { return GetInt(p0, "Height"); }
-    internal unsafe static int ehe(KFbxVideo* p0) { return GetInt(p0, "Width"); }
-    internal unsafe static int ehf(KFbxVideo* p0) { return GetInt(p0, "LastFrame"); }
-    internal unsafe static double ehg(KFbxVideo* p0) { return GetDouble(p0, "FrameRate"); }
+    internal unsafe static void egn(KFbxVideo* p0, KFbxVideo.EAccessMode p1) { SetIntOf(p0, "AccessMode", (int)p1); }
+    internal unsafe static Skill.FbxSDK.FbxVideo.AccessMode ego(KFbxVideo* p0) { return (Skill.FbxSDK.FbxVideo.AccessMode)IntOf(p0, "AccessMode"); }
+    internal unsafe static void egp(KFbxVideo* p0, KFbxVideo.EInterlaceMode p1) { SetIntOf(p0, "InterlaceMode", (int)p1); }
+    internal unsafe static Skill.FbxSDK.FbxVideo.InterlaceMode egq(KFbxVideo* p0) { return (Skill.FbxSDK.FbxVideo.InterlaceMode)IntOf(p0, "InterlaceMode"); }
+    internal unsafe static void egr(KFbxVideo* p0, bool p1) { SetFlag(p0, "Loop", p1); }
+    internal unsafe static bool egs(KFbxVideo* p0) { return FlagOf(p0, "Loop"); }
+    internal unsafe static void egt(KFbxVideo* p0, bool p1) { SetFlag(p0, "FreeRunning", p1); }
+    internal unsafe static bool egu(KFbxVideo* p0) { return FlagOf(p0, "FreeRunning"); }
+    internal unsafe static void egv(KFbxVideo* p0, KTime p1) { SetNumber(p0, "Offset", *(long*)&p1); }
+    internal unsafe static void egx(KFbxVideo* p0, double p1) { SetNumber(p0, "PlaySpeed", p1); }
+    internal unsafe static double egy(KFbxVideo* p0) { return NumberOf(p0, "PlaySpeed"); }
+    internal unsafe static void egz(KFbxVideo* p0, int p1) { SetIntOf(p0, "StopFrame", p1); }
+    internal unsafe static int eha(KFbxVideo* p0) { return IntOf(p0, "StopFrame"); }
+    internal unsafe static void ehb(KFbxVideo* p0, int p1) { SetIntOf(p0, "StartFrame", p1); }
+    internal unsafe static int ehc(KFbxVideo* p0) { return IntOf(p0, "StartFrame"); }
+    internal unsafe static int ehd(KFbxVideo* p0) { return IntOf(p0, "Height"); }
+    internal unsafe static int ehe(KFbxVideo* p0) { return IntOf(p0, "Width"); }
+    internal unsafe static int ehf(KFbxVideo* p0) { return IntOf(p0, "LastFrame"); }
+    internal unsafe static double ehg(KFbxVideo* p0) { return NumberOf(p0, "FrameRate"); }
     internal unsafe static void ehh(KFbxVideo* p0, sbyte* p1) { SetText(p0, "RelPath", Str(p1)); }
     internal unsafe static void ehj(KFbxVideo* p0, sbyte* p1) { VideoFile(p0, Str(p1)); }
-    internal unsafe static void ehl(KFbxVideo* p0, bool p1) { SetBool(p0, "ImageTextureMipMap", p1); }
-    internal unsafe static bool ehm(KFbxVideo* p0) { return GetBool(p0, "ImageTextureMipMap"); }
+    internal unsafe static void ehl(KFbxVideo* p0, bool p1) { SetFlag(p0, "ImageTextureMipMap", p1); }
+    internal unsafe static bool ehm(KFbxVideo* p0) { return FlagOf(p0, "ImageTextureMipMap"); }
     internal unsafe static void ehn(KFbxVideo* p0) { VideoDefaults(p0); }
     internal unsafe static KFbxVideo* eho(KFbxVideo* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxVideo*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static KFbxVideo* ehp(KFbxSdkManager* p0, sbyte* p1, KFbxVideo* p2) { return (KFbxVideo*)NewObject(p0, "KFbxVideo", p1); }
@@ -317,30 +299,30 @@ internal partial class Module1
     internal unsafe static KFbxSurfaceMaterial* KFbxSurfaceMaterialCreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxSurfaceMaterial* p2) { return (KFbxSurfaceMaterial*)NewObject(p0, "KFbxSurfaceMaterial", p1); }
     internal unsafe static KFbxSurfaceMaterial* KFbxSurfaceMaterialTypedClone(KFbxSurfaceMaterial* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxSurfaceMaterial*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static double KFbxTexture_GetAlpha(ea* p0) { return PropDouble(p0); }
-    internal unsafe static Skill.FbxSDK.FbxTexture.AlphaSource KFbxTexture_GetAlphaSrc(KFbxTexture* p0) { return (Skill.FbxSDK.FbxTexture.AlphaSource)GetInt(p0, "AlphaSource"); }
-    internal unsafe static int KFbxTexture_GetCroppingBottom(KFbxTexture* p0) { return GetInt(p0, "CroppingBottom"); }
-    internal unsafe static int KFbxTexture_GetCroppingLeft(KFbxTexture* p0) { return GetInt(p0, "CroppingLeft"); }
-    internal unsafe static int KFbxTexture_GetCroppingRight(KFbxTexture* p0) { return GetInt(p0, "CroppingRight"); }
-    internal unsafe static int KFbxTexture_GetCroppingTop(KFbxTexture* p0) { return GetInt(p0, "CroppingTop"); }
+    internal unsafe static Skill.FbxSDK.FbxTexture.AlphaSource KFbxTexture_GetAlphaSrc(KFbxTexture* p0) { return (Skill.FbxSDK.FbxTexture.AlphaSource)IntOf(p0, "AlphaSource"); }
+    internal unsafe static int KFbxTexture_GetCroppingBottom(KFbxTexture* p0) { return IntOf(p0, "CroppingBottom"); }
+    internal unsafe static int KFbxTexture_GetCroppingLeft(KFbxTexture* p0) { return IntOf(p0, "CroppingLeft"); }
+    internal unsafe static int KFbxTexture_GetCroppingRight(KFbxTexture* p0) { return IntOf(p0, "CroppingRight"); }
+    internal unsafe static int KFbxTexture_GetCroppingTop(KFbxTexture* p0) { return IntOf(p0, "CroppingTop"); }
     internal unsafe static Skill.FbxSDK.FbxTexture.UnifiedMappingType KFbxTexture_GetCurrentMappingType(hz* p0) { return (Skill.FbxSDK.FbxTexture.UnifiedMappingType)PropInt(p0); }
     internal unsafe static Skill.FbxSDK.FbxTexture.BlendMode KFbxTexture_GetCurrentTextureBlendMode(ib* p0) { return (Skill.FbxSDK.FbxTexture.BlendMode)PropInt(p0); }
-    internal unsafe static double KFbxTexture_GetDefaultAlpha(KFbxTexture* p0) { return GetDouble(p0, "Texture alpha"); }
+    internal unsafe static double KFbxTexture_GetDefaultAlpha(KFbxTexture* p0) { return NumberOf(p0, "Texture alpha"); }
     internal unsafe static void KFbxTexture_GetDefaultR(KFbxTexture* p0, KFbxVector4* p1) { GetVector(p0, "Rotation", p1); }
     internal unsafe static void KFbxTexture_GetDefaultS(KFbxTexture* p0, KFbxVector4* p1) { GetVector(p0, "Scaling", p1); }
     internal unsafe static void KFbxTexture_GetDefaultT(KFbxTexture* p0, KFbxVector4* p1) { GetVector(p0, "Translation", p1); }
     internal unsafe static sbyte* KFbxTexture_GetFileName(KFbxTexture* p0) { return Ansi(GetText(p0, "FileName")); }
-    internal unsafe static Skill.FbxSDK.FbxTexture.MappingType KFbxTexture_GetMappingType(KFbxTexture* p0) { return (Skill.FbxSDK.FbxTexture.MappingType)GetInt(p0, "MappingType"); }
-    internal unsafe static Skill.FbxSDK.FbxTexture.MaterialUse KFbxTexture_GetMaterialUseType(KFbxTexture* p0) { return GetBool(p0, "UseMaterial") ? Skill.FbxSDK.FbxTexture.MaterialUse.Default : Skill.FbxSDK.FbxTexture.MaterialUse.Model; }
-    internal unsafe static Skill.FbxSDK.FbxTexture.PlanarMappingNormal KFbxTexture_GetPlanarMappingNormalType(KFbxTexture* p0) { return (Skill.FbxSDK.FbxTexture.PlanarMappingNormal)GetInt(p0, "PlanarMappingNormal"); }
+    internal unsafe static Skill.FbxSDK.FbxTexture.MappingType KFbxTexture_GetMappingType(KFbxTexture* p0) { return (Skill.FbxSDK.FbxTexture.MappingType)IntOf(p0, "MappingType"); }
+    internal unsafe static Skill.FbxSDK.FbxTexture.MaterialUse KFbxTexture_GetMaterialUseType(KFbxTexture* p0) { return FlagOf(p0, "UseMaterial") ? Skill.FbxSDK.FbxTexture.MaterialUse.Default : Skill.FbxSDK.FbxTexture.MaterialUse.Model; }
+    internal unsafe static Skill.FbxSDK.FbxTexture.PlanarMappingNormal KFbxTexture_GetPlanarMappingNormalType(KFbxTexture* p0) { return (Skill.FbxSDK.FbxTexture.PlanarMappingNormal)IntOf(p0, "PlanarMappingNormal"); }
     internal unsafe static sbyte* KFbxTexture_GetRelativeFileName(KFbxTexture* p0) { return Ansi(GetText(p0, "RelativeFilename")); }
     internal unsafe static double KFbxTexture_GetRotationU(KFbxTexture* p0) { return GetDouble3(p0, "Rotation")[0]; }
     internal unsafe static double KFbxTexture_GetRotationV(KFbxTexture* p0) { return GetDouble3(p0, "Rotation")[1]; }
     internal unsafe static double KFbxTexture_GetRotationW(KFbxTexture* p0) { return GetDouble3(p0, "Rotation")[2]; }
     internal unsafe static double KFbxTexture_GetScaleU(KFbxTexture* p0) { return GetDouble3(p0, "Scaling")[0]; }
     internal unsafe static double KFbxTexture_GetScaleV(KFbxTexture* p0) { return GetDouble3(p0, "Scaling")[1]; }
-    internal unsafe static bool KFbxTexture_GetSwapUV(KFbxTexture* p0) { return GetBool(p0, "UVSwap"); }
+    internal unsafe static bool KFbxTexture_GetSwapUV(KFbxTexture* p0) { return FlagOf(p0, "UVSwap"); }
     internal unsafe static Skill.FbxSDK.FbxTexture.TextureUse6 KFbxTexture_GetTextureType6(hy* p0) { return (Skill.FbxSDK.FbxTexture.TextureUse6)PropInt(p0); }
-    internal unsafe static Skill.FbxSDK.FbxTexture.TextureUse KFbxTexture_GetTextureUseType(KFbxTexture* p0) { return Enum.Parse<Skill.FbxSDK.FbxTexture.TextureUse>(((Skill.FbxSDK.FbxTexture.TextureUse6)GetInt(p0, "TextureTypeUse")).ToString()); }
+    internal unsafe static Skill.FbxSDK.FbxTexture.TextureUse KFbxTexture_GetTextureUseType(KFbxTexture* p0) { return Enum.Parse<Skill.FbxSDK.FbxTexture.TextureUse>(((Skill.FbxSDK.FbxTexture.TextureUse6)IntOf(p0, "TextureTypeUse")).ToString()); }
     internal unsafe static double KFbxTexture_GetTranslationU(KFbxTexture* p0) { return GetDouble3(p0, "Translation")[0]; }
     internal unsafe static double KFbxTexture_GetTranslationV(KFbxTexture* p0) { return GetDouble3(p0, "Translation")[1]; }
     internal unsafe static bool KFbxTexture_GetUseMaterial(eo* p0) { return PropInt(p0) != 0; }
@@ -348,24 +330,24 @@ internal partial class Module1
     internal unsafe static Skill.FbxSDK.FbxTexture.WrapMode KFbxTexture_GetWrapModeU(ia* p0) { return (Skill.FbxSDK.FbxTexture.WrapMode)PropInt(p0); }
     internal unsafe static Skill.FbxSDK.FbxTexture.WrapMode KFbxTexture_GetWrapModeV(ia* p0) { return (Skill.FbxSDK.FbxTexture.WrapMode)PropInt(p0); }
     internal unsafe static void KFbxTexture_Reset(KFbxTexture* p0) { TextureDefaults(p0); }
-    internal unsafe static void KFbxTexture_SetAlphaSrc(KFbxTexture* p0, KFbxTexture.EAlphaSource p1) { SetInt(p0, "AlphaSource", (int)p1); }
-    internal unsafe static void KFbxTexture_SetCropping(KFbxTexture* p0, int p1, int p2, int p3, int p4) { SetInt(p0, "CroppingLeft", p1); SetInt(p0, "CroppingTop", p2); SetInt(p0, "CroppingRight", p3); SetInt(p0, "CroppingBottom", p4); }
-    internal unsafe static void KFbxTexture_SetDefaultAlpha(KFbxTexture* p0, double p1) { SetDouble(p0, "Texture alpha", p1); }
+    internal unsafe static void KFbxTexture_SetAlphaSrc(KFbxTexture* p0, KFbxTexture.EAlphaSource p1) { SetIntOf(p0, "AlphaSource", (int)p1); }
+    internal unsafe static void KFbxTexture_SetCropping(KFbxTexture* p0, int p1, int p2, int p3, int p4) { SetIntOf(p0, "CroppingLeft", p1); SetIntOf(p0, "CroppingTop", p2); SetIntOf(p0, "CroppingRight", p3); SetIntOf(p0, "CroppingBottom", p4); }
+    internal unsafe static void KFbxTexture_SetDefaultAlpha(KFbxTexture* p0, double p1) { SetNumber(p0, "Texture alpha", p1); }
     internal unsafe static void KFbxTexture_SetDefaultR(KFbxTexture* p0, KFbxVector4* p1) { SetDouble3(p0, "Rotation", (double*)p1, 3); }
     internal unsafe static void KFbxTexture_SetDefaultS(KFbxTexture* p0, KFbxVector4* p1) { SetDouble3(p0, "Scaling", (double*)p1, 3); }
     internal unsafe static void KFbxTexture_SetDefaultT(KFbxTexture* p0, KFbxVector4* p1) { SetDouble3(p0, "Translation", (double*)p1, 3); }
     internal unsafe static bool KFbxTexture_SetFileName(KFbxTexture* p0, sbyte* p1) { return SetText(p0, "FileName", Str(p1)); }
-    internal unsafe static void KFbxTexture_SetMappingType(KFbxTexture* p0, KFbxTexture.EMappingType p1) { SetInt(p0, "MappingType", (int)p1); UnifyMapping(p0); }
-    internal unsafe static void KFbxTexture_SetMaterialUseType(KFbxTexture* p0, KFbxTexture.EMaterialUse p1) { SetBool(p0, "UseMaterial", (int)p1 == (int)Skill.FbxSDK.FbxTexture.MaterialUse.Default); }
-    internal unsafe static void KFbxTexture_SetPlanarMappingNormalType(KFbxTexture* p0, KFbxTexture.EPlanarMappingNormal p1) { SetInt(p0, "PlanarMappingNormal", (int)p1); UnifyMapping(p0); }
+    internal unsafe static void KFbxTexture_SetMappingType(KFbxTexture* p0, KFbxTexture.EMappingType p1) { SetIntOf(p0, "MappingType", (int)p1); UnifyMapping(p0); }
+    internal unsafe static void KFbxTexture_SetMaterialUseType(KFbxTexture* p0, KFbxTexture.EMaterialUse p1) { SetFlag(p0, "UseMaterial", (int)p1 == (int)Skill.FbxSDK.FbxTexture.MaterialUse.Default); }
+    internal unsafe static void KFbxTexture_SetPlanarMappingNormalType(KFbxTexture* p0, KFbxTexture.EPlanarMappingNormal p1) { SetIntOf(p0, "PlanarMappingNormal", (int)p1); UnifyMapping(p0); }
     internal unsafe static bool KFbxTexture_SetRelativeFileName(KFbxTexture* p0, sbyte* p1) { return SetText(p0, "RelativeFilename", Str(p1)); }
     internal unsafe static void KFbxTexture_SetRotation(KFbxTexture* p0, double p1, double p2, double p3) { double* r = stackalloc double[] { p1, p2, p3 }; SetDouble3(p0, "Rotation", r, 3); }
     internal unsafe static void KFbxTexture_SetScale(KFbxTexture* p0, double p1, double p2) { double* s = stackalloc double[] { p1, p2 }; SetDouble3(p0, "Scaling", s, 2); }
-    internal unsafe static void KFbxTexture_SetSwapUV(KFbxTexture* p0, bool p1) { SetBool(p0, "UVSwap", p1); }
-    internal unsafe static void KFbxTexture_SetTextureUseType(KFbxTexture* p0, KFbxTexture.ETextureUse p1) { SetInt(p0, "TextureTypeUse", (int)Enum.Parse<Skill.FbxSDK.FbxTexture.TextureUse6>(((Skill.FbxSDK.FbxTexture.TextureUse)p1).ToString())); }
+    internal unsafe static void KFbxTexture_SetSwapUV(KFbxTexture* p0, bool p1) { SetFlag(p0, "UVSwap", p1); }
+    internal unsafe static void KFbxTexture_SetTextureUseType(KFbxTexture* p0, KFbxTexture.ETextureUse p1) { SetIntOf(p0, "TextureTypeUse", (int)Enum.Parse<Skill.FbxSDK.FbxTexture.TextureUse6>(((Skill.FbxSDK.FbxTexture.TextureUse)p1).ToString())); }
     internal unsafe static void KFbxTexture_SetTranslation(KFbxTexture* p0, double p1, double p2) { double* t = stackalloc double[] { p1, p2 }; SetDouble3(p0, "Translation", t, 2); }
     internal unsafe static void KFbxTexture_SetUVSet(dx* p0, KString* p1) { SetPropText(p0, KStr(p1)); }
-    internal unsafe static void KFbxTexture_SetWrapMode(KFbxTexture* p0, KFbxTexture.EWrapMode p1, KFbxTexture.EWrapMode p2) { SetInt(p0, "WrapModeU", (int)p1); SetInt(p0, "WrapModeV", (int)p2); }
+    internal unsafe static void KFbxTexture_SetWrapMode(KFbxTexture* p0, KFbxTexture.EWrapMode p1, KFbxTexture.EWrapMode p2) { SetIntOf(p0, "WrapModeU", (int)p1); SetIntOf(p0, "WrapModeV", (int)p2); }
     internal unsafe static KFbxTexture* KFbxTextureCreate(KFbxObject* p0, sbyte* p1) { return (KFbxTexture*)NewObject(p0, "KFbxTexture", p1); }
     internal unsafe static KFbxTexture* KFbxTextureCreate(KFbxSdkManager* p0, sbyte* p1) { return (KFbxTexture*)NewObject(p0, "KFbxTexture", p1); }
     internal unsafe static KFbxTexture* KFbxTextureCreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxTexture* p2) { return (KFbxTexture*)NewObject(p0, "KFbxTexture", p1); }
