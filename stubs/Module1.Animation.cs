@@ -650,17 +650,9 @@ internal partial class Module1
 /// <summary>Curve filters: each parameter is a property of the filter (see InitAnimation).</summary>
 internal partial class Module1
 {
-    internal unsafe static KFbxProperty* FilterParam(void* filter, string name)
-    {
-        foreach (nint q in ListOf<nint>(filter, "properties")) if (Get<string>((void*)q, "name") == name) return (KFbxProperty*)q;
-        return null;
-    }
-
-    internal unsafe static bool FilterFlag(void* filter, string name) { bool b = false; bir(FilterParam(filter, name), &b, (EFbxType)1); return b; }
-    internal unsafe static void SetFilterFlag(void* filter, string name, bool value) { biq(FilterParam(filter, name), &value, (EFbxType)1, false); }
     internal unsafe static void FilterValue(void* filter, string name, void* value, int type, bool set)
     {
-        if (set) biq(FilterParam(filter, name), value, (EFbxType)type, false); else bir(FilterParam(filter, name), value, (EFbxType)type);
+        if (set) biq(PropertyNamed(filter, name), value, (EFbxType)type, false); else bir(PropertyNamed(filter, name), value, (EFbxType)type);
     }
 
     /// <summary>A new filter of a class; made for a clone, it takes the source's parameters.</summary>
@@ -670,31 +662,31 @@ internal partial class Module1
         if (p == null || from == null) return p;
         foreach (nint q in ListOf<nint>(p, "properties"))
         {
-            object value = Get<object>(FilterParam(from, Get<string>((void*)q, "name")), "value");
+            object value = Get<object>(PropertyNamed(from, Get<string>((void*)q, "name")), "value");
             if (value != null) Set((void*)q, "value", value is byte[] bytes ? bytes.Clone() : value);
         }
         return p;
     }
 
-    internal unsafe static bool FbxCurveFilterMatrixConverter_ApplyConstantKeyReducer(KFbxKFCurveFilterMatrixConverter* p0) { return FilterFlag(p0, "ApplyConstantKeyReducer"); }
-    internal unsafe static bool FbxCurveFilterMatrixConverter_ApplyUnroll(KFbxKFCurveFilterMatrixConverter* p0) { return FilterFlag(p0, "ApplyUnroll"); }
+    internal unsafe static bool FbxCurveFilterMatrixConverter_ApplyConstantKeyReducer(KFbxKFCurveFilterMatrixConverter* p0) { return FlagOf(p0, "ApplyConstantKeyReducer"); }
+    internal unsafe static bool FbxCurveFilterMatrixConverter_ApplyUnroll(KFbxKFCurveFilterMatrixConverter* p0) { return FlagOf(p0, "ApplyUnroll"); }
     internal unsafe static KFbxKFCurveFilterMatrixConverter* FbxCurveFilterMatrixConverter_Create(KFbxObject* p0, sbyte* p1) { return (KFbxKFCurveFilterMatrixConverter*)NewFilter(p0, "KFbxKFCurveFilterMatrixConverter", p1, null); }
     internal unsafe static KFbxKFCurveFilterMatrixConverter* FbxCurveFilterMatrixConverter_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxKFCurveFilterMatrixConverter*)NewFilter(p0, "KFbxKFCurveFilterMatrixConverter", p1, null); }
     internal unsafe static KFbxKFCurveFilterMatrixConverter* FbxCurveFilterMatrixConverter_Create(KFbxSdkManager* p0, sbyte* p1, KFbxKFCurveFilterMatrixConverter* p2) { return (KFbxKFCurveFilterMatrixConverter*)NewFilter(p0, "KFbxKFCurveFilterMatrixConverter", p1, p2); }
-    internal unsafe static bool FbxCurveFilterMatrixConverter_ForceApply(KFbxKFCurveFilterMatrixConverter* p0) { return FilterFlag(p0, "ForceApply"); }
-    internal unsafe static bool FbxCurveFilterMatrixConverter_GenerateLastKeyExactlyAtEndTime(KFbxKFCurveFilterMatrixConverter* p0) { return FilterFlag(p0, "GenerateLastKeyExactlyAtEndTime"); }
+    internal unsafe static bool FbxCurveFilterMatrixConverter_ForceApply(KFbxKFCurveFilterMatrixConverter* p0) { return FlagOf(p0, "ForceApply"); }
+    internal unsafe static bool FbxCurveFilterMatrixConverter_GenerateLastKeyExactlyAtEndTime(KFbxKFCurveFilterMatrixConverter* p0) { return FlagOf(p0, "GenerateLastKeyExactlyAtEndTime"); }
     internal unsafe static void FbxCurveFilterMatrixConverter_GetDestMatrix(KFbxKFCurveFilterMatrixConverter* p0, KFbxKFCurveFilterMatrixConverter.EMatrixID p1, KFbxXMatrix* p2) { FilterValue(p0, "DestMatrix" + (int)p1, p2, 8, false); }
     internal unsafe static void FbxCurveFilterMatrixConverter_GetSourceMatrix(KFbxKFCurveFilterMatrixConverter* p0, KFbxKFCurveFilterMatrixConverter.EMatrixID p1, KFbxXMatrix* p2) { FilterValue(p0, "SourceMatrix" + (int)p1, p2, 8, false); }
-    internal unsafe static bool FbxCurveFilterMatrixConverter_ResampleTranslation(KFbxKFCurveFilterMatrixConverter* p0) { return FilterFlag(p0, "ResampleTranslation"); }
-    internal unsafe static bool FbxCurveFilterMatrixConverter_ResamplingOnFrameRateMultiple(KFbxKFCurveFilterMatrixConverter* p0) { return FilterFlag(p0, "ResamplingOnFrameRateMultiple"); }
-    internal unsafe static void FbxCurveFilterMatrixConverter_SetApplyConstantKeyReducer(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFilterFlag(p0, "ApplyConstantKeyReducer", p1); }
-    internal unsafe static void FbxCurveFilterMatrixConverter_SetApplyUnroll(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFilterFlag(p0, "ApplyUnroll", p1); }
+    internal unsafe static bool FbxCurveFilterMatrixConverter_ResampleTranslation(KFbxKFCurveFilterMatrixConverter* p0) { return FlagOf(p0, "ResampleTranslation"); }
+    internal unsafe static bool FbxCurveFilterMatrixConverter_ResamplingOnFrameRateMultiple(KFbxKFCurveFilterMatrixConverter* p0) { return FlagOf(p0, "ResamplingOnFrameRateMultiple"); }
+    internal unsafe static void FbxCurveFilterMatrixConverter_SetApplyConstantKeyReducer(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFlag(p0, "ApplyConstantKeyReducer", p1); }
+    internal unsafe static void FbxCurveFilterMatrixConverter_SetApplyUnroll(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFlag(p0, "ApplyUnroll", p1); }
     internal unsafe static void FbxCurveFilterMatrixConverter_SetDestMatrix(KFbxKFCurveFilterMatrixConverter* p0, KFbxKFCurveFilterMatrixConverter.EMatrixID p1, KFbxXMatrix* p2) { FilterValue(p0, "DestMatrix" + (int)p1, p2, 8, true); }
     internal unsafe static void FbxCurveFilterMatrixConverter_SetDestRotateOrder(KFbxKFCurveFilterMatrixConverter* p0, int p1) { FilterValue(p0, "DestRotateOrder", &p1, 2, true); }
-    internal unsafe static void FbxCurveFilterMatrixConverter_SetForceApply(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFilterFlag(p0, "ForceApply", p1); }
-    internal unsafe static void FbxCurveFilterMatrixConverter_SetGenerateLastKeyExactlyAtEndTime(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFilterFlag(p0, "GenerateLastKeyExactlyAtEndTime", p1); }
-    internal unsafe static void FbxCurveFilterMatrixConverter_SetResampleTranslation(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFilterFlag(p0, "ResampleTranslation", p1); }
-    internal unsafe static void FbxCurveFilterMatrixConverter_SetResamplingOnFrameRateMultiple(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFilterFlag(p0, "ResamplingOnFrameRateMultiple", p1); }
+    internal unsafe static void FbxCurveFilterMatrixConverter_SetForceApply(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFlag(p0, "ForceApply", p1); }
+    internal unsafe static void FbxCurveFilterMatrixConverter_SetGenerateLastKeyExactlyAtEndTime(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFlag(p0, "GenerateLastKeyExactlyAtEndTime", p1); }
+    internal unsafe static void FbxCurveFilterMatrixConverter_SetResampleTranslation(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFlag(p0, "ResampleTranslation", p1); }
+    internal unsafe static void FbxCurveFilterMatrixConverter_SetResamplingOnFrameRateMultiple(KFbxKFCurveFilterMatrixConverter* p0, bool p1) { SetFlag(p0, "ResamplingOnFrameRateMultiple", p1); }
     internal unsafe static void FbxCurveFilterMatrixConverter_SetResamplingPeriod(KFbxKFCurveFilterMatrixConverter* p0, KTime* p1) { FilterValue(p0, "ResamplingPeriod", p1, 4, true); }
     internal unsafe static void FbxCurveFilterMatrixConverter_SetSourceMatrix(KFbxKFCurveFilterMatrixConverter* p0, KFbxKFCurveFilterMatrixConverter.EMatrixID p1, KFbxXMatrix* p2) { FilterValue(p0, "SourceMatrix" + (int)p1, p2, 8, true); }
     internal unsafe static void FbxCurveFilterMatrixConverter_SetSrcRotateOrder(KFbxKFCurveFilterMatrixConverter* p0, int p1) { FilterValue(p0, "SrcRotateOrder", &p1, 2, true); }
@@ -702,8 +694,8 @@ internal partial class Module1
     internal unsafe static KFbxKFCurveFilterResample* FbxCurveFilterResample_Create(KFbxObject* p0, sbyte* p1) { return (KFbxKFCurveFilterResample*)NewFilter(p0, "KFbxKFCurveFilterResample", p1, null); }
     internal unsafe static KFbxKFCurveFilterResample* FbxCurveFilterResample_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxKFCurveFilterResample*)NewFilter(p0, "KFbxKFCurveFilterResample", p1, null); }
     internal unsafe static KFbxKFCurveFilterResample* FbxCurveFilterResample_Create(KFbxSdkManager* p0, sbyte* p1, KFbxKFCurveFilterResample* p2) { return (KFbxKFCurveFilterResample*)NewFilter(p0, "KFbxKFCurveFilterResample", p1, p2); }
-    internal unsafe static bool FbxCurveFilterResample_IntelligentMode(KFbxKFCurveFilterResample* p0) { return FilterFlag(p0, "IntelligentMode"); }
-    internal unsafe static void FbxCurveFilterResample_SetIntelligentMode(KFbxKFCurveFilterResample* p0, bool p1) { SetFilterFlag(p0, "IntelligentMode", p1); }
+    internal unsafe static bool FbxCurveFilterResample_IntelligentMode(KFbxKFCurveFilterResample* p0) { return FlagOf(p0, "IntelligentMode"); }
+    internal unsafe static void FbxCurveFilterResample_SetIntelligentMode(KFbxKFCurveFilterResample* p0, bool p1) { SetFlag(p0, "IntelligentMode", p1); }
     internal unsafe static void FbxCurveFilterResample_SetPeriodTime(KFbxKFCurveFilterResample* p0, KTime* p1) { FilterValue(p0, "PeriodTime", p1, 4, true); }
     internal unsafe static KFbxKFCurveFilterResample* FbxCurveFilterResample_TypedClone(KFbxKFCurveFilterResample* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxKFCurveFilterResample*)CloneTyped(p0, p1, (int)p2); }
     internal unsafe static KFbxKFCurveFilterUnroll* FbxCurveFilterUnroll_Create(KFbxObject* p0, sbyte* p1) { return (KFbxKFCurveFilterUnroll*)NewFilter(p0, "KFbxKFCurveFilterUnroll", p1, null); }
@@ -711,8 +703,8 @@ internal partial class Module1
     internal unsafe static KFbxKFCurveFilterUnroll* FbxCurveFilterUnroll_Create(KFbxSdkManager* p0, sbyte* p1, KFbxKFCurveFilterUnroll* p2) { return (KFbxKFCurveFilterUnroll*)NewFilter(p0, "KFbxKFCurveFilterUnroll", p1, p2); }
     internal unsafe static double FbxCurveFilterUnroll_QualityTolerance(KFbxKFCurveFilterUnroll* p0) { double d = 0; FilterValue(p0, "QualityTolerance", &d, 4, false); return d; }
     internal unsafe static void FbxCurveFilterUnroll_SetQualityTolerance(KFbxKFCurveFilterUnroll* p0, double p1) { FilterValue(p0, "QualityTolerance", &p1, 4, true); }
-    internal unsafe static void FbxCurveFilterUnroll_SetTestForPath(KFbxKFCurveFilterUnroll* p0, bool p1) { SetFilterFlag(p0, "TestForPath", p1); }
-    internal unsafe static bool FbxCurveFilterUnroll_TestForPath(KFbxKFCurveFilterUnroll* p0) { return FilterFlag(p0, "TestForPath"); }
+    internal unsafe static void FbxCurveFilterUnroll_SetTestForPath(KFbxKFCurveFilterUnroll* p0, bool p1) { SetFlag(p0, "TestForPath", p1); }
+    internal unsafe static bool FbxCurveFilterUnroll_TestForPath(KFbxKFCurveFilterUnroll* p0) { return FlagOf(p0, "TestForPath"); }
     internal unsafe static KFbxKFCurveFilterUnroll* FbxCurveFilterUnroll_TypedClone(KFbxKFCurveFilterUnroll* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxKFCurveFilterUnroll*)CloneTyped(p0, p1, (int)p2); }
 }
 

@@ -175,7 +175,8 @@ internal partial class Module1
     /// <summary>A property of an object by name, declared with a first value when it is not there yet.</summary>
     private unsafe static void* IOSetting(void* obj, string name, int type, object value)
     {
-        foreach (nint q in ListOf<nint>(obj, "properties")) if (Get<string>((void*)q, "name") == name) return (void*)q;
+        void* q = PropertyNamed(obj, name);
+        if (q != null) return q;
         void* p = DeclareProperty(obj, -1, name, (EFbxType)type);
         if (value != null) Set(p, "value", value);
         return p;
@@ -276,8 +277,7 @@ internal partial class Module1
     /// <summary>A bool stream option; true when the options do not have it.</summary>
     private unsafe static bool BoolOption(void* options, string name)
     {
-        foreach (nint q in ListOf<nint>(options, "properties")) if (Get<string>((void*)q, "name") == name) return ((byte[])Get<object>((void*)q, "value"))[0] != 0;
-        return true;
+        return PropertyNamed(options, name) == null || FlagOf(options, name);
     }
 
     /// <summary>Import: each model becomes a node of the document; "OO" connections parent them (the scene's models go under its root node).</summary>
