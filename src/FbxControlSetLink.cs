@@ -42,7 +42,7 @@ namespace Skill.FbxSDK
 		internal unsafe FbxControlSetLink( KFbxControlSetLink* instance ) {
 			_FbxControlSetLink = instance;
             // Wrappers built here never own the native object, so Dispose leaves it alive; only
-            // _SetPointer with free set to true grants ownership.
+            // _SetPointer with free set to true, or the public constructor, grants ownership.
             _Free = false;
 		}
 		/// <summary>

@@ -12,16 +12,6 @@ namespace Skill.FbxSDK
 		private static FbxClassId _FbxCurveFiltersclassID;
 
 		/// <summary>
-		/// The stored emitter pointer sits 4 bytes into the native object, so stepping back 4
-		/// bytes recovers it; a null emitter gives null.
-		/// </summary>
-		internal unsafe fbxsdk_200901.KFbxKFCurveFilters* _Ref()
-		{
-			fbxsdk_200901.kfbxevents.KFbxEmitter* emitter = _FbxEmitter;
-			return emitter != null ? (fbxsdk_200901.KFbxKFCurveFilters*)((byte*)emitter - 4) : null;
-		}
-
-		/// <summary>
 		/// Wraps an existing native object without owning it, so disposing the wrapper leaves the
 		/// native object alone.
 		/// </summary>

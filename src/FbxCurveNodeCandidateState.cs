@@ -58,7 +58,7 @@ namespace Skill.FbxSDK {
         }
         
         /// <summary>
-        /// Only an owned, non-null pointer is passed to Module1.ajx. Clearing _Free and the pointer
+        /// Only an owned, non-null pointer is passed to Module1.DeletingDestructor. Clearing _Free and the pointer
         /// afterwards makes repeated disposal a no-op, and Disposed is set either way.
         /// </summary>
         private unsafe void DisposeNative() {

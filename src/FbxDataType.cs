@@ -8,7 +8,7 @@ namespace Skill.FbxSDK {
     
     
     /// <summary>
-    /// Wraps a native KFbxDataType. On disposal it is released through Module1.ajy, but only when
+    /// Wraps a native KFbxDataType. On disposal it is released through Module1.DeletingDestructor, but only when
     /// this wrapper owns it.
     /// </summary>
     public class FbxDataType : IFbxNativePointer, System.IDisposable {

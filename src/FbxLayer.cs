@@ -7,7 +7,7 @@ namespace Skill.FbxSDK
 	/// <summary>
 	/// Wraps one native KFbxLayer pointer and caches at most one managed wrapper per element slot.
 	/// Every getter and setter below follows the same pattern as Normals. Every member dereferences
-	/// the raw pointer through NativeMethods without checking Disposed first.
+	/// the raw pointer through Module1 without checking Disposed first.
 	/// </summary>
 	public class FbxLayer : IFbxNativePointer, IDisposable
 	{
@@ -121,7 +121,7 @@ namespace Skill.FbxSDK
 		}
 
 		/// <summary>
-		/// Returns null once the object has been disposed, and every NativeMethods call below then
+		/// Returns null once the object has been disposed, and every Module1 call below then
 		/// receives that null.
 		/// </summary>
 		unsafe internal fbxsdk_200901.KFbxLayer* _Ref()

@@ -8,7 +8,7 @@ namespace Skill.FbxSDK {
     
     
     /// <summary>
-    /// Wraps a native KLayerInfo. Owned objects are released through Module1.ajz on disposal.
+    /// Wraps a native KLayerInfo. Owned objects are released through Module1.DeletingDestructor on disposal.
     /// </summary>
     public class FbxLayerInfo : IFbxNativePointer, System.IDisposable {
         

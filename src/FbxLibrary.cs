@@ -20,7 +20,7 @@ namespace Skill.FbxSDK
 		/// <summary>
 		/// The stored emitter pointer sits 4 bytes past the start of the native
 		/// object, so stepping back by that amount gives the object's address. For example, an
-		/// emitter at 0x1008 on a 64-bit process resolves to 0x1000. If no emitter is set, this
+		/// emitter at 0x1004 on a 64-bit process resolves to 0x1000. If no emitter is set, this
 		/// returns null.
 		/// </summary>
 		internal unsafe fbxsdk_200901.KFbxLibrary *_Ref()

@@ -11,8 +11,8 @@ namespace Skill.FbxSDK
 		internal unsafe KFbxMatrix* _FbxMatrix;
 
 		/// <summary>
-		/// Does not take ownership; only _SetPointer with true makes disposal release the native
-		/// matrix.
+		/// Does not take ownership; only _SetPointer with true, or the public constructor, makes
+		/// disposal release the native matrix.
 		/// </summary>
 		internal unsafe FbxMatrix(KFbxMatrix* instance)
 		{

@@ -245,7 +245,7 @@ namespace Skill.FbxSDK
                 int index = _Ref()->Add(node._Ref(), matrix._Ref(), false, true );
                 // The node is appended only after the native add, which keeps the managed order in
                 // step with the native order.
-                if (index >= 0) _List.Add(node);
+                _List.Add(node);
                 result = index;
             }
             return result;
@@ -263,7 +263,7 @@ namespace Skill.FbxSDK
             else
             {
                 int index = _Ref()->Add(node._Ref(), matrix._Ref(), localMatrix, multipleBindPose);
-                if (index >= 0) _List.Add(node);
+                _List.Add(node);
                 result = index;
             }
             return result;

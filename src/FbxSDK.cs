@@ -25,7 +25,7 @@ namespace Skill.FbxSDK {
         #endregion //IDisposable
 
         /// <summary>
-        /// Ownership flag. Module1.atj is reached only when this is true, so a wrapper around a
+        /// Ownership flag. Module1.DeleteQuaternion is reached only when this is true, so a wrapper around a
         /// borrowed pointer never releases it.
         /// </summary>
         internal bool _Free;
@@ -41,8 +41,8 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe FbxQuaternion() { this._FbxQuaternion = Module1.KFbxQuaternionCreate(); this._Free = true; }
         /// <summary>
-        /// This is the only way to take ownership. Pass free as true only for a pointer nothing
-        /// else will hand to Module1.atj.
+        /// Besides the public constructor, this is the only way to take ownership. Pass free as true
+        /// only for a pointer nothing else will hand to Module1.DeleteQuaternion.
         /// </summary>
         internal unsafe void _SetPointer(Fbx.KFbxQuaternion* instance, [MarshalAs(UnmanagedType.U1)] bool free) { this._FbxQuaternion = instance; this._Free = free; }
         
@@ -273,11 +273,11 @@ namespace Skill.FbxSDK {
         /// <summary>
         /// A borrowed pointer: _Free is false, so disposing never releases it.
         /// </summary>
+        internal unsafe FbxMemoryAllocator(Fbx.KFbxMemoryAllocator* instance) { this._FbxMemoryAllocator = instance; this._Free = false; }
         /// <summary>An allocator owning a fresh native one.</summary>
         public unsafe FbxMemoryAllocator() : this((Fbx.KFbxMemoryAllocator*)Module1.@new(sizeof(Fbx.KFbxMemoryAllocator))) { this._Free = true; }
-        internal unsafe FbxMemoryAllocator(Fbx.KFbxMemoryAllocator* instance) { this._FbxMemoryAllocator = instance; this._Free = false; }
         /// <summary>
-        /// Ownership is taken only here, when free is true.
+        /// Ownership is taken here, when free is true, or by the public constructor.
         /// </summary>
         internal unsafe void _SetPointer(Fbx.KFbxMemoryAllocator* instance, [MarshalAs(UnmanagedType.U1)] bool free) { this._FbxMemoryAllocator = instance; this._Free = free; }
         

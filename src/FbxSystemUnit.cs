@@ -38,8 +38,8 @@ namespace Skill.FbxSDK
 		/// </summary>
 		private unsafe void _PrivDisposeUnmanaged()
 		{
-			// Deletes the native unit only when _Free was set through _SetPointer. The constructor
-			// leaves it false, so wrapped existing units are never deleted here.
+			// Deletes the native unit only when _Free was set through _SetPointer or the public
+			// constructor. The pointer constructor leaves it false, so wrapped existing units are never deleted here.
 			if (_Free && _FbxSystemUnit != null)
 				Module1.DeleteSystemUnit(_FbxSystemUnit, 1);
 			_Free = false;

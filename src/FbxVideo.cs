@@ -19,7 +19,7 @@ namespace Skill.FbxSDK
 		
 		/// <summary>
 		/// The emitter is stored 4 bytes past the native object start; for example,
-		/// 0x2008 maps back to 0x2000 on 64-bit.
+		/// 0x2004 maps back to 0x2000 on 64-bit.
 		/// </summary>
 		internal unsafe fbxsdk_200901.KFbxVideo *_Ref()
 		{

@@ -613,7 +613,7 @@ internal partial class Module1 {
         return result;
     }
     /// <summary>
-    /// biq sees the value only as void*, so agz(pValue), chosen by the static pointer type, is what
+    /// biq sees the value only as void*, so GetFbxType(pValue), chosen by the static pointer type, is what
     /// identifies the value's type. pValue must really point at an ELightType for that pairing to
     /// hold.
     /// </summary>
@@ -623,7 +623,7 @@ internal partial class Module1 {
         return result;
     }
     /// <summary>
-    /// Read counterpart of the ELightType setter. It hands bir the same void* and agz pairing, and
+    /// Read counterpart of the ELightType setter. It hands bir the same void* and GetFbxType pairing, and
     /// its bool result is marshalled as a single byte.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -632,7 +632,7 @@ internal partial class Module1 {
         return result;
     }
     /// <summary>
-    /// Same shape as the ELightType setter; only the agz overload differs, selected here by
+    /// Same shape as the ELightType setter; only the GetFbxType overload differs, selected here by
     /// EDecayType*.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]

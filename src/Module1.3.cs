@@ -762,7 +762,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetIntProperty(KFbxProperty* property, int* pValue)
     {
-        // For int, double and bool the tag comes from agz rather than from a GetFbxType overload
+        // For int, double and bool the tag comes from FbxTypeOf rather than from a GetFbxType overload
         // in this class.
         bool result = biq(property, (void*)pValue, FbxTypeOf(pValue), true);
         return result;

@@ -263,7 +263,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetTextureUse(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KFbxTexture.ETextureUse6* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        // The type code comes from the GetFbxType overload for this enum, not from agz.
+        // The type code comes from the GetFbxType overload for this enum, not from FbxTypeOf.
         bool result = Module1.biq(pProperty, (void*)pValue, Module1.GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
@@ -796,7 +796,7 @@ internal partial class Module1
     internal static unsafe int FindStringAfter(fbxsdk_200901.fp* pArray, int pAfterIndex, fbxsdk_200901.KString* pItem)
     {
         int index = pAfterIndex + 1;
-        // The count is re-read on every pass through akj.
+        // The count is re-read on every pass through GetArrayCount.
         while (index < Module1.GetArrayCount((fbxsdk_200901.fq*)pArray))
         {
             // Pointers are compared as 32-bit values, so two equal strings at different addresses
@@ -876,7 +876,7 @@ internal partial class Module1
     internal static unsafe int GetStringCapacity(fbxsdk_200901.fq* pArray)
     {
         int capacity;
-        // aki returns the header. Without a buffer the capacity is 0.
+        // GetArrayHeader returns the header. Without a buffer the capacity is 0.
         if (Module1.GetArrayHeader(pArray) != null)
         {
             capacity = *(int*)((nuint)Module1.GetArrayHeader(pArray) + 4U);

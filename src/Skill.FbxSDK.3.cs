@@ -15,20 +15,20 @@ namespace Skill.FbxSDK
 
 		/// <summary>
 		/// Wraps without owning: _Free starts false, so disposing never deletes this pointer. Only
-		/// _SetPointer with free set to true hands over ownership.
+		/// _SetPointer with free set to true, or the public constructor, hands over ownership.
 		/// </summary>
+		internal unsafe FbxName( KName* instance )
+		{
+			this._FbxName = instance;
+			this._Free = false;
+		}
+
 		/// <summary>
 		/// A name owning a fresh native one.
 		/// </summary>
 		public unsafe FbxName() : this( (KName*)Module1.@new( sizeof( KName ) ) )
 		{
 			this._Free = true;
-		}
-
-		internal unsafe FbxName( KName* instance )
-		{
-			this._FbxName = instance;
-			this._Free = false;
 		}
 		
 		internal unsafe void _SetPointer( KName* instance, bool free )

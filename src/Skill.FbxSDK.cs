@@ -205,6 +205,7 @@ public class FbxClassId : IFbxNativePointer, IDisposable
   internal bool _Free;
   internal unsafe fbxsdk_200901.kFbxClassId* _FbxClassId;
   private FbxClassId _Parent;
+  protected FbxClassId parent;
 
   internal unsafe FbxClassId(fbxsdk_200901.kFbxClassId* instance)
   {

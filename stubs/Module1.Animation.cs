@@ -595,15 +595,6 @@ internal partial class Module1
 /// </summary>
 internal partial class Module1
 {
-    /// <summary>A new take info (for the importer's takes).</summary>
-    internal unsafe static KFbxTakeInfo* NewTakeInfo(string name)
-    {
-        KFbxTakeInfo* p = (KFbxTakeInfo*)NewBlock("KFbxTakeInfo", 128);
-        SetKStr((KString*)((byte*)p + 8), name);
-        Set((byte*)p + 92, "layers", new List<nint>());
-        return p;
-    }
-
     internal unsafe static List<nint> LayersOf(KFbxTakeInfo* info) { return ListOf<nint>((byte*)info + 92, "layers"); }
 
     internal unsafe static void bio(KTime* p0, KTime* p1) { *(long*)p0 = *(long*)p1; }

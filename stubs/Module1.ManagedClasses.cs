@@ -35,15 +35,4 @@ internal partial class Module1
     internal unsafe static void DeleteTakeInfo(KFbxTakeInfo* p, uint flags) { Release(p, flags); }
     internal unsafe static void DeleteReader(KFbxReader* p, uint flags) { Release(p, flags); }
     internal unsafe static void DeleteWriter(KFbxWriter* p, uint flags) { Release(p, flags); }
-
-    // FbxCreator: the runtime class of a native object, by name, and a class's parent class
-    // (null above the root), so a wrapper can be found for classes that have none of their own.
-
-    // Objects that callers create themselves.
-
-    // Fresh value types owned by their wrappers.
-
-    // Release functions of the dispose patterns.
-
-    // Overloads and accessors of existing classes that the first commit calls but declares nowhere.
 }

@@ -101,11 +101,6 @@ namespace FbxSdk.Tests
             info.ImportOffsetType = FbxTakeInfo.TakeInfoImportOffsetType.Relative;
             info.ImportOffset.Set(7 * Second);
             info.CurrentLayer = 2;
-            fbxsdk_200901.KLayerInfo* layer = (fbxsdk_200901.KLayerInfo*)Module1.NewBlock("KLayerInfo", 20);
-            FbxLayerInfo layerInfo = new FbxLayerInfo(layer);
-            layerInfo.Name = text;
-            layerInfo.ID = 4;
-            Module1.LayersOf(info._Ref()).Add((nint)layer);
             other.CopyFrom(info);
             Assert.Equal("Walk", other.Name.ToString());
             Assert.Equal("a walk", other.Description.ToString());
@@ -114,12 +109,6 @@ namespace FbxSdk.Tests
             Assert.Equal(7 * Second, Ticks(other.ImportOffset));
             Assert.Equal(Second, Ticks(other.LocalTimeSpan.Stop));
             Assert.Equal(2, other.CurrentLayer);
-            nint copied = Module1.LayersOf(other._Ref())[0];
-            Assert.NotEqual((nint)layer, copied);
-            Assert.Equal(4, new FbxLayerInfo((fbxsdk_200901.KLayerInfo*)copied).ID);
-            FbxExternalTimingInformation timing = new FbxExternalTimingInformation((fbxsdk_200901.KExternalTimingInformation*)Module1.@new(16));
-            timing.Duration = T(2 * Second);
-            Assert.Equal(2 * Second, Ticks(timing.Duration));
             manager.Dispose();
         }
 

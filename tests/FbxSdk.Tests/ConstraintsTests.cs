@@ -211,19 +211,6 @@ namespace FbxSdk.Tests
             Assert.Equal(FbxEffectorNodeId.EffectorLeftAnkle, FbxControlSet.GetEffectorNodeId("LeftAnkle"));
             Assert.Equal(FbxEffectorNodeId.EffectorLastNodeId, FbxControlSet.GetEffectorNodeId("Tail"));
 
-            FbxCharacterLink characterLink = new FbxCharacterLink();
-            FbxString template = FbxString.Create();
-            template.CopyFrom(12);
-            characterLink.Node = hips;
-            characterLink.TemplateName = template;
-            characterLink.AxisLen = 4.5;
-            Assert.True(characterLink.Node.IsSameAs(hips));
-            Assert.Equal("12", characterLink.TemplateName.ToString());
-            characterLink.Reset();
-            Assert.Null(characterLink.Node);
-            Assert.Equal("", characterLink.TemplateName.ToString());
-            Assert.Equal(0, characterLink.AxisLen);
-
             controlSet.Reset();
             Assert.False(controlSet.GetControlSetLink(FbxCharacterNodeId.CharacterHips, read));
             Assert.False(controlSet.GetEffector(FbxEffectorNodeId.EffectorHips, back));

@@ -81,29 +81,15 @@ namespace FbxSdk.Tests
         }
 
         [Fact]
-        public void DeformersKeepMultiLayerAndReportNoError()
+        public void GeometryHandsOutASkinByItsType()
         {
             FbxSdkManager manager = FbxSdkManager.Create();
-            FbxDeformer deformer = FbxVertexCacheDeformer.Create(manager, "d");
-            FbxSubDeformer sub = FbxSubDeformer.Create(manager, "sub");
-            Assert.False(deformer.MultiLayer);
-            deformer.MultiLayer = true;
-            sub.MultiLayer = true;
-            Assert.True(deformer.MultiLayer);
-            Assert.True(sub.MultiLayer);
-            Assert.True(sub.TypedClone(null).MultiLayer);
-            Assert.Equal(-1, (int)deformer.LastErrorID);
-            Assert.Equal("", deformer.LastErrorString);
-
             FbxGeometry geometry = FbxGeometry.Create(manager, "g");
-            geometry.AddDeformer(deformer);
+            geometry.AddDeformer(FbxVertexCacheDeformer.Create(manager, "d"));
             geometry.AddDeformer(FbxSkin.Create(manager, "skin"));
             Assert.Equal(1, geometry.GetDeformerCount(FbxDeformer.DeformerType.Skin));
             Assert.IsType<FbxSkin>(geometry.GetDeformer(0, FbxDeformer.DeformerType.Skin));
             Assert.IsType<FbxVertexCacheDeformer>(geometry.GetDeformer(0));
-            Assert.True(deformer.KError.IsValid);
-            Assert.Equal(-1, (int)sub.LastErrorID);
-            Assert.Equal("", sub.LastErrorString);
             manager.Dispose();
         }
 

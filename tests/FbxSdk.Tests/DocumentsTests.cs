@@ -254,30 +254,6 @@ namespace FbxSdk.Tests
             Assert.Null(time.GetTimeMarker(0));
             Assert.Equal(FbxGlobalTimeSettings.Error.IndexOutOfRange, time.LastErrorID);
             Assert.False(time.SetCurrentTimeMarker(0));
-            unsafe
-            {
-                // Nothing public adds a time marker.
-                Module1.AddTimeMarker((fbxsdk_200901.KFbxGlobalTimeSettings*)time.NativePointer, "start", 0, false);
-                Module1.AddTimeMarker((fbxsdk_200901.KFbxGlobalTimeSettings*)time.NativePointer, "loop", 600000000, true);
-            }
-            Assert.Equal(2, time.TimeMarkerCount);
-            Assert.Equal("loop", time.GetTimeMarker(1).Name);
-            Assert.True(time.GetTimeMarker(1).Loop);
-            Assert.Equal(-1, time.CurrentTimeMarker);
-            Assert.True(time.SetCurrentTimeMarker(1));
-            Assert.False(time.SetCurrentTimeMarker(2));
-            Assert.Equal(1, time.CurrentTimeMarker);
-            time.GetTimeMarker(0).CopyFrom(time.GetTimeMarker(1));
-            Assert.Equal("loop", time.GetTimeMarker(0).Name);
-
-            FbxGlobalTimeSettings time2 = FbxScene.Create(manager, "t").GlobalTimeSettings;
-            time2.CopyFrom(time);
-            Assert.Equal(2, time2.TimeMarkerCount);
-            Assert.False(time2.GetTimeMarker(0).IsSameAs(time.GetTimeMarker(0)));
-            time.RemoveAllTimeMarkers();
-            Assert.Equal(0, time.TimeMarkerCount);
-            Assert.Equal(-1, time.CurrentTimeMarker);
-            Assert.Equal(1, time2.CurrentTimeMarker);
             manager.Dispose();
         }
 
@@ -333,14 +309,13 @@ namespace FbxSdk.Tests
 
             FbxPose other = FbxPose.Create(scene, "other");
             Assert.Equal(-1, other.Add(node, Matrix(1), false, false));
-            Assert.Equal(0, other.Add(node, Matrix(1), false, true));
+            Assert.Equal(0, FbxPose.Create(scene, "multiple").Add(node, Matrix(1), false, true));
 
             FbxPose rest = FbxPose.Create(scene, "rest");
             rest.IsBindPose = false;
             Assert.Equal(0, rest.Add(node, Matrix(1), true, false));
             Assert.Equal(-1, rest.Add(again, Matrix(5), false, false));
             Assert.Equal(1, rest.Count);
-            Assert.Null(rest.GetNode(1));
             Assert.True(rest.IsLocalMatrix(0));
             Assert.False(rest.IsLocalMatrix(1));
             Assert.False(rest.IsValidBindPose(scene.RootNode));

@@ -12,7 +12,8 @@ namespace FbxSdk.Tests
             return v;
         }
 
-        // Job #12: a nurb's control grid, orders, knots and multiplicities.
+        // Job #12: a nurb's control grid, orders, knots and multiplicities; knot counts for each
+        // form and order, span counts, curve knots and the Bezier rule.
         [Fact]
         public void NurbHoldsItsControlGridOrdersAndKnots()
         {
@@ -28,6 +29,23 @@ namespace FbxSdk.Tests
             Assert.Equal(2, nurb.USpanCount);
             nurb.SetStep(2, 3);
             Assert.Equal(3, nurb.VStep);
+            nurb.SetOrder(4, 3);
+            nurb.InitControlPoints(6, FbxNurb.NurbType.Closed, 5, FbxNurb.NurbType.Periodic);
+            Assert.Equal(6 + 4 + 1, nurb.UKnotCount);
+            Assert.Equal(5 + 2 * 3 - 1, nurb.VKnotCount);
+            Assert.Equal(6, nurb.USpanCount);
+            nurb.SetOrder(2, 3);
+            Assert.Equal(6 + 2 + 1, nurb.UKnotVectorArray.Length);
+            FbxNurbsCurve curve = FbxNurbsCurve.Create(manager, "curve");
+            curve.InitControlPoints(4, FbxNurbsCurve.Type.Open);
+            Assert.Equal(8, curve.KnotCount);
+            Assert.Equal(1, curve.SpanCount);
+            Assert.True(curve.IsBezier);
+            curve.InitControlPoints(6, FbxNurbsCurve.Type.Open);
+            Assert.False(curve.IsBezier);
+            Assert.False(curve.IsRational);
+            nurb.Reset();
+            Assert.Equal(0, nurb.UKnotCount);
             manager.Dispose();
         }
 
@@ -75,7 +93,8 @@ namespace FbxSdk.Tests
             manager.Dispose();
         }
 
-        // Job #17: a converter made from the manager triangulates a patch and converts it to a nurb.
+        // Job #17: a converter made from the manager triangulates a patch and converts it to a nurb;
+        // two triangles per cell, a closed direction wraps, a nurb triangulates alike.
         [Fact]
         public void ConverterTriangulatesAndConvertsAPatch()
         {
@@ -92,51 +111,16 @@ namespace FbxSdk.Tests
             Assert.Equal(4, nurb.VCount);
             Assert.Equal(2, nurb.UOrder);
             Assert.Equal(5, nurb.UKnotCount);
-            manager.Dispose();
-        }
-
-        // Knot vector length from count and order for each form; span counts; curve knots and Bezier rule.
-        [Fact]
-        public void KnotCountFollowsCountOrderAndForm()
-        {
-            FbxSdkManager manager = FbxSdkManager.Create();
-            FbxNurb nurb = FbxNurb.Create(manager, "nurb");
-            nurb.SetOrder(4, 3);
-            nurb.InitControlPoints(6, FbxNurb.NurbType.Closed, 5, FbxNurb.NurbType.Periodic);
-            Assert.Equal(6 + 4 + 1, nurb.UKnotCount);
-            Assert.Equal(5 + 2 * 3 - 1, nurb.VKnotCount);
-            Assert.Equal(6, nurb.USpanCount);
-            nurb.SetOrder(2, 3);
-            Assert.Equal(6 + 2 + 1, nurb.UKnotVectorArray.Length);
-            FbxNurbsCurve curve = FbxNurbsCurve.Create(manager, "curve");
-            curve.InitControlPoints(4, FbxNurbsCurve.Type.Open);
-            Assert.Equal(8, curve.KnotCount);
-            Assert.Equal(1, curve.SpanCount);
-            Assert.True(curve.IsBezier);
-            curve.InitControlPoints(6, FbxNurbsCurve.Type.Open);
-            Assert.False(curve.IsBezier);
-            Assert.False(curve.IsRational);
-            nurb.Reset();
-            Assert.Equal(0, nurb.UKnotCount);
-            manager.Dispose();
-        }
-
-        // Triangle count of converted patches: two per cell, a closed direction wraps; a nurb converts alike.
-        [Fact]
-        public void TriangleCountFollowsTheControlGrid()
-        {
-            FbxSdkManager manager = FbxSdkManager.Create();
-            FbxGeometryConverter converter = new FbxGeometryConverter(manager);
-            FbxPatch patch = FbxPatch.Create(manager, "patch");
-            patch.SetClosed(true, false);
-            patch.InitControlPoints(4, FbxPatch.PatchType.Bezier, 2, FbxPatch.PatchType.Bezier);
-            Assert.True(patch.UClosed);
-            FbxMesh closed = converter.TriangulatePatch(patch);
-            converter.EmulateNormalsByPolygonVertex(closed);
-            Assert.Equal(4 * 1 * 2 * 3, closed.GetLayer(0).Normals.DirectArray.Count);
-            FbxNurb nurb = FbxNurb.Create(manager, "nurb");
-            nurb.InitControlPoints(2, FbxNurb.NurbType.Open, 2, FbxNurb.NurbType.Open);
-            FbxMesh one = converter.TriangulateNurb(nurb);
+            FbxPatch closed = FbxPatch.Create(manager, "closed");
+            closed.SetClosed(true, false);
+            closed.InitControlPoints(4, FbxPatch.PatchType.Bezier, 2, FbxPatch.PatchType.Bezier);
+            Assert.True(closed.UClosed);
+            FbxMesh wrapped = converter.TriangulatePatch(closed);
+            converter.EmulateNormalsByPolygonVertex(wrapped);
+            Assert.Equal(4 * 1 * 2 * 3, wrapped.GetLayer(0).Normals.DirectArray.Count);
+            FbxNurb cell = FbxNurb.Create(manager, "cell");
+            cell.InitControlPoints(2, FbxNurb.NurbType.Open, 2, FbxNurb.NurbType.Open);
+            FbxMesh one = converter.TriangulateNurb(cell);
             converter.EmulateNormalsByPolygonVertex(one);
             Assert.Equal(2 * 3, one.GetLayer(0).Normals.DirectArray.Count);
             FbxPatch empty = FbxPatch.Create(manager, "empty");

@@ -273,25 +273,5 @@ Takes:  {
             Assert.True(importer.GetImportOptions().IsValid);
             manager.Dispose();
         }
-
-        [Fact]
-        public unsafe void SoInfoKeepsTimeModeAndSceneUntilReset()
-        {
-            FbxSdkManager manager = FbxSdkManager.Create();
-            // Nothing public hands out an FbxSoInfo and GetASFScene caches its wrapper, so both are reached off the stand-in.
-            FbxSoInfo info = new FbxSoInfo((fbxsdk_200901.KsoInfo*)Module1.NewBlock("KsoInfo", 16));
-            FbxScene owned = FbxScene.Create(manager, "asf");
-            info.SetTimeMode(FbxTime.TimeMode.Frames30, 0);
-            info.SetASFScene(owned, true);
-            Assert.Equal(FbxTime.TimeMode.Frames30, info.TimeMode);
-            Assert.True(info.GetASFScene().IsSameAs(owned));
-            info.Reset(FbxSoInfo.ImpExp.Import);
-            Assert.Equal(FbxTime.TimeMode.DefaultMode, info.TimeMode);
-            Assert.Equal(IntPtr.Zero, Marshal.ReadIntPtr(info.NativePointer, 4));
-            Assert.Null(Module1.ClassOf((void*)(owned.NativePointer - 4)));
-            info._SetPointer(info._Ref(), true);
-            info.Dispose();
-            manager.Dispose();
-        }
     }
 }

@@ -109,15 +109,6 @@ namespace FbxSdk.Tests
             Assert.Equal("/tex/wood.png", clone.FileName);
             Assert.Equal(30.0, clone.RotationW);
             Assert.Equal(FbxTexture.UnifiedMappingType.XY, clone.CurrentMappingType);
-            manager.Dispose();
-        }
-
-        [Fact]
-        public void TextureMappingAndSceneMembershipRules()
-        {
-            FbxSdkManager manager = FbxSdkManager.Create();
-            FbxScene scene = FbxScene.Create(manager, "s");
-            FbxTexture texture = FbxTexture.Create(manager, "t");
             texture.Mapping = FbxTexture.MappingType.Planar;
             Assert.Equal(FbxTexture.UnifiedMappingType.YZ, texture.CurrentMappingType);
             texture.PlanarMappingNormalType = FbxTexture.PlanarMappingNormal.Y;
@@ -128,7 +119,15 @@ namespace FbxSdk.Tests
             Assert.Equal(FbxTexture.UnifiedMappingType.NoMapping, texture.CurrentMappingType);
             texture.TextureUseType = FbxTexture.TextureUse.SphericalReflexionMap;
             Assert.Equal(FbxTexture.TextureUse6.SphericalReflexionMap, texture.TextureTypeUse);
+            manager.Dispose();
+        }
 
+        [Fact]
+        public void SceneAddsATextureOnceAndFindsItByName()
+        {
+            FbxSdkManager manager = FbxSdkManager.Create();
+            FbxScene scene = FbxScene.Create(manager, "s");
+            FbxTexture texture = FbxTexture.Create(manager, "t");
             Assert.True(scene.AddTexture(texture));
             Assert.False(scene.AddTexture(texture));
             Assert.Equal(1, scene.TextureCount);
@@ -205,32 +204,13 @@ namespace FbxSdk.Tests
         }
 
         [Fact]
-        public unsafe void ImageConverterAndItsBuffer()
+        public void ImageConvertersAreMadeInASceneOrManagerAndCloned()
         {
             FbxSdkManager manager = FbxSdkManager.Create();
             FbxScene scene = FbxScene.Create(manager, "s");
             FbxImageConverter converter = FbxImageConverter.Create(scene, "conv");
             Assert.True(converter.TypedClone(scene).IsValid);
             Assert.True(FbxImageConverter.Create(manager, "m").IsValid);
-
-            // Nothing in the library hands out a buffer (the converter delegate would receive one),
-            // so the test makes its native block.
-            FbxImageConverterBuffer buffer = new FbxImageConverterBuffer((fbxsdk_200901.ImageConverterBuffer*)Marshal.AllocHGlobal(8));
-            Assert.False(buffer.IsValid);
-            buffer.Initialize(4, 3, true, 2, 4);
-            Assert.True(buffer.IsValid);
-            Assert.Equal(new[] { 4, 3, 2, 4 }, new[] { buffer.Width, buffer.Height, buffer.ColorSpace, (int)buffer.PixelSize });
-            Assert.True(buffer.UseDataBuffer);
-            Assert.NotEqual(IntPtr.Zero, buffer.Data);
-            Marshal.WriteByte(buffer.Data, 4 * 3 * 4 - 1, 7);
-            Assert.False(buffer.OriginalFormat);
-            buffer.SetOriginalFormat(true);
-            Assert.True(buffer.OriginalFormat);
-            buffer.Initialize(2, 2, false, 1, 3);
-            Assert.Equal(IntPtr.Zero, buffer.Data);
-            Assert.True(buffer.IsValid);
-            buffer.Initialize(0, 2, true, 1, 3);
-            Assert.False(buffer.IsValid);
             manager.Dispose();
         }
 

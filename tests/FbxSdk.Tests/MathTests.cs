@@ -64,8 +64,16 @@ namespace FbxSdk.Tests
         {
             FbxSdkManager manager = FbxSdkManager.Create();
             Assert.Equal(24.0, FbxTime.GetFrameRate(FbxTime.TimeMode.Cinema));
-            Assert.Equal(30.0, FbxTime.GetFrameRate(FbxTime.TimeMode.Frames30));
             Assert.Equal(FbxTime.TimeMode.Pal, FbxTime.ConvertFrameRateToTimeMode(25));
+            FbxTime.SetGlobalTimeMode(FbxTime.TimeMode.Custom, 12.5);
+            Assert.Equal(FbxTime.TimeMode.Custom, FbxTime.GlobalTimeMode);
+            Assert.Equal(12.5, FbxTime.GetFrameRate(FbxTime.TimeMode.DefaultMode));
+            Assert.Equal(FbxTime.TimeMode.Custom, FbxTime.ConvertFrameRateToTimeMode(12.5));
+            Assert.Equal(FbxTime.TimeMode.NtscDropFrame, FbxTime.ConvertFrameRateToTimeMode(29.97, 0.01));
+            FbxTime.SetGlobalTimeMode(FbxTime.TimeMode.Cinema, 0);
+            Assert.Equal(24.0, FbxTime.GetFrameRate(FbxTime.TimeMode.DefaultMode));
+            FbxTime.GlobalTimeMode = FbxTime.TimeMode.DefaultMode;
+            Assert.Equal(30.0, FbxTime.GetFrameRate(FbxTime.TimeMode.DefaultMode));
 
             FbxTime a = new FbxTime();
             a.SecondDouble = 1.5;
@@ -299,7 +307,7 @@ namespace FbxSdk.Tests
             manager.Dispose();
         }
 
-        // Frames and fields at 24 and 30 fps, the default and custom modes, and time strings.
+        // Frames and fields at 24 and 30 fps, and time strings.
         [Fact]
         public void FramesPerModeAndTimeStringRoundTrip()
         {
@@ -324,16 +332,6 @@ namespace FbxSdk.Tests
             Assert.Equal("00:00:01:23", Roundtrip("00:00:01:23", FbxTime.TimeMode.Cinema, FbxTime.TimeProtocol.Smpte));
             Assert.Equal("-00:00:10:00", Roundtrip("-00:00:10:00", FbxTime.TimeMode.Pal, FbxTime.TimeProtocol.Smpte));
             Assert.Equal("250", Roundtrip("250", FbxTime.TimeMode.Pal, FbxTime.TimeProtocol.Frame));
-
-            FbxTime.SetGlobalTimeMode(FbxTime.TimeMode.Custom, 12.5);
-            Assert.Equal(FbxTime.TimeMode.Custom, FbxTime.GlobalTimeMode);
-            Assert.Equal(12.5, FbxTime.GetFrameRate(FbxTime.TimeMode.DefaultMode));
-            Assert.Equal(FbxTime.TimeMode.Custom, FbxTime.ConvertFrameRateToTimeMode(12.5));
-            Assert.Equal(FbxTime.TimeMode.NtscDropFrame, FbxTime.ConvertFrameRateToTimeMode(29.97, 0.01));
-            FbxTime.SetGlobalTimeMode(FbxTime.TimeMode.Cinema, 0);
-            Assert.Equal(24.0, FbxTime.GetFrameRate(FbxTime.TimeMode.DefaultMode));
-            FbxTime.GlobalTimeMode = FbxTime.TimeMode.DefaultMode;
-            Assert.Equal(30.0, FbxTime.GetFrameRate(FbxTime.TimeMode.DefaultMode));
             manager.Dispose();
         }
 

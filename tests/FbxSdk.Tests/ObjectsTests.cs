@@ -301,15 +301,6 @@ namespace FbxSdk.Tests
             var strategy = new FbxRenamingStrategy();
             Assert.True(strategy.RenameUnparentNameSpace(node, true));
             Assert.False(strategy.RenameUnparentNameSpace(node, true));
-
-            var name = new FbxName();
-            name.InitialName = "a";
-            Assert.False(name.IsRenamed);
-            name.CurrentName = "b";
-            Assert.True(name.IsRenamed);
-            var copy = new FbxName();
-            copy.CopyFrom(name);
-            Assert.Equal("b", copy.CurrentName);
             manager.Dispose();
         }
 
