@@ -21,11 +21,12 @@ namespace Skill.FbxSDK
         }
 
         /// <summary>
-        /// A fresh link owned by this wrapper.
+        /// A fresh link owned by this wrapper, in its reset state.
         /// </summary>
         public unsafe FbxCharacterLink() : this((KFbxCharacterLink*)Module1.@new(sizeof(KFbxCharacterLink)))
         {
             this._Free = true;
+            this.Reset();
         }
 
         private void __dtor()

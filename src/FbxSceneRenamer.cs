@@ -44,6 +44,7 @@ namespace Skill.FbxSDK
       : this(Module1.KFbxSceneRenamerCreate(scene._Ref()))
     {
       _Free = true;
+      _Scene = scene;
     }
 
     internal unsafe void _SetPointer(fbxsdk_200901.KFbxSceneRenamer* instance, [MarshalAs(UnmanagedType.U1)] Boolean free)

@@ -292,8 +292,8 @@ internal partial class Module1
     internal unsafe static void FbxPatch_SetClosed_22(KFbxPatch* p0, bool p1, bool p2) { Set(p0, "uform", p1 ? 1 : 0); Set(p0, "vform", p2 ? 1 : 0); }
     internal unsafe static void FbxPatch_SetStep_13(KFbxPatch* p0, int p1, int p2) { Set(p0, "ustep", p1); Set(p0, "vstep", p2); }
     internal unsafe static void FbxPatch_SetSurfaceMode_17(KFbxPatch* p0, KFbxGeometry.ESurfaceMode p1) { Set(p0, "mode", (int)p1); }
-    internal unsafe static void FbxPatch_SetUCapped_22(KFbxPatch* p0, bool p1, bool p2) { Set(p0, "utop", p1); Set(p0, "ubottom", p2); }
-    internal unsafe static void FbxPatch_SetVCapped_22(KFbxPatch* p0, bool p1, bool p2) { Set(p0, "vtop", p1); Set(p0, "vbottom", p2); }
+    internal unsafe static void FbxPatch_SetUCapped_22(KFbxPatch* p0, bool p1, bool p2) { Set(p0, "ubottom", p1); Set(p0, "utop", p2); }
+    internal unsafe static void FbxPatch_SetVCapped_22(KFbxPatch* p0, bool p1, bool p2) { Set(p0, "vbottom", p1); Set(p0, "vtop", p2); }
     internal unsafe static KFbxPatch* FbxPatch_TypedClone_20(KFbxPatch* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxPatch*)CloneGeometry(p0, p1); }
     internal unsafe static KFbxProceduralGeometry* FbxProceduralGeometry_FbxProceduralGeometry_16(KFbxSdkManager* p0, sbyte* p1) { return (KFbxProceduralGeometry*)NewObject(p0, "KFbxProceduralGeometry", p1); }
     internal unsafe static KFbxProceduralGeometry* FbxProceduralGeometry_FbxProceduralGeometry_16(KFbxSdkManager* p0, sbyte* p1, KFbxProceduralGeometry* p2) { return (KFbxProceduralGeometry*)NewObject(p0, "KFbxProceduralGeometry", p1); }

@@ -7,7 +7,8 @@
 // models, and the takes with their names and local/reference time spans. Everything else in a
 // file is parsed and skipped. Binary FBX files (they start with "Kaydara FBX Binary") are refused
 // with an error, as are FBX 7 texts and files whose braces do not balance. The plug-in registry
-// is the stand-in's own table of the formats it handles: one reader and one writer, FBX ASCII.
+// is the stand-in's own table of the formats it handles, numbered as FileFormat numbers them:
+// readers and writers for FBX binary (0) and FBX ASCII (1); binary files are refused either way.
 // The wrappers offer no export call, so nothing writes files.
 //
 // Native layouts this file writes (for the value types other areas read): a take info holds its
@@ -46,9 +47,8 @@ internal partial class Module1
             string line = raw.Trim();
             if (line.Length == 0 || line[0] == ';') continue;
             if (line == "}") { if (stack.Count == 1) return null; stack.Pop(); continue; }
-            int colon = line.IndexOf(':');
-            bool opens = line.EndsWith("{");
-            if (opens) line = line.Substring(0, line.Length - 1).TrimEnd();
+            int colon = line.IndexOf(':'), opens = 0;
+            for (; line.EndsWith("{"); opens++) line = line.Substring(0, line.Length - 1).TrimEnd();
             if (colon <= 0 || line.Substring(0, colon).Contains('"'))
             {
                 if (last != null) last.Values.AddRange(SplitValues(line));
@@ -56,7 +56,12 @@ internal partial class Module1
             }
             last = new FbxText { Name = line.Substring(0, colon).Trim(), Values = SplitValues(line.Substring(colon + 1)) };
             stack.Peek().Children.Add(last);
-            if (opens) stack.Push(last);
+            // Each further "{" on the line opens an unnamed block inside the last one.
+            for (FbxText block = last; opens > 0; opens--, block = new FbxText { Name = "" })
+            {
+                if (block != last) stack.Peek().Children.Add(block);
+                stack.Push(block);
+            }
         }
         return stack.Count == 1 ? root : null;
     }
@@ -78,6 +83,8 @@ internal partial class Module1
     }
 
     private static string Unprefix(string s) { int at = s.IndexOf("::", StringComparison.Ordinal); return at < 0 ? s : s.Substring(at + 2); }
+    /// <summary>A time of the file, counted in 46,186,158,000 ticks a second, in the stand-in's ticks.</summary>
+    private static long FileTime(string s) { return (long)Math.Round(Number(s) / 46186158000.0 * TicksPerSecond); }
     private static double Number(string s) { return double.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double d) ? d : 0; }
 
     /// <summary>A global setting's value from its Properties60 list, or the fallback.</summary>
@@ -92,8 +99,9 @@ internal partial class Module1
 /// <summary>The plug-in registry: the stand-in's own table of the formats it reads and writes.</summary>
 internal partial class Module1
 {
-    private static readonly string[][] InternalReaders = { new[] { "FBX ascii (*.fbx)", "fbx" } };
-    private static readonly string[][] InternalWriters = { new[] { "FBX ascii (*.fbx)", "fbx" } };
+    // Numbered as Skill.FbxSDK.IO.FileFormat numbers them: FbxBinary 0, FbxAscii 1.
+    private static readonly string[][] InternalReaders = { new[] { "FBX binary (*.fbx)", "fbx" }, new[] { "FBX ascii (*.fbx)", "fbx" } };
+    private static readonly string[][] InternalWriters = InternalReaders;
 
     private unsafe static List<string[]> Formats(void* registry, bool writers) { return ListOf<string[]>(registry, writers ? "writers" : "readers"); }
     private unsafe static string[] FormatAt(void* registry, bool writers, int id) { List<string[]> f = Formats(registry, writers); return id >= 0 && id < f.Count ? f[id] : null; }
@@ -257,8 +265,8 @@ internal partial class Module1
             SetKStr((KString*)(t + 32), take.Child("Comments")?.Value(0) ?? "");
             *(bool*)(t + 44) = true;
             FbxText local = take.Child("LocalTime"), reference = take.Child("ReferenceTime") ?? local;
-            *(long*)(t + 48) = (long)Number(local?.Value(0)); *(long*)(t + 56) = (long)Number(local?.Value(1));
-            *(long*)(t + 64) = (long)Number(reference?.Value(0)); *(long*)(t + 72) = (long)Number(reference?.Value(1));
+            *(long*)(t + 48) = FileTime(local?.Value(0)); *(long*)(t + 56) = FileTime(local?.Value(1));
+            *(long*)(t + 64) = FileTime(reference?.Value(0)); *(long*)(t + 72) = FileTime(reference?.Value(1));
             ListOf<nint>(importer, "takes").Add((nint)t);
         }
         Set(importer, "currentTake", takes?.Child("Current")?.Value(0) ?? takes?.Child("Take")?.Value(0) ?? "");

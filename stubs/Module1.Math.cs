@@ -125,6 +125,8 @@ internal partial class Module1
         {
             if (!long.TryParse(given[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out parts[i])) return;
         }
+        int mode = p2 == 0 ? globalMode : p2;
+        if (Protocol(p3) == 0 && (mode == 8 || mode == 9)) parts = new[] { 0, 0, 0, NtscFrame(((parts[0] * 60 + parts[1]) * 60 + parts[2]) * 30 + parts[3], mode == 8), parts[4] };
         eex(p0, (int)parts[0], (int)parts[1], (int)parts[2], (int)parts[3], (int)parts[4], 0, p2, p4);
         if (negative) *(long*)p0 = -*(long*)p0;
     }
@@ -139,6 +141,9 @@ internal partial class Module1
         else
         {
             long[] parts = { eeu(&abs, true, p3, p5), eet(&abs, false, p3, p5), ees(&abs, false, p3, p5), eer(&abs, false, p3, p5), eeq(&abs, false, p3, p5) };
+            int mode = p3 == 0 ? globalMode : p3;
+            long label = NtscLabel(eer(&abs, true, p3, p5), mode == 8);
+            if (mode == 8 || mode == 9) parts = new[] { label / 108000, label / 1800 % 60, label / 30 % 60, label % 30, parts[4] };
             int count = p2 >= 1 && p2 <= 5 ? p2 : 5;
             s = string.Join(":", Array.ConvertAll(parts[..count], v => v.ToString("00", CultureInfo.InvariantCulture)));
         }
@@ -342,6 +347,11 @@ internal partial class Module1
         if (mode == 14) return customRate > 0 ? customRate : globalCustomRate;
         return mode > 0 && mode < 14 ? ModeRates[mode] : 30;
     }
+
+    /// <summary>At 29.97 fps (modes 8 and 9) SMPTE labels count 30 a second; the drop-frame mode (8) skips
+    /// labels 00 and 01 at each minute not divisible by ten. A frame's label, and a label's frame.</summary>
+    private static long NtscLabel(long frame, bool drop) { long m = frame % 17982; return drop ? frame + 18 * (frame / 17982) + (m < 2 ? 0 : 2 * ((m - 2) / 1798)) : frame; }
+    private static long NtscFrame(long label, bool drop) { long minutes = label / 1800; return drop ? label - 2 * (minutes - minutes / 10) : label; }
 
     /// <summary>SMPTE (0) or frame (1) protocol; the default protocol is the global one, SMPTE when that is default.</summary>
     private static int Protocol(int protocol) { if (protocol == 2) protocol = globalProtocol; return protocol == 1 ? 1 : 0; }

@@ -270,6 +270,7 @@ namespace FbxSdk.Tests
             Assert.Equal(3.0, ((double*)read._Ref())[12]);
             copy.GetSourceMatrix(FbxCurveFilterMatrixConverter.MatrixID.PostRotate, read);
             Assert.Equal(0.0, ((double*)read._Ref())[12]);
+            Assert.Equal(1.0, ((double*)read._Ref())[0]);
 
             FbxCurveFilterUnroll unroll = FbxCurveFilterUnroll.Create(manager, "unroll");
             unroll.QualityTolerance = 0.25;

@@ -193,6 +193,7 @@ namespace FbxSdk.Tests
             Assert.Equal("HipsTemplate", read.TemplateName.ToString());
             read.Reset();
             Assert.Null(read.Node);
+            Assert.Equal(1.0, new FbxCharacterLink().OffsetS.X);
 
             FbxEffector effector = new FbxEffector();
             FbxEffector back = new FbxEffector();

@@ -102,6 +102,9 @@ namespace FbxSdk.Tests
             FbxGeometryConverter converter = new FbxGeometryConverter(manager);
             FbxPatch patch = FbxPatch.Create(manager, "patch");
             patch.InitControlPoints(3, FbxPatch.PatchType.Linear, 4, FbxPatch.PatchType.Linear);
+            patch.SetUCapped(true, false);
+            patch.SetVCapped(false, true);
+            Assert.True(patch.UCappedBottom && !patch.UCappedTop && !patch.VCappedBottom && patch.VCappedTop);
             FbxMesh mesh = converter.TriangulatePatch(patch);
             Assert.True(converter.EmulateNormalsByPolygonVertex(mesh));
             Assert.Equal(FbxLayerElement.MappingMode.ByPolygonVertex, mesh.GetLayer(0).Normals.Mapping_Mode);

@@ -52,12 +52,12 @@ Connections:  {
 Takes:  {
 	Current: ""Run""
 	Take: ""Walk"" {
-		LocalTime: 0,600000000
-		ReferenceTime: 0,1200000000
+		LocalTime: 0,46186158000
+		ReferenceTime: 0,92372316000
 	}
 	Take: ""Run"" {
 		Comments: ""fast""
-		LocalTime: 20000000,40000000
+		LocalTime: 1539538600,3079077200
 	}
 }
 ";
@@ -102,6 +102,8 @@ Takes:  {
             Assert.Equal(-1, (int)importer.LastErrorID);
             Assert.True(importer.IsFBX);
             Assert.Equal(manager.IOPluginRegistry.FindReaderIDByExtension("fbx"), importer.FileFormat);
+            importer.FileFormat = (int)FileFormat.FbxAscii;
+            Assert.True(importer.Initialize(Write("a.fbx", Sample)));
 
             Assert.Equal(2, importer.TakeCount);
             Assert.Equal("Run", importer.CurrentTakeName);
@@ -230,6 +232,7 @@ Takes:  {
             Assert.False(importer.Initialize(Write("c.fbx", Sample.TrimEnd().TrimEnd('}'))));
             Assert.Equal(FbxIO.Error.FileCorrupted, importer.LastErrorID);
             Assert.Equal(FbxReader.Error.FileCorrupted, reader.LastErrorID);
+            Assert.False(importer.Initialize(Write("c.fbx", Sample.Replace("Connections:  {", "Connections:  {  {"))));
             Assert.False(importer.Initialize(Write("d.fbx", Sample.Replace("6100", "7300"))));
             Assert.Equal(FbxIO.Error.FileVersionNotSupportedYet, importer.LastErrorID);
             Assert.False(importer.Initialize(Write("e.obj", Sample)));

@@ -332,6 +332,14 @@ namespace FbxSdk.Tests
             Assert.Equal("00:00:01:23", Roundtrip("00:00:01:23", FbxTime.TimeMode.Cinema, FbxTime.TimeProtocol.Smpte));
             Assert.Equal("-00:00:10:00", Roundtrip("-00:00:10:00", FbxTime.TimeMode.Pal, FbxTime.TimeProtocol.Smpte));
             Assert.Equal("250", Roundtrip("250", FbxTime.TimeMode.Pal, FbxTime.TimeProtocol.Frame));
+            t.SecondDouble = 60;
+            Assert.Equal(1798, t.GetFrame(true, FbxTime.TimeMode.NtscFullFrame, 0));
+            Assert.Equal("00:00:59:28", t.GetTimeString("", 4, FbxTime.TimeMode.NtscFullFrame, FbxTime.TimeProtocol.Smpte, 0));
+            t.SetTimeString("00:01:00:02", FbxTime.TimeMode.NtscDropFrame, FbxTime.TimeProtocol.Smpte, 0);
+            Assert.Equal(1800, t.GetFrame(true, FbxTime.TimeMode.NtscDropFrame, 0));
+            Assert.Equal(0, t.GetResidual(FbxTime.TimeMode.NtscDropFrame, 0));
+            Assert.Equal("00:10:00:00", Roundtrip("00:10:00:00", FbxTime.TimeMode.NtscDropFrame, FbxTime.TimeProtocol.Smpte));
+            Assert.Equal("00:01:00:02", t.GetTimeString("", 4, FbxTime.TimeMode.NtscDropFrame, FbxTime.TimeProtocol.Smpte, 0));
             manager.Dispose();
         }
 

@@ -293,7 +293,9 @@ namespace FbxSdk.Tests
             FbxScene scene = FbxScene.Create(manager, "s");
             FbxGenericNode.Create(scene, "ns::item");
             FbxGenericNode.Create(scene, "item");
-            new FbxSceneRenamer(scene).RenameFor(FbxSceneRenamer.RenamingMode.FbxToFbx);
+            FbxSceneRenamer renamer = new FbxSceneRenamer(scene);
+            Assert.True(renamer.Scene.IsSameAs(scene));
+            renamer.RenameFor(FbxSceneRenamer.RenamingMode.FbxToFbx);
             Assert.NotNull(scene.GetGenericNode("item"));
             Assert.NotNull(scene.GetGenericNode("item1"));
 
