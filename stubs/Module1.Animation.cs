@@ -455,9 +455,10 @@ internal partial class Module1
             DeclareProperty(obj, -1, name, (EFbxType)1);
         foreach (string name in new[] { "SrcRotateOrder", "DestRotateOrder" }) DeclareProperty(obj, -1, name, (EFbxType)2);
         foreach (string name in new[] { "ResamplingPeriod", "PeriodTime", "QualityTolerance" }) DeclareProperty(obj, -1, name, (EFbxType)4);
-        double[] identity = { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 };
+        byte[] identity = new byte[TypeSize((EFbxType)8)];
+        fixed (byte* m = identity) Identity((double*)m);
         foreach (string name in new[] { "SourceMatrix", "DestMatrix" })
-            for (int i = 0; i <= 12; i++) Set(DeclareProperty(obj, -1, name + i, (EFbxType)8), "value", System.Runtime.InteropServices.MemoryMarshal.AsBytes(identity.AsSpan()).ToArray());
+            for (int i = 0; i <= 12; i++) Set(DeclareProperty(obj, -1, name + i, (EFbxType)8), "value", identity.Clone());
     }
 
     internal unsafe static List<nint> Takes(void* container) { return ListOf<nint>(container, "takes"); }

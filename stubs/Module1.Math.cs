@@ -125,7 +125,7 @@ internal partial class Module1
         {
             if (!long.TryParse(given[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out parts[i])) return;
         }
-        int mode = p2 == 0 ? globalMode : p2;
+        int mode = ModeOf(p2);
         if (Protocol(p3) == 0 && (mode == 8 || mode == 9)) parts = new[] { 0, 0, 0, NtscFrame(((parts[0] * 60 + parts[1]) * 60 + parts[2]) * 30 + parts[3], mode == 8), parts[4] };
         eex(p0, (int)parts[0], (int)parts[1], (int)parts[2], (int)parts[3], (int)parts[4], 0, p2, p4);
         if (negative) *(long*)p0 = -*(long*)p0;
@@ -141,9 +141,12 @@ internal partial class Module1
         else
         {
             long[] parts = { eeu(&abs, true, p3, p5), eet(&abs, false, p3, p5), ees(&abs, false, p3, p5), eer(&abs, false, p3, p5), eeq(&abs, false, p3, p5) };
-            int mode = p3 == 0 ? globalMode : p3;
-            long label = NtscLabel(eer(&abs, true, p3, p5), mode == 8);
-            if (mode == 8 || mode == 9) parts = new[] { label / 108000, label / 1800 % 60, label / 30 % 60, label % 30, parts[4] };
+            int mode = ModeOf(p3);
+            if (mode == 8 || mode == 9)
+            {
+                long label = NtscLabel(eer(&abs, true, p3, p5), mode == 8);
+                parts = new[] { label / 108000, label / 1800 % 60, label / 30 % 60, label % 30, parts[4] };
+            }
             int count = p2 >= 1 && p2 <= 5 ? p2 : 5;
             s = string.Join(":", Array.ConvertAll(parts[..count], v => v.ToString("00", CultureInfo.InvariantCulture)));
         }
@@ -343,10 +346,13 @@ internal partial class Module1
     /// custom takes the given rate when above 0, else the global custom rate.</summary>
     private static double RateOf(int mode, double customRate)
     {
-        if (mode == 0) mode = globalMode;
+        mode = ModeOf(mode);
         if (mode == 14) return customRate > 0 ? customRate : globalCustomRate;
         return mode > 0 && mode < 14 ? ModeRates[mode] : 30;
     }
+
+    /// <summary>The default mode (0) is the global one.</summary>
+    private static int ModeOf(int mode) { return mode == 0 ? globalMode : mode; }
 
     /// <summary>At 29.97 fps (modes 8 and 9) SMPTE labels count 30 a second; the drop-frame mode (8) skips
     /// labels 00 and 01 at each minute not divisible by ten. A frame's label, and a label's frame.</summary>
