@@ -107,7 +107,7 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxBoundary* result = Module1.bgd(manager._Ref(), name_STR);
 			ret = null; if (result != null) ret = new FbxBoundary(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
-			ret.sdkManager = manager;
+			if (ret != null) ret.sdkManager = manager;
 			
 			return ret;
 		}
@@ -286,9 +286,8 @@ return ret;
 			
 			
 			_list.Clear();
-			// Shares the other boundary's wrapper objects rather than wrapping the newly copied
-			// native curves.
-			for(int i=0; i < other._list.Count; i++) _list.Add(other._list[i]);
+			// One null slot per copied native curve; GetCurve wraps the copies lazily.
+			for(int i=0; i < CurveCount; i++) _list.Add(null);
 		}
 
 		#endregion
