@@ -37,9 +37,9 @@ namespace Skill.FbxSDK
 
         public virtual int GetHashCode(T obj)
         {
-            // Casting the pointer to int throws OverflowException in a 64-bit process if the
-            // address exceeds the int range.
-            int result = (int)((IntPtr)obj.NativePointer);
+            // The hash comes from the pointer value, so wrappers over one native object
+            // share a hash code.
+            int result = ((IntPtr)obj.NativePointer).GetHashCode();
             return result;
         }
     }
