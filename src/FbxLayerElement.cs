@@ -121,8 +121,9 @@ namespace Skill.FbxSDK
         /// </summary>
         private unsafe void Dispose_Unmanaged()
         {
-            // This only clears the wrapper's state. The native element is not released here, so
-            // call Destroy first if this wrapper created it.
+            // The native element is released here only if this wrapper owns it.
+            if (_Free && _FbxLayerElement != null)
+                Module1.FbxLayerElement_Destroy(_FbxLayerElement);
             _Free                = false;
             _FbxLayerElement     = null;
             _disposed			 = true;
@@ -260,9 +261,10 @@ namespace Skill.FbxSDK
         public unsafe void Destroy()
         {
             Module1.FbxLayerElement_Destroy(_Ref());
-            // After Destroy the wrapper no longer owns the element, but the pointer is kept, so
-            // IsValid still returns true.
+            // After Destroy the wrapper no longer owns the element and the pointer is cleared, so
+            // IsValid returns false.
             _Free = false;
+            _FbxLayerElement = null;
         }
 
         /// <summary>
