@@ -106,7 +106,8 @@ namespace Skill.FbxSDK
 			IntPtr stringPtr1 = new IntPtr(n_name);
 			Marshal.FreeHGlobal(stringPtr1);
 			// Records the creating manager so SdkManager can return it later.
-			ret.sdkManager = manager;
+			if (ret != null)
+				ret.sdkManager = manager;
 			return ret;
 		}
 
