@@ -123,7 +123,8 @@ namespace Skill.FbxSDK
                 obj = new FbxPose(fbxObjectPointer);
             }
 
-            obj.sdkManager        = manager;
+            if (obj != null)
+                obj.sdkManager        = manager;
 
             IntPtr p = new IntPtr(name_);
             Marshal.FreeHGlobal(p);
@@ -245,7 +246,8 @@ namespace Skill.FbxSDK
                 int index = _Ref()->Add(node._Ref(), matrix._Ref(), false, true );
                 // The node is appended only after the native add, which keeps the managed order in
                 // step with the native order.
-                _List.Add(node);
+                if (index >= 0)
+                    _List.Add(node);
                 result = index;
             }
             return result;
@@ -263,7 +265,8 @@ namespace Skill.FbxSDK
             else
             {
                 int index = _Ref()->Add(node._Ref(), matrix._Ref(), localMatrix, multipleBindPose);
-                _List.Add(node);
+                if (index >= 0)
+                    _List.Add(node);
                 result = index;
             }
             return result;
