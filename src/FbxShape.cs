@@ -87,9 +87,9 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxShape* result = Module1.dxg(manager._Ref(), name_STR);
 			ret = null; if (result != null) ret = new FbxShape(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
-			// ret is dereferenced here without a null check, so a failed native create throws
-			// NullReferenceException in this overload only.
-			ret.sdkManager = manager;
+			// The manager is recorded only when a wrapper was built; a failed native create
+			// returns null.
+			if (ret != null) ret.sdkManager = manager;
 			
 			return ret;
 		}
