@@ -408,9 +408,8 @@ public class FbxClassId : IFbxNativePointer, IDisposable
     get
     {
       bool ret;
-      // An owned pointer always reports false here without a native call. Only borrowed, non-null
-      // pointers are checked natively.
-      if (!_Free && _FbxClassId != null)
+      // Any non-null pointer, owned or borrowed, is checked natively.
+      if (_FbxClassId != null)
         ret = Module1.KFbxClassId_IsValid(_Ref());
       else
         ret = false;
