@@ -101,7 +101,7 @@ namespace Skill.FbxSDK
         public virtual bool IsValid
         {
             [return: MarshalAs( UnmanagedType.U1 )]
-            get { return (_Free && _Ref() != null) ? Module1.bor(_Ref()) : false; }
+            get { return (_Ref() != null) ? Module1.bor(_Ref()) : false; }
         }
         
         /// <summary>
