@@ -63,10 +63,9 @@ namespace Skill.FbxSDK {
             
             var namePtr2 = new System.IntPtr((void*)(sbyte*)namePtr);
             Marshal.FreeHGlobal((System.IntPtr)namePtr2);
-            // This line runs even when the native create returned null, so result is null here and
-            // the call throws instead of returning null. The container overload does not set
-            // sdkManager at all.
-            result.sdkManager = manager;
+            // A failed native create returns null. The container overload does not set sdkManager
+            // at all.
+            if (result != null) result.sdkManager = manager;
             return result;
         }
 

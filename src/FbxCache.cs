@@ -82,10 +82,8 @@ namespace Skill.FbxSDK
 			}
 			IntPtr unmanaged_ptr_name = new IntPtr((void*)ptr_name);
 			Marshal.FreeHGlobal(unmanaged_ptr_name);
-			// Only this overload records the manager, and it runs after the null check on the
-			// native result, so a failed native Create leaves initialized null and this line
-			// throws NullReferenceException.
-			initialized.sdkManager=manager;
+			// Only this overload records the manager; a failed native Create returns null.
+			if (initialized != null) initialized.sdkManager=manager;
 			return initialized;
 		}
 

@@ -78,9 +78,8 @@ namespace Skill.FbxSDK
         fbxCharacterPose = new FbxCharacterPose(kfbxCharacterPosePtr);
       IntPtr hglobal = new IntPtr((void*) sbytePtr);
       Marshal.FreeHGlobal(hglobal);
-      // When the native create returns null, fbxCharacterPose is null here and this line throws
-      // NullReferenceException.
-      fbxCharacterPose.sdkManager = manager;
+      // When the native create returns null, so does this.
+      if (fbxCharacterPose != null) fbxCharacterPose.sdkManager = manager;
       FbxCharacterPose characterPose = fbxCharacterPose;
       return characterPose;
     }

@@ -56,7 +56,7 @@ namespace Skill.FbxSDK
 				instance = new FbxCluster( instancePtr );
 			}  
 			Marshal.FreeHGlobal( (IntPtr)pName );
-			instance.sdkManager = manager;
+			if (instance != null) instance.sdkManager = manager;
 			
 			return instance;
 		}

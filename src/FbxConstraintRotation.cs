@@ -76,9 +76,8 @@ KFbxConstraintRotation* __ret__;
 	__ret__=Module1.bsr(manager._Ref(),local_name); 
 	if (null!=__ret__) _ret_ = new FbxConstraintRotation(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
-// If native creation fails, _ret_ is null here and setting sdkManager throws
-// NullReferenceException.
-System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);_ret_.sdkManager=manager;return( _ret_);
+// If native creation fails, _ret_ is null and is returned as it is.
+System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);if (null!=_ret_) _ret_.sdkManager=manager;return( _ret_);
 		} 
 		public static unsafe FbxConstraintRotation CreateForClone(FbxSdkManager manager,string name,FbxConstraintRotation from)
 		{

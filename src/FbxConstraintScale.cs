@@ -68,8 +68,8 @@ KFbxConstraintScale* __ret__;
 	__ret__=Module1.btm(manager._Ref(),local_name); 
 	if (null!=__ret__) _ret_ = new FbxConstraintScale(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
-// sdkManager is set on the result without a null check, so a failed native create throws here.
-System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);_ret_.sdkManager=manager;return( _ret_);
+// sdkManager is set on a created result; a failed native create returns null.
+System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);if (null!=_ret_) _ret_.sdkManager=manager;return( _ret_);
 		} 
 		public static unsafe FbxConstraintScale CreateForClone(FbxSdkManager manager,string name,FbxConstraintScale from)
 		{

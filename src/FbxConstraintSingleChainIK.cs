@@ -72,8 +72,8 @@ KFbxConstraintSingleChainIK* __ret__;
 	__ret__=Module1.bup(manager._Ref(),local_name); 
 	if (null!=__ret__) _ret_ = new FbxConstraintSingleChainIK(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
-// A null result from native creation makes this assignment throw.
-System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);_ret_.sdkManager=manager;return( _ret_);
+// A null result from native creation is returned as it is.
+System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);if (null!=_ret_) _ret_.sdkManager=manager;return( _ret_);
 		} 
 		public static unsafe FbxConstraintSingleChainIK CreateForClone(FbxSdkManager manager,string name,FbxConstraintSingleChainIK from)
 		{

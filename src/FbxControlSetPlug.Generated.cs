@@ -72,7 +72,7 @@ namespace Skill.FbxSDK
 
             System.IntPtr __unmarshalName_ptr__ = new System.IntPtr(__unmarshalName__);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(__unmarshalName_ptr__);
-            ((FbxControlSetPlug)__retval__).sdkManager = manager;
+            if (__retval__ != null) ((FbxControlSetPlug)__retval__).sdkManager = manager;
             FbxControlSetPlug retVal = (FbxControlSetPlug)__retval__;
             return retVal;
         }

@@ -99,9 +99,8 @@ namespace Skill.FbxSDK
 
 			IntPtr NamePtrAsPtrPtr = new System.IntPtr((void*)Name);
 			Marshal.FreeHGlobal(NamePtrAsPtrPtr);
-			// Unlike the other factories, this dereferences result, so a failed native creation
-			// throws NullReferenceException here after the name buffer is already freed.
-			result.sdkManager = manager; return result;
+			// A failed native creation returns null after the name buffer is freed.
+			if (result != null) result.sdkManager = manager; return result;
 		}
 
 		/// <summary>

@@ -88,7 +88,7 @@ namespace Skill.FbxSDK
 			IntPtr _name__alloc_ = new IntPtr(((void *) _name__alloc));
 			Marshal.FreeHGlobal(_name__alloc_);
 			
-			instance.sdkManager = manager;
+			if (instance != null) instance.sdkManager = manager;
 			
 			return instance;
 		}

@@ -93,9 +93,8 @@ namespace Skill.FbxSDK
 
 			IntPtr NamePtrAsPtrPtr = new System.IntPtr((void*)Name);
 			Marshal.FreeHGlobal(NamePtrAsPtrPtr);
-			// Throws NullReferenceException if native creation returned null, since result is
-			// dereferenced unconditionally.
-			result.sdkManager = manager; return result;
+			// Returns null if native creation returned null.
+			if (result != null) result.sdkManager = manager; return result;
 		}
 
 		public static FbxGeometryWeightedMap CreateForClone(FbxSdkManager manager, string name, FbxGeometryWeightedMap from)

@@ -60,9 +60,8 @@ namespace Skill.FbxSDK
 
 			IntPtr NamePtrAsPtrPtr = new System.IntPtr((void*)Name);
 			Marshal.FreeHGlobal(NamePtrAsPtrPtr);
-			// Dereferences result without a null check, so a failed creation throws
-			// NullReferenceException here.
-			result.sdkManager = manager; return result;
+			// A failed creation returns null.
+			if (result != null) result.sdkManager = manager; return result;
 		}
 
 		public static FbxGlobalSettings CreateForClone(FbxSdkManager manager, string name, FbxGlobalSettings from)

@@ -123,9 +123,9 @@ namespace Skill.FbxSDK
 			}
 			IntPtr hglobal = new IntPtr((void*)ptr);
 			Marshal.FreeHGlobal(hglobal);
-			// Unlike the container overload, this records the manager; a null native result makes
-			// this line throw a NullReferenceException.
-			result.sdkManager = manager;
+			// Unlike the container overload, this records the manager; a null native result is
+			// returned as null.
+			if (result != null) result.sdkManager = manager;
 			return result;
 		}
 		

@@ -101,7 +101,7 @@ namespace Skill.FbxSDK
 			Marshal.FreeHGlobal(ptrhname);
 			// sdkManager is set only on this overload, so wrappers from the other creation paths
 			// carry no manager reference.
-			nativeInstance.sdkManager = manager;
+			if (nativeInstance != null) nativeInstance.sdkManager = manager;
 			return nativeInstance;
 		}
 		

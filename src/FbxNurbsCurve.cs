@@ -82,9 +82,9 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxNurbsCurve* result = Module1.djd(manager._Ref(), name_STR);
 			ret = null; if (result != null) ret = new FbxNurbsCurve(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
-			// The manager overload records sdkManager, and it throws if the native create returned
-			// null.
-			ret.sdkManager = manager;
+			// The manager overload records sdkManager, and returns null if the native create
+			// returned null.
+			if (ret != null) ret.sdkManager = manager;
 			
 			return ret;
 		}

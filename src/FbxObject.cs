@@ -149,7 +149,7 @@ namespace Skill.FbxSDK
             if (native != null) result = new FbxObject(native); else result = null;
             System.IntPtr freeHandle = new System.IntPtr(namePtr);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(freeHandle);
-            result.sdkManager = manager;
+            if (result != null) result.sdkManager = manager;
             return result;
         }
 

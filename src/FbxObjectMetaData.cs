@@ -93,7 +93,7 @@ namespace Skill.FbxSDK
             }
 
             // Records the manager that created this wrapper.
-            obj.sdkManager        = manager;
+            if (obj != null) obj.sdkManager        = manager;
 
             IntPtr p = new IntPtr(name_);
             Marshal.FreeHGlobal(p);

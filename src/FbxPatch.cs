@@ -94,7 +94,7 @@ namespace Skill.FbxSDK
 			IntPtr ptrhname = new IntPtr(pname);
 			Marshal.FreeHGlobal(ptrhname);
 			// Only this creation path records the manager on the wrapper.
-			nativeInstance.sdkManager = manager;
+			if (nativeInstance != null) nativeInstance.sdkManager = manager;
 			return nativeInstance;
 		}
 		

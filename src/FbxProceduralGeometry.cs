@@ -83,7 +83,7 @@ namespace Skill.FbxSDK
 			IntPtr ptrhname = new IntPtr(pname);
 			Marshal.FreeHGlobal(ptrhname);
 			// The manager is recorded only in this overload.
-			nativeInstance.sdkManager = manager;
+			if (nativeInstance != null) nativeInstance.sdkManager = manager;
 			return nativeInstance;
 		}
 		

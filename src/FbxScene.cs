@@ -128,7 +128,7 @@ namespace Skill.FbxSDK {
             
         // Records the manager on the wrapper so later calls can reach it. This runs after the
         // native buffer is freed.
-        __ret.sdkManager = manager;
+        if (__ret != null) __ret.sdkManager = manager;
             return __ret;
         }
         /// <summary>

@@ -60,7 +60,7 @@ namespace Skill.FbxSDK
 				instance = new FbxSubDeformer( instancePtr );
 			}  
 			Marshal.FreeHGlobal( (IntPtr)pName );
-			instance.sdkManager = manager;
+			if (instance != null) instance.sdkManager = manager;
 			
 			return instance;
 		}

@@ -78,9 +78,9 @@ namespace Skill.FbxSDK
 			}
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
-			// Only the manager overload records the manager, and it throws if native creation
-			// returned null.
-			result.sdkManager = manager;
+			// Only the manager overload records the manager, and it returns null if native
+			// creation returned null.
+			if (result != null) result.sdkManager = manager;
 			FbxSurfaceLambert result2 = result;
 			return result2;
 		}

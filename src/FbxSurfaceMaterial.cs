@@ -113,9 +113,8 @@ namespace Skill.FbxSDK
 			}
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
-			// Recorded only on this path and after the null check, so a failed native create
-			// throws here.
-			result.sdkManager = manager;
+			// Recorded only on this path; a failed native create returns null.
+			if (result != null) result.sdkManager = manager;
 			FbxSurfaceMaterial result2 = result;
 			return result2;
 		}

@@ -83,7 +83,7 @@ namespace Skill.FbxSDK
 			IntPtr ptrhname = new IntPtr(pname);
 			Marshal.FreeHGlobal(ptrhname);
 			// Only this overload records the manager on the wrapper.
-			nativeInstance.sdkManager = manager;
+			if (nativeInstance != null) nativeInstance.sdkManager = manager;
 			return nativeInstance;
 		}
 		

@@ -97,9 +97,9 @@ namespace Skill.FbxSDK
 			}
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
-			// This overload alone records the manager; it runs after the null check, so it throws
-			// if native creation returned null.
-			result.sdkManager = manager;
+			// This overload alone records the manager; it returns null if native creation
+			// returned null.
+			if (result != null) result.sdkManager = manager;
 			FbxTexture result2 = result;
 			return result2;
 		}

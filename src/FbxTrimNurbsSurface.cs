@@ -91,9 +91,8 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxTrimNurbsSurface* result = Module1.bfr(manager._Ref(), name_STR);
 			ret = null; if (result != null) ret = new FbxTrimNurbsSurface(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
-			// Throws NullReferenceException if the native create failed, because ret is not
-			// checked here.
-			ret.sdkManager = manager;
+			// Returns null if the native create failed.
+			if (ret != null) ret.sdkManager = manager;
 			
 			return ret;
 		}

@@ -139,7 +139,7 @@ namespace Skill.FbxSDK
 
             Marshal.FreeHGlobal(new IntPtr((void*)_name));
 
-            instance.sdkManager = manager;
+            if (instance != null) instance.sdkManager = manager;
 
             return instance;
         }
@@ -472,7 +472,7 @@ namespace Skill.FbxSDK
 
             Marshal.FreeHGlobal(new IntPtr((void*)_name));
 
-            instance.sdkManager = manager;
+            if (instance != null) instance.sdkManager = manager;
 
             return instance;
         }
@@ -649,7 +649,7 @@ namespace Skill.FbxSDK
 
             Marshal.FreeHGlobal(new IntPtr((void*)_name));
 
-            instance.sdkManager = manager;
+            if (instance != null) instance.sdkManager = manager;
 
             return instance;
         }
@@ -904,7 +904,7 @@ namespace Skill.FbxSDK
 
             Marshal.FreeHGlobal(new IntPtr((void*)_name));
 
-            instance.sdkManager = manager;
+            if (instance != null) instance.sdkManager = manager;
 
             return instance;
         }

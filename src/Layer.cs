@@ -68,7 +68,7 @@ namespace Skill.FbxSDK
             System.Runtime.InteropServices.Marshal.FreeHGlobal(to_free_ip_name);
             // The manager overload records the manager on the new wrapper. The container overload
             // and CreateForClone leave it unset.
-            instance.sdkManager = manager;
+            if (instance != null) instance.sdkManager = manager;
             return instance;
         }
         /// <summary>
@@ -296,7 +296,7 @@ namespace Skill.FbxSDK
             System.Runtime.InteropServices.Marshal.FreeHGlobal(to_free_ip_name);
             // The manager is recorded only in this overload, and only after the native buffer has
             // been freed.
-            instance.sdkManager = manager;
+            if (instance != null) instance.sdkManager = manager;
             return instance;
         }
         public static FbxGeometryBase CreateForClone(FbxSdkManager manager, string name, FbxGeometryBase from)
@@ -586,7 +586,7 @@ namespace Skill.FbxSDK
             System.Runtime.InteropServices.Marshal.FreeHGlobal(to_free_ip_name);
             // The manager is remembered only when creating from a manager. The container and clone
             // paths do not set it.
-            instance.sdkManager = manager;
+            if (instance != null) instance.sdkManager = manager;
             return instance;
         }
         public static FbxGeometry CreateForClone(FbxSdkManager manager, string name, FbxGeometry from)

@@ -66,9 +66,9 @@ namespace Skill.FbxSDK.IO {
             }
             IntPtr num1 = new IntPtr((void*) numPtr);
             Marshal.FreeHGlobal(num1);
-            // Unlike the container overload, this dereferences importer unconditionally, so a null
-            // native result throws here after the name buffer has been freed.
-            importer.sdkManager = manager;
+            // Unlike the container overload, this records the manager; a null native result is
+            // returned after the name buffer has been freed.
+            if (importer != null) importer.sdkManager = manager;
             return importer;
         }
 

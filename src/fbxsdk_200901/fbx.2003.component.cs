@@ -113,10 +113,9 @@ namespace Skill.FbxSDK
             }
             IntPtr ptr = new IntPtr((void*) namesbyte);
             Marshal.FreeHGlobal(ptr);
-            // If the native create returned null, this line throws NullReferenceException after
-            // the string has already been freed. Only this overload records the manager on the
-            // wrapper.
-            aFbxConstraintAim.sdkManager = manager;
+            // If the native create returned null, null is returned after the string has been
+            // freed. Only this overload records the manager on the wrapper.
+            if (aFbxConstraintAim != null) aFbxConstraintAim.sdkManager = manager;
             return aFbxConstraintAim;
         }
 
@@ -437,8 +436,8 @@ namespace Skill.FbxSDK
             }
             IntPtr ptr = new IntPtr((void*) namesbyte);
             Marshal.FreeHGlobal(ptr);
-            // Throws if the native create failed; only this overload records the manager.
-            aFbxConstraintParent.sdkManager = manager;
+            // Null if the native create failed; only this overload records the manager.
+            if (aFbxConstraintParent != null) aFbxConstraintParent.sdkManager = manager;
             return aFbxConstraintParent;
         }
 
@@ -738,8 +737,8 @@ namespace Skill.FbxSDK
             }
             IntPtr ptr = new IntPtr((void*) namesbyte);
             Marshal.FreeHGlobal(ptr);
-            // Throws NullReferenceException if brw returned null.
-            aFbxConstraintPosition.sdkManager = manager;
+            // Null if brw returned null.
+            if (aFbxConstraintPosition != null) aFbxConstraintPosition.sdkManager = manager;
             return aFbxConstraintPosition;
         }
 
