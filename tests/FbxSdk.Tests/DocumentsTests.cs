@@ -309,6 +309,7 @@ namespace FbxSdk.Tests
 
             FbxPose other = FbxPose.Create(scene, "other");
             Assert.Equal(-1, other.Add(node, Matrix(1), false, false));
+            Assert.Null(other.GetNode(0));
             Assert.Equal(0, FbxPose.Create(scene, "multiple").Add(node, Matrix(1), false, true));
 
             FbxPose rest = FbxPose.Create(scene, "rest");

@@ -154,7 +154,8 @@ namespace FbxSdk.Tests
             manager.Dispose();
         }
 
-        // Array rules: insert past the end appends, find before/after, RemoveIt of an absent item, index past the end.
+        // Array rules: insert past the end appends, find before/after, RemoveIt of an absent item, index past the end;
+        // a colour read in place is valid, a destroyed element is not.
         [Fact]
         public void LayerArraysFollowInsertsRemovesAndBounds()
         {
@@ -183,6 +184,11 @@ namespace FbxSdk.Tests
             Assert.Equal(5, index.Count);
             index.Clear();
             Assert.Equal(0, index.Count);
+            FbxLayerElementArrayTemplateColor colors = FbxLayerElementVertexColor.Create(geometry, "c").DirectArray;
+            colors.Add(new FbxColor());
+            Assert.True(colors.GetAt(0).IsValid);
+            normals.Destroy();
+            Assert.False(normals.IsValid);
             manager.Dispose();
         }
 

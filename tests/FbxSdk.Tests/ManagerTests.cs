@@ -22,6 +22,7 @@ namespace FbxSdk.Tests
             Assert.Equal("scene made by ManagerTests", Module1.NameOf(native));
             manager.Dispose();
             Assert.False(manager.IsValid);
+            Assert.Null(FbxScene.Create(manager, "after dispose"));
             lock (Module1.Registry) Assert.NotEqual("scene made by ManagerTests", Module1.Registry.TryGetValue((nint)native, out Module1.Entry e) ? Module1.NameOf(native) : null);
         }
     }
