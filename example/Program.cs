@@ -1,7 +1,7 @@
 using System;
 using Skill.FbxSDK;
 
-// The start job: a manager, a scene with three named nodes, one found again by name.
+// Start: a manager, a scene with three named nodes, one found again by name.
 class Program
 {
     static void Main()

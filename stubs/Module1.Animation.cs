@@ -1,4 +1,4 @@
-// Stand-in for the native FBX SDK 2009.1, takes, animation curves and curve filters (issue 10).
+// Stand-in for the native FBX SDK 2009.1, takes, animation curves and curve filters.
 // A curve keeps its keys in its registry entry, sorted by time (a KTime is a long tick count,
 // Module1.TicksPerSecond ticks a second). Keys hold the native data slots: right slope, next-left slope,
 // right weight, next-left weight, right velocity, next-left velocity, so a key's left tangent sits

@@ -1,4 +1,4 @@
-// Stand-in for the native FBX SDK 2009.1, constraints, characters and control sets (issue 11).
+// Stand-in for the native FBX SDK 2009.1, constraints, characters and control sets.
 // A constraint keeps its flags, weight, types and twist as properties (the aim constraint's at the
 // offsets its wrapper reads); the objects it ties together (constrained object, sources with their
 // weights, world-up object, pole vectors, joints, effector) are kept in its registry entry under

@@ -1,4 +1,4 @@
-// Stand-in for the native FBX SDK 2009.1, deformers, skin clusters and vertex caches (issue 8).
+// Stand-in for the native FBX SDK 2009.1, deformers, skin clusters and vertex caches.
 // A cluster keeps its control point indices and weights as parallel lists (the pointers handed out
 // are copies in a block of the cluster's, renewed on each call), its link mode, its link and
 // associate-model nodes and its four 128-byte transform matrices (identity until set).

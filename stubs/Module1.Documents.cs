@@ -1,4 +1,4 @@
-// Stand-in for the native FBX SDK 2009.1, documents, libraries, settings and poses (issue 6).
+// Stand-in for the native FBX SDK 2009.1, documents, libraries, settings and poses.
 // Plain computations where the SDK does heavier work:
 // - a URL property or string may hold several URLs separated by '|'; a relative URL resolves
 //   against the folder of each external-reference project (the project's URL when it is a folder,

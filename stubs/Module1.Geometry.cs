@@ -1,4 +1,4 @@
-// Stand-in for the native FBX SDK 2009.1, geometry, layers and layer elements (issue 7).
+// Stand-in for the native FBX SDK 2009.1, geometry, layers and layer elements.
 // Layer element arrays: the array block's first word points to a buffer of a header (int count,
 // int capacity) and the items; see the array section below. Heavy work gets the plainest
 // computation: triangulation splits each control-grid cell into two triangles (polygons into

@@ -1,4 +1,4 @@
-// Stand-in for the native FBX SDK 2009.1, import, readers, writers and IO settings (issue 12).
+// Stand-in for the native FBX SDK 2009.1, import, readers, writers and IO settings.
 //
 // File formats: the stand-in reads only the FBX ASCII format (FBX 6.x text, the kind this SDK
 // writes) in its plainest form: the header's FBXVersion, the scene info's MetaData texts (Title,

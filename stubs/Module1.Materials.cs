@@ -1,4 +1,4 @@
-// Stand-in for the native FBX SDK 2009.1, materials, textures, video and image conversion (issue 9).
+// Stand-in for the native FBX SDK 2009.1, materials, textures, video and image conversion.
 // Materials, textures and videos keep their state in properties, so a clone carries it: the
 // texture's typed sub-properties sit at the fixed offsets FbxTexture.cs reads (+44 TextureTypeUse,
 // +52 Texture alpha, +60 CurrentMappingType, +68/+76 WrapModeU/V, +84 UVSwap, +92..+124

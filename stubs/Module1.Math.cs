@@ -1,4 +1,4 @@
-// Stand-in for the native FBX SDK 2009.1, math, time, axis systems and units (issue 5).
+// Stand-in for the native FBX SDK 2009.1, math, time, axis systems and units.
 // Values keep their numbers in their own bytes: vectors and quaternions are four doubles (X, Y, Z,
 // W), matrices sixteen doubles row by row, a row-vector matrix (v' = v M) whose upper 3x3 rows are
 // the scaled rotated axes and whose row 3 is the translation; Euler angles are in degrees, applied

@@ -1,4 +1,4 @@
-// Stand-in for the native FBX SDK 2009.1, objects, properties, connections, queries, events (issue 4).
+// Stand-in for the native FBX SDK 2009.1, objects, properties, connections, queries, events.
 // Plain computations where the native SDK does heavier work:
 // - a clone copies name and property values (Core's CloneObject); a deep clone also clones the
 //   source objects and connects the copies, a reference clone records what it refers to;

@@ -1,4 +1,4 @@
-// Stand-in for the native FBX SDK 2009.1, start: scenes, nodes, strings (issue 3).
+// Stand-in for the native FBX SDK 2009.1, start: scenes, nodes, strings.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -12,7 +12,7 @@ namespace FbxSdk.Tests
             return v;
         }
 
-        // Job #12: a nurb's control grid, orders, knots and multiplicities; knot counts for each
+        // A nurb's control grid, orders, knots and multiplicities; knot counts for each
         // form and order, span counts, curve knots and the Bezier rule.
         [Fact]
         public void NurbHoldsItsControlGridOrdersAndKnots()
@@ -49,7 +49,7 @@ namespace FbxSdk.Tests
             manager.Dispose();
         }
 
-        // Job #13: a layer of a geometry holds a normal element whose direct array keeps vectors.
+        // A layer of a geometry holds a normal element whose direct array keeps vectors.
         [Fact]
         public void LayerHoldsNormalsWithTheirArrays()
         {
@@ -74,7 +74,7 @@ namespace FbxSdk.Tests
             manager.Dispose();
         }
 
-        // Job #16: a weighted map hands out its mapping; relations follow Add and Normalize.
+        // A weighted map hands out its mapping; relations follow Add and Normalize.
         [Fact]
         public void WeightedMappingRelatesAndNormalizes()
         {
@@ -93,7 +93,7 @@ namespace FbxSdk.Tests
             manager.Dispose();
         }
 
-        // Job #17: a converter made from the manager triangulates a patch and converts it to a nurb;
+        // A converter made from the manager triangulates a patch and converts it to a nurb;
         // two triangles per cell, a closed direction wraps, a nurb triangulates alike.
         [Fact]
         public void ConverterTriangulatesAndConvertsAPatch()

@@ -22,7 +22,7 @@ namespace FbxSdk.Tests
             Assert.Equal(z, v.Z, 9);
         }
 
-        // Job #7: limits of a node's translation, rotation and scaling.
+        // Limits of a node's translation, rotation and scaling.
         [Fact]
         public void NodeLimitsKeepFlagsLimitsAndTheirNode()
         {
@@ -58,7 +58,7 @@ namespace FbxSdk.Tests
             manager.Dispose();
         }
 
-        // Job #23: time values, modes and spans.
+        // Time values, modes and spans.
         [Fact]
         public void TimeCountsFramesComparesAndSpans()
         {
@@ -101,7 +101,7 @@ namespace FbxSdk.Tests
             manager.Dispose();
         }
 
-        // Job #24: vectors, matrices, quaternions and colours.
+        // Vectors, matrices, quaternions and colours.
         [Fact]
         public void VectorMatrixQuaternionAndColourMath()
         {
@@ -148,7 +148,7 @@ namespace FbxSdk.Tests
             manager.Dispose();
         }
 
-        // Job #25: axis systems convert a scene's nodes; units convert lengths.
+        // Axis systems convert a scene's nodes; units convert lengths.
         [Fact]
         public void AxisSystemConvertsSceneNodesAndUnitsConvert()
         {
