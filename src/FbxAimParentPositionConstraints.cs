@@ -189,7 +189,7 @@ namespace Skill.FbxSDK
             get
             {
                 // 0x44 is the offset of the Lock property in the native aim constraint.
-                return Module1.ahd((fbxsdk_200901.eo*) (((byte*) this._Ref()) + 0x44));
+                return Module1.ahd((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0x44));
             }
         }
 
@@ -199,7 +199,7 @@ namespace Skill.FbxSDK
             get
             {
                 // 0x4c is the offset of the Active property, 8 bytes after Lock.
-                return Module1.ahd((fbxsdk_200901.eo*) (((byte*) this._Ref()) + 0x4c));
+                return Module1.ahd((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0x4c));
             }
         }
 
@@ -344,7 +344,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.ahd((fbxsdk_200901.eo*) (((byte*) this._Ref()) + 0x9c));
+                return Module1.ahd((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0x9c));
             }
         }
 
@@ -353,7 +353,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.ahd((fbxsdk_200901.eo*) (((byte*) this._Ref()) + 0xa4));
+                return Module1.ahd((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0xa4));
             }
         }
 
@@ -362,7 +362,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.ahd((fbxsdk_200901.eo*) (((byte*) this._Ref()) + 0xac));
+                return Module1.ahd((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0xac));
             }
         }
     }

@@ -136,7 +136,7 @@ namespace Skill.FbxSDK {
                 if (_TargetName != null)
                     _TargetName._SetPointer((KFbxProperty*)((byte*)_Ref() + 36), false);
                 else
-                    _TargetName = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 36));
+                    _TargetName = new FbxStringTypedProperty((KFbxTypedProperty_fbxString*)((byte*)_Ref() + 36));
                 
                 FbxStringTypedProperty result = null;
                 result = _TargetName;
@@ -149,7 +149,7 @@ namespace Skill.FbxSDK {
                 if (_TargetType != null)
                     _TargetType._SetPointer((KFbxProperty*)((byte*)_Ref() + 44), false);
                 else
-                    _TargetType = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 44));
+                    _TargetType = new FbxStringTypedProperty((KFbxTypedProperty_fbxString*)((byte*)_Ref() + 44));
                 
                 FbxStringTypedProperty result = null;
                 result = _TargetType;
@@ -162,7 +162,7 @@ namespace Skill.FbxSDK {
                 if (_DescRelativeURL != null)
                     _DescRelativeURL._SetPointer((KFbxProperty*)((byte*)_Ref() + 52), false);
                 else
-                    _DescRelativeURL = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 52));
+                    _DescRelativeURL = new FbxStringTypedProperty((KFbxTypedProperty_fbxString*)((byte*)_Ref() + 52));
                 
                 FbxStringTypedProperty result = null;
                 result = _DescRelativeURL;
@@ -175,7 +175,7 @@ namespace Skill.FbxSDK {
                 if (_DescAbsoluteURL != null)
                     _DescAbsoluteURL._SetPointer((KFbxProperty*)((byte*)_Ref() + 60), false);
                 else
-                    _DescAbsoluteURL = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 60));
+                    _DescAbsoluteURL = new FbxStringTypedProperty((KFbxTypedProperty_fbxString*)((byte*)_Ref() + 60));
                 
                 FbxStringTypedProperty result = null;
                 result = _DescAbsoluteURL;
@@ -188,7 +188,7 @@ namespace Skill.FbxSDK {
                 if (_DescTAG != null)
                     _DescTAG._SetPointer((KFbxProperty*)((byte*)_Ref() + 68), false);
                 else
-                    _DescTAG = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 68));
+                    _DescTAG = new FbxStringTypedProperty((KFbxTypedProperty_fbxString*)((byte*)_Ref() + 68));
                 
                 FbxStringTypedProperty result = null;
                 result = _DescTAG;
@@ -201,7 +201,7 @@ namespace Skill.FbxSDK {
                 if (_CodeRelativeURL != null)
                     _CodeRelativeURL._SetPointer((KFbxProperty*)((byte*)_Ref() + 76), false);
                 else
-                    _CodeRelativeURL = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 76));
+                    _CodeRelativeURL = new FbxStringTypedProperty((KFbxTypedProperty_fbxString*)((byte*)_Ref() + 76));
                 
                 FbxStringTypedProperty result = null;
                 result = _CodeRelativeURL;
@@ -214,7 +214,7 @@ namespace Skill.FbxSDK {
                 if (_CodeAbsoluteURL != null)
                     _CodeAbsoluteURL._SetPointer((KFbxProperty*)((byte*)_Ref() + 84), false);
                 else
-                    _CodeAbsoluteURL = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 84));
+                    _CodeAbsoluteURL = new FbxStringTypedProperty((KFbxTypedProperty_fbxString*)((byte*)_Ref() + 84));
                 
                 FbxStringTypedProperty result = null;
                 result = _CodeAbsoluteURL;
@@ -227,7 +227,7 @@ namespace Skill.FbxSDK {
                 if (_CodeTAG != null)
                     _CodeTAG._SetPointer((KFbxProperty*)((byte*)_Ref() + 92), false);
                 else
-                    _CodeTAG = new FbxStringTypedProperty((dx*)((byte*)_Ref() + 92));
+                    _CodeTAG = new FbxStringTypedProperty((KFbxTypedProperty_fbxString*)((byte*)_Ref() + 92));
                 
                 FbxStringTypedProperty result = null;
                 result = _CodeTAG;

@@ -227,7 +227,7 @@ namespace Skill.FbxSDK
 
 				} else {
 					_Original_ApplicationVendor = new FbxStringTypedProperty(
-					(fbxsdk_200901.dx*)((byte*)_Ref() + 44));
+					(fbxsdk_200901.KFbxTypedProperty_fbxString*)((byte*)_Ref() + 44));
 				}
 
 				return _Original_ApplicationVendor;
@@ -246,7 +246,7 @@ namespace Skill.FbxSDK
 
 				} else {
 					_Original_ApplicationName = new FbxStringTypedProperty(
-					(fbxsdk_200901.dx*)((byte*)_Ref() + 52));
+					(fbxsdk_200901.KFbxTypedProperty_fbxString*)((byte*)_Ref() + 52));
 				}
 
 				return _Original_ApplicationName;
@@ -265,7 +265,7 @@ namespace Skill.FbxSDK
 
 				} else {
 					_Original_ApplicationVersion = new FbxStringTypedProperty(
-					(fbxsdk_200901.dx*)((byte*)_Ref() + 60));
+					(fbxsdk_200901.KFbxTypedProperty_fbxString*)((byte*)_Ref() + 60));
 				}
 
 				return _Original_ApplicationVersion;
@@ -284,7 +284,7 @@ namespace Skill.FbxSDK
 
 				} else {
 					_Original_FileName = new FbxStringTypedProperty(
-					(fbxsdk_200901.dx*)((byte*)_Ref() + 68));
+					(fbxsdk_200901.KFbxTypedProperty_fbxString*)((byte*)_Ref() + 68));
 				}
 
 				return _Original_FileName;
@@ -327,7 +327,7 @@ namespace Skill.FbxSDK
 
 				} else {
 					_LastSaved_ApplicationVendor = new FbxStringTypedProperty(
-					(fbxsdk_200901.dx*)((byte*)_Ref() + 92));
+					(fbxsdk_200901.KFbxTypedProperty_fbxString*)((byte*)_Ref() + 92));
 				}
 
 				return _LastSaved_ApplicationVendor;
@@ -346,7 +346,7 @@ namespace Skill.FbxSDK
 
 				} else {
 					_LastSaved_ApplicationName = new FbxStringTypedProperty(
-					(fbxsdk_200901.dx*)((byte*)_Ref() + 100));
+					(fbxsdk_200901.KFbxTypedProperty_fbxString*)((byte*)_Ref() + 100));
 				}
 
 				return _LastSaved_ApplicationName;
@@ -365,7 +365,7 @@ namespace Skill.FbxSDK
 
 				} else {
 					_LastSaved_ApplicationVersion = new FbxStringTypedProperty(
-					(fbxsdk_200901.dx*)((byte*)_Ref() + 108));
+					(fbxsdk_200901.KFbxTypedProperty_fbxString*)((byte*)_Ref() + 108));
 				}
 
 				return _LastSaved_ApplicationVersion;
@@ -384,7 +384,7 @@ namespace Skill.FbxSDK
 
 				} else {
 					_EmbeddedUrl = new FbxStringTypedProperty(
-					(fbxsdk_200901.dx*)((byte*)_Ref() + 124));
+					(fbxsdk_200901.KFbxTypedProperty_fbxString*)((byte*)_Ref() + 124));
 				}
 
 				return _EmbeddedUrl;

@@ -12,16 +12,16 @@ namespace Skill.FbxSDK
 	
 		private bool _disposed;
 		internal bool _Free;
-		internal unsafe fbxsdk_200901.fr* _FbxDouble2;
+		internal unsafe fbxsdk_200901.fbxDouble2* _FbxDouble2;
 	
 		#region Clean Nesting
 	
-		internal unsafe FbxDouble2(fbxsdk_200901.fr* instance)
+		internal unsafe FbxDouble2(fbxsdk_200901.fbxDouble2* instance)
 		{
 			this._FbxDouble2 = instance;
 		_Free = false;
 		}
-		internal unsafe void _SetPointer(fbxsdk_200901.fr* instance , bool free)
+		internal unsafe void _SetPointer(fbxsdk_200901.fbxDouble2* instance , bool free)
 		{
 		this._FbxDouble2 = instance;
 		_Free = free;
@@ -36,7 +36,7 @@ namespace Skill.FbxSDK
 		protected virtual void CollectManagedMemory()
 		{
 		}
-		internal unsafe fbxsdk_200901.fr*  _Ref()
+		internal unsafe fbxsdk_200901.fbxDouble2*  _Ref()
 		{
 			return _FbxDouble2;
 		}
@@ -54,7 +54,7 @@ namespace Skill.FbxSDK
 			// Deletes only when owning. The pointer is cleared and disposed set either way, so a
 			// second call deletes nothing.
 			if (_Free && _FbxDouble2 != null) {
-				fbxsdk_200901.fr* p0 = _FbxDouble2;
+				fbxsdk_200901.fbxDouble2* p0 = _FbxDouble2;
 				if(p0 != null) { Module1.DeletingDestructor(p0,1U);}
 			}
 			_Free = false;
@@ -71,7 +71,7 @@ namespace Skill.FbxSDK
 			}
 			set
 			{
-				   this._FbxDouble2 = (fbxsdk_200901.fr*)value.ToPointer();
+				   this._FbxDouble2 = (fbxsdk_200901.fbxDouble2*)value.ToPointer();
 			}
 		}
 	

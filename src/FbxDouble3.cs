@@ -7,17 +7,17 @@ namespace Skill.FbxSDK
     public class FbxDouble3 : IFbxNativePointer, IDisposable
     {
         private bool _disposed;
-        internal unsafe fbxsdk_200901.fe* _FbxDouble3;
+        internal unsafe fbxsdk_200901.fbxDouble3* _FbxDouble3;
         internal bool _Free;
 
-        internal unsafe FbxDouble3(fbxsdk_200901.fe* instance)
+        internal unsafe FbxDouble3(fbxsdk_200901.fbxDouble3* instance)
         {
             this._FbxDouble3 = instance;
             this._Free = false;
         }
 
         [SecuritySafeCritical]
-        internal unsafe void _SetPointer(fbxsdk_200901.fe* instance, [MarshalAs(UnmanagedType.U1)] bool free)
+        internal unsafe void _SetPointer(fbxsdk_200901.fbxDouble3* instance, [MarshalAs(UnmanagedType.U1)] bool free)
         {
             this._FbxDouble3 = instance;
             this._Free = free;
@@ -38,9 +38,9 @@ namespace Skill.FbxSDK
         }
 
         [SecuritySafeCritical]
-        internal unsafe fbxsdk_200901.fe* _Ref()
+        internal unsafe fbxsdk_200901.fbxDouble3* _Ref()
         {
-            fbxsdk_200901.fe* fePtr = this._FbxDouble3;
+            fbxsdk_200901.fbxDouble3* fePtr = this._FbxDouble3;
             return fePtr;
         }
 
@@ -57,7 +57,7 @@ namespace Skill.FbxSDK
             // the internal constructor never free what they point at.
             if (this._Free && (this._FbxDouble3 != null))
             {
-                fbxsdk_200901.fe* feRef0;
+                fbxsdk_200901.fbxDouble3* feRef0;
                 void* voidRef1;
                 feRef0 = this._FbxDouble3;
                 if (feRef0 != null)
@@ -88,7 +88,7 @@ namespace Skill.FbxSDK
             // Replaces only the address; the ownership flag keeps its value.
             set
             {
-                this._FbxDouble3 = (fbxsdk_200901.fe*) value.ToPointer();
+                this._FbxDouble3 = (fbxsdk_200901.fbxDouble3*) value.ToPointer();
             }
         }
 

@@ -13,16 +13,16 @@ namespace Skill.FbxSDK
 
 		private bool _disposed;
 		internal bool _Free;
-		internal unsafe fbxsdk_200901.fs* _FbxDouble4;
+		internal unsafe fbxsdk_200901.fbxDouble4* _FbxDouble4;
 	
 		#region Clean Nesting
 	
-		internal unsafe FbxDouble4(fbxsdk_200901.fs* instance)
+		internal unsafe FbxDouble4(fbxsdk_200901.fbxDouble4* instance)
 		{
 			this._FbxDouble4 = instance;
 		_Free = false;
 		}
-		internal unsafe void _SetPointer(fbxsdk_200901.fs* instance , bool free)
+		internal unsafe void _SetPointer(fbxsdk_200901.fbxDouble4* instance , bool free)
 		{
 		this._FbxDouble4 = instance;
 		_Free = free;
@@ -37,7 +37,7 @@ namespace Skill.FbxSDK
 		protected virtual void CollectManagedMemory()
 		{
 		}
-		internal unsafe fbxsdk_200901.fs*  _Ref()
+		internal unsafe fbxsdk_200901.fbxDouble4*  _Ref()
 		{
 			return _FbxDouble4;
 		}
@@ -55,7 +55,7 @@ namespace Skill.FbxSDK
 			// Deletes only when owning. The pointer is cleared and disposed set either way, so a
 			// second call deletes nothing.
 			if (_Free && _FbxDouble4 != null) {
-				fbxsdk_200901.fs* p0 = _FbxDouble4;
+				fbxsdk_200901.fbxDouble4* p0 = _FbxDouble4;
 				if(p0 != null) { Module1.DeletingDestructor(p0,1U);}
 			}
 			_Free = false;
@@ -72,7 +72,7 @@ namespace Skill.FbxSDK
 			}
 			set
 			{
-				   this._FbxDouble4 = (fbxsdk_200901.fs*)value.ToPointer();
+				   this._FbxDouble4 = (fbxsdk_200901.fbxDouble4*)value.ToPointer();
 			}
 		}
 

@@ -14,18 +14,18 @@ namespace Skill.FbxSDK
     {
         /// <summary>
         /// Reinterprets the base native array pointer as the bool array type; valid only for
-        /// instances built from a gd pointer.
+        /// instances built from a KFbxLayerElementArrayTemplate_bool pointer.
         /// </summary>
-        unsafe internal gd* _Ref()
+        unsafe internal KFbxLayerElementArrayTemplate_bool* _Ref()
         {
-            gd* r = (gd*)(this._FbxLayerElementArray);
+            KFbxLayerElementArrayTemplate_bool* r = (KFbxLayerElementArrayTemplate_bool*)(this._FbxLayerElementArray);
             return r;
         }
 
         /// <summary>
         /// Wraps a native array owned by its layer element, so the wrapper never frees it.
         /// </summary>
-        unsafe internal FbxLayerElementArrayTemplateBool(gd* instance)
+        unsafe internal FbxLayerElementArrayTemplateBool(KFbxLayerElementArrayTemplate_bool* instance)
             : base((KFbxLayerElementArray*)instance)
         {
             bool iscom = false;

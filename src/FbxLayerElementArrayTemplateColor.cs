@@ -16,18 +16,18 @@ namespace Skill.FbxSDK
 	{
 		/// <summary>
 		/// Reinterprets the base native array pointer as the color array type; valid only for
-		/// instances built from a gf pointer.
+		/// instances built from a KFbxLayerElementArrayTemplate_KFbxColor pointer.
 		/// </summary>
-		unsafe internal gf* _Ref()
+		unsafe internal KFbxLayerElementArrayTemplate_KFbxColor* _Ref()
 		{
-		    gf* r = (gf*)(this._FbxLayerElementArray);
+		    KFbxLayerElementArrayTemplate_KFbxColor* r = (KFbxLayerElementArrayTemplate_KFbxColor*)(this._FbxLayerElementArray);
 		    return r;
 		}
 
 		/// <summary>
 		/// Wraps a native array owned elsewhere; the wrapper never frees it.
 		/// </summary>
-		unsafe internal FbxLayerElementArrayTemplateColor(gf* instance) :
+		unsafe internal FbxLayerElementArrayTemplateColor(KFbxLayerElementArrayTemplate_KFbxColor* instance) :
 			base((KFbxLayerElementArray*)instance)
 		{
             bool iscom = false;

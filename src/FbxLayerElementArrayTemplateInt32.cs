@@ -8,14 +8,14 @@ namespace Skill.FbxSDK
 	public class FbxLayerElementArrayTemplateInt32 : FbxLayerElementArray
 	{
 		/// <summary>
-		/// Same cast as the vector array, but to the int-typed native array fu*.
+		/// Same cast as the vector array, but to the int-typed native array KFbxLayerElementArrayTemplate_int*.
 		/// </summary>
-		internal unsafe fbxsdk_200901.fu* _Ref()
+		internal unsafe fbxsdk_200901.KFbxLayerElementArrayTemplate_int* _Ref()
 		{
-			fbxsdk_200901.fu* a = (fbxsdk_200901.fu*)_FbxLayerElementArray;
+			fbxsdk_200901.KFbxLayerElementArrayTemplate_int* a = (fbxsdk_200901.KFbxLayerElementArrayTemplate_int*)_FbxLayerElementArray;
 			return a;
 		}
-		internal unsafe FbxLayerElementArrayTemplateInt32(fbxsdk_200901.fu* instance) : 
+		internal unsafe FbxLayerElementArrayTemplateInt32(fbxsdk_200901.KFbxLayerElementArrayTemplate_int* instance) : 
                 base((fbxsdk_200901.KFbxLayerElementArray*)instance)
 		{
 			bool a = false;

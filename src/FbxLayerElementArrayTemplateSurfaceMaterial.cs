@@ -16,18 +16,18 @@ namespace Skill.FbxSDK
 	{
 		/// <summary>
 		/// Reinterprets the base native array pointer as the material array type; valid only for
-		/// instances built from a gi pointer.
+		/// instances built from a KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef pointer.
 		/// </summary>
-		unsafe internal gi* _Ref()
+		unsafe internal KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* _Ref()
 		{
-		    gi* r = (gi*)(this._FbxLayerElementArray);
+		    KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* r = (KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef*)(this._FbxLayerElementArray);
 		    return r;
 		}
 
 		/// <summary>
 		/// Wraps a native array owned elsewhere; clearing _Free below prevents a double free.
 		/// </summary>
-		unsafe internal FbxLayerElementArrayTemplateSurfaceMaterial(gi* instance) :
+		unsafe internal FbxLayerElementArrayTemplateSurfaceMaterial(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* instance) :
 			base((KFbxLayerElementArray*)instance)
 		{
             bool iscom = false;

@@ -14,16 +14,16 @@ namespace Skill.FbxSDK
     /// </remarks>
     public class FbxLayerElementArrayTemplateTexture : FbxLayerElementArray
     {
-        unsafe internal gk* _Ref()
+        unsafe internal KFbxLayerElementArrayTemplate_KFbxTextureRef* _Ref()
         {
-            gk* r = (gk*)(this._FbxLayerElementArray);
+            KFbxLayerElementArrayTemplate_KFbxTextureRef* r = (KFbxLayerElementArrayTemplate_KFbxTextureRef*)(this._FbxLayerElementArray);
             return r;
         }
 
         /// <summary>
         /// Wraps a native array owned elsewhere; the wrapper never frees it.
         /// </summary>
-        unsafe internal FbxLayerElementArrayTemplateTexture(gk* instance)
+        unsafe internal FbxLayerElementArrayTemplateTexture(KFbxLayerElementArrayTemplate_KFbxTextureRef* instance)
             : base((KFbxLayerElementArray*)instance)
         {
             bool iscom = false;

@@ -16,18 +16,18 @@ namespace Skill.FbxSDK
 	{
 		/// <summary>
 		/// Reinterprets the base native array pointer as the 2D vector array type; valid only for
-		/// instances built from a gm pointer.
+		/// instances built from a KFbxLayerElementArrayTemplate_KFbxVector2 pointer.
 		/// </summary>
-		unsafe internal gm* _Ref()
+		unsafe internal KFbxLayerElementArrayTemplate_KFbxVector2* _Ref()
 		{
-		    gm* r = (gm*)(this._FbxLayerElementArray);
+		    KFbxLayerElementArrayTemplate_KFbxVector2* r = (KFbxLayerElementArrayTemplate_KFbxVector2*)(this._FbxLayerElementArray);
 		    return r;
 		}
 
 		/// <summary>
 		/// Wraps a native array owned elsewhere; the wrapper never frees it.
 		/// </summary>
-		unsafe internal FbxLayerElementArrayTemplateVector2(gm* instance) :
+		unsafe internal FbxLayerElementArrayTemplateVector2(KFbxLayerElementArrayTemplate_KFbxVector2* instance) :
 			base((KFbxLayerElementArray*)instance)
 		{
             bool iscom = false;

@@ -9,18 +9,18 @@ namespace Skill.FbxSDK
 	{
 		/// <summary>
 		/// Reinterprets the base class's native pointer as the typed vector array; this is valid
-		/// only because the constructor received that same pointer as an ft*.
+		/// only because the constructor received that same pointer as an KFbxLayerElementArrayTemplate_KFbxVector4*.
 		/// </summary>
-		internal unsafe fbxsdk_200901.ft* _Ref()
+		internal unsafe fbxsdk_200901.KFbxLayerElementArrayTemplate_KFbxVector4* _Ref()
 		{
-			fbxsdk_200901.ft* a = (fbxsdk_200901.ft*)_FbxLayerElementArray;
+			fbxsdk_200901.KFbxLayerElementArrayTemplate_KFbxVector4* a = (fbxsdk_200901.KFbxLayerElementArrayTemplate_KFbxVector4*)_FbxLayerElementArray;
 			return a;
 		}
 		/// <summary>
 		/// The wrapper does not own the native array, since the layer element that exposes it keeps
 		/// ownership.
 		/// </summary>
-		internal unsafe FbxLayerElementArrayTemplateVector4(fbxsdk_200901.ft* instance) : 
+		internal unsafe FbxLayerElementArrayTemplateVector4(fbxsdk_200901.KFbxLayerElementArrayTemplate_KFbxVector4* instance) : 
                 base((fbxsdk_200901.KFbxLayerElementArray*)instance)
 		{
 			bool a = false;

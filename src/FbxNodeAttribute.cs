@@ -197,7 +197,7 @@ namespace Skill.FbxSDK
 				}
 				else
 				{
-					this._Color = new Skill.FbxSDK.FbxDouble3TypedProperty((fbxsdk_200901.dy*)((byte*)this._Ref() + 44));
+					this._Color = new Skill.FbxSDK.FbxDouble3TypedProperty((fbxsdk_200901.KFbxTypedProperty_fbxDouble3*)((byte*)this._Ref() + 44));
 				}
 				Skill.FbxSDK.FbxDouble3TypedProperty color = this._Color;
 				return color;

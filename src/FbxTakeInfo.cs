@@ -346,11 +346,11 @@ namespace Skill.FbxSDK
 				// Cached and re-pointed the same way as the string properties.
 				if (_LayerInfoList != null)
 				{
-					_LayerInfoList._SetPointer((fbxsdk_200901.hv*)((IntPtr)this._Ref() + 92),false);
+					_LayerInfoList._SetPointer((fbxsdk_200901.KLayerInfoRefArray*)((IntPtr)this._Ref() + 92),false);
 				}
 				else
 				{
-					_LayerInfoList = new FbxLayerInfoRefArray((fbxsdk_200901.hv*)((IntPtr)this._Ref() + 92));
+					_LayerInfoList = new FbxLayerInfoRefArray((fbxsdk_200901.KLayerInfoRefArray*)((IntPtr)this._Ref() + 92));
 				
 				}
 				return _LayerInfoList;

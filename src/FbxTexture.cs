@@ -176,7 +176,7 @@ namespace Skill.FbxSDK
 			{
 				// The property wrappers are read at fixed byte offsets inside the native texture;
 				// each offset must match the native layout used here.
-				return (FbxTexture.TextureUse6)Module1.KFbxTexture_GetTextureType6((global::fbxsdk_200901.hy*)((byte*)this._Ref() + 44));
+				return (FbxTexture.TextureUse6)Module1.KFbxTexture_GetTextureType6((global::fbxsdk_200901.KFbxTypedProperty_ETextureUse6*)((byte*)this._Ref() + 44));
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return Module1.KFbxTexture_GetAlpha((global::fbxsdk_200901.ea*)((byte*)this._Ref() + 52));
+				return Module1.KFbxTexture_GetAlpha((global::fbxsdk_200901.KFbxTypedProperty_fbxDouble1*)((byte*)this._Ref() + 52));
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.UnifiedMappingType)Module1.KFbxTexture_GetCurrentMappingType((global::fbxsdk_200901.hz*)((byte*)this._Ref() + 60));
+				return (FbxTexture.UnifiedMappingType)Module1.KFbxTexture_GetCurrentMappingType((global::fbxsdk_200901.KFbxTypedProperty_EUnifiedMappingType*)((byte*)this._Ref() + 60));
 			}
 		}
 
@@ -200,7 +200,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.WrapMode)Module1.KFbxTexture_GetWrapModeU((global::fbxsdk_200901.ia*)((byte*)this._Ref() + 68));
+				return (FbxTexture.WrapMode)Module1.KFbxTexture_GetWrapModeU((global::fbxsdk_200901.KFbxTypedProperty_EWrapMode*)((byte*)this._Ref() + 68));
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.WrapMode)Module1.KFbxTexture_GetWrapModeV((global::fbxsdk_200901.ia*)((byte*)this._Ref() + 76));
+				return (FbxTexture.WrapMode)Module1.KFbxTexture_GetWrapModeV((global::fbxsdk_200901.KFbxTypedProperty_EWrapMode*)((byte*)this._Ref() + 76));
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return Module1.KFbxTexture_GetUVSwap((global::fbxsdk_200901.eo*)((byte*)this._Ref() + 84));
+				return Module1.KFbxTexture_GetUVSwap((global::fbxsdk_200901.KFbxTypedProperty_fbxBool1*)((byte*)this._Ref() + 84));
 			}
 		}
 
@@ -232,7 +232,7 @@ namespace Skill.FbxSDK
 				}
 				else
 				{
-					this._Translation = new FbxDouble3TypedProperty((global::fbxsdk_200901.dy*)((byte*)this._Ref() + 92));
+					this._Translation = new FbxDouble3TypedProperty((global::fbxsdk_200901.KFbxTypedProperty_fbxDouble3*)((byte*)this._Ref() + 92));
 				}
 				return this._Translation;
 			}
@@ -248,7 +248,7 @@ namespace Skill.FbxSDK
 				}
 				else
 				{
-					this._Rotation = new FbxDouble3TypedProperty((global::fbxsdk_200901.dy*)((byte*)this._Ref() + 100));
+					this._Rotation = new FbxDouble3TypedProperty((global::fbxsdk_200901.KFbxTypedProperty_fbxDouble3*)((byte*)this._Ref() + 100));
 				}
 				return this._Rotation;
 			}
@@ -264,7 +264,7 @@ namespace Skill.FbxSDK
 				}
 				else
 				{
-					this._Scaling = new FbxDouble3TypedProperty((global::fbxsdk_200901.dy*)((byte*)this._Ref() + 108));
+					this._Scaling = new FbxDouble3TypedProperty((global::fbxsdk_200901.KFbxTypedProperty_fbxDouble3*)((byte*)this._Ref() + 108));
 				}
 				return this._Scaling;
 			}
@@ -280,7 +280,7 @@ namespace Skill.FbxSDK
 				}
 				else
 				{
-					this._RotationPivot = new FbxDouble3TypedProperty((global::fbxsdk_200901.dy*)((byte*)this._Ref() + 116));
+					this._RotationPivot = new FbxDouble3TypedProperty((global::fbxsdk_200901.KFbxTypedProperty_fbxDouble3*)((byte*)this._Ref() + 116));
 				}
 				return this._RotationPivot;
 			}
@@ -296,7 +296,7 @@ namespace Skill.FbxSDK
 				}
 				else
 				{
-					this._ScalingPivot = new FbxDouble3TypedProperty((global::fbxsdk_200901.dy*)((byte*)this._Ref() + 124));
+					this._ScalingPivot = new FbxDouble3TypedProperty((global::fbxsdk_200901.KFbxTypedProperty_fbxDouble3*)((byte*)this._Ref() + 124));
 				}
 				return this._ScalingPivot;
 			}
@@ -306,7 +306,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return Module1.KFbxTexture_GetUseMaterial((global::fbxsdk_200901.eo*)((byte*)this._Ref() + 132));
+				return Module1.KFbxTexture_GetUseMaterial((global::fbxsdk_200901.KFbxTypedProperty_fbxBool1*)((byte*)this._Ref() + 132));
 			}
 		}
 
@@ -314,7 +314,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (FbxTexture.BlendMode)Module1.KFbxTexture_GetCurrentTextureBlendMode((global::fbxsdk_200901.ib*)((byte*)this._Ref() + 148));
+				return (FbxTexture.BlendMode)Module1.KFbxTexture_GetCurrentTextureBlendMode((global::fbxsdk_200901.KFbxTypedProperty_EBlendMode*)((byte*)this._Ref() + 148));
 			}
 		}
 
@@ -323,7 +323,7 @@ namespace Skill.FbxSDK
 			set
 			{
 				// value must be non-null; its native string is passed straight through.
-				Module1.KFbxTexture_SetUVSet((global::fbxsdk_200901.dx*)((byte*)this._Ref() + 156), value._Ref());
+				Module1.KFbxTexture_SetUVSet((global::fbxsdk_200901.KFbxTypedProperty_fbxString*)((byte*)this._Ref() + 156), value._Ref());
 			}
 		}
 

@@ -7,7 +7,7 @@ namespace Skill.FbxSDK
 	[global::System.Reflection.DefaultMember("Item")]
 	public class FbxStringTypedProperty : FbxProperty
 	{
-		internal unsafe FbxStringTypedProperty(fbxsdk_200901.dx* _property)
+		internal unsafe FbxStringTypedProperty(fbxsdk_200901.KFbxTypedProperty_fbxString* _property)
 			: base((fbxsdk_200901.KFbxProperty*)_property)
 		{
 			bool flag = false;
@@ -30,9 +30,9 @@ namespace Skill.FbxSDK
 		/// The base class keeps the pointer as a plain property pointer; the cast back is valid
 		/// only because every constructor here receives the typed pointer.
 		/// </summary>
-		internal unsafe fbxsdk_200901.dx* _Ref()
+		internal unsafe fbxsdk_200901.KFbxTypedProperty_fbxString* _Ref()
 		{
-			fbxsdk_200901.dx* typedProperty = (fbxsdk_200901.dx*)this._FbxProperty;
+			fbxsdk_200901.KFbxTypedProperty_fbxString* typedProperty = (fbxsdk_200901.KFbxTypedProperty_fbxString*)this._FbxProperty;
 			return typedProperty;
 		}
 		
@@ -66,7 +66,7 @@ namespace Skill.FbxSDK
 	[global::System.Reflection.DefaultMember("Item")]
 	public class FbxDouble3TypedProperty : FbxProperty
 	{
-		internal unsafe FbxDouble3TypedProperty(fbxsdk_200901.dy* _property)
+		internal unsafe FbxDouble3TypedProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble3* _property)
 			: base((fbxsdk_200901.KFbxProperty*)_property)
 		{
 			bool flag = false;
@@ -83,9 +83,9 @@ namespace Skill.FbxSDK
 				}
 			}
 		}
-		internal unsafe fbxsdk_200901.dy* _Ref()
+		internal unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble3* _Ref()
 		{
-			fbxsdk_200901.dy* typedProperty = (fbxsdk_200901.dy*)this._FbxProperty;
+			fbxsdk_200901.KFbxTypedProperty_fbxDouble3* typedProperty = (fbxsdk_200901.KFbxTypedProperty_fbxDouble3*)this._FbxProperty;
 			return typedProperty;
 		}
 		
@@ -165,13 +165,13 @@ namespace Skill.FbxSDK
 	[global::System.Reflection.DefaultMember("Item")]
 	public class FbxDouble1TypedProperty : FbxProperty
 	{
-		internal unsafe fbxsdk_200901.ea* _Ref()
+		internal unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble1* _Ref()
 		{
-			fbxsdk_200901.ea* typedProperty = (fbxsdk_200901.ea*)this._FbxProperty;
+			fbxsdk_200901.KFbxTypedProperty_fbxDouble1* typedProperty = (fbxsdk_200901.KFbxTypedProperty_fbxDouble1*)this._FbxProperty;
 			return typedProperty;
 		}
 		
-		internal unsafe FbxDouble1TypedProperty(fbxsdk_200901.ea* instance)
+		internal unsafe FbxDouble1TypedProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble1* instance)
 			: base((fbxsdk_200901.KFbxProperty*)instance)
 		{
 			bool flag = false;
@@ -219,13 +219,13 @@ namespace Skill.FbxSDK
 	[global::System.Reflection.DefaultMember("Item")]
 	public class FbxInteger1TypedProperty : FbxProperty
 	{
-		internal unsafe fbxsdk_200901.eb* _Ref()
+		internal unsafe fbxsdk_200901.KFbxTypedProperty_fbxInteger1* _Ref()
 		{
-			fbxsdk_200901.eb* typedProperty = (fbxsdk_200901.eb*)this._FbxProperty;
+			fbxsdk_200901.KFbxTypedProperty_fbxInteger1* typedProperty = (fbxsdk_200901.KFbxTypedProperty_fbxInteger1*)this._FbxProperty;
 			return typedProperty;
 		}
 		
-		internal unsafe FbxInteger1TypedProperty(fbxsdk_200901.eb* instance)
+		internal unsafe FbxInteger1TypedProperty(fbxsdk_200901.KFbxTypedProperty_fbxInteger1* instance)
 			: base((fbxsdk_200901.KFbxProperty*)instance)
 		{
 			bool flag = false;

@@ -65,21 +65,21 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Typed facade for a bool layer array. Every member reinterprets gd* as
-    /// KFbxLayerElementArray*, which requires gd to begin with that base layout.
+    /// Typed facade for a bool layer array. Every member reinterprets KFbxLayerElementArrayTemplate_bool* as
+    /// KFbxLayerElementArray*, which requires KFbxLayerElementArrayTemplate_bool to begin with that base layout.
     /// </summary>
-    internal static unsafe int TemplateAdd(gd* array, bool* pItem) {
+    internal static unsafe int TemplateAdd(KFbxLayerElementArrayTemplate_bool* array, bool* pItem) {
         int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateInsertAt(gd* array, int pIndex, bool* pItem) {
+    internal static unsafe int TemplateInsertAt(KFbxLayerElementArrayTemplate_bool* array, int pIndex, bool* pItem) {
         int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
         return result;
     }
-    internal static unsafe void TemplateSetAt(gd* array, int pIndex, bool* pItem) {
+    internal static unsafe void TemplateSetAt(KFbxLayerElementArrayTemplate_bool* array, int pIndex, bool* pItem) {
         ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
     }
-    internal static unsafe void TemplateSetLast(gd* array, bool* pItem) {
+    internal static unsafe void TemplateSetLast(KFbxLayerElementArrayTemplate_bool* array, bool* pItem) {
         ArraySetLast((KFbxLayerElementArray*)array, pItem);
     }
     /// <summary>
@@ -87,19 +87,19 @@ internal partial class Module1 {
     /// operations. The U1 marshalling keeps the returned bool one byte wide, as a native bool is.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool TemplateRemoveIt(gd* array, bool* pItem) {
+    internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_bool* array, bool* pItem) {
         bool result = alo((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFind(gd* array, bool* pItem) {
+    internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_bool* array, bool* pItem) {
         int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindAfter(gd* array, int pAfterIndex, bool* pItem) {
+    internal static unsafe int TemplateFindAfter(KFbxLayerElementArrayTemplate_bool* array, int pAfterIndex, bool* pItem) {
         int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindBefore(gd* array, int pBeforeIndex, bool* pItem) {
+    internal static unsafe int TemplateFindBefore(KFbxLayerElementArrayTemplate_bool* array, int pBeforeIndex, bool* pItem) {
         int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
         return result;
     }
@@ -146,7 +146,7 @@ internal partial class Module1 {
     /// <summary>
     /// csh takes the untyped base pointer, so the same call serves every element type.
     /// </summary>
-    internal static unsafe void TemplateDestroy(gd* array) {
+    internal static unsafe void TemplateDestroy(KFbxLayerElementArrayTemplate_bool* array) {
         csh((KFbxLayerElementArray*)array);
     }
 
@@ -154,34 +154,34 @@ internal partial class Module1 {
     /// Color variant of the layer array facade, with the same forwarding pattern as the bool array.
     /// Items are tagged eDOUBLE4 through ItemType(KFbxColor*).
     /// </summary>
-    internal static unsafe int TemplateAdd(gf* array, KFbxColor* pItem) {
+    internal static unsafe int TemplateAdd(KFbxLayerElementArrayTemplate_KFbxColor* array, KFbxColor* pItem) {
         int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateInsertAt(gf* array, int pIndex, KFbxColor* pItem) {
+    internal static unsafe int TemplateInsertAt(KFbxLayerElementArrayTemplate_KFbxColor* array, int pIndex, KFbxColor* pItem) {
         int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
         return result;
     }
-    internal static unsafe void TemplateSetAt(gf* array, int pIndex, KFbxColor* pItem) {
+    internal static unsafe void TemplateSetAt(KFbxLayerElementArrayTemplate_KFbxColor* array, int pIndex, KFbxColor* pItem) {
         ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
     }
-    internal static unsafe void TemplateSetLast(gf* array, KFbxColor* pItem) {
+    internal static unsafe void TemplateSetLast(KFbxLayerElementArrayTemplate_KFbxColor* array, KFbxColor* pItem) {
         ArraySetLast((KFbxLayerElementArray*)array, pItem);
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool TemplateRemoveIt(gf* array, KFbxColor* pItem) {
+    internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_KFbxColor* array, KFbxColor* pItem) {
         bool result = amx((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFind(gf* array, KFbxColor* pItem) {
+    internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_KFbxColor* array, KFbxColor* pItem) {
         int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindAfter(gf* array, int pAfterIndex, KFbxColor* pItem) {
+    internal static unsafe int TemplateFindAfter(KFbxLayerElementArrayTemplate_KFbxColor* array, int pAfterIndex, KFbxColor* pItem) {
         int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindBefore(gf* array, int pBeforeIndex, KFbxColor* pItem) {
+    internal static unsafe int TemplateFindBefore(KFbxLayerElementArrayTemplate_KFbxColor* array, int pBeforeIndex, KFbxColor* pItem) {
         int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
         return result;
     }
@@ -227,31 +227,31 @@ internal partial class Module1 {
     /// Integer array facade. Its items are tagged eINTEGER1; the set-at-index pair is declared
     /// further down, which overload resolution in C# does not depend on.
     /// </summary>
-    internal static unsafe int TemplateAdd(fu* array, int* pItem) {
+    internal static unsafe int TemplateAdd(KFbxLayerElementArrayTemplate_int* array, int* pItem) {
         int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateInsertAt(fu* array, int pIndex, int* pItem) {
+    internal static unsafe int TemplateInsertAt(KFbxLayerElementArrayTemplate_int* array, int pIndex, int* pItem) {
         int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
         return result;
     }
-    internal static unsafe void TemplateSetLast(fu* array, int* pItem) {
+    internal static unsafe void TemplateSetLast(KFbxLayerElementArrayTemplate_int* array, int* pItem) {
         ArraySetLast((KFbxLayerElementArray*)array, pItem);
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool TemplateRemoveIt(fu* array, int* pItem) {
+    internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_int* array, int* pItem) {
         bool result = ant((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFind(fu* array, int* pItem) {
+    internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_int* array, int* pItem) {
         int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindAfter(fu* array, int pAfterIndex, int* pItem) {
+    internal static unsafe int TemplateFindAfter(KFbxLayerElementArrayTemplate_int* array, int pAfterIndex, int* pItem) {
         int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindBefore(fu* array, int pBeforeIndex, int* pItem) {
+    internal static unsafe int TemplateFindBefore(KFbxLayerElementArrayTemplate_int* array, int pBeforeIndex, int* pItem) {
         int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
         return result;
     }
@@ -285,10 +285,10 @@ internal partial class Module1 {
     internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, int* pItem) {
         css(array, pIndex, (void*)pItem, ItemType(pItem));
     }
-    internal static unsafe void TemplateSetAt(fu* array, int pIndex, int* pItem) {
+    internal static unsafe void TemplateSetAt(KFbxLayerElementArrayTemplate_int* array, int pIndex, int* pItem) {
         ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
     }
-    internal static unsafe void TemplateDestroy(fu* array) {
+    internal static unsafe void TemplateDestroy(KFbxLayerElementArrayTemplate_int* array) {
         csh((KFbxLayerElementArray*)array);
     }
 
@@ -310,34 +310,34 @@ internal partial class Module1 {
     /// variable, and tagged eREFERENCE. The thing added, set or searched for is that pointer, not a
     /// material object.
     /// </summary>
-    internal static unsafe int TemplateAdd(gi* array, KFbxSurfaceMaterial** pItem) {
+    internal static unsafe int TemplateAdd(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array, KFbxSurfaceMaterial** pItem) {
         int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateInsertAt(gi* array, int pIndex, KFbxSurfaceMaterial** pItem) {
+    internal static unsafe int TemplateInsertAt(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array, int pIndex, KFbxSurfaceMaterial** pItem) {
         int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
         return result;
     }
-    internal static unsafe void TemplateSetAt(gi* array, int pIndex, KFbxSurfaceMaterial** pItem) {
+    internal static unsafe void TemplateSetAt(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array, int pIndex, KFbxSurfaceMaterial** pItem) {
         ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
     }
-    internal static unsafe void TemplateSetLast(gi* array, KFbxSurfaceMaterial** pItem) {
+    internal static unsafe void TemplateSetLast(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array, KFbxSurfaceMaterial** pItem) {
         ArraySetLast((KFbxLayerElementArray*)array, pItem);
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool TemplateRemoveIt(gi* array, KFbxSurfaceMaterial** pItem) {
+    internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array, KFbxSurfaceMaterial** pItem) {
         bool result = apc((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFind(gi* array, KFbxSurfaceMaterial** pItem) {
+    internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array, KFbxSurfaceMaterial** pItem) {
         int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindAfter(gi* array, int pAfterIndex, KFbxSurfaceMaterial** pItem) {
+    internal static unsafe int TemplateFindAfter(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array, int pAfterIndex, KFbxSurfaceMaterial** pItem) {
         int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindBefore(gi* array, int pBeforeIndex, KFbxSurfaceMaterial** pItem) {
+    internal static unsafe int TemplateFindBefore(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array, int pBeforeIndex, KFbxSurfaceMaterial** pItem) {
         int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
         return result;
     }
@@ -375,7 +375,7 @@ internal partial class Module1 {
         EFbxType result = EFbxType.eREFERENCE;
         return result;
     }
-    internal static unsafe void TemplateDestroy(gi* array) {
+    internal static unsafe void TemplateDestroy(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array) {
         csh((KFbxLayerElementArray*)array);
     }
 
@@ -383,34 +383,34 @@ internal partial class Module1 {
     /// Texture array facade. As with materials, each item is the address of a KFbxTexture pointer
     /// and carries the eREFERENCE tag.
     /// </summary>
-    internal static unsafe int TemplateAdd(gk* array, KFbxTexture** pItem) {
+    internal static unsafe int TemplateAdd(KFbxLayerElementArrayTemplate_KFbxTextureRef* array, KFbxTexture** pItem) {
         int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateInsertAt(gk* array, int pIndex, KFbxTexture** pItem) {
+    internal static unsafe int TemplateInsertAt(KFbxLayerElementArrayTemplate_KFbxTextureRef* array, int pIndex, KFbxTexture** pItem) {
         int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
         return result;
     }
-    internal static unsafe void TemplateSetAt(gk* array, int pIndex, KFbxTexture** pItem) {
+    internal static unsafe void TemplateSetAt(KFbxLayerElementArrayTemplate_KFbxTextureRef* array, int pIndex, KFbxTexture** pItem) {
         ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
     }
-    internal static unsafe void TemplateSetLast(gk* array, KFbxTexture** pItem) {
+    internal static unsafe void TemplateSetLast(KFbxLayerElementArrayTemplate_KFbxTextureRef* array, KFbxTexture** pItem) {
         ArraySetLast((KFbxLayerElementArray*)array, pItem);
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool TemplateRemoveIt(gk* array, KFbxTexture** pItem) {
+    internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_KFbxTextureRef* array, KFbxTexture** pItem) {
         bool result = aqg((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFind(gk* array, KFbxTexture** pItem) {
+    internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_KFbxTextureRef* array, KFbxTexture** pItem) {
         int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindAfter(gk* array, int pAfterIndex, KFbxTexture** pItem) {
+    internal static unsafe int TemplateFindAfter(KFbxLayerElementArrayTemplate_KFbxTextureRef* array, int pAfterIndex, KFbxTexture** pItem) {
         int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindBefore(gk* array, int pBeforeIndex, KFbxTexture** pItem) {
+    internal static unsafe int TemplateFindBefore(KFbxLayerElementArrayTemplate_KFbxTextureRef* array, int pBeforeIndex, KFbxTexture** pItem) {
         int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
         return result;
     }
@@ -444,42 +444,42 @@ internal partial class Module1 {
         EFbxType result = EFbxType.eREFERENCE;
         return result;
     }
-    internal static unsafe void TemplateDestroy(gk* array) {
+    internal static unsafe void TemplateDestroy(KFbxLayerElementArrayTemplate_KFbxTextureRef* array) {
         csh((KFbxLayerElementArray*)array);
     }
 
     /// <summary>
     /// 2D vector array facade. The Array* forwarders it calls choose the eDOUBLE2 tag through an
-    /// fr* cast.
+    /// fbxDouble2* cast.
     /// </summary>
-    internal static unsafe int TemplateAdd(gm* array, KFbxVector2* pItem) {
+    internal static unsafe int TemplateAdd(KFbxLayerElementArrayTemplate_KFbxVector2* array, KFbxVector2* pItem) {
         int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateInsertAt(gm* array, int pIndex, KFbxVector2* pItem) {
+    internal static unsafe int TemplateInsertAt(KFbxLayerElementArrayTemplate_KFbxVector2* array, int pIndex, KFbxVector2* pItem) {
         int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
         return result;
     }
-    internal static unsafe void TemplateSetAt(gm* array, int pIndex, KFbxVector2* pItem) {
+    internal static unsafe void TemplateSetAt(KFbxLayerElementArrayTemplate_KFbxVector2* array, int pIndex, KFbxVector2* pItem) {
         ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
     }
-    internal static unsafe void TemplateSetLast(gm* array, KFbxVector2* pItem) {
+    internal static unsafe void TemplateSetLast(KFbxLayerElementArrayTemplate_KFbxVector2* array, KFbxVector2* pItem) {
         ArraySetLast((KFbxLayerElementArray*)array, pItem);
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool TemplateRemoveIt(gm* array, KFbxVector2* pItem) {
+    internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_KFbxVector2* array, KFbxVector2* pItem) {
         bool result = arn((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFind(gm* array, KFbxVector2* pItem) {
+    internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_KFbxVector2* array, KFbxVector2* pItem) {
         int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindAfter(gm* array, int pAfterIndex, KFbxVector2* pItem) {
+    internal static unsafe int TemplateFindAfter(KFbxLayerElementArrayTemplate_KFbxVector2* array, int pAfterIndex, KFbxVector2* pItem) {
         int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindBefore(gm* array, int pBeforeIndex, KFbxVector2* pItem) {
+    internal static unsafe int TemplateFindBefore(KFbxLayerElementArrayTemplate_KFbxVector2* array, int pBeforeIndex, KFbxVector2* pItem) {
         int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
         return result;
     }
@@ -487,76 +487,76 @@ internal partial class Module1 {
         csh((KFbxLayerElementArray*)array);
     }
     /// <summary>
-    /// The cast to fr* only picks the ItemType overload that returns eDOUBLE2; pItem itself still
+    /// The cast to fbxDouble2* only picks the ItemType overload that returns eDOUBLE2; pItem itself still
     /// goes to csu uncast as void*. Dropping or changing the cast changes which tag is sent with
     /// the item.
     /// </summary>
     internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxVector2* pItem) {
-        int result = csu(array, (void*)pItem, ItemType((fr*)pItem));
+        int result = csu(array, (void*)pItem, ItemType((fbxDouble2*)pItem));
         return result;
     }
     internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxVector2* pItem) {
-        int result = cst(array, pIndex, (void*)pItem, ItemType((fr*)pItem));
+        int result = cst(array, pIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
         return result;
     }
     internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxVector2* pItem) {
-        css(array, pIndex, (void*)pItem, ItemType((fr*)pItem));
+        css(array, pIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
     }
     internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxVector2* pItem) {
-        csr(array, (void*)pItem, ItemType((fr*)pItem));
+        csr(array, (void*)pItem, ItemType((fbxDouble2*)pItem));
     }
     internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxVector2* pItem) {
-        int result = csl(array, (void*)pItem, ItemType((fr*)pItem));
+        int result = csl(array, (void*)pItem, ItemType((fbxDouble2*)pItem));
         return result;
     }
     internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxVector2* pItem) {
-        int result = csk(array, pAfterIndex, (void*)pItem, ItemType((fr*)pItem));
+        int result = csk(array, pAfterIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
         return result;
     }
     internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxVector2* pItem) {
-        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType((fr*)pItem));
+        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
         return result;
     }
     /// <summary>
-    /// Reached only through the fr* casts in the KFbxVector2 forwarders; the argument is not read.
+    /// Reached only through the fbxDouble2* casts in the KFbxVector2 forwarders; the argument is not read.
     /// </summary>
-    internal static unsafe EFbxType ItemType(fr* pItem) {
+    internal static unsafe EFbxType ItemType(fbxDouble2* pItem) {
         EFbxType result = EFbxType.eDOUBLE2;
         return result;
     }
 
     /// <summary>
-    /// 4D vector array facade. Its items are tagged eDOUBLE4 through the fs* casts in the
+    /// 4D vector array facade. Its items are tagged eDOUBLE4 through the fbxDouble4* casts in the
     /// forwarders below.
     /// </summary>
-    internal static unsafe int TemplateAdd(ft* array, KFbxVector4* pItem) {
+    internal static unsafe int TemplateAdd(KFbxLayerElementArrayTemplate_KFbxVector4* array, KFbxVector4* pItem) {
         int result = ArrayAdd((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateInsertAt(ft* array, int pIndex, KFbxVector4* pItem) {
+    internal static unsafe int TemplateInsertAt(KFbxLayerElementArrayTemplate_KFbxVector4* array, int pIndex, KFbxVector4* pItem) {
         int result = ArrayInsertAt((KFbxLayerElementArray*)array, pIndex, pItem);
         return result;
     }
-    internal static unsafe void TemplateSetAt(ft* array, int pIndex, KFbxVector4* pItem) {
+    internal static unsafe void TemplateSetAt(KFbxLayerElementArrayTemplate_KFbxVector4* array, int pIndex, KFbxVector4* pItem) {
         ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
     }
-    internal static unsafe void TemplateSetLast(ft* array, KFbxVector4* pItem) {
+    internal static unsafe void TemplateSetLast(KFbxLayerElementArrayTemplate_KFbxVector4* array, KFbxVector4* pItem) {
         ArraySetLast((KFbxLayerElementArray*)array, pItem);
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool TemplateRemoveIt(ft* array, KFbxVector4* pItem) {
+    internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_KFbxVector4* array, KFbxVector4* pItem) {
         bool result = asq((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFind(ft* array, KFbxVector4* pItem) {
+    internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_KFbxVector4* array, KFbxVector4* pItem) {
         int result = ArrayFind((KFbxLayerElementArray*)array, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindAfter(ft* array, int pAfterIndex, KFbxVector4* pItem) {
+    internal static unsafe int TemplateFindAfter(KFbxLayerElementArrayTemplate_KFbxVector4* array, int pAfterIndex, KFbxVector4* pItem) {
         int result = ArrayFindAfter((KFbxLayerElementArray*)array, pAfterIndex, pItem);
         return result;
     }
-    internal static unsafe int TemplateFindBefore(ft* array, int pBeforeIndex, KFbxVector4* pItem) {
+    internal static unsafe int TemplateFindBefore(KFbxLayerElementArrayTemplate_KFbxVector4* array, int pBeforeIndex, KFbxVector4* pItem) {
         int result = ArrayFindBefore((KFbxLayerElementArray*)array, pBeforeIndex, pItem);
         return result;
     }
@@ -564,36 +564,36 @@ internal partial class Module1 {
         csh((KFbxLayerElementArray*)array);
     }
     /// <summary>
-    /// The fs* cast picks the ItemType overload that returns eDOUBLE4; the item still passes
+    /// The fbxDouble4* cast picks the ItemType overload that returns eDOUBLE4; the item still passes
     /// through unchanged as void*.
     /// </summary>
     internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxVector4* pItem) {
-        int result = csu(array, (void*)pItem, ItemType((fs*)pItem));
+        int result = csu(array, (void*)pItem, ItemType((fbxDouble4*)pItem));
         return result;
     }
     internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxVector4* pItem) {
-        int result = cst(array, pIndex, (void*)pItem, ItemType((fs*)pItem));
+        int result = cst(array, pIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
         return result;
     }
     internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxVector4* pItem) {
-        css(array, pIndex, (void*)pItem, ItemType((fs*)pItem));
+        css(array, pIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
     }
     internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxVector4* pItem) {
-        csr(array, (void*)pItem, ItemType((fs*)pItem));
+        csr(array, (void*)pItem, ItemType((fbxDouble4*)pItem));
     }
     internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxVector4* pItem) {
-        int result = csl(array, (void*)pItem, ItemType((fs*)pItem));
+        int result = csl(array, (void*)pItem, ItemType((fbxDouble4*)pItem));
         return result;
     }
     internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxVector4* pItem) {
-        int result = csk(array, pAfterIndex, (void*)pItem, ItemType((fs*)pItem));
+        int result = csk(array, pAfterIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
         return result;
     }
     internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxVector4* pItem) {
-        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType((fs*)pItem));
+        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
         return result;
     }
-    internal static unsafe EFbxType ItemType(fs* pItem) {
+    internal static unsafe EFbxType ItemType(fbxDouble4* pItem) {
         EFbxType result = EFbxType.eDOUBLE4;
         return result;
     }
@@ -603,12 +603,12 @@ internal partial class Module1 {
     /// cannot turn that option off.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool TypedPropertySet(gp* property, KFbxLight.ELightType* pValue) {
+    internal static unsafe bool TypedPropertySet(KFbxTypedProperty_ELightType* property, KFbxLight.ELightType* pValue) {
         bool result = PropertySet((KFbxProperty*)property, pValue, true);
         return result;
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool TypedPropertySet(gq* property, KFbxLight.EDecayType* pValue) {
+    internal static unsafe bool TypedPropertySet(KFbxTypedProperty_EDecayType* property, KFbxLight.EDecayType* pValue) {
         bool result = PropertySet((KFbxProperty*)property, pValue, true);
         return result;
     }

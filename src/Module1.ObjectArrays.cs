@@ -24,7 +24,7 @@ internal partial class Module1
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool SetMarkerLook(gr* property, KFbxMarker.ELook* pValue)
+    internal unsafe static bool SetMarkerLook(KFbxTypedProperty_EMarkerLook* property, KFbxMarker.ELook* pValue)
     {
         // These typed setters always request the equality check. The *Property variants let
         // callers pass false instead.
@@ -62,19 +62,19 @@ internal partial class Module1
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool SetXMatrix(gw* property, KFbxXMatrix* pValue)
+    internal unsafe static bool SetXMatrix(KFbxTypedProperty_KFbxXMatrix* property, KFbxXMatrix* pValue)
     {
         bool result = SetXMatrixProperty((KFbxProperty*)property, pValue, true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool SetRotationOrder(gx* property, ERotationOrder* pValue)
+    internal unsafe static bool SetRotationOrder(KFbxTypedProperty_ERotationOrder* property, ERotationOrder* pValue)
     {
         bool result = SetRotationOrderProperty((KFbxProperty*)property, pValue, true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool SetTransformInheritType(gy* property, ETransformInheritType* pValue)
+    internal unsafe static bool SetTransformInheritType(KFbxTypedProperty_ETransformInheritType* property, ETransformInheritType* pValue)
     {
         bool result = SetTransformInheritTypeProperty((KFbxProperty*)property, pValue, true);
         return result;
@@ -130,127 +130,127 @@ internal partial class Module1
         EFbxType result = (EFbxType)8;
         return result;
     }
-    internal unsafe static void DestructTextureArray(hg* array)
+    internal unsafe static void DestructTextureArray(KTextureRefArray* array)
     {
         // Only the base array's block is cleared here.
-        DestructTextureBaseArray((hm*)array);
+        DestructTextureBaseArray((KTextureRefBaseArray*)array);
     }
-    internal unsafe static KFbxTexture** GetTextureAt(hg* array, int pIndex)
+    internal unsafe static KFbxTexture** GetTextureAt(KTextureRefArray* array, int pIndex)
     {
         // The array's first int is the header pointer. The header holds count at offset 0 and
         // capacity at offset 4, and items start at offset 8, four bytes each, so index 3 sits at
         // header + 20. The caller must keep pIndex below the count.
-        KFbxTexture** result = (KFbxTexture**)(*(int*)array + (pIndex * 4 + GetTextureHeaderSize((hm*)array)));
+        KFbxTexture** result = (KFbxTexture**)(*(int*)array + (pIndex * 4 + GetTextureHeaderSize((KTextureRefBaseArray*)array)));
         return result;
     }
-    internal unsafe static void DestructMaterialArray(hh* array)
+    internal unsafe static void DestructMaterialArray(KMaterialRefArray* array)
     {
-        DestructMaterialBaseArray((hn*)array);
+        DestructMaterialBaseArray((KMaterialRefBaseArray*)array);
     }
-    internal unsafe static KFbxSurfaceMaterial** GetMaterialAt(hh* array, int pIndex)
+    internal unsafe static KFbxSurfaceMaterial** GetMaterialAt(KMaterialRefArray* array, int pIndex)
     {
-        KFbxSurfaceMaterial** result = (KFbxSurfaceMaterial**)(*(int*)array + (pIndex * 4 + GetMaterialHeaderSize((hn*)array)));
+        KFbxSurfaceMaterial** result = (KFbxSurfaceMaterial**)(*(int*)array + (pIndex * 4 + GetMaterialHeaderSize((KMaterialRefBaseArray*)array)));
         return result;
     }
-    internal unsafe static void DestructVideoArray(hi* array)
+    internal unsafe static void DestructVideoArray(KVideoRefArray* array)
     {
-        DestructVideoBaseArray((hj*)array);
+        DestructVideoBaseArray((KVideoRefBaseArray*)array);
     }
-    internal unsafe static KFbxVideo** GetVideoAt(hi* array, int pIndex)
+    internal unsafe static KFbxVideo** GetVideoAt(KVideoRefArray* array, int pIndex)
     {
-        KFbxVideo** result = (KFbxVideo**)(*(int*)array + (pIndex * 4 + GetVideoHeaderSize((hj*)array)));
+        KFbxVideo** result = (KFbxVideo**)(*(int*)array + (pIndex * 4 + GetVideoHeaderSize((KVideoRefBaseArray*)array)));
         return result;
     }
-    internal unsafe static int GetVideoCount(hj* array)
+    internal unsafe static int GetVideoCount(KVideoRefBaseArray* array)
     {
         int result = GetVideoBaseCount(array);
         return result;
     }
-    internal unsafe static void DestructGenericNodeArray(hk* array)
+    internal unsafe static void DestructGenericNodeArray(KGenericNodeRefArray* array)
     {
-        DestructGenericNodeBaseArray((hl*)array);
+        DestructGenericNodeBaseArray((KGenericNodeRefBaseArray*)array);
     }
-    internal unsafe static KFbxGenericNode** GetGenericNodeAt(hk* array, int pIndex)
+    internal unsafe static KFbxGenericNode** GetGenericNodeAt(KGenericNodeRefArray* array, int pIndex)
     {
-        KFbxGenericNode** result = (KFbxGenericNode**)(*(int*)array + (pIndex * 4 + GetGenericNodeHeaderSize((hl*)array)));
+        KFbxGenericNode** result = (KFbxGenericNode**)(*(int*)array + (pIndex * 4 + GetGenericNodeHeaderSize((KGenericNodeRefBaseArray*)array)));
         return result;
     }
-    internal unsafe static int GetGenericNodeCount(hl* array)
+    internal unsafe static int GetGenericNodeCount(KGenericNodeRefBaseArray* array)
     {
         int result = GetGenericNodeBaseCount(array);
         return result;
     }
-    internal unsafe static hg* AssignTextureArray(hg* array, hg* pArrayTemplate)
+    internal unsafe static KTextureRefArray* AssignTextureArray(KTextureRefArray* array, KTextureRefArray* pArrayTemplate)
     {
         // The destination is cleared before copying, so it ends up holding exactly the template's
         // pointers in the same order. Only pointers are copied, so both arrays refer to the same
         // objects.
-        ClearTextureBaseArray((hm*)array);
-        int count = GetTextureCount((hm*)pArrayTemplate);
+        ClearTextureBaseArray((KTextureRefBaseArray*)array);
+        int count = GetTextureCount((KTextureRefBaseArray*)pArrayTemplate);
         for (int index = 0; index < count; index++)
         {
             AddTexture(array, *GetTextureAt(pArrayTemplate, index));
         }
         return array;
     }
-    internal unsafe static hm* ConstructTextureBaseArray(hm* array, hc pTypeSize)
+    internal unsafe static KTextureRefBaseArray* ConstructTextureBaseArray(KTextureRefBaseArray* array, KTextureItemSize pTypeSize)
     {
         *(int*)array = 0;
         return array;
     }
-    internal unsafe static void DestructTextureBaseArray(hm* array)
+    internal unsafe static void DestructTextureBaseArray(KTextureRefBaseArray* array)
     {
         ClearTextureBaseArray(array);
     }
-    internal unsafe static hh* AssignMaterialArray(hh* array, hh* pArrayTemplate)
+    internal unsafe static KMaterialRefArray* AssignMaterialArray(KMaterialRefArray* array, KMaterialRefArray* pArrayTemplate)
     {
-        ClearMaterialBaseArray((hn*)array);
-        int count = GetMaterialCount((hn*)pArrayTemplate);
+        ClearMaterialBaseArray((KMaterialRefBaseArray*)array);
+        int count = GetMaterialCount((KMaterialRefBaseArray*)pArrayTemplate);
         for (int index = 0; index < count; index++)
         {
             AddMaterial(array, *GetMaterialAt(pArrayTemplate, index));
         }
         return array;
     }
-    internal unsafe static hn* ConstructMaterialBaseArray(hn* array, hd pTypeSize)
+    internal unsafe static KMaterialRefBaseArray* ConstructMaterialBaseArray(KMaterialRefBaseArray* array, KMaterialItemSize pTypeSize)
     {
         *(int*)array = 0;
         return array;
     }
-    internal unsafe static void DestructMaterialBaseArray(hn* array)
+    internal unsafe static void DestructMaterialBaseArray(KMaterialRefBaseArray* array)
     {
         ClearMaterialBaseArray(array);
     }
-    internal unsafe static hi* AssignVideoArray(hi* array, hi* pArrayTemplate)
+    internal unsafe static KVideoRefArray* AssignVideoArray(KVideoRefArray* array, KVideoRefArray* pArrayTemplate)
     {
-        ClearVideoBaseArray((hj*)array);
-        int count = GetVideoCount((hj*)pArrayTemplate);
+        ClearVideoBaseArray((KVideoRefBaseArray*)array);
+        int count = GetVideoCount((KVideoRefBaseArray*)pArrayTemplate);
         for (int index = 0; index < count; index++)
         {
             AddVideo(array, *GetVideoAt(pArrayTemplate, index));
         }
         return array;
     }
-    internal unsafe static hj* ConstructVideoBaseArray(hj* array, he pTypeSize)
+    internal unsafe static KVideoRefBaseArray* ConstructVideoBaseArray(KVideoRefBaseArray* array, KVideoItemSize pTypeSize)
     {
         *(int*)array = 0;
         return array;
     }
-    internal unsafe static void DestructVideoBaseArray(hj* array)
+    internal unsafe static void DestructVideoBaseArray(KVideoRefBaseArray* array)
     {
         ClearVideoBaseArray(array);
     }
-    internal unsafe static int GetVideoHeaderSize(hj* array)
+    internal unsafe static int GetVideoHeaderSize(KVideoRefBaseArray* array)
     {
         int result = 8;
         return result;
     }
-    internal unsafe static int GetVideoBaseCount(hj* array)
+    internal unsafe static int GetVideoBaseCount(KVideoRefBaseArray* array)
     {
         int result;
         // A null header means nothing has been inserted since construction or the last clear, so 0
         // is returned without reading through it.
-        if (GetVideoHeaderConst(array) != default(hj.KHeader*))
+        if (GetVideoHeaderConst(array) != default(KVideoRefBaseArray.KHeader*))
         {
             result = *(int*)GetVideoHeaderConst(array);
         }
@@ -260,34 +260,34 @@ internal partial class Module1
         }
         return result;
     }
-    internal unsafe static hk* AssignGenericNodeArray(hk* array, hk* pArrayTemplate)
+    internal unsafe static KGenericNodeRefArray* AssignGenericNodeArray(KGenericNodeRefArray* array, KGenericNodeRefArray* pArrayTemplate)
     {
-        ClearGenericNodeBaseArray((hl*)array);
-        int count = GetGenericNodeCount((hl*)pArrayTemplate);
+        ClearGenericNodeBaseArray((KGenericNodeRefBaseArray*)array);
+        int count = GetGenericNodeCount((KGenericNodeRefBaseArray*)pArrayTemplate);
         for (int index = 0; index < count; index++)
         {
             AddGenericNode(array, *GetGenericNodeAt(pArrayTemplate, index));
         }
         return array;
     }
-    internal unsafe static hl* ConstructGenericNodeBaseArray(hl* array, hf pTypeSize)
+    internal unsafe static KGenericNodeRefBaseArray* ConstructGenericNodeBaseArray(KGenericNodeRefBaseArray* array, KGenericNodeItemSize pTypeSize)
     {
         *(int*)array = 0;
         return array;
     }
-    internal unsafe static void DestructGenericNodeBaseArray(hl* array)
+    internal unsafe static void DestructGenericNodeBaseArray(KGenericNodeRefBaseArray* array)
     {
         ClearGenericNodeBaseArray(array);
     }
-    internal unsafe static int GetGenericNodeHeaderSize(hl* array)
+    internal unsafe static int GetGenericNodeHeaderSize(KGenericNodeRefBaseArray* array)
     {
         int result = 8;
         return result;
     }
-    internal unsafe static int GetGenericNodeBaseCount(hl* array)
+    internal unsafe static int GetGenericNodeBaseCount(KGenericNodeRefBaseArray* array)
     {
         int result;
-        if (GetGenericNodeHeaderConst(array) != default(hl.KHeader*))
+        if (GetGenericNodeHeaderConst(array) != default(KGenericNodeRefBaseArray.KHeader*))
         {
             result = *(int*)GetGenericNodeHeaderConst(array);
         }
@@ -297,13 +297,13 @@ internal partial class Module1
         }
         return result;
     }
-    internal unsafe static int AddTexture(hg* array, KFbxTexture* pItem)
+    internal unsafe static int AddTexture(KTextureRefArray* array, KFbxTexture* pItem)
     {
         // Passing the current count as the index makes this an append at the end.
-        int result = avk(array, GetTextureBaseCount((hm*)array), pItem);
+        int result = avk(array, GetTextureBaseCount((KTextureRefBaseArray*)array), pItem);
         return result;
     }
-    internal unsafe static void ClearTextureBaseArray(hm* array)
+    internal unsafe static void ClearTextureBaseArray(KTextureRefBaseArray* array)
     {
         // The header pointer is passed to cge and then zeroed. A repeated clear then does nothing,
         // and counts read as 0 afterwards.
@@ -313,12 +313,12 @@ internal partial class Module1
             *(int*)array = 0;
         }
     }
-    internal unsafe static int AddMaterial(hh* array, KFbxSurfaceMaterial* pItem)
+    internal unsafe static int AddMaterial(KMaterialRefArray* array, KFbxSurfaceMaterial* pItem)
     {
-        int result = avl(array, GetMaterialBaseCount((hn*)array), pItem);
+        int result = avl(array, GetMaterialBaseCount((KMaterialRefBaseArray*)array), pItem);
         return result;
     }
-    internal unsafe static void ClearMaterialBaseArray(hn* array)
+    internal unsafe static void ClearMaterialBaseArray(KMaterialRefBaseArray* array)
     {
         if (*(int*)array != 0)
         {
@@ -326,12 +326,12 @@ internal partial class Module1
             *(int*)array = 0;
         }
     }
-    internal unsafe static int AddVideo(hi* array, KFbxVideo* pItem)
+    internal unsafe static int AddVideo(KVideoRefArray* array, KFbxVideo* pItem)
     {
-        int result = avm(array, GetVideoBaseCount((hj*)array), pItem);
+        int result = avm(array, GetVideoBaseCount((KVideoRefBaseArray*)array), pItem);
         return result;
     }
-    internal unsafe static void ClearVideoBaseArray(hj* array)
+    internal unsafe static void ClearVideoBaseArray(KVideoRefBaseArray* array)
     {
         if (*(int*)array != 0)
         {
@@ -339,17 +339,17 @@ internal partial class Module1
             *(int*)array = 0;
         }
     }
-    internal unsafe static hj.KHeader* GetVideoHeaderConst(hj* array)
+    internal unsafe static KVideoRefBaseArray.KHeader* GetVideoHeaderConst(KVideoRefBaseArray* array)
     {
-        hj.KHeader* result = (hj.KHeader*)*(int*)array;
+        KVideoRefBaseArray.KHeader* result = (KVideoRefBaseArray.KHeader*)*(int*)array;
         return result;
     }
-    internal unsafe static int AddGenericNode(hk* array, KFbxGenericNode* pItem)
+    internal unsafe static int AddGenericNode(KGenericNodeRefArray* array, KFbxGenericNode* pItem)
     {
-        int result = avn(array, GetGenericNodeBaseCount((hl*)array), pItem);
+        int result = avn(array, GetGenericNodeBaseCount((KGenericNodeRefBaseArray*)array), pItem);
         return result;
     }
-    internal unsafe static void ClearGenericNodeBaseArray(hl* array)
+    internal unsafe static void ClearGenericNodeBaseArray(KGenericNodeRefBaseArray* array)
     {
         if (*(int*)array != 0)
         {
@@ -357,12 +357,12 @@ internal partial class Module1
             *(int*)array = 0;
         }
     }
-    internal unsafe static hl.KHeader* GetGenericNodeHeaderConst(hl* array)
+    internal unsafe static KGenericNodeRefBaseArray.KHeader* GetGenericNodeHeaderConst(KGenericNodeRefBaseArray* array)
     {
-        hl.KHeader* result = (hl.KHeader*)*(int*)array;
+        KGenericNodeRefBaseArray.KHeader* result = (KGenericNodeRefBaseArray.KHeader*)*(int*)array;
         return result;
     }
-    internal unsafe static int InsertTextureItem(hm* array, int pIndex, void* pItem)
+    internal unsafe static int InsertTextureItem(KTextureRefBaseArray* array, int pIndex, void* pItem)
     {
         int capacity;
         int count = GetTextureBaseCount(array);
@@ -406,7 +406,7 @@ internal partial class Module1
         int result = pIndex;
         return result;
     }
-    internal unsafe static int InsertMaterialItem(hn* array, int pIndex, void* pItem)
+    internal unsafe static int InsertMaterialItem(KMaterialRefBaseArray* array, int pIndex, void* pItem)
     {
         int capacity;
         int count = GetMaterialBaseCount(array);
@@ -437,7 +437,7 @@ internal partial class Module1
         int result = pIndex;
         return result;
     }
-    internal unsafe static int InsertVideoItem(hj* array, int pIndex, void* pItem)
+    internal unsafe static int InsertVideoItem(KVideoRefBaseArray* array, int pIndex, void* pItem)
     {
         int capacity;
         int count = GetVideoBaseCount(array);
@@ -468,7 +468,7 @@ internal partial class Module1
         int result = pIndex;
         return result;
     }
-    internal unsafe static int InsertGenericNodeItem(hl* array, int pIndex, void* pItem)
+    internal unsafe static int InsertGenericNodeItem(KGenericNodeRefBaseArray* array, int pIndex, void* pItem)
     {
         int capacity;
         int count = GetGenericNodeBaseCount(array);
@@ -499,26 +499,26 @@ internal partial class Module1
         int result = pIndex;
         return result;
     }
-    internal unsafe static int GetTextureItemSize(hm* array)
+    internal unsafe static int GetTextureItemSize(KTextureRefBaseArray* array)
     {
         // The type-size field sits 4 bytes into the array, after the header pointer.
         // GetTextureTypeSize ignores it and always returns 4.
-        int result = GetTextureTypeSize((hc*)((long)array + 4L));
+        int result = GetTextureTypeSize((KTextureItemSize*)((long)array + 4L));
         return result;
     }
-    internal unsafe static void SetTextureCount(hm* array, int pArrayCount)
+    internal unsafe static void SetTextureCount(KTextureRefBaseArray* array, int pArrayCount)
     {
         // Does nothing while the header is null, so a count cannot be recorded before the first
         // block exists.
-        if (GetTextureHeader(array) != default(hm.KHeader*))
+        if (GetTextureHeader(array) != default(KTextureRefBaseArray.KHeader*))
         {
             *(int*)GetTextureHeader(array) = pArrayCount;
         }
     }
-    internal unsafe static int GetTextureCapacity(hm* array)
+    internal unsafe static int GetTextureCapacity(KTextureRefBaseArray* array)
     {
         int result;
-        if (GetTextureHeaderConst(array) != default(hm.KHeader*))
+        if (GetTextureHeaderConst(array) != default(KTextureRefBaseArray.KHeader*))
         {
             // Capacity is the header's second int and is measured in blocks of four slots, as in
             // the insert methods.
@@ -530,29 +530,29 @@ internal partial class Module1
         }
         return result;
     }
-    internal unsafe static void SetTextureCapacity(hm* array, int pArrayCount)
+    internal unsafe static void SetTextureCapacity(KTextureRefBaseArray* array, int pArrayCount)
     {
-        if (GetTextureHeader(array) != default(hm.KHeader*))
+        if (GetTextureHeader(array) != default(KTextureRefBaseArray.KHeader*))
         {
             *(int*)((long)GetTextureHeader(array) + 4L) = pArrayCount;
         }
     }
-    internal unsafe static int GetMaterialItemSize(hn* array)
+    internal unsafe static int GetMaterialItemSize(KMaterialRefBaseArray* array)
     {
-        int result = GetMaterialTypeSize((hd*)((long)array + 4L));
+        int result = GetMaterialTypeSize((KMaterialItemSize*)((long)array + 4L));
         return result;
     }
-    internal unsafe static void SetMaterialCount(hn* array, int pArrayCount)
+    internal unsafe static void SetMaterialCount(KMaterialRefBaseArray* array, int pArrayCount)
     {
-        if (GetMaterialHeader(array) != default(hn.KHeader*))
+        if (GetMaterialHeader(array) != default(KMaterialRefBaseArray.KHeader*))
         {
             *(int*)GetMaterialHeader(array) = pArrayCount;
         }
     }
-    internal unsafe static int GetMaterialCapacity(hn* array)
+    internal unsafe static int GetMaterialCapacity(KMaterialRefBaseArray* array)
     {
         int result;
-        if (GetMaterialHeaderConst(array) != default(hn.KHeader*))
+        if (GetMaterialHeaderConst(array) != default(KMaterialRefBaseArray.KHeader*))
         {
             result = *(int*)((long)GetMaterialHeaderConst(array) + 4L);
         }
@@ -562,29 +562,29 @@ internal partial class Module1
         }
         return result;
     }
-    internal unsafe static void SetMaterialCapacity(hn* array, int pArrayCount)
+    internal unsafe static void SetMaterialCapacity(KMaterialRefBaseArray* array, int pArrayCount)
     {
-        if (GetMaterialHeader(array) != default(hn.KHeader*))
+        if (GetMaterialHeader(array) != default(KMaterialRefBaseArray.KHeader*))
         {
             *(int*)((long)GetMaterialHeader(array) + 4L) = pArrayCount;
         }
     }
-    internal unsafe static int GetVideoItemSize(hj* array)
+    internal unsafe static int GetVideoItemSize(KVideoRefBaseArray* array)
     {
-        int result = GetVideoTypeSize((he*)((long)array + 4L));
+        int result = GetVideoTypeSize((KVideoItemSize*)((long)array + 4L));
         return result;
     }
-    internal unsafe static void SetVideoCount(hj* array, int pArrayCount)
+    internal unsafe static void SetVideoCount(KVideoRefBaseArray* array, int pArrayCount)
     {
-        if (GetVideoHeader(array) != default(hj.KHeader*))
+        if (GetVideoHeader(array) != default(KVideoRefBaseArray.KHeader*))
         {
             *(int*)GetVideoHeader(array) = pArrayCount;
         }
     }
-    internal unsafe static int GetVideoCapacity(hj* array)
+    internal unsafe static int GetVideoCapacity(KVideoRefBaseArray* array)
     {
         int result;
-        if (GetVideoHeaderConst(array) != default(hj.KHeader*))
+        if (GetVideoHeaderConst(array) != default(KVideoRefBaseArray.KHeader*))
         {
             result = *(int*)((long)GetVideoHeaderConst(array) + 4L);
         }
@@ -594,29 +594,29 @@ internal partial class Module1
         }
         return result;
     }
-    internal unsafe static void SetVideoCapacity(hj* array, int pArrayCount)
+    internal unsafe static void SetVideoCapacity(KVideoRefBaseArray* array, int pArrayCount)
     {
-        if (GetVideoHeader(array) != default(hj.KHeader*))
+        if (GetVideoHeader(array) != default(KVideoRefBaseArray.KHeader*))
         {
             *(int*)((long)GetVideoHeader(array) + 4L) = pArrayCount;
         }
     }
-    internal unsafe static int GetGenericNodeItemSize(hl* array)
+    internal unsafe static int GetGenericNodeItemSize(KGenericNodeRefBaseArray* array)
     {
-        int result = GetGenericNodeTypeSize((hf*)((long)array + 4L));
+        int result = GetGenericNodeTypeSize((KGenericNodeItemSize*)((long)array + 4L));
         return result;
     }
-    internal unsafe static void SetGenericNodeCount(hl* array, int pArrayCount)
+    internal unsafe static void SetGenericNodeCount(KGenericNodeRefBaseArray* array, int pArrayCount)
     {
-        if (GetGenericNodeHeader(array) != default(hl.KHeader*))
+        if (GetGenericNodeHeader(array) != default(KGenericNodeRefBaseArray.KHeader*))
         {
             *(int*)GetGenericNodeHeader(array) = pArrayCount;
         }
     }
-    internal unsafe static int GetGenericNodeCapacity(hl* array)
+    internal unsafe static int GetGenericNodeCapacity(KGenericNodeRefBaseArray* array)
     {
         int result;
-        if (GetGenericNodeHeaderConst(array) != default(hl.KHeader*))
+        if (GetGenericNodeHeaderConst(array) != default(KGenericNodeRefBaseArray.KHeader*))
         {
             result = *(int*)((long)GetGenericNodeHeaderConst(array) + 4L);
         }
@@ -626,58 +626,58 @@ internal partial class Module1
         }
         return result;
     }
-    internal unsafe static void SetGenericNodeCapacity(hl* array, int pArrayCount)
+    internal unsafe static void SetGenericNodeCapacity(KGenericNodeRefBaseArray* array, int pArrayCount)
     {
-        if (GetGenericNodeHeader(array) != default(hl.KHeader*))
+        if (GetGenericNodeHeader(array) != default(KGenericNodeRefBaseArray.KHeader*))
         {
             *(int*)((long)GetGenericNodeHeader(array) + 4L) = pArrayCount;
         }
     }
-    internal unsafe static hm.KHeader* GetTextureHeader(hm* array)
+    internal unsafe static KTextureRefBaseArray.KHeader* GetTextureHeader(KTextureRefBaseArray* array)
     {
-        hm.KHeader* result = (hm.KHeader*)*(int*)array;
+        KTextureRefBaseArray.KHeader* result = (KTextureRefBaseArray.KHeader*)*(int*)array;
         return result;
     }
     /// <summary>
     /// Slot size is fixed at 4 bytes to match the 4 used in GetTextureAt. Changing one without the
     /// other misaligns every item.
     /// </summary>
-    internal unsafe static int GetTextureTypeSize(hc* typeSize)
+    internal unsafe static int GetTextureTypeSize(KTextureItemSize* typeSize)
     {
         int result = 4;
         return result;
     }
-    internal unsafe static hn.KHeader* GetMaterialHeader(hn* array)
+    internal unsafe static KMaterialRefBaseArray.KHeader* GetMaterialHeader(KMaterialRefBaseArray* array)
     {
-        hn.KHeader* result = (hn.KHeader*)*(int*)array;
+        KMaterialRefBaseArray.KHeader* result = (KMaterialRefBaseArray.KHeader*)*(int*)array;
         return result;
     }
-    internal unsafe static int GetMaterialTypeSize(hd* typeSize)
-    {
-        int result = 4;
-        return result;
-    }
-    internal unsafe static hj.KHeader* GetVideoHeader(hj* array)
-    {
-        hj.KHeader* result = (hj.KHeader*)*(int*)array;
-        return result;
-    }
-    internal unsafe static int GetVideoTypeSize(he* typeSize)
+    internal unsafe static int GetMaterialTypeSize(KMaterialItemSize* typeSize)
     {
         int result = 4;
         return result;
     }
-    internal unsafe static hl.KHeader* GetGenericNodeHeader(hl* array)
+    internal unsafe static KVideoRefBaseArray.KHeader* GetVideoHeader(KVideoRefBaseArray* array)
     {
-        hl.KHeader* result = (hl.KHeader*)*(int*)array;
+        KVideoRefBaseArray.KHeader* result = (KVideoRefBaseArray.KHeader*)*(int*)array;
         return result;
     }
-    internal unsafe static int GetGenericNodeTypeSize(hf* typeSize)
+    internal unsafe static int GetVideoTypeSize(KVideoItemSize* typeSize)
     {
         int result = 4;
         return result;
     }
-    internal unsafe static int GetMaterialHeaderSize(hn* array)
+    internal unsafe static KGenericNodeRefBaseArray.KHeader* GetGenericNodeHeader(KGenericNodeRefBaseArray* array)
+    {
+        KGenericNodeRefBaseArray.KHeader* result = (KGenericNodeRefBaseArray.KHeader*)*(int*)array;
+        return result;
+    }
+    internal unsafe static int GetGenericNodeTypeSize(KGenericNodeItemSize* typeSize)
+    {
+        int result = 4;
+        return result;
+    }
+    internal unsafe static int GetMaterialHeaderSize(KMaterialRefBaseArray* array)
     {
         int result = 8;
         return result;
@@ -685,20 +685,20 @@ internal partial class Module1
     /// <summary>
     /// Eight bytes cover the two ints, count and capacity, that precede the items.
     /// </summary>
-    internal unsafe static int GetTextureHeaderSize(hm* array)
+    internal unsafe static int GetTextureHeaderSize(KTextureRefBaseArray* array)
     {
         int result = 8;
         return result;
     }
-    internal unsafe static hm.KHeader* GetTextureHeaderConst(hm* array)
+    internal unsafe static KTextureRefBaseArray.KHeader* GetTextureHeaderConst(KTextureRefBaseArray* array)
     {
-        hm.KHeader* result = (hm.KHeader*)*(int*)array;
+        KTextureRefBaseArray.KHeader* result = (KTextureRefBaseArray.KHeader*)*(int*)array;
         return result;
     }
-    internal unsafe static int GetTextureBaseCount(hm* array)
+    internal unsafe static int GetTextureBaseCount(KTextureRefBaseArray* array)
     {
         int result;
-        if (GetTextureHeaderConst(array) != default(hm.KHeader*))
+        if (GetTextureHeaderConst(array) != default(KTextureRefBaseArray.KHeader*))
         {
             result = *(int*)GetTextureHeaderConst(array);
         }
@@ -708,20 +708,20 @@ internal partial class Module1
         }
         return result;
     }
-    internal unsafe static int GetTextureCount(hm* array)
+    internal unsafe static int GetTextureCount(KTextureRefBaseArray* array)
     {
         int result = GetTextureBaseCount(array);
         return result;
     }
-    internal unsafe static hn.KHeader* GetMaterialHeaderConst(hn* array)
+    internal unsafe static KMaterialRefBaseArray.KHeader* GetMaterialHeaderConst(KMaterialRefBaseArray* array)
     {
-        hn.KHeader* result = (hn.KHeader*)*(int*)array;
+        KMaterialRefBaseArray.KHeader* result = (KMaterialRefBaseArray.KHeader*)*(int*)array;
         return result;
     }
-    internal unsafe static int GetMaterialBaseCount(hn* array)
+    internal unsafe static int GetMaterialBaseCount(KMaterialRefBaseArray* array)
     {
         int result;
-        if (GetMaterialHeaderConst(array) != default(hn.KHeader*))
+        if (GetMaterialHeaderConst(array) != default(KMaterialRefBaseArray.KHeader*))
         {
             result = *(int*)GetMaterialHeaderConst(array);
         }
@@ -731,13 +731,13 @@ internal partial class Module1
         }
         return result;
     }
-    internal unsafe static int GetMaterialCount(hn* array)
+    internal unsafe static int GetMaterialCount(KMaterialRefBaseArray* array)
     {
         int result = GetMaterialBaseCount(array);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool SetNullLook(ho* property, KFbxNull.ELook* pValue)
+    internal unsafe static bool SetNullLook(KFbxTypedProperty_ENullLook* property, KFbxNull.ELook* pValue)
     {
         bool result = SetNullLookProperty((KFbxProperty*)property, pValue, true);
         return result;
@@ -780,13 +780,13 @@ internal partial class Module1
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool SetDouble2Property(KFbxProperty* property, fr* pValue)
+    internal unsafe static bool SetDouble2Property(KFbxProperty* property, fbxDouble2* pValue)
     {
         bool result = biq(property, (void*)pValue, GetFbxType(pValue), true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool SetDouble3Property(KFbxProperty* property, fe* pValue)
+    internal unsafe static bool SetDouble3Property(KFbxProperty* property, fbxDouble3* pValue)
     {
         bool result = biq(property, (void*)pValue, GetFbxType(pValue), true);
         return result;
@@ -835,14 +835,14 @@ internal partial class Module1
         EFbxType result = (EFbxType)3;
         return result;
     }
-    internal unsafe static EFbxType GetFbxType(fe* pItem)
+    internal unsafe static EFbxType GetFbxType(fbxDouble3* pItem)
     {
         EFbxType result = (EFbxType)6;
         return result;
     }
-    internal unsafe static EFbxType GetFbxType(fr* pItem)
+    internal unsafe static EFbxType GetFbxType(fbxDouble2* pItem)
     {
-        // fr and KFbxVector2 map to the same tag, as do KFbxColor and KFbxVector4.
+        // fbxDouble2 and KFbxVector2 map to the same tag, as do KFbxColor and KFbxVector4.
         EFbxType result = (EFbxType)5;
         return result;
     }

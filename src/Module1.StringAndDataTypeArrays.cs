@@ -114,51 +114,51 @@ internal partial class Module1
     /// The typed property is torn down through its base KFbxProperty. The same applies to every
     /// Destroy*Property below.
     /// </summary>
-    internal static unsafe void DestroyDouble3Property(fbxsdk_200901.dy* pTypedProperty)
+    internal static unsafe void DestroyDouble3Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pTypedProperty)
     {
         Module1.bek((fbxsdk_200901.KFbxProperty*)pTypedProperty);
     }
 
-    internal static unsafe void DestroyDoubleProperty(fbxsdk_200901.ea* pTypedProperty)
+    internal static unsafe void DestroyDoubleProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pTypedProperty)
     {
         Module1.bek((fbxsdk_200901.KFbxProperty*)pTypedProperty);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool GetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fe* pValue)
+    internal static unsafe bool GetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble3* pValue)
     {
         bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fe* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
+    internal static unsafe bool SetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble3* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
         bool result = Module1.biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetDouble3Property(fbxsdk_200901.dy* pTypedProperty, fbxsdk_200901.fe* pValue)
+    internal static unsafe bool SetDouble3Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pTypedProperty, fbxsdk_200901.fbxDouble3* pValue)
     {
         // This overload always compares against the current value, so pCheckValueEquality is true.
         bool result = Module1.SetDouble3((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, true);
         return result;
     }
 
-    internal static unsafe void DestroyStringProperty(fbxsdk_200901.dx* pTypedProperty)
+    internal static unsafe void DestroyStringProperty(fbxsdk_200901.KFbxTypedProperty_fbxString* pTypedProperty)
     {
         Module1.bek((fbxsdk_200901.KFbxProperty*)pTypedProperty);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetStringProperty(fbxsdk_200901.dx* pTypedProperty, fbxsdk_200901.KString* pValue)
+    internal static unsafe bool SetStringProperty(fbxsdk_200901.KFbxTypedProperty_fbxString* pTypedProperty, fbxsdk_200901.KString* pValue)
     {
         bool result = Module1.SetString((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, true);
         return result;
     }
 
-    internal static unsafe void DestroyTypedProperty(fbxsdk_200901.eo* pTypedProperty)
+    internal static unsafe void DestroyTypedProperty(fbxsdk_200901.KFbxTypedProperty_fbxBool1* pTypedProperty)
     {
         Module1.bek((fbxsdk_200901.KFbxProperty*)pTypedProperty);
     }
@@ -182,7 +182,7 @@ internal partial class Module1
     /// clear, the memory stays with the caller. The returned pointer is the input even after it has
     /// been freed.
     /// </summary>
-    internal static unsafe void* DeleteTexture(fbxsdk_200901.hv* pTexture, uint flags)
+    internal static unsafe void* DeleteTexture(fbxsdk_200901.KLayerInfoRefArray* pTexture, uint flags)
     {
         Module1.DestroyTexture(pTexture);
         if ((flags & 1u) != 0u)
@@ -194,18 +194,18 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void DestroyTexture(fbxsdk_200901.hv* pTexture)
+    internal static unsafe void DestroyTexture(fbxsdk_200901.KLayerInfoRefArray* pTexture)
     {
         // The texture is treated as an allocator, so its first int must be the buffer pointer.
-        Module1.DestroyAllocator((fbxsdk_200901.hw*)pTexture);
+        Module1.DestroyAllocator((fbxsdk_200901.KBufferAllocator*)pTexture);
     }
 
-    internal static unsafe void DestroyAllocator(fbxsdk_200901.hw* pAllocator)
+    internal static unsafe void DestroyAllocator(fbxsdk_200901.KBufferAllocator* pAllocator)
     {
         Module1.ReleaseAllocatorBuffer(pAllocator);
     }
 
-    internal static unsafe void ReleaseAllocatorBuffer(fbxsdk_200901.hw* pAllocator)
+    internal static unsafe void ReleaseAllocatorBuffer(fbxsdk_200901.KBufferAllocator* pAllocator)
     {
         // The first int of the allocator holds the buffer address; 0 means no buffer. It is zeroed
         // after cge, so a second release does nothing.
@@ -232,7 +232,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetTextureUseProperty(fbxsdk_200901.hy* pTypedProperty, fbxsdk_200901.KFbxTexture.ETextureUse6* pValue)
+    internal static unsafe bool SetTextureUseProperty(fbxsdk_200901.KFbxTypedProperty_ETextureUse6* pTypedProperty, fbxsdk_200901.KFbxTexture.ETextureUse6* pValue)
     {
         // The equality check is forced on, as in the other two-argument setters.
         bool result = Module1.SetTextureUse((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, true);
@@ -240,21 +240,21 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetMappingTypeProperty(fbxsdk_200901.hz* pTypedProperty, fbxsdk_200901.KFbxTexture.EUnifiedMappingType* pValue)
+    internal static unsafe bool SetMappingTypeProperty(fbxsdk_200901.KFbxTypedProperty_EUnifiedMappingType* pTypedProperty, fbxsdk_200901.KFbxTexture.EUnifiedMappingType* pValue)
     {
         bool result = Module1.SetMappingType((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, true);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetWrapModeProperty(fbxsdk_200901.ia* pTypedProperty, fbxsdk_200901.KFbxTexture.EWrapMode* pValue)
+    internal static unsafe bool SetWrapModeProperty(fbxsdk_200901.KFbxTypedProperty_EWrapMode* pTypedProperty, fbxsdk_200901.KFbxTexture.EWrapMode* pValue)
     {
         bool result = Module1.SetWrapMode((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, true);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetBlendModeProperty(fbxsdk_200901.ib* pTypedProperty, fbxsdk_200901.KFbxTexture.EBlendMode* pValue)
+    internal static unsafe bool SetBlendModeProperty(fbxsdk_200901.KFbxTypedProperty_EBlendMode* pTypedProperty, fbxsdk_200901.KFbxTexture.EBlendMode* pValue)
     {
         bool result = Module1.SetBlendMode((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, true);
         return result;
@@ -343,43 +343,43 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.dx* AssignStringProperty(fbxsdk_200901.dx* pThis, fbxsdk_200901.dx* pOther)
+    internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxString* AssignStringProperty(fbxsdk_200901.KFbxTypedProperty_fbxString* pThis, fbxsdk_200901.KFbxTypedProperty_fbxString* pOther)
     {
         // bei copies pOther into pThis. pThis is returned so assignments can be chained.
         Module1.bei((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
-        fbxsdk_200901.dx* result = pThis;
+        fbxsdk_200901.KFbxTypedProperty_fbxString* result = pThis;
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.dy* AssignDouble3Property(fbxsdk_200901.dy* pThis, fbxsdk_200901.dy* pOther)
+    internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble3* AssignDouble3Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pThis, fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pOther)
     {
         Module1.bei((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
-        fbxsdk_200901.dy* result = pThis;
+        fbxsdk_200901.KFbxTypedProperty_fbxDouble3* result = pThis;
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.dz* AssignDouble4Property(fbxsdk_200901.dz* pThis, fbxsdk_200901.dz* pOther)
+    internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble4* AssignDouble4Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble4* pThis, fbxsdk_200901.KFbxTypedProperty_fbxDouble4* pOther)
     {
         Module1.bei((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
-        fbxsdk_200901.dz* result = pThis;
+        fbxsdk_200901.KFbxTypedProperty_fbxDouble4* result = pThis;
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.ea* AssignDoubleProperty(fbxsdk_200901.ea* pThis, fbxsdk_200901.ea* pOther)
+    internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble1* AssignDoubleProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pThis, fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pOther)
     {
         Module1.bei((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
-        fbxsdk_200901.ea* result = pThis;
+        fbxsdk_200901.KFbxTypedProperty_fbxDouble1* result = pThis;
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.eb* AssignIntProperty(fbxsdk_200901.eb* pThis, fbxsdk_200901.eb* pOther)
+    internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxInteger1* AssignIntProperty(fbxsdk_200901.KFbxTypedProperty_fbxInteger1* pThis, fbxsdk_200901.KFbxTypedProperty_fbxInteger1* pOther)
     {
         Module1.bei((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
-        fbxsdk_200901.eb* result = pThis;
+        fbxsdk_200901.KFbxTypedProperty_fbxInteger1* result = pThis;
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.dx* PrepareStringProperty(fbxsdk_200901.dx* pTypedProperty)
+    internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxString* PrepareStringProperty(fbxsdk_200901.KFbxTypedProperty_fbxString* pTypedProperty)
     {
         // bej prepares the property in place. The same pointer is handed back for use as an
         // expression.
@@ -388,67 +388,67 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetStringProperty(fbxsdk_200901.dx* pTypedProperty, fbxsdk_200901.KString* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
+    internal static unsafe bool SetStringProperty(fbxsdk_200901.KFbxTypedProperty_fbxString* pTypedProperty, fbxsdk_200901.KString* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
         bool result = Module1.SetString((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, pCheckValueEquality);
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.dy* PrepareDouble3Property(fbxsdk_200901.dy* pTypedProperty)
+    internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble3* PrepareDouble3Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pTypedProperty)
     {
         Module1.bej((fbxsdk_200901.KFbxProperty*)pTypedProperty);
         return pTypedProperty;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetDouble3Property(fbxsdk_200901.dy* pTypedProperty, fbxsdk_200901.fe* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
+    internal static unsafe bool SetDouble3Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pTypedProperty, fbxsdk_200901.fbxDouble3* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
         bool result = Module1.SetDouble3((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, pCheckValueEquality);
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.eb* PrepareIntProperty(fbxsdk_200901.eb* pTypedProperty)
+    internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxInteger1* PrepareIntProperty(fbxsdk_200901.KFbxTypedProperty_fbxInteger1* pTypedProperty)
     {
         Module1.bej((fbxsdk_200901.KFbxProperty*)pTypedProperty);
         return pTypedProperty;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetIntProperty(fbxsdk_200901.eb* pTypedProperty, int* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
+    internal static unsafe bool SetIntProperty(fbxsdk_200901.KFbxTypedProperty_fbxInteger1* pTypedProperty, int* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
         // Int and double setters go through agb and aic rather than biq with a type code.
         bool result = Module1.agb((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, pCheckValueEquality);
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.ea* PrepareDoubleProperty(fbxsdk_200901.ea* pTypedProperty)
+    internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble1* PrepareDoubleProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pTypedProperty)
     {
         Module1.bej((fbxsdk_200901.KFbxProperty*)pTypedProperty);
         return pTypedProperty;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetDoubleProperty(fbxsdk_200901.ea* pTypedProperty, double* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
+    internal static unsafe bool SetDoubleProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pTypedProperty, double* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
         bool result = Module1.aic((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, pCheckValueEquality);
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.dz* PrepareDouble4Property(fbxsdk_200901.dz* pTypedProperty)
+    internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble4* PrepareDouble4Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble4* pTypedProperty)
     {
         Module1.bej((fbxsdk_200901.KFbxProperty*)pTypedProperty);
         return pTypedProperty;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetDouble4Property(fbxsdk_200901.dz* pTypedProperty, fbxsdk_200901.fr* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
+    internal static unsafe bool SetDouble4Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble4* pTypedProperty, fbxsdk_200901.fbxDouble2* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
         bool result = Module1.SetDouble4((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, pCheckValueEquality);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetDouble4Property(fbxsdk_200901.dz* pTypedProperty, fbxsdk_200901.fr* pValue)
+    internal static unsafe bool SetDouble4Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble4* pTypedProperty, fbxsdk_200901.fbxDouble2* pValue)
     {
         bool result = Module1.SetDouble4((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, true);
         return result;
@@ -464,7 +464,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool GetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fe* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
+    internal static unsafe bool GetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble3* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
     {
         bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue), pInfo);
         return result;
@@ -485,21 +485,21 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool SetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fr* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
+    internal static unsafe bool SetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble2* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
         bool result = Module1.biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool GetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fr* pValue)
+    internal static unsafe bool GetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble2* pValue)
     {
         bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool GetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fr* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
+    internal static unsafe bool GetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble2* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
     {
         bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue), pInfo);
         return result;
@@ -522,20 +522,20 @@ internal partial class Module1
     /// Element address is buffer + pIndex * 8 + 8. For example, index 2 lies at buffer + 24. pIndex
     /// is not checked, so it must be below GetDataTypeCount and the buffer must exist.
     /// </summary>
-    internal static unsafe fbxsdk_200901.KFbxDataType* GetDataTypeAt(fbxsdk_200901.iy* pArray, int pIndex)
+    internal static unsafe fbxsdk_200901.KFbxDataType* GetDataTypeAt(fbxsdk_200901.KDataTypeArray* pArray, int pIndex)
     {
-        fbxsdk_200901.KFbxDataType* result = (fbxsdk_200901.KFbxDataType*)(*(int*)pArray + (pIndex * 8 + Module1.GetDataTypeHeaderSize((fbxsdk_200901.iz*)pArray)));
+        fbxsdk_200901.KFbxDataType* result = (fbxsdk_200901.KFbxDataType*)(*(int*)pArray + (pIndex * 8 + Module1.GetDataTypeHeaderSize((fbxsdk_200901.KDataTypeBaseArray*)pArray)));
         return result;
     }
 
-    internal static unsafe int GetDataTypeCount(fbxsdk_200901.iz* pArray)
+    internal static unsafe int GetDataTypeCount(fbxsdk_200901.KDataTypeBaseArray* pArray)
     {
         // An array with no buffer reports 0.
         int result = Module1.ReadDataTypeCount(pArray);
         return result;
     }
 
-    internal static unsafe void ClearDataTypes(fbxsdk_200901.iz* pArray)
+    internal static unsafe void ClearDataTypes(fbxsdk_200901.KDataTypeBaseArray* pArray)
     {
         // The buffer pointer is zeroed after cge, so clearing twice is harmless. Afterwards count
         // and capacity both read 0.
@@ -550,25 +550,25 @@ internal partial class Module1
     /// Only the buffer pointer is initialised, to null. The array starts with no header, count 0
     /// and capacity 0.
     /// </summary>
-    internal static unsafe fbxsdk_200901.iz* ConstructDataTypeArray(fbxsdk_200901.iz* pArray, fbxsdk_200901.cz pTypeSize)
+    internal static unsafe fbxsdk_200901.KDataTypeBaseArray* ConstructDataTypeArray(fbxsdk_200901.KDataTypeBaseArray* pArray, fbxsdk_200901.KDataTypeItemSize pTypeSize)
     {
         *(int*)pArray = 0;
         return pArray;
     }
 
-    internal static unsafe void DestroyDataTypeArray(fbxsdk_200901.iz* pArray)
+    internal static unsafe void DestroyDataTypeArray(fbxsdk_200901.KDataTypeBaseArray* pArray)
     {
         Module1.ClearDataTypes(pArray);
     }
 
-    internal static unsafe int GetDataTypeItemSize(fbxsdk_200901.iz* pArray)
+    internal static unsafe int GetDataTypeItemSize(fbxsdk_200901.KDataTypeBaseArray* pArray)
     {
         // Each data type entry is 8 bytes, read through the field at offset 4.
-        int result = Module1.GetDataTypeSize((fbxsdk_200901.cz*)((uint)pArray + 4U));
+        int result = Module1.GetDataTypeSize((fbxsdk_200901.KDataTypeItemSize*)((uint)pArray + 4U));
         return result;
     }
 
-    internal static unsafe int GetDataTypeHeaderSize(fbxsdk_200901.iz* pArray)
+    internal static unsafe int GetDataTypeHeaderSize(fbxsdk_200901.KDataTypeBaseArray* pArray)
     {
         // The header holds two ints, count then capacity, so elements start 8 bytes into the
         // buffer.
@@ -576,7 +576,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe int ReadDataTypeCount(fbxsdk_200901.iz* pArray)
+    internal static unsafe int ReadDataTypeCount(fbxsdk_200901.KDataTypeBaseArray* pArray)
     {
         int count;
         // A null buffer means an empty array, so 0 is returned instead of dereferencing it.
@@ -592,7 +592,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void SetDataTypeCount(fbxsdk_200901.iz* pArray, int pArrayCount)
+    internal static unsafe void SetDataTypeCount(fbxsdk_200901.KDataTypeBaseArray* pArray, int pArrayCount)
     {
         // With no buffer the write is skipped silently. Callers must make sure a buffer exists
         // before setting a nonzero count.
@@ -602,7 +602,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int GetDataTypeCapacity(fbxsdk_200901.iz* pArray)
+    internal static unsafe int GetDataTypeCapacity(fbxsdk_200901.KDataTypeBaseArray* pArray)
     {
         int capacity;
         if (Module1.GetDataTypeHeader(pArray) != null)
@@ -618,7 +618,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void SetDataTypeCapacity(fbxsdk_200901.iz* pArray, int pArrayCount)
+    internal static unsafe void SetDataTypeCapacity(fbxsdk_200901.KDataTypeBaseArray* pArray, int pArrayCount)
     {
         // Like SetDataTypeCount, this does nothing while the buffer is null.
         if (Module1.GetWritableDataTypeHeader(pArray) != null)
@@ -627,27 +627,27 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe fbxsdk_200901.iz.KHeader* GetDataTypeHeader(fbxsdk_200901.iz* pArray)
+    internal static unsafe fbxsdk_200901.KDataTypeBaseArray.KHeader* GetDataTypeHeader(fbxsdk_200901.KDataTypeBaseArray* pArray)
     {
         // The array's first int is the buffer address. The header sits at the very start of that
         // buffer.
-        fbxsdk_200901.iz.KHeader* result = (fbxsdk_200901.iz.KHeader*)(*(int*)pArray);
+        fbxsdk_200901.KDataTypeBaseArray.KHeader* result = (fbxsdk_200901.KDataTypeBaseArray.KHeader*)(*(int*)pArray);
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.iz.KHeader* GetWritableDataTypeHeader(fbxsdk_200901.iz* pArray)
+    internal static unsafe fbxsdk_200901.KDataTypeBaseArray.KHeader* GetWritableDataTypeHeader(fbxsdk_200901.KDataTypeBaseArray* pArray)
     {
-        fbxsdk_200901.iz.KHeader* result = (fbxsdk_200901.iz.KHeader*)(*(int*)pArray);
+        fbxsdk_200901.KDataTypeBaseArray.KHeader* result = (fbxsdk_200901.KDataTypeBaseArray.KHeader*)(*(int*)pArray);
         return result;
     }
 
-    internal static unsafe int GetDataTypeSize(fbxsdk_200901.cz* pSize)
+    internal static unsafe int GetDataTypeSize(fbxsdk_200901.KDataTypeItemSize* pSize)
     {
         int result = 8;
         return result;
     }
 
-    internal static unsafe int InsertDataType(fbxsdk_200901.iz* pArray, int pIndex, void* pItem)
+    internal static unsafe int InsertDataType(fbxsdk_200901.KDataTypeBaseArray* pArray, int pIndex, void* pItem)
     {
         int capacity;
         // Count and capacity are read before any growth, so they describe the old buffer.
@@ -749,26 +749,26 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.KString* RemoveStringAt(fbxsdk_200901.fp* pArray, int pIndex)
+    internal static unsafe fbxsdk_200901.KString* RemoveStringAt(fbxsdk_200901.KStringRefArray* pArray, int pIndex)
     {
         fbxsdk_200901.KString* result;
         // The item is fetched before removal because the shift would overwrite its slot. Only the
         // pointer leaves the array; the KString itself is not destroyed here.
         fbxsdk_200901.KString* item = Module1.bbl(pArray, (int)pIndex);
-        Module1.RemoveStringItem((fbxsdk_200901.fq*)pArray, pIndex);
+        Module1.RemoveStringItem((fbxsdk_200901.KStringRefBaseArray*)pArray, pIndex);
         result = item;
         return result;
     }
 
-    internal static unsafe fbxsdk_200901.KString* RemoveLastString(fbxsdk_200901.fp* pArray)
+    internal static unsafe fbxsdk_200901.KString* RemoveLastString(fbxsdk_200901.KStringRefArray* pArray)
     {
         // The array must not be empty, or the index passed on is -1.
-        fbxsdk_200901.KString* result = Module1.RemoveStringAt(pArray, Module1.GetArrayCount((fbxsdk_200901.fq*)pArray) - 1);
+        fbxsdk_200901.KString* result = Module1.RemoveStringAt(pArray, Module1.GetArrayCount((fbxsdk_200901.KStringRefBaseArray*)pArray) - 1);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool RemoveString(fbxsdk_200901.fp* pArray, fbxsdk_200901.KString* pItem)
+    internal static unsafe bool RemoveString(fbxsdk_200901.KStringRefArray* pArray, fbxsdk_200901.KString* pItem)
     {
         bool result;
         // Matching compares pointer identity, not string contents. Only the first match is
@@ -786,18 +786,18 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe int FindString(fbxsdk_200901.fp* pArray, fbxsdk_200901.KString* pItem)
+    internal static unsafe int FindString(fbxsdk_200901.KStringRefArray* pArray, fbxsdk_200901.KString* pItem)
     {
         // Starting after -1 makes the search begin at index 0.
         int result = Module1.FindStringAfter(pArray, -1, pItem);
         return result;
     }
 
-    internal static unsafe int FindStringAfter(fbxsdk_200901.fp* pArray, int pAfterIndex, fbxsdk_200901.KString* pItem)
+    internal static unsafe int FindStringAfter(fbxsdk_200901.KStringRefArray* pArray, int pAfterIndex, fbxsdk_200901.KString* pItem)
     {
         int index = pAfterIndex + 1;
         // The count is re-read on every pass through GetArrayCount.
-        while (index < Module1.GetArrayCount((fbxsdk_200901.fq*)pArray))
+        while (index < Module1.GetArrayCount((fbxsdk_200901.KStringRefBaseArray*)pArray))
         {
             // Pointers are compared as 32-bit values, so two equal strings at different addresses
             // do not match.
@@ -812,7 +812,7 @@ internal partial class Module1
         return notFound;
     }
 
-    internal static unsafe int FindStringBefore(fbxsdk_200901.fp* pArray, int pBeforeIndex, fbxsdk_200901.KString* pItem)
+    internal static unsafe int FindStringBefore(fbxsdk_200901.KStringRefArray* pArray, int pBeforeIndex, fbxsdk_200901.KString* pItem)
     {
         // Scans downward from just below pBeforeIndex to 0. A pBeforeIndex of 0 or less finds
         // nothing.
@@ -830,14 +830,14 @@ internal partial class Module1
         return notFound;
     }
 
-    internal static unsafe void ClearStrings(fbxsdk_200901.fq* pArray)
+    internal static unsafe void ClearStrings(fbxsdk_200901.KStringRefBaseArray* pArray)
     {
         // Only the count is reset. The buffer and capacity are kept, and the KString objects the
         // slots pointed to are not destroyed.
         Module1.SetStringCount(pArray, 0);
     }
 
-    internal static unsafe void RemoveStringItem(fbxsdk_200901.fq* pArray, int pIndex)
+    internal static unsafe void RemoveStringItem(fbxsdk_200901.KStringRefBaseArray* pArray, int pIndex)
     {
         int count = Module1.GetArrayCount(pArray);
         // Removing the last item needs no shift. Otherwise the items after pIndex move down one
@@ -850,10 +850,10 @@ internal partial class Module1
         Module1.SetStringCount(pArray, count - 1);
     }
 
-    internal static unsafe fbxsdk_200901.KString** GetStringArray(fbxsdk_200901.fp* pArray)
+    internal static unsafe fbxsdk_200901.KString** GetStringArray(fbxsdk_200901.KStringRefArray* pArray)
     {
         // A null buffer yields a null array rather than null + 8.
-        fbxsdk_200901.KString** result = (fbxsdk_200901.KString**)((*(int*)pArray == 0) ? 0 : (*(int*)pArray + Module1.GetStringHeaderSize((fbxsdk_200901.fq*)pArray)));
+        fbxsdk_200901.KString** result = (fbxsdk_200901.KString**)((*(int*)pArray == 0) ? 0 : (*(int*)pArray + Module1.GetStringHeaderSize((fbxsdk_200901.KStringRefBaseArray*)pArray)));
         return result;
     }
 
@@ -861,19 +861,19 @@ internal partial class Module1
     /// There is no null or bounds check, so the buffer must exist and pIndex must be below the
     /// capacity in items.
     /// </summary>
-    internal static unsafe void SetStringAt(fbxsdk_200901.fp* pArray, int pIndex, fbxsdk_200901.KString* pItem)
+    internal static unsafe void SetStringAt(fbxsdk_200901.KStringRefArray* pArray, int pIndex, fbxsdk_200901.KString* pItem)
     {
         *(int*)((uint)Module1.GetStringArray(pArray) + (uint)(pIndex * 4)) = (int)pItem;
     }
 
-    internal static unsafe fbxsdk_200901.KString** GetStringSlot(fbxsdk_200901.fp* pArray, int pIndex)
+    internal static unsafe fbxsdk_200901.KString** GetStringSlot(fbxsdk_200901.KStringRefArray* pArray, int pIndex)
     {
         // Slot address is buffer + pIndex * 4 + 8. For example, index 3 lies at buffer + 20.
-        fbxsdk_200901.KString** result = (fbxsdk_200901.KString**)(*(int*)pArray + (pIndex * 4 + Module1.GetStringHeaderSize((fbxsdk_200901.fq*)pArray)));
+        fbxsdk_200901.KString** result = (fbxsdk_200901.KString**)(*(int*)pArray + (pIndex * 4 + Module1.GetStringHeaderSize((fbxsdk_200901.KStringRefBaseArray*)pArray)));
         return result;
     }
 
-    internal static unsafe int GetStringCapacity(fbxsdk_200901.fq* pArray)
+    internal static unsafe int GetStringCapacity(fbxsdk_200901.KStringRefBaseArray* pArray)
     {
         int capacity;
         // GetArrayHeader returns the header. Without a buffer the capacity is 0.
@@ -889,7 +889,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe int GetPointerSize(fbxsdk_200901.da* pSize)
+    internal static unsafe int GetPointerSize(fbxsdk_200901.KPointerItemSize* pSize)
     {
         // Pointer slots are 4 bytes, matching the 32-bit int casts used for every address in this
         // file.
@@ -897,20 +897,20 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe int GetStringItemSize(fbxsdk_200901.fq* pArray)
+    internal static unsafe int GetStringItemSize(fbxsdk_200901.KStringRefBaseArray* pArray)
     {
-        int result = Module1.GetPointerSize((fbxsdk_200901.da*)((uint)pArray + 4U));
+        int result = Module1.GetPointerSize((fbxsdk_200901.KPointerItemSize*)((uint)pArray + 4U));
         return result;
     }
 
-    internal static unsafe int GetStringHeaderSize(fbxsdk_200901.fq* pArray)
+    internal static unsafe int GetStringHeaderSize(fbxsdk_200901.KStringRefBaseArray* pArray)
     {
         // Same two-int header as the data type array: count at 0, capacity at 4.
         int result = 8;
         return result;
     }
 
-    internal static unsafe void SetStringCount(fbxsdk_200901.fq* pArray, int pArrayCount)
+    internal static unsafe void SetStringCount(fbxsdk_200901.KStringRefBaseArray* pArray, int pArrayCount)
     {
         // Nothing is written while the array has no buffer.
         if (Module1.GetWritableStringHeader(pArray) != null)
@@ -919,13 +919,13 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe fbxsdk_200901.fq.KHeader* GetWritableStringHeader(fbxsdk_200901.fq* pArray)
+    internal static unsafe fbxsdk_200901.KStringRefBaseArray.KHeader* GetWritableStringHeader(fbxsdk_200901.KStringRefBaseArray* pArray)
     {
-        fbxsdk_200901.fq.KHeader* result = (fbxsdk_200901.fq.KHeader*)(*(int*)pArray);
+        fbxsdk_200901.KStringRefBaseArray.KHeader* result = (fbxsdk_200901.KStringRefBaseArray.KHeader*)(*(int*)pArray);
         return result;
     }
 
-    internal static unsafe void SetStringCapacity(fbxsdk_200901.fq* pArray, int pArrayCount)
+    internal static unsafe void SetStringCapacity(fbxsdk_200901.KStringRefBaseArray* pArray, int pArrayCount)
     {
         if (Module1.GetWritableStringHeader(pArray) != null)
         {
@@ -933,7 +933,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int InsertString(fbxsdk_200901.fq* pArray, int pIndex, void* pItem)
+    internal static unsafe int InsertString(fbxsdk_200901.KStringRefBaseArray* pArray, int pIndex, void* pItem)
     {
         int capacity;
         // Same growth rule as InsertDataType, but with 4-byte slots. From empty: capacity 1,
@@ -975,9 +975,9 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe int FindLastString(fbxsdk_200901.fp* pArray, fbxsdk_200901.KString* pItem)
+    internal static unsafe int FindLastString(fbxsdk_200901.KStringRefArray* pArray, fbxsdk_200901.KString* pItem)
     {
-        int result = Module1.FindStringBefore(pArray, Module1.GetArrayCount((fbxsdk_200901.fq*)pArray), pItem);
+        int result = Module1.FindStringBefore(pArray, Module1.GetArrayCount((fbxsdk_200901.KStringRefBaseArray*)pArray), pItem);
         return result;
     }
 }

@@ -108,7 +108,7 @@ internal partial class Module1
     /// The typed property is reinterpreted as a KFbxProperty, so it must start with one. The
     /// SetTypedProperty overloads always pass true for pCheckValueEquality.
     /// </summary>
-    internal unsafe static bool SetTypedProperty(eo* pTypedProperty, bool* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_fbxBool1* pTypedProperty, bool* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
@@ -155,67 +155,67 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static bool SetTypedProperty(ea* pTypedProperty, double* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_fbxDouble1* pTypedProperty, double* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
     }
 
-    internal unsafe static bool SetTypedProperty(ep* pTypedProperty, kCharacterPosture* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_kCharacterPosture* pTypedProperty, kCharacterPosture* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
     }
 
-    internal unsafe static bool SetTypedProperty(eq* pTypedProperty, kCharacterOffAutoUser* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_kCharacterOffAutoUser* pTypedProperty, kCharacterOffAutoUser* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
     }
 
-    internal unsafe static bool SetTypedProperty(er* pTypedProperty, kCharacterRollExtractionMode* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_kCharacterRollExtractionMode* pTypedProperty, kCharacterRollExtractionMode* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
     }
 
-    internal unsafe static bool SetTypedProperty(es* pTypedProperty, kCharacterContactBehaviour* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_kCharacterContactBehaviour* pTypedProperty, kCharacterContactBehaviour* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
     }
 
-    internal unsafe static bool SetTypedProperty(et* pTypedProperty, kCharacterFloorPivot* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_kCharacterFloorPivot* pTypedProperty, kCharacterFloorPivot* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
     }
 
-    internal unsafe static bool SetTypedProperty(eu* pTypedProperty, kCharacterFootContactType* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_kCharacterFootContactType* pTypedProperty, kCharacterFootContactType* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
     }
 
-    internal unsafe static bool SetTypedProperty(ev* pTypedProperty, kCharacterFingerContactMode* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_kCharacterFingerContactMode* pTypedProperty, kCharacterFingerContactMode* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
     }
 
-    internal unsafe static bool SetTypedProperty(ew* pTypedProperty, kCharacterHandContactType* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_kCharacterHandContactType* pTypedProperty, kCharacterHandContactType* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
     }
 
-    internal unsafe static bool SetTypedProperty(ex* pTypedProperty, kCharacterHipsTranslationMode* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_kCharacterHipsTranslationMode* pTypedProperty, kCharacterHipsTranslationMode* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
     }
 
-    internal unsafe static bool SetTypedProperty(ey* pTypedProperty, kCharacterAutoUser* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_kCharacterAutoUser* pTypedProperty, kCharacterAutoUser* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
@@ -542,7 +542,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static bool SetTypedProperty(fc* pTypedProperty, KFbxControlSet.EType* pValue)
+    internal unsafe static bool SetTypedProperty(KFbxTypedProperty_EControlSetType* pTypedProperty, KFbxControlSet.EType* pValue)
     {
         bool flag = SetPropertyValue((KFbxProperty*)pTypedProperty, pValue, true);
         return flag;
@@ -627,7 +627,7 @@ internal partial class Module1
         bgq((KFbxVector4*)pThis);
     }
 
-    internal unsafe static void* DeletingDestructor(fe* pThis, uint flags)
+    internal unsafe static void* DeletingDestructor(fbxDouble3* pThis, uint flags)
     {
         Destruct(pThis);
         if ((flags & 1u) != 0u)
@@ -641,7 +641,7 @@ internal partial class Module1
     /// <summary>
     /// A default vector is (0.0, 0.0, 0.0).
     /// </summary>
-    internal unsafe static fe* ConstructVector(fe* pThis)
+    internal unsafe static fbxDouble3* ConstructVector(fbxDouble3* pThis)
     {
         AssignVector(pThis, (int)0);
         return pThis;
@@ -651,12 +651,12 @@ internal partial class Module1
     /// The three doubles sit at byte offsets 0, 8 and 16. Every int converts to double exactly, so
     /// for example 7 becomes 7.0 in all three slots.
     /// </summary>
-    internal unsafe static fe* AssignVector(fe* pThis, int pValue)
+    internal unsafe static fbxDouble3* AssignVector(fbxDouble3* pThis, int pValue)
     {
         *(double*)pThis = (double)pValue;
         *(double*)((IntPtr)pThis + 8) = (double)pValue;
         *(double*)((IntPtr)pThis + 16) = (double)pValue;
-        fe* result = pThis;
+        fbxDouble3* result = pThis;
         return result;
     }
 
@@ -664,12 +664,12 @@ internal partial class Module1
     /// Each element is copied to the same offset it was read from. Passing the same vector as both
     /// pThis and pRHS therefore leaves it unchanged.
     /// </summary>
-    internal unsafe static fe* AssignVector(fe* pThis, fe* pRHS)
+    internal unsafe static fbxDouble3* AssignVector(fbxDouble3* pThis, fbxDouble3* pRHS)
     {
         *(double*)pThis = *(double*)pRHS;
         *(double*)((IntPtr)pThis + 8) = *(double*)((IntPtr)pRHS + 8);
         *(double*)((IntPtr)pThis + 16) = *(double*)((IntPtr)pRHS + 16);
-        fe* result = pThis;
+        fbxDouble3* result = pThis;
         return result;
     }
 
@@ -677,7 +677,7 @@ internal partial class Module1
     /// The vector holds only doubles and nothing needs releasing. Its DeletingDestructor only
     /// matters when bit 0 asks for the memory to be freed.
     /// </summary>
-    internal unsafe static void Destruct(fe* pThis)
+    internal unsafe static void Destruct(fbxDouble3* pThis)
     {
     }
 
@@ -729,7 +729,7 @@ internal partial class Module1
         bdq((KString*)pThis);
     }
 
-    internal unsafe static void* DeletingDestructor(fp* pThis, uint flags)
+    internal unsafe static void* DeletingDestructor(KStringRefArray* pThis, uint flags)
     {
         Destruct(pThis);
         if ((flags & 1u) != 0u)
@@ -743,16 +743,16 @@ internal partial class Module1
     /// <summary>
     /// Destroying this type means releasing its leading array, which resets the header slot to 0.
     /// </summary>
-    internal unsafe static void Destruct(fp* pThis)
+    internal unsafe static void Destruct(KStringRefArray* pThis)
     {
-        Destruct((fq*)pThis);
+        Destruct((KStringRefBaseArray*)pThis);
     }
 
     /// <summary>
     /// pTypeSize is not used here. A new array just starts with no header, so its count is 0 until
     /// a header is attached.
     /// </summary>
-    internal unsafe static fq* ConstructArray(fq* pThis, da pTypeSize)
+    internal unsafe static KStringRefBaseArray* ConstructArray(KStringRefBaseArray* pThis, KPointerItemSize pTypeSize)
     {
         *(int*)pThis = 0;
         return pThis;
@@ -762,7 +762,7 @@ internal partial class Module1
     /// The slot is reset to 0 after cge, so a later ReleaseArray or Destruct call does nothing.
     /// Calling release twice never passes the same header to cge twice.
     /// </summary>
-    internal unsafe static void ReleaseArray(fq* pThis)
+    internal unsafe static void ReleaseArray(KStringRefBaseArray* pThis)
     {
         if (*(int*)pThis != 0)
         {
@@ -771,7 +771,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void Destruct(fq* pThis)
+    internal unsafe static void Destruct(KStringRefBaseArray* pThis)
     {
         ReleaseArray(pThis);
     }
@@ -780,13 +780,13 @@ internal partial class Module1
     /// The first 4 bytes of the array hold the header address as an int. This, like the criteria
     /// handle, only works where pointers are 32 bits wide.
     /// </summary>
-    internal unsafe static fq.KHeader* GetArrayHeader(fq* pThis)
+    internal unsafe static KStringRefBaseArray.KHeader* GetArrayHeader(KStringRefBaseArray* pThis)
     {
-        fq.KHeader* result = (fq.KHeader*)(*(int*)pThis);
+        KStringRefBaseArray.KHeader* result = (KStringRefBaseArray.KHeader*)(*(int*)pThis);
         return result;
     }
 
-    internal unsafe static int GetArrayHeaderCount(fq* pThis)
+    internal unsafe static int GetArrayHeaderCount(KStringRefBaseArray* pThis)
     {
         // A null header means an empty array and gives count 0. Otherwise the count is the first
         // int of the header.
@@ -794,13 +794,13 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static int GetArrayCount(fq* pThis)
+    internal unsafe static int GetArrayCount(KStringRefBaseArray* pThis)
     {
         int result = GetArrayHeaderCount(pThis);
         return result;
     }
 
-    internal unsafe static void* DeletingDestructor(fr* pThis, uint flags)
+    internal unsafe static void* DeletingDestructor(fbxDouble2* pThis, uint flags)
     {
         cgp(pThis);
         if ((flags & 1u) != 0u)
@@ -815,7 +815,7 @@ internal partial class Module1
     /// There is no bounds check. pIndex must stay within 0..2: index 2 gives byte offset 16, the
     /// last double, while index 3 would give offset 24, which is past the 24-byte vector.
     /// </summary>
-    internal unsafe static double* VectorElementAt(fe* pThis, int pIndex)
+    internal unsafe static double* VectorElementAt(fbxDouble3* pThis, int pIndex)
     {
         double* result = (double*)((IntPtr)pThis + pIndex * 8);
         return result;
@@ -824,7 +824,7 @@ internal partial class Module1
     /// <summary>
     /// Fills the slots in order: pData0 at offset 0, pData1 at 8, pData2 at 16.
     /// </summary>
-    internal unsafe static fe* ConstructVector(fe* pThis, double pData0, double pData1, double pData2)
+    internal unsafe static fbxDouble3* ConstructVector(fbxDouble3* pThis, double pData0, double pData1, double pData2)
     {
         *(double*)pThis = pData0;
         *(double*)((IntPtr)pThis + 8) = pData1;
@@ -832,7 +832,7 @@ internal partial class Module1
         return pThis;
     }
 
-    internal unsafe static void* DeletingDestructor(fs* pThis, uint flags)
+    internal unsafe static void* DeletingDestructor(fbxDouble4* pThis, uint flags)
     {
         cgt(pThis);
         if ((flags & 1u) != 0u)

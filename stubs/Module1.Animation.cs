@@ -634,7 +634,7 @@ internal partial class Module1
         *(sbyte**)k = null;
     }
 
-    internal unsafe static void fbxsdkmanaged_FbxLayerInfoRefArray_Destroy(hv* p0)
+    internal unsafe static void fbxsdkmanaged_FbxLayerInfoRefArray_Destroy(KLayerInfoRefArray* p0)
     {
         foreach (nint l in ListOf<nint>(p0, "layers")) { FreeKStringChars((KString*)l); delete((void*)l); }
         delete(p0);

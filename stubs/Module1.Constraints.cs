@@ -103,7 +103,7 @@ internal partial class Module1
         return p;
     }
 
-    internal unsafe static bool ahd(eo* p0) { bool v = false; bir((KFbxProperty*)p0, &v, (EFbxType)1); return v; }
+    internal unsafe static bool ahd(KFbxTypedProperty_fbxBool1* p0) { bool v = false; bir((KFbxProperty*)p0, &v, (EFbxType)1); return v; }
     internal unsafe static KFbxConstraintAim* bpx(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
     internal unsafe static KFbxConstraintAim* bpx(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
     internal unsafe static KFbxConstraintAim* bpw(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintAim* p2) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
@@ -483,13 +483,13 @@ namespace fbxsdk_200901
         internal unsafe static KFbxControlSetPlug* CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxControlSetPlug* p2) { return (KFbxControlSetPlug*)Module1.NewObject(p0, "KFbxControlSetPlug", p1); }
     }
 
-    internal unsafe partial struct eo
+    internal unsafe partial struct KFbxTypedProperty_fbxBool1
     {
-        internal unsafe bool Get() { fixed (eo* self = &this) return Module1.ahd(self); }
+        internal unsafe bool Get() { fixed (KFbxTypedProperty_fbxBool1* self = &this) return Module1.ahd(self); }
     }
 
-    internal unsafe partial struct fc
+    internal unsafe partial struct KFbxTypedProperty_EControlSetType
     {
-        internal unsafe int Get() { int v = 0; fixed (fc* self = &this) Module1.bir((KFbxProperty*)self, &v, (EFbxType)2); return v; }
+        internal unsafe int Get() { int v = 0; fixed (KFbxTypedProperty_EControlSetType* self = &this) Module1.bir((KFbxProperty*)self, &v, (EFbxType)2); return v; }
     }
 }

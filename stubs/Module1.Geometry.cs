@@ -93,26 +93,26 @@ internal partial class Module1
     internal unsafe static KFbxLayerElementNormal* cth(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementNormal*)NewElement(p0, 1, p1); }
     internal unsafe static KFbxLayerElementPolygonGroup* cti(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementPolygonGroup*)NewElement(p0, 4, p1); }
     internal unsafe static KFbxLayerElementSmoothing* ctj(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementSmoothing*)NewElement(p0, 7, p1); }
-    internal unsafe static gd* ctk(KFbxLayerElementTemplateBool* p0) { return (gd*)ElementArray(p0, "direct", 1); }
-    internal unsafe static fu* ctl(KFbxLayerElementTemplateBool* p0) { return (fu*)ElementArray(p0, "index", 4); }
+    internal unsafe static KFbxLayerElementArrayTemplate_bool* ctk(KFbxLayerElementTemplateBool* p0) { return (KFbxLayerElementArrayTemplate_bool*)ElementArray(p0, "direct", 1); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* ctl(KFbxLayerElementTemplateBool* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
     internal unsafe static bool ctm(KFbxLayerElementTemplateBool* p0) { return ClearElement(p0); }
-    internal unsafe static gf* ctn(KFbxLayerElementTemplateColor* p0) { return (gf*)ElementArray(p0, "direct", 32); }
-    internal unsafe static fu* cto(KFbxLayerElementTemplateColor* p0) { return (fu*)ElementArray(p0, "index", 4); }
+    internal unsafe static KFbxLayerElementArrayTemplate_KFbxColor* ctn(KFbxLayerElementTemplateColor* p0) { return (KFbxLayerElementArrayTemplate_KFbxColor*)ElementArray(p0, "direct", 32); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* cto(KFbxLayerElementTemplateColor* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
     internal unsafe static bool ctp(KFbxLayerElementTemplateColor* p0) { return ClearElement(p0); }
-    internal unsafe static fu* ctq(KFbxLayerElementTemplateS32* p0) { return (fu*)ElementArray(p0, "direct", 4); }
-    internal unsafe static fu* ctr(KFbxLayerElementTemplateS32* p0) { return (fu*)ElementArray(p0, "index", 4); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* ctq(KFbxLayerElementTemplateS32* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "direct", 4); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* ctr(KFbxLayerElementTemplateS32* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
     internal unsafe static bool cts(KFbxLayerElementTemplateS32* p0) { return ClearElement(p0); }
-    internal unsafe static fu* ctt(KFbxLayerElementTemplateSurfaceMaterial* p0) { return (fu*)ElementArray(p0, "index", 4); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* ctt(KFbxLayerElementTemplateSurfaceMaterial* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
     internal unsafe static bool ctu(KFbxLayerElementTemplateSurfaceMaterial* p0) { return ClearElement(p0); }
-    internal unsafe static gi* ctv(KFbxLayerElementTemplateSurfaceMaterial* p0) { return (gi*)ElementArray(p0, "direct", 8); }
-    internal unsafe static gk* ctw(KFbxLayerElementTemplateTexture* p0) { return (gk*)ElementArray(p0, "direct", 8); }
-    internal unsafe static fu* ctx(KFbxLayerElementTemplateTexture* p0) { return (fu*)ElementArray(p0, "index", 4); }
+    internal unsafe static KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* ctv(KFbxLayerElementTemplateSurfaceMaterial* p0) { return (KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef*)ElementArray(p0, "direct", 8); }
+    internal unsafe static KFbxLayerElementArrayTemplate_KFbxTextureRef* ctw(KFbxLayerElementTemplateTexture* p0) { return (KFbxLayerElementArrayTemplate_KFbxTextureRef*)ElementArray(p0, "direct", 8); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* ctx(KFbxLayerElementTemplateTexture* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
     internal unsafe static bool cty(KFbxLayerElementTemplateTexture* p0) { return ClearElement(p0); }
-    internal unsafe static gm* ctz(KFbxLayerElementTemplateVector2* p0) { return (gm*)ElementArray(p0, "direct", 16); }
-    internal unsafe static fu* cua(KFbxLayerElementTemplateVector2* p0) { return (fu*)ElementArray(p0, "index", 4); }
+    internal unsafe static KFbxLayerElementArrayTemplate_KFbxVector2* ctz(KFbxLayerElementTemplateVector2* p0) { return (KFbxLayerElementArrayTemplate_KFbxVector2*)ElementArray(p0, "direct", 16); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* cua(KFbxLayerElementTemplateVector2* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
     internal unsafe static bool cub(KFbxLayerElementTemplateVector2* p0) { return ClearElement(p0); }
-    internal unsafe static ft* cuc(KFbxLayerElementTemplateVector4* p0) { return (ft*)ElementArray(p0, "direct", 32); }
-    internal unsafe static fu* cud(KFbxLayerElementTemplateVector4* p0) { return (fu*)ElementArray(p0, "index", 4); }
+    internal unsafe static KFbxLayerElementArrayTemplate_KFbxVector4* cuc(KFbxLayerElementTemplateVector4* p0) { return (KFbxLayerElementArrayTemplate_KFbxVector4*)ElementArray(p0, "direct", 32); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* cud(KFbxLayerElementTemplateVector4* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
     internal unsafe static bool cue(KFbxLayerElementTemplateVector4* p0) { return ClearElement(p0); }
     internal unsafe static KFbxLayerElementUV* cuk(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementUV*)NewElement(p0, 5, p1); }
     internal unsafe static KFbxLayerElementVertexColor* cul(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementVertexColor*)NewElement(p0, 6, p1); }
@@ -222,21 +222,21 @@ internal partial class Module1
     internal unsafe static void FbxLayerElement_SetName(KFbxLayerElement* p0, sbyte* p1) { Set(p0, "name", Str(p1) ?? ""); }
     internal unsafe static void FbxLayerElement_SetReferenceMode(KFbxLayerElement* p0, KFbxLayerElement.EReferenceMode p1) { Set(p0, "ref", (int)p1); }
     internal unsafe static void FbxLayerElement_SetType(KFbxLayerElement* p0, KFbxDataType* p1) { Set(p0, "datatype", (nint)p1); }
-    internal unsafe static bool FbxLayerElementArrayBool_GetAt(gd* p0, int p1) { return ArrGet<bool>(p0, p1); }
-    internal unsafe static bool FbxLayerElementArrayBool_GetFirst(gd* p0) { return ArrGet<bool>(p0, 0); }
-    internal unsafe static bool FbxLayerElementArrayBool_GetLast(gd* p0) { return ArrGet<bool>(p0, ArrCount(p0) - 1); }
-    internal unsafe static bool FbxLayerElementArrayBool_RemoveAt(gd* p0, int p1) { return ArrRemove<bool>(p0, p1); }
-    internal unsafe static bool FbxLayerElementArrayBool_RemoveLast(gd* p0) { return ArrRemove<bool>(p0, ArrCount(p0) - 1); }
-    internal unsafe static KFbxSurfaceMaterial* FbxLayerElementArraySurfaceMaterial_GetAt(gi* p0, int p1) { return (KFbxSurfaceMaterial*)ArrGet<nint>(p0, p1); }
-    internal unsafe static KFbxSurfaceMaterial* FbxLayerElementArraySurfaceMaterial_GetFirst(gi* p0) { return (KFbxSurfaceMaterial*)ArrGet<nint>(p0, 0); }
-    internal unsafe static KFbxSurfaceMaterial* FbxLayerElementArraySurfaceMaterial_GetLast(gi* p0) { return (KFbxSurfaceMaterial*)ArrGet<nint>(p0, ArrCount(p0) - 1); }
-    internal unsafe static KFbxSurfaceMaterial* FbxLayerElementArraySurfaceMaterial_RemoveAt(gi* p0, int p1) { return (KFbxSurfaceMaterial*)ArrRemove<nint>(p0, p1); }
-    internal unsafe static KFbxSurfaceMaterial* FbxLayerElementArraySurfaceMaterial_RemoveLast(gi* p0) { return (KFbxSurfaceMaterial*)ArrRemove<nint>(p0, ArrCount(p0) - 1); }
-    internal unsafe static KFbxTexture* FbxLayerElementArrayTexture_GetAt(gk* p0, int p1) { return (KFbxTexture*)ArrGet<nint>(p0, p1); }
-    internal unsafe static KFbxTexture* FbxLayerElementArrayTexture_GetFirst(gk* p0) { return (KFbxTexture*)ArrGet<nint>(p0, 0); }
-    internal unsafe static KFbxTexture* FbxLayerElementArrayTexture_GetLast(gk* p0) { return (KFbxTexture*)ArrGet<nint>(p0, ArrCount(p0) - 1); }
-    internal unsafe static KFbxTexture* FbxLayerElementArrayTexture_RemoveAt(gk* p0, int p1) { return (KFbxTexture*)ArrRemove<nint>(p0, p1); }
-    internal unsafe static KFbxTexture* FbxLayerElementArrayTexture_RemoveLast(gk* p0) { return (KFbxTexture*)ArrRemove<nint>(p0, ArrCount(p0) - 1); }
+    internal unsafe static bool FbxLayerElementArrayBool_GetAt(KFbxLayerElementArrayTemplate_bool* p0, int p1) { return ArrGet<bool>(p0, p1); }
+    internal unsafe static bool FbxLayerElementArrayBool_GetFirst(KFbxLayerElementArrayTemplate_bool* p0) { return ArrGet<bool>(p0, 0); }
+    internal unsafe static bool FbxLayerElementArrayBool_GetLast(KFbxLayerElementArrayTemplate_bool* p0) { return ArrGet<bool>(p0, ArrCount(p0) - 1); }
+    internal unsafe static bool FbxLayerElementArrayBool_RemoveAt(KFbxLayerElementArrayTemplate_bool* p0, int p1) { return ArrRemove<bool>(p0, p1); }
+    internal unsafe static bool FbxLayerElementArrayBool_RemoveLast(KFbxLayerElementArrayTemplate_bool* p0) { return ArrRemove<bool>(p0, ArrCount(p0) - 1); }
+    internal unsafe static KFbxSurfaceMaterial* FbxLayerElementArraySurfaceMaterial_GetAt(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* p0, int p1) { return (KFbxSurfaceMaterial*)ArrGet<nint>(p0, p1); }
+    internal unsafe static KFbxSurfaceMaterial* FbxLayerElementArraySurfaceMaterial_GetFirst(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* p0) { return (KFbxSurfaceMaterial*)ArrGet<nint>(p0, 0); }
+    internal unsafe static KFbxSurfaceMaterial* FbxLayerElementArraySurfaceMaterial_GetLast(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* p0) { return (KFbxSurfaceMaterial*)ArrGet<nint>(p0, ArrCount(p0) - 1); }
+    internal unsafe static KFbxSurfaceMaterial* FbxLayerElementArraySurfaceMaterial_RemoveAt(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* p0, int p1) { return (KFbxSurfaceMaterial*)ArrRemove<nint>(p0, p1); }
+    internal unsafe static KFbxSurfaceMaterial* FbxLayerElementArraySurfaceMaterial_RemoveLast(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* p0) { return (KFbxSurfaceMaterial*)ArrRemove<nint>(p0, ArrCount(p0) - 1); }
+    internal unsafe static KFbxTexture* FbxLayerElementArrayTexture_GetAt(KFbxLayerElementArrayTemplate_KFbxTextureRef* p0, int p1) { return (KFbxTexture*)ArrGet<nint>(p0, p1); }
+    internal unsafe static KFbxTexture* FbxLayerElementArrayTexture_GetFirst(KFbxLayerElementArrayTemplate_KFbxTextureRef* p0) { return (KFbxTexture*)ArrGet<nint>(p0, 0); }
+    internal unsafe static KFbxTexture* FbxLayerElementArrayTexture_GetLast(KFbxLayerElementArrayTemplate_KFbxTextureRef* p0) { return (KFbxTexture*)ArrGet<nint>(p0, ArrCount(p0) - 1); }
+    internal unsafe static KFbxTexture* FbxLayerElementArrayTexture_RemoveAt(KFbxLayerElementArrayTemplate_KFbxTextureRef* p0, int p1) { return (KFbxTexture*)ArrRemove<nint>(p0, p1); }
+    internal unsafe static KFbxTexture* FbxLayerElementArrayTexture_RemoveLast(KFbxLayerElementArrayTemplate_KFbxTextureRef* p0) { return (KFbxTexture*)ArrRemove<nint>(p0, ArrCount(p0) - 1); }
     internal unsafe static KFbxLayerElementTexture* FbxLayerElementTexture_Create(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementTexture*)NewElement(p0, 3, p1); }
     internal unsafe static double FbxLayerElementTexture_Get_Alpha(KFbxLayerElementTexture* p0) { return Get<double>(p0, "alpha", 1.0); }
     internal unsafe static Skill.FbxSDK.FbxLayerElementTexture.BlendMode FbxLayerElementTexture_Get_Blend_Mode(KFbxLayerElementTexture* p0) { return (Skill.FbxSDK.FbxLayerElementTexture.BlendMode)Get<int>(p0, "blend", 0); }
@@ -298,11 +298,11 @@ internal partial class Module1
     internal unsafe static KFbxProceduralGeometry* FbxProceduralGeometry_FbxProceduralGeometry_16(KFbxSdkManager* p0, sbyte* p1) { return (KFbxProceduralGeometry*)NewObject(p0, "KFbxProceduralGeometry", p1); }
     internal unsafe static KFbxProceduralGeometry* FbxProceduralGeometry_FbxProceduralGeometry_16(KFbxSdkManager* p0, sbyte* p1, KFbxProceduralGeometry* p2) { return (KFbxProceduralGeometry*)NewObject(p0, "KFbxProceduralGeometry", p1); }
     internal unsafe static KFbxProceduralGeometry* FbxProceduralGeometry_TypedClone_20(KFbxProceduralGeometry* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxProceduralGeometry*)CloneGeometry(p0, p1); }
-    internal unsafe static int fuMarshal_GetAt(fu* p0, int p1) { return ArrGet<int>(p0, p1); }
-    internal unsafe static int fuMarshal_GetFirst(fu* p0) { return ArrGet<int>(p0, 0); }
-    internal unsafe static int fuMarshal_GetLast(fu* p0) { return ArrGet<int>(p0, ArrCount(p0) - 1); }
-    internal unsafe static int fuMarshal_RemoveAt(fu* p0, int p1) { return ArrRemove<int>(p0, p1); }
-    internal unsafe static int fuMarshal_RemoveLast(fu* p0) { return ArrRemove<int>(p0, ArrCount(p0) - 1); }
+    internal unsafe static int fuMarshal_GetAt(KFbxLayerElementArrayTemplate_int* p0, int p1) { return ArrGet<int>(p0, p1); }
+    internal unsafe static int fuMarshal_GetFirst(KFbxLayerElementArrayTemplate_int* p0) { return ArrGet<int>(p0, 0); }
+    internal unsafe static int fuMarshal_GetLast(KFbxLayerElementArrayTemplate_int* p0) { return ArrGet<int>(p0, ArrCount(p0) - 1); }
+    internal unsafe static int fuMarshal_RemoveAt(KFbxLayerElementArrayTemplate_int* p0, int p1) { return ArrRemove<int>(p0, p1); }
+    internal unsafe static int fuMarshal_RemoveLast(KFbxLayerElementArrayTemplate_int* p0) { return ArrRemove<int>(p0, ArrCount(p0) - 1); }
     internal unsafe static int KFbxGeometry_AddDeformer(KFbxGeometry* p0, KFbxDeformer* p1) { if (p1 == null) { SetError(p0, 1, "Null parameter"); return -1; } Connect(p1, p0); return Deformers(p0).IndexOf((nint)p1); }
     internal unsafe static void KFbxGeometry_ApplyPivot(KFbxGeometry* p0) { ApplyPivot(p0); }
     internal unsafe static KFbxGeometry* KFbxGeometry_Create_Override(KFbxObject* p0, sbyte* p1) { return (KFbxGeometry*)NewObject(p0, "KFbxGeometry", p1); }
@@ -354,9 +354,9 @@ internal partial class Module1
 internal partial class Module1
 {
     internal unsafe static void DeleteLayerElementArray(KFbxLayerElementArray* p, uint flags) { if (p == null) return; LayerArrayDestroy(p); if ((flags & 1u) != 0u) delete(p); }
-    internal unsafe static KFbxColor* FbxLayerElementArrayColor_GetAt(gf* array, int index) { return (KFbxColor*)ArrItem(array, index); }
-    internal unsafe static KFbxVector2* FbxLayerElementArrayVector2_GetAt(gm* array, int index) { return (KFbxVector2*)ArrItem(array, index); }
-    internal unsafe static KFbxVector4* FbxLayerElementArrayVector4_GetAt(ft* array, int index) { return (KFbxVector4*)ArrItem(array, index); }
+    internal unsafe static KFbxColor* FbxLayerElementArrayColor_GetAt(KFbxLayerElementArrayTemplate_KFbxColor* array, int index) { return (KFbxColor*)ArrItem(array, index); }
+    internal unsafe static KFbxVector2* FbxLayerElementArrayVector2_GetAt(KFbxLayerElementArrayTemplate_KFbxVector2* array, int index) { return (KFbxVector2*)ArrItem(array, index); }
+    internal unsafe static KFbxVector4* FbxLayerElementArrayVector4_GetAt(KFbxLayerElementArrayTemplate_KFbxVector4* array, int index) { return (KFbxVector4*)ArrItem(array, index); }
 }
 
 internal partial class Module1

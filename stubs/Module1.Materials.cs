@@ -298,14 +298,14 @@ internal partial class Module1
     internal unsafe static KFbxSurfaceMaterial* KFbxSurfaceMaterialCreate(KFbxSdkManager* p0, sbyte* p1) { return (KFbxSurfaceMaterial*)NewObject(p0, "KFbxSurfaceMaterial", p1); }
     internal unsafe static KFbxSurfaceMaterial* KFbxSurfaceMaterialCreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxSurfaceMaterial* p2) { return (KFbxSurfaceMaterial*)NewObject(p0, "KFbxSurfaceMaterial", p1); }
     internal unsafe static KFbxSurfaceMaterial* KFbxSurfaceMaterialTypedClone(KFbxSurfaceMaterial* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxSurfaceMaterial*)CloneTyped(p0, p1, (int)p2); }
-    internal unsafe static double KFbxTexture_GetAlpha(ea* p0) { return PropDouble(p0); }
+    internal unsafe static double KFbxTexture_GetAlpha(KFbxTypedProperty_fbxDouble1* p0) { return PropDouble(p0); }
     internal unsafe static Skill.FbxSDK.FbxTexture.AlphaSource KFbxTexture_GetAlphaSrc(KFbxTexture* p0) { return (Skill.FbxSDK.FbxTexture.AlphaSource)IntOf(p0, "AlphaSource"); }
     internal unsafe static int KFbxTexture_GetCroppingBottom(KFbxTexture* p0) { return IntOf(p0, "CroppingBottom"); }
     internal unsafe static int KFbxTexture_GetCroppingLeft(KFbxTexture* p0) { return IntOf(p0, "CroppingLeft"); }
     internal unsafe static int KFbxTexture_GetCroppingRight(KFbxTexture* p0) { return IntOf(p0, "CroppingRight"); }
     internal unsafe static int KFbxTexture_GetCroppingTop(KFbxTexture* p0) { return IntOf(p0, "CroppingTop"); }
-    internal unsafe static Skill.FbxSDK.FbxTexture.UnifiedMappingType KFbxTexture_GetCurrentMappingType(hz* p0) { return (Skill.FbxSDK.FbxTexture.UnifiedMappingType)PropInt(p0); }
-    internal unsafe static Skill.FbxSDK.FbxTexture.BlendMode KFbxTexture_GetCurrentTextureBlendMode(ib* p0) { return (Skill.FbxSDK.FbxTexture.BlendMode)PropInt(p0); }
+    internal unsafe static Skill.FbxSDK.FbxTexture.UnifiedMappingType KFbxTexture_GetCurrentMappingType(KFbxTypedProperty_EUnifiedMappingType* p0) { return (Skill.FbxSDK.FbxTexture.UnifiedMappingType)PropInt(p0); }
+    internal unsafe static Skill.FbxSDK.FbxTexture.BlendMode KFbxTexture_GetCurrentTextureBlendMode(KFbxTypedProperty_EBlendMode* p0) { return (Skill.FbxSDK.FbxTexture.BlendMode)PropInt(p0); }
     internal unsafe static double KFbxTexture_GetDefaultAlpha(KFbxTexture* p0) { return NumberOf(p0, "Texture alpha"); }
     internal unsafe static void KFbxTexture_GetDefaultR(KFbxTexture* p0, KFbxVector4* p1) { GetVector(p0, "Rotation", p1); }
     internal unsafe static void KFbxTexture_GetDefaultS(KFbxTexture* p0, KFbxVector4* p1) { GetVector(p0, "Scaling", p1); }
@@ -321,14 +321,14 @@ internal partial class Module1
     internal unsafe static double KFbxTexture_GetScaleU(KFbxTexture* p0) { return GetDouble3(p0, "Scaling")[0]; }
     internal unsafe static double KFbxTexture_GetScaleV(KFbxTexture* p0) { return GetDouble3(p0, "Scaling")[1]; }
     internal unsafe static bool KFbxTexture_GetSwapUV(KFbxTexture* p0) { return FlagOf(p0, "UVSwap"); }
-    internal unsafe static Skill.FbxSDK.FbxTexture.TextureUse6 KFbxTexture_GetTextureType6(hy* p0) { return (Skill.FbxSDK.FbxTexture.TextureUse6)PropInt(p0); }
+    internal unsafe static Skill.FbxSDK.FbxTexture.TextureUse6 KFbxTexture_GetTextureType6(KFbxTypedProperty_ETextureUse6* p0) { return (Skill.FbxSDK.FbxTexture.TextureUse6)PropInt(p0); }
     internal unsafe static Skill.FbxSDK.FbxTexture.TextureUse KFbxTexture_GetTextureUseType(KFbxTexture* p0) { return Enum.Parse<Skill.FbxSDK.FbxTexture.TextureUse>(((Skill.FbxSDK.FbxTexture.TextureUse6)IntOf(p0, "TextureTypeUse")).ToString()); }
     internal unsafe static double KFbxTexture_GetTranslationU(KFbxTexture* p0) { return GetDouble3(p0, "Translation")[0]; }
     internal unsafe static double KFbxTexture_GetTranslationV(KFbxTexture* p0) { return GetDouble3(p0, "Translation")[1]; }
-    internal unsafe static bool KFbxTexture_GetUseMaterial(eo* p0) { return PropInt(p0) != 0; }
-    internal unsafe static bool KFbxTexture_GetUVSwap(eo* p0) { return PropInt(p0) != 0; }
-    internal unsafe static Skill.FbxSDK.FbxTexture.WrapMode KFbxTexture_GetWrapModeU(ia* p0) { return (Skill.FbxSDK.FbxTexture.WrapMode)PropInt(p0); }
-    internal unsafe static Skill.FbxSDK.FbxTexture.WrapMode KFbxTexture_GetWrapModeV(ia* p0) { return (Skill.FbxSDK.FbxTexture.WrapMode)PropInt(p0); }
+    internal unsafe static bool KFbxTexture_GetUseMaterial(KFbxTypedProperty_fbxBool1* p0) { return PropInt(p0) != 0; }
+    internal unsafe static bool KFbxTexture_GetUVSwap(KFbxTypedProperty_fbxBool1* p0) { return PropInt(p0) != 0; }
+    internal unsafe static Skill.FbxSDK.FbxTexture.WrapMode KFbxTexture_GetWrapModeU(KFbxTypedProperty_EWrapMode* p0) { return (Skill.FbxSDK.FbxTexture.WrapMode)PropInt(p0); }
+    internal unsafe static Skill.FbxSDK.FbxTexture.WrapMode KFbxTexture_GetWrapModeV(KFbxTypedProperty_EWrapMode* p0) { return (Skill.FbxSDK.FbxTexture.WrapMode)PropInt(p0); }
     internal unsafe static void KFbxTexture_Reset(KFbxTexture* p0) { TextureDefaults(p0); }
     internal unsafe static void KFbxTexture_SetAlphaSrc(KFbxTexture* p0, KFbxTexture.EAlphaSource p1) { SetIntOf(p0, "AlphaSource", (int)p1); }
     internal unsafe static void KFbxTexture_SetCropping(KFbxTexture* p0, int p1, int p2, int p3, int p4) { SetIntOf(p0, "CroppingLeft", p1); SetIntOf(p0, "CroppingTop", p2); SetIntOf(p0, "CroppingRight", p3); SetIntOf(p0, "CroppingBottom", p4); }
@@ -346,7 +346,7 @@ internal partial class Module1
     internal unsafe static void KFbxTexture_SetSwapUV(KFbxTexture* p0, bool p1) { SetFlag(p0, "UVSwap", p1); }
     internal unsafe static void KFbxTexture_SetTextureUseType(KFbxTexture* p0, KFbxTexture.ETextureUse p1) { SetIntOf(p0, "TextureTypeUse", (int)Enum.Parse<Skill.FbxSDK.FbxTexture.TextureUse6>(((Skill.FbxSDK.FbxTexture.TextureUse)p1).ToString())); }
     internal unsafe static void KFbxTexture_SetTranslation(KFbxTexture* p0, double p1, double p2) { double* t = stackalloc double[] { p1, p2 }; SetDouble3(p0, "Translation", t, 2); }
-    internal unsafe static void KFbxTexture_SetUVSet(dx* p0, KString* p1) { SetPropText(p0, KStr(p1)); }
+    internal unsafe static void KFbxTexture_SetUVSet(KFbxTypedProperty_fbxString* p0, KString* p1) { SetPropText(p0, KStr(p1)); }
     internal unsafe static void KFbxTexture_SetWrapMode(KFbxTexture* p0, KFbxTexture.EWrapMode p1, KFbxTexture.EWrapMode p2) { SetIntOf(p0, "WrapModeU", (int)p1); SetIntOf(p0, "WrapModeV", (int)p2); }
     internal unsafe static KFbxTexture* KFbxTextureCreate(KFbxObject* p0, sbyte* p1) { return (KFbxTexture*)NewObject(p0, "KFbxTexture", p1); }
     internal unsafe static KFbxTexture* KFbxTextureCreate(KFbxSdkManager* p0, sbyte* p1) { return (KFbxTexture*)NewObject(p0, "KFbxTexture", p1); }

@@ -297,10 +297,10 @@ internal partial class Module1
     internal unsafe static bool aqg(KFbxLayerElementArray* p0, KFbxTexture** p1) { return LayerArrayRemoveIt(p0, p1); }
     internal unsafe static bool arn(KFbxLayerElementArray* p0, KFbxVector2* p1) { return LayerArrayRemoveIt(p0, p1); }
     internal unsafe static bool asq(KFbxLayerElementArray* p0, KFbxVector4* p1) { return LayerArrayRemoveIt(p0, p1); }
-    internal unsafe static int avk(hg* p0, int p1, KFbxTexture* p2) { return InsertTextureItem((hm*)p0, p1, &p2); }
-    internal unsafe static int avl(hh* p0, int p1, KFbxSurfaceMaterial* p2) { return InsertMaterialItem((hn*)p0, p1, &p2); }
-    internal unsafe static int avm(hi* p0, int p1, KFbxVideo* p2) { return InsertVideoItem((hj*)p0, p1, &p2); }
-    internal unsafe static int avn(hk* p0, int p1, KFbxGenericNode* p2) { return InsertGenericNodeItem((hl*)p0, p1, &p2); }
+    internal unsafe static int avk(KTextureRefArray* p0, int p1, KFbxTexture* p2) { return InsertTextureItem((KTextureRefBaseArray*)p0, p1, &p2); }
+    internal unsafe static int avl(KMaterialRefArray* p0, int p1, KFbxSurfaceMaterial* p2) { return InsertMaterialItem((KMaterialRefBaseArray*)p0, p1, &p2); }
+    internal unsafe static int avm(KVideoRefArray* p0, int p1, KFbxVideo* p2) { return InsertVideoItem((KVideoRefBaseArray*)p0, p1, &p2); }
+    internal unsafe static int avn(KGenericNodeRefArray* p0, int p1, KFbxGenericNode* p2) { return InsertGenericNodeItem((KGenericNodeRefBaseArray*)p0, p1, &p2); }
     internal unsafe static bool axv(KFbxObject* p0, int p1) { return DisconnectAll(p0, true, "KFbxObjectMetaData", null) > 0; }
     internal unsafe static int axw(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, true, false, "KFbxObjectMetaData").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
     internal unsafe static int axw(KFbxObject* p0, int p1) { return Linked(p0, true, false, "KFbxObjectMetaData").Count; }
@@ -323,7 +323,7 @@ internal partial class Module1
     internal unsafe static int ayf(KFbxObject* p0, int p1) { return Linked(p0, false, false, "KFbxMesh").Count; }
     internal unsafe static KFbxMesh* ayg(KFbxObject* p0, int p1) { return (KFbxMesh*)At(Linked(p0, false, false, "KFbxMesh"), p1); }
     internal unsafe static KFbxMesh* ayg(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxMesh*)At(Linked(p0, false, false, "KFbxMesh").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
-    internal unsafe static KString* bbl(fp* p0, int p1) { return p1 >= 0 && p1 < GetArrayCount((fq*)p0) ? *GetStringSlot(p0, p1) : null; }
+    internal unsafe static KString* bbl(KStringRefArray* p0, int p1) { return p1 >= 0 && p1 < GetArrayCount((KStringRefBaseArray*)p0) ? *GetStringSlot(p0, p1) : null; }
     internal unsafe static bool bcu(AccumulatorEntry* p0) { return Get<bool>(p0, "muted"); }
     internal unsafe static sbyte* bcv(KString* p0) { return p0 == null ? null : exf(p0); }
     internal unsafe static KString* bcw(AccumulatorEntry* p0, int p1) { return (KString*)At(ListOf<nint>(p0, "details"), p1); }
@@ -383,8 +383,8 @@ internal partial class Module1
     internal unsafe static void cfd(KFbxDataType* p0) { *(nint*)p0 = 0; }
     /// <summary>Frees a KArrayTemplate buffer, whose address its caller keeps as an int.</summary>
     internal unsafe static void cge(int p0) { NativeMemory.Free((void*)(nint)p0); }
-    internal unsafe static void cgp(fr* p0) { Destructed(p0); }
-    internal unsafe static void cgt(fs* p0) { Destructed(p0); }
+    internal unsafe static void cgp(fbxDouble2* p0) { Destructed(p0); }
+    internal unsafe static void cgt(fbxDouble4* p0) { Destructed(p0); }
     internal unsafe static sbyte* cgw(KFbxGenericNode* p0) { return ErrorText(p0); }
     internal unsafe static Skill.FbxSDK.FbxGenericNode.Error cgx(KFbxGenericNode* p0) { return (Skill.FbxSDK.FbxGenericNode.Error)ErrorId(p0); }
     internal unsafe static KError* cgy(KFbxGenericNode* p0) { return ErrorOf(p0); }
@@ -520,8 +520,8 @@ internal partial class Module1
     internal unsafe static void EndCreateOrFindProperty(KFbxProperty* p0) { Set(p0, "createOrFind", Math.Max(Get<int>(p0, "createOrFind") - 1, 0)); }
     internal unsafe static void epb(fbxsdk_200901.kfbxmp.KFbxMutexHelper* p0) { Destructed(p0); }
     internal unsafe static bool EqualOperator(KFbxProperty* p0, KFbxProperty* p1) { return p0 == p1; }
-    internal unsafe static double* fbxDouble2_At(fr* p0, int p1) { return p1 >= 0 && p1 < 2 ? (double*)p0 + p1 : null; }
-    internal unsafe static double* fbxDouble4_At(fs* p0, int p1) { return p1 >= 0 && p1 < 4 ? (double*)p0 + p1 : null; }
+    internal unsafe static double* fbxDouble2_At(fbxDouble2* p0, int p1) { return p1 >= 0 && p1 < 2 ? (double*)p0 + p1 : null; }
+    internal unsafe static double* fbxDouble4_At(fbxDouble4* p0, int p1) { return p1 >= 0 && p1 < 4 ? (double*)p0 + p1 : null; }
     internal unsafe static void FbxName_CopyFrom(KName* p0, KName* p1) { foreach (string k in new[] { "initial", "current", "namespace" }) Set(p0, k, Get<string>(p1, k, "")); }
     internal unsafe static sbyte* FbxName_CurrentName_get(KName* p0) { return Ansi(Get<string>(p0, "current", "")); }
     internal unsafe static void FbxName_CurrentName_set(KName* p0, sbyte* p1) { Set(p0, "current", Str(p1) ?? ""); }
@@ -658,16 +658,16 @@ internal partial class Module1
     /// handle with no owner is freed.</summary>
     internal unsafe static void KFbxPropertyDelete(KFbxProperty* p0, int p1) { if (p0 != null && Get<nint>(p0, "owner") == 0 && Get<nint>(p0, "array") == 0 && (p1 & 1) != 0) delete(p0); }
     internal unsafe static void KFbxPropertyNameCacheDelete(KFbxProperty.KFbxPropertyNameCache* p0, int p1) { if ((p1 & 1) != 0) delete(p0); else Destructed(p0); }
-    internal unsafe static double KFbxTypedProperty_kFbxDouble1__Get_16(ea* p0) { return ScalarValue((KFbxProperty*)p0); }
-    internal unsafe static double KFbxTypedProperty_kFbxDouble1__Get_16(ea* p0, KFbxEvaluationInfo* p1) { return ScalarValue((KFbxProperty*)p0); }
+    internal unsafe static double KFbxTypedProperty_kFbxDouble1__Get_16(KFbxTypedProperty_fbxDouble1* p0) { return ScalarValue((KFbxProperty*)p0); }
+    internal unsafe static double KFbxTypedProperty_kFbxDouble1__Get_16(KFbxTypedProperty_fbxDouble1* p0, KFbxEvaluationInfo* p1) { return ScalarValue((KFbxProperty*)p0); }
     internal unsafe static void KFbxTypedProperty_kFbxDouble2__CopyFrom_2(KFbxTypedProperty_fbxDouble2* p0, KFbxTypedProperty_fbxDouble2* p1) { CopyBytes((KFbxProperty*)p0, (KFbxProperty*)p1); }
-    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fr* p1) { return KFbxTypedProperty_kFbxDouble2__Set_6(p0, p1, true); }
-    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fr* p1, bool p2) { return biq((KFbxProperty*)p0, p1, (EFbxType)5, p2); }
-    internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(eb* p0) { return (int)ScalarValue((KFbxProperty*)p0); }
-    internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(eb* p0, KFbxEvaluationInfo* p1) { return (int)ScalarValue((KFbxProperty*)p0); }
-    internal unsafe static int KStringRefArray_Add(fp* p0, KString* p1) { return InsertString((fq*)p0, GetArrayCount((fq*)p0), &p1); }
-    internal unsafe static void KStringRefArray_Empty(fq* p0) { cge((int)(nint)GetArrayHeader(p0)); *(int*)p0 = 0; }
-    internal unsafe static int KStringRefArray_InsertAt(fp* p0, int p1, KString* p2) { return InsertString((fq*)p0, Math.Max(p1, 0), &p2); }
+    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fbxDouble2* p1) { return KFbxTypedProperty_kFbxDouble2__Set_6(p0, p1, true); }
+    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fbxDouble2* p1, bool p2) { return biq((KFbxProperty*)p0, p1, (EFbxType)5, p2); }
+    internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(KFbxTypedProperty_fbxInteger1* p0) { return (int)ScalarValue((KFbxProperty*)p0); }
+    internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(KFbxTypedProperty_fbxInteger1* p0, KFbxEvaluationInfo* p1) { return (int)ScalarValue((KFbxProperty*)p0); }
+    internal unsafe static int KStringRefArray_Add(KStringRefArray* p0, KString* p1) { return InsertString((KStringRefBaseArray*)p0, GetArrayCount((KStringRefBaseArray*)p0), &p1); }
+    internal unsafe static void KStringRefArray_Empty(KStringRefBaseArray* p0) { cge((int)(nint)GetArrayHeader(p0)); *(int*)p0 = 0; }
+    internal unsafe static int KStringRefArray_InsertAt(KStringRefArray* p0, int p1, KString* p2) { return InsertString((KStringRefBaseArray*)p0, Math.Max(p1, 0), &p2); }
     internal unsafe static void memmove(void* p0, void* p1, uint p2) { Buffer.MemoryCopy(p1, p0, p2, p2); }
     internal unsafe static bool Modified(KFbxProperty* p0) { return IsProperty(p0) && (int)GetValueInheritType(p0) == 0; }
     internal unsafe static bool ModifiedPropertyFlag(KFbxProperty* p0, FbxPropertyFlags.eFbxPropertyFlags p1) { return IsProperty(p0) && (int)GetPropertyFlagInheritType(p0, p1) == 0; }

@@ -16,16 +16,16 @@ namespace fbxsdk_200901
     internal unsafe partial struct KFbxGeometryBase
     {
         private fixed byte _object[800];
-        public dy BBoxMin;
-        public dy BBoxMax;
+        public KFbxTypedProperty_fbxDouble3 BBoxMin;
+        public KFbxTypedProperty_fbxDouble3 BBoxMax;
     }
 
     internal unsafe partial struct KFbxControlSetPlug
     {
         public VTable mTable;
         private fixed byte _object[799];
-        public fc mControlSet;
-        public eo mUseAxis;
+        public KFbxTypedProperty_EControlSetType mControlSet;
+        public KFbxTypedProperty_fbxBool1 mUseAxis;
     }
 
     internal unsafe partial struct KFbxIO

@@ -865,23 +865,23 @@ namespace fbxsdk_200901
         }
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct cz
+    internal unsafe partial struct KDataTypeItemSize
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct da
+    internal unsafe partial struct KPointerItemSize
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct dx
+    internal unsafe partial struct KFbxTypedProperty_fbxString
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct dy
+    internal unsafe partial struct KFbxTypedProperty_fbxDouble3
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct dz
+    internal unsafe partial struct KFbxTypedProperty_fbxDouble4
     {
     }
     internal enum eFbxQueryOperator
@@ -891,71 +891,71 @@ namespace fbxsdk_200901
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct ea
+    internal unsafe partial struct KFbxTypedProperty_fbxDouble1
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct eb
+    internal unsafe partial struct KFbxTypedProperty_fbxInteger1
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct eo
+    internal unsafe partial struct KFbxTypedProperty_fbxBool1
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct ep
+    internal unsafe partial struct KFbxTypedProperty_kCharacterPosture
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct eq
+    internal unsafe partial struct KFbxTypedProperty_kCharacterOffAutoUser
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct er
+    internal unsafe partial struct KFbxTypedProperty_kCharacterRollExtractionMode
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct es
+    internal unsafe partial struct KFbxTypedProperty_kCharacterContactBehaviour
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct et
+    internal unsafe partial struct KFbxTypedProperty_kCharacterFloorPivot
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct eu
+    internal unsafe partial struct KFbxTypedProperty_kCharacterFootContactType
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct ev
+    internal unsafe partial struct KFbxTypedProperty_kCharacterFingerContactMode
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct ew
+    internal unsafe partial struct KFbxTypedProperty_kCharacterHandContactType
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct ex
+    internal unsafe partial struct KFbxTypedProperty_kCharacterHipsTranslationMode
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct ey
+    internal unsafe partial struct KFbxTypedProperty_kCharacterAutoUser
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct fc
+    internal unsafe partial struct KFbxTypedProperty_EControlSetType
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal unsafe partial struct fe
+    internal unsafe partial struct fbxDouble3
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct fp
+    internal unsafe partial struct KStringRefArray
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct fq
+    internal unsafe partial struct KStringRefBaseArray
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)]
         internal unsafe partial struct KHeader
@@ -963,27 +963,27 @@ namespace fbxsdk_200901
         }
     }
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal unsafe partial struct fr
+    internal unsafe partial struct fbxDouble2
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal unsafe partial struct fs
+    internal unsafe partial struct fbxDouble4
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct ft
+    internal unsafe partial struct KFbxLayerElementArrayTemplate_KFbxVector4
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct fu
+    internal unsafe partial struct KFbxLayerElementArrayTemplate_int
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct gd
+    internal unsafe partial struct KFbxLayerElementArrayTemplate_bool
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct gf
+    internal unsafe partial struct KFbxLayerElementArrayTemplate_KFbxColor
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -991,15 +991,15 @@ namespace fbxsdk_200901
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct gi
+    internal unsafe partial struct KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct gk
+    internal unsafe partial struct KFbxLayerElementArrayTemplate_KFbxTextureRef
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct gm
+    internal unsafe partial struct KFbxLayerElementArrayTemplate_KFbxVector2
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -1011,71 +1011,59 @@ namespace fbxsdk_200901
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct gp
+    internal unsafe partial struct KFbxTypedProperty_ELightType
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct gq
+    internal unsafe partial struct KFbxTypedProperty_EDecayType
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct gr
+    internal unsafe partial struct KFbxTypedProperty_EMarkerLook
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct gw
+    internal unsafe partial struct KFbxTypedProperty_KFbxXMatrix
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct gx
+    internal unsafe partial struct KFbxTypedProperty_ERotationOrder
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct gy
+    internal unsafe partial struct KFbxTypedProperty_ETransformInheritType
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hc
+    internal unsafe partial struct KTextureItemSize
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hd
+    internal unsafe partial struct KMaterialItemSize
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct he
+    internal unsafe partial struct KVideoItemSize
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hf
+    internal unsafe partial struct KGenericNodeItemSize
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hg
+    internal unsafe partial struct KTextureRefArray
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hh
+    internal unsafe partial struct KMaterialRefArray
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hi
+    internal unsafe partial struct KVideoRefArray
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hj
-    {
-        [StructLayout(LayoutKind.Sequential, Size = 8)]
-        internal unsafe partial struct KHeader
-        {
-        }
-    }
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hk
-    {
-    }
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hl
+    internal unsafe partial struct KVideoRefBaseArray
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)]
         internal unsafe partial struct KHeader
@@ -1083,7 +1071,11 @@ namespace fbxsdk_200901
         }
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hm
+    internal unsafe partial struct KGenericNodeRefArray
+    {
+    }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal unsafe partial struct KGenericNodeRefBaseArray
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)]
         internal unsafe partial struct KHeader
@@ -1091,7 +1083,7 @@ namespace fbxsdk_200901
         }
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hn
+    internal unsafe partial struct KTextureRefBaseArray
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)]
         internal unsafe partial struct KHeader
@@ -1099,39 +1091,47 @@ namespace fbxsdk_200901
         }
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct ho
+    internal unsafe partial struct KMaterialRefBaseArray
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 8)]
+        internal unsafe partial struct KHeader
+        {
+        }
+    }
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal unsafe partial struct KFbxTypedProperty_ENullLook
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hv
+    internal unsafe partial struct KLayerInfoRefArray
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hw
+    internal unsafe partial struct KBufferAllocator
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hy
+    internal unsafe partial struct KFbxTypedProperty_ETextureUse6
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct hz
+    internal unsafe partial struct KFbxTypedProperty_EUnifiedMappingType
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct ia
+    internal unsafe partial struct KFbxTypedProperty_EWrapMode
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct ib
+    internal unsafe partial struct KFbxTypedProperty_EBlendMode
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct iy
+    internal unsafe partial struct KDataTypeArray
     {
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal unsafe partial struct iz
+    internal unsafe partial struct KDataTypeBaseArray
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)]
         internal unsafe partial struct KHeader

@@ -17,13 +17,13 @@ namespace Skill.FbxSDK.Arrays
 
 		internal bool _Free;
 
-		internal unsafe fbxsdk_200901.hv* _FbxLayerInfoRefArray;
+		internal unsafe fbxsdk_200901.KLayerInfoRefArray* _FbxLayerInfoRefArray;
 
 		#endregion Declarations
 
 		#region Constructors/Destructors/Methods
 
-		internal unsafe FbxLayerInfoRefArray( fbxsdk_200901.hv* instance )
+		internal unsafe FbxLayerInfoRefArray( fbxsdk_200901.KLayerInfoRefArray* instance )
 		{
 			_FbxLayerInfoRefArray = instance;
 			// A wrapper built here only borrows the pointer. Only _SetPointer with free set to
@@ -32,7 +32,7 @@ namespace Skill.FbxSDK.Arrays
 			
 		}
 
-		internal unsafe void _SetPointer( fbxsdk_200901.hv* instance,[MarshalAs(UnmanagedType.U1)] bool free )
+		internal unsafe void _SetPointer( fbxsdk_200901.KLayerInfoRefArray* instance,[MarshalAs(UnmanagedType.U1)] bool free )
 		{
 			_FbxLayerInfoRefArray = instance;
 			_Free = free;
@@ -52,7 +52,7 @@ namespace Skill.FbxSDK.Arrays
 		{
 		}
 
-		internal unsafe fbxsdk_200901.hv* _Ref()
+		internal unsafe fbxsdk_200901.KLayerInfoRefArray* _Ref()
 		{
 			var result = _FbxLayerInfoRefArray;
 			return result;;
@@ -85,7 +85,7 @@ namespace Skill.FbxSDK.Arrays
 			{
 				// Ownership is left as it is here, so Dispose destroys whichever pointer is held
 				// while _Free is set.
-				_FbxLayerInfoRefArray= (fbxsdk_200901.hv*)value.ToPointer();
+				_FbxLayerInfoRefArray= (fbxsdk_200901.KLayerInfoRefArray*)value.ToPointer();
 			}
 		}
 

@@ -12,7 +12,7 @@ namespace Skill.FbxSDK.Arrays
 		*	The unmanaged access to this instance to be direct the corresponding object.
 		*	@remarks this is normanly an internal dependency; please ignore this property.
 		*/
-		internal unsafe fbxsdk_200901.fp* _FbxStringRefArray;
+		internal unsafe fbxsdk_200901.KStringRefArray* _FbxStringRefArray;
 		/// <summary>
 		/// Managed cache parallel to the native array, with one slot per element. A null slot means
 		/// no wrapper has been made yet. The indexer, First and Last go by this list, not by the
@@ -24,7 +24,7 @@ namespace Skill.FbxSDK.Arrays
 		internal bool _Free;
 	
 				
-		internal unsafe fbxsdk_200901.fp* _Ref()
+		internal unsafe fbxsdk_200901.KStringRefArray* _Ref()
 		{
 			return this._FbxStringRefArray;
 		}
@@ -40,7 +40,7 @@ namespace Skill.FbxSDK.Arrays
 			// Deletes only an owned array. The pointer is always cleared and disposed set, so a
 			// second call deletes nothing.
 			if (_Free && _FbxStringRefArray !=null) {
-				fbxsdk_200901.fp* p0 = _FbxStringRefArray;
+				fbxsdk_200901.KStringRefArray* p0 = _FbxStringRefArray;
 				if(p0 != null) { Module1.DeletingDestructor(p0,1U);}
 			}
 			_Free = false;
@@ -55,7 +55,7 @@ namespace Skill.FbxSDK.Arrays
 			}
 			set
 			{
-				   this._FbxStringRefArray = (fbxsdk_200901.fp*)value.ToPointer();
+				   this._FbxStringRefArray = (fbxsdk_200901.KStringRefArray*)value.ToPointer();
 			}
 			
 		}
@@ -73,19 +73,19 @@ namespace Skill.FbxSDK.Arrays
 			return NativePointer.ToPointer() == other.NativePointer.ToPointer();
 		}
 		
-		internal unsafe void _SetPointer(fbxsdk_200901.fp* instance, bool free)
+		internal unsafe void _SetPointer(fbxsdk_200901.KStringRefArray* instance, bool free)
 		{
 			this._FbxStringRefArray = instance;
 		  _Free = free;
 		}
-		internal unsafe FbxStringRefArray(fbxsdk_200901.fp* instance)
+		internal unsafe FbxStringRefArray(fbxsdk_200901.KStringRefArray* instance)
 		{
 			this._FbxStringRefArray = instance;
 			_Free = false;
 			_list = new List<FbxString>();
 			
 			// Fill with nulls up to the native count. Wrappers are made lazily by GetAt.
-			for(int i = 0; i< Module1.GetArrayCount( (fbxsdk_200901.fq*)instance)	 ; ++i ) {
+			for(int i = 0; i< Module1.GetArrayCount( (fbxsdk_200901.KStringRefBaseArray*)instance)	 ; ++i ) {
 				_list.Add(null);
 			}
 				
@@ -100,15 +100,15 @@ namespace Skill.FbxSDK.Arrays
 		{
 			// sync up list with fbx object
 			int localCount = _list.Count;
-			if (Module1.GetArrayCount( (fbxsdk_200901.fq*)(this._Ref())	) > localCount) {
+			if (Module1.GetArrayCount( (fbxsdk_200901.KStringRefBaseArray*)(this._Ref())	) > localCount) {
 			  // add internal object to mange list
-			  for (int i = localCount; i < Module1.GetArrayCount( (fbxsdk_200901.fq*)(this._Ref())	); ++i) {
+			  for (int i = localCount; i < Module1.GetArrayCount( (fbxsdk_200901.KStringRefBaseArray*)(this._Ref())	); ++i) {
 				_list.Add(null);
 			  }
 			}
-			else if (Module1.GetArrayCount( (fbxsdk_200901.fq*)(this._Ref())	) < localCount) {
+			else if (Module1.GetArrayCount( (fbxsdk_200901.KStringRefBaseArray*)(this._Ref())	) < localCount) {
 			  // remove this list objects
-			  while (localCount > Module1.GetArrayCount( (fbxsdk_200901.fq*)(this._Ref())	)) {
+			  while (localCount > Module1.GetArrayCount( (fbxsdk_200901.KStringRefBaseArray*)(this._Ref())	)) {
 				_list.RemoveAt(localCount - 1);
 				localCount = _list.Count;
 			  }
@@ -172,12 +172,12 @@ namespace Skill.FbxSDK.Arrays
 		}//End Method
 		public unsafe void Clear(		)
 		{
-			Module1.ClearStrings((fbxsdk_200901.fq*)this._Ref()	);
+			Module1.ClearStrings((fbxsdk_200901.KStringRefBaseArray*)this._Ref()	);
 			_list.Clear();
 		}//End Method
 		public unsafe void Empty(		)
 		{
-			Module1.KStringRefArray_Empty((fbxsdk_200901.fq*)this._Ref()	);
+			Module1.KStringRefArray_Empty((fbxsdk_200901.KStringRefBaseArray*)this._Ref()	);
 			_list.Clear();
 		}//End Method
 		public unsafe int Find(	FbxString item			)
@@ -218,7 +218,7 @@ namespace Skill.FbxSDK.Arrays
 		{
 			get
 			{
-				return Module1.GetArrayCount( (fbxsdk_200901.fq*)this._Ref());
+				return Module1.GetArrayCount( (fbxsdk_200901.KStringRefBaseArray*)this._Ref());
 			}
 		}//End Property
 		public FbxString First
@@ -300,7 +300,7 @@ namespace Skill.FbxSDK.Arrays
 			  fbxString1 = null;
 			}
 			// clear array
-			Module1.ClearStrings((fbxsdk_200901.fq*)_Ref()	);
+			Module1.ClearStrings((fbxsdk_200901.KStringRefBaseArray*)_Ref()	);
 			_list.Clear();
 		}//End Method
 		protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
