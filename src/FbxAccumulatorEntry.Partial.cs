@@ -48,7 +48,7 @@ namespace Skill.FbxSDK
 		{
 			if (_Free && _FbxAccumulatorEntry != null)
 			{
-				Module1.aes(_FbxAccumulatorEntry, 1u);
+				Module1.AccumulatorEntry_Delete(_FbxAccumulatorEntry, 1u);
 			}
 			// Clearing the flag and the pointer makes a second Dispose skip the native call.
 			_Free = false;
@@ -74,25 +74,25 @@ namespace Skill.FbxSDK
 
 		public AEClass Class
 		{
-			get { return (AEClass)Module1.bda(_Ref()); }
+			get { return (AEClass)Module1.AccumulatorEntry_GetClass(_Ref()); }
 		}
 
 		public int DetailsCount
 		{
-			get { return Module1.bcx(_Ref()); }
+			get { return Module1.AccumulatorEntry_GetDetailsCount(_Ref()); }
 		}
 
 		public string GetDetail(int id)
 		{
-			fbxsdk_200901.KString* detail = Module1.bcw(_Ref(), id);
+			fbxsdk_200901.KString* detail = Module1.AccumulatorEntry_GetDetail(_Ref(), id);
 			// new string copies the characters, so the result stays usable after this entry is
 			// disposed.
-			return new string(Module1.bcv(detail));
+			return new string(Module1.KString_DetailText(detail));
 		}
 
 		public bool IsMuted
 		{
-			get { return Module1.bcu(_Ref()); }
+			get { return Module1.AccumulatorEntry_IsMuted(_Ref()); }
 		}
 
 		protected virtual void Dispose(bool disposing)

@@ -7,10 +7,10 @@ namespace fbxsdk_200901
     internal struct KFbxColor
     {
         [System.Runtime.CompilerServices.SpecialName]
-        public unsafe static void esd(fbxsdk_200901.KFbxColor*
+        public unsafe static void MarshalDestroy(fbxsdk_200901.KFbxColor*
             color)
         {
-            Module1.bow(color);
+            Module1.KFbxColor_Destruct(color);
         }
     }
 }
@@ -88,7 +88,7 @@ namespace Skill.FbxSDK
             // Returns null if the native create fails, and Create then returns null instead of
             // throwing. A null container throws at container._Ref() before anything is allocated,
             // so the string copy is not freed.
-            localCstruct = Module1.bpx(container._Ref(), namesbyte);
+            localCstruct = Module1.KFbxConstraintAim_Create(container._Ref(), namesbyte);
             FbxConstraintAim aFbxConstraintAim = null;
             if (localCstruct != null)
             {
@@ -105,7 +105,7 @@ namespace Skill.FbxSDK
             fbxsdk_200901.KFbxConstraintAim* localCstruct;
             IntPtr sourcePtr = Marshal.StringToHGlobalAnsi(name);
             sbyte* namesbyte = (sbyte*) sourcePtr.ToPointer();
-            localCstruct = Module1.bpx((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte);
+            localCstruct = Module1.KFbxConstraintAim_Create((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte);
             FbxConstraintAim aFbxConstraintAim = null;
             if (localCstruct != null)
             {
@@ -126,7 +126,7 @@ namespace Skill.FbxSDK
             sbyte* namesbyte = (sbyte*) sourcePtr.ToPointer();
             // The clone source is passed as a native pointer; a null `from` throws here, after the
             // name was allocated and before it is freed.
-            localCstruct = Module1.bpw((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte, from._Ref());
+            localCstruct = Module1.KFbxConstraintAim_CreateForClone((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte, from._Ref());
             FbxConstraintAim aFbxConstraintAim = null;
             if (localCstruct != null)
             {
@@ -150,11 +150,11 @@ namespace Skill.FbxSDK
             // dereferenced.
             if (container == null)
             {
-                localCstruct = Module1.bpv(this._Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+                localCstruct = Module1.KFbxConstraintAim_TypedClone(this._Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
             }
             else
             {
-                localCstruct = Module1.bpv(this._Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+                localCstruct = Module1.KFbxConstraintAim_TypedClone(this._Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
             }
             FbxConstraintAim aFbxConstraintAim = null;
             if (localCstruct != null)
@@ -189,7 +189,7 @@ namespace Skill.FbxSDK
             get
             {
                 // 0x44 is the offset of the Lock property in the native aim constraint.
-                return Module1.ahd((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0x44));
+                return Module1.KFbxTypedProperty_fbxBool1_Get((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0x44));
             }
         }
 
@@ -199,24 +199,24 @@ namespace Skill.FbxSDK
             get
             {
                 // 0x4c is the offset of the Active property, 8 bytes after Lock.
-                return Module1.ahd((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0x4c));
+                return Module1.KFbxTypedProperty_fbxBool1_Get((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0x4c));
             }
         }
 
         public unsafe void SetWeight(double weight)
         {
-            Module1.bpu(this._Ref(), weight);
+            Module1.KFbxConstraintAim_SetWeight(this._Ref(), weight);
         }
 
         public unsafe double GetSourceWeight(FbxObject obj)
         {
             // A null obj throws at obj._Ref() before the native call.
-            return Module1.bps(this._Ref(), obj._Ref());
+            return Module1.KFbxConstraintAim_GetSourceWeight(this._Ref(), obj._Ref());
         }
 
         public unsafe void AddConstraintSource(FbxObject obj, double weight)
         {
-            Module1.bpr(this._Ref(), obj._Ref(), weight);
+            Module1.KFbxConstraintAim_AddConstraintSource(this._Ref(), obj._Ref(), weight);
         }
 
         public unsafe int ConstraintSourceCount
@@ -224,7 +224,7 @@ namespace Skill.FbxSDK
             get
             {
                 // Valid indexes for GetConstraintSource are 0 to this count minus 1.
-                return Module1.bpq(this._Ref());
+                return Module1.KFbxConstraintAim_GetConstraintSourceCount(this._Ref());
             }
         }
 
@@ -232,14 +232,14 @@ namespace Skill.FbxSDK
         {
             // A fresh wrapper is made on every call; sources are not cached like
             // ConstrainedObject.
-            return FbxCreator.CreateFbxObject((fbxsdk_200901.KFbxObject*) Module1.bpp(this._Ref(), index));
+            return FbxCreator.CreateFbxObject((fbxsdk_200901.KFbxObject*) Module1.KFbxConstraintAim_GetConstraintSource(this._Ref(), index));
         }
 
         public unsafe FbxObject ConstrainedObject
         {
             get
             {
-                fbxsdk_200901.KFbxObject* localCstruct = Module1.bpo(this._Ref());
+                fbxsdk_200901.KFbxObject* localCstruct = Module1.KFbxConstraintAim_GetConstrainedObject(this._Ref());
                 FbxObject aFbxObject = null;
                 if (localCstruct != null)
                 {
@@ -273,12 +273,12 @@ namespace Skill.FbxSDK
                 // stays in step with the native state; null clears both.
                 if (value != null)
                 {
-                    Module1.bpn(this._Ref(), value._Ref());
+                    Module1.KFbxConstraintAim_SetConstrainedObject(this._Ref(), value._Ref());
                     this._ConstrainedObject = value;
                 }
                 else
                 {
-                    Module1.bpn(this._Ref(), null);
+                    Module1.KFbxConstraintAim_SetConstrainedObject(this._Ref(), null);
                     this._ConstrainedObject = null;
                 }
             }
@@ -290,11 +290,11 @@ namespace Skill.FbxSDK
             {
                 // The native value is cast straight to the managed enum, so both must keep the
                 // same numbering.
-                return (FbxConstraintAim.AimConstraintWoldUpType) Module1.bpm(this._Ref());
+                return (FbxConstraintAim.AimConstraintWoldUpType) Module1.KFbxConstraintAim_GetWorldUpType(this._Ref());
             }
             set
             {
-                Module1.bpl(this._Ref(), (fbxsdk_200901.KFbxConstraintAim.EAimConstraintWoldUpType) value);
+                Module1.KFbxConstraintAim_SetWorldUpType(this._Ref(), (fbxsdk_200901.KFbxConstraintAim.EAimConstraintWoldUpType) value);
             }
         }
 
@@ -302,7 +302,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                fbxsdk_200901.KFbxObject* localCstruct = Module1.bpk(this._Ref());
+                fbxsdk_200901.KFbxObject* localCstruct = Module1.KFbxConstraintAim_GetWorldUpObject(this._Ref());
                 FbxObject aFbxObject = null;
                 if (localCstruct != null)
                 {
@@ -324,12 +324,12 @@ namespace Skill.FbxSDK
             {
                 if (value != null)
                 {
-                    Module1.bpj(this._Ref(), value._Ref());
+                    Module1.KFbxConstraintAim_SetWorldUpObject(this._Ref(), value._Ref());
                     this._WorldUpObject = value;
                 }
                 else
                 {
-                    Module1.bpj(this._Ref(), null);
+                    Module1.KFbxConstraintAim_SetWorldUpObject(this._Ref(), null);
                     this._WorldUpObject = null;
                 }
             }
@@ -344,7 +344,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.ahd((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0x9c));
+                return Module1.KFbxTypedProperty_fbxBool1_Get((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0x9c));
             }
         }
 
@@ -353,7 +353,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.ahd((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0xa4));
+                return Module1.KFbxTypedProperty_fbxBool1_Get((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0xa4));
             }
         }
 
@@ -362,7 +362,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.ahd((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0xac));
+                return Module1.KFbxTypedProperty_fbxBool1_Get((fbxsdk_200901.KFbxTypedProperty_fbxBool1*) (((byte*) this._Ref()) + 0xac));
             }
         }
     }
@@ -412,7 +412,7 @@ namespace Skill.FbxSDK
             sbyte* namesbyte = (sbyte*) sourcePtr.ToPointer();
             // A null return from the native create gives a null wrapper here too, and the name
             // buffer is freed either way.
-            localCstruct = Module1.bra(container._Ref(), namesbyte);
+            localCstruct = Module1.KFbxConstraintParent_Create(container._Ref(), namesbyte);
             FbxConstraintParent aFbxConstraintParent = null;
             if (localCstruct != null)
             {
@@ -428,7 +428,7 @@ namespace Skill.FbxSDK
             fbxsdk_200901.KFbxConstraintParent* localCstruct;
             IntPtr sourcePtr = Marshal.StringToHGlobalAnsi(name);
             sbyte* namesbyte = (sbyte*) sourcePtr.ToPointer();
-            localCstruct = Module1.bra((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte);
+            localCstruct = Module1.KFbxConstraintParent_Create((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte);
             FbxConstraintParent aFbxConstraintParent = null;
             if (localCstruct != null)
             {
@@ -446,7 +446,7 @@ namespace Skill.FbxSDK
             fbxsdk_200901.KFbxConstraintParent* localCstruct;
             IntPtr sourcePtr = Marshal.StringToHGlobalAnsi(name);
             sbyte* namesbyte = (sbyte*) sourcePtr.ToPointer();
-            localCstruct = Module1.bqz((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte, from._Ref());
+            localCstruct = Module1.KFbxConstraintParent_CreateForClone((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte, from._Ref());
             FbxConstraintParent aFbxConstraintParent = null;
             if (localCstruct != null)
             {
@@ -467,11 +467,11 @@ namespace Skill.FbxSDK
             fbxsdk_200901.KFbxConstraintParent* localCstruct;
             if (container == null)
             {
-                localCstruct = Module1.bqy(this._Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+                localCstruct = Module1.KFbxConstraintParent_TypedClone(this._Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
             }
             else
             {
-                localCstruct = Module1.bqy(this._Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+                localCstruct = Module1.KFbxConstraintParent_TypedClone(this._Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
             }
             FbxConstraintParent aFbxConstraintParent = null;
             if (localCstruct != null)
@@ -494,12 +494,12 @@ namespace Skill.FbxSDK
             {
                 // The U1 marshalling makes the bool travel as a single byte, which matches a C++
                 // bool.
-                return Module1.bqx(this._Ref());
+                return Module1.KFbxConstraintParent_GetLock(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bqw(this._Ref(), value);
+                Module1.KFbxConstraintParent_SetLock(this._Ref(), value);
             }
         }
 
@@ -508,12 +508,12 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.bqv(this._Ref());
+                return Module1.KFbxConstraintParent_GetActive(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bqu(this._Ref(), value);
+                Module1.KFbxConstraintParent_SetActive(this._Ref(), value);
             }
         }
 
@@ -522,12 +522,12 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.bqt(this._Ref());
+                return Module1.KFbxConstraintParent_GetAffectTranslationX(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bqs(this._Ref(), value);
+                Module1.KFbxConstraintParent_SetAffectTranslationX(this._Ref(), value);
             }
         }
 
@@ -536,12 +536,12 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.bqr(this._Ref());
+                return Module1.KFbxConstraintParent_GetAffectTranslationY(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bqq(this._Ref(), value);
+                Module1.KFbxConstraintParent_SetAffectTranslationY(this._Ref(), value);
             }
         }
 
@@ -550,12 +550,12 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.bqp(this._Ref());
+                return Module1.KFbxConstraintParent_GetAffectTranslationZ(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bqo(this._Ref(), value);
+                Module1.KFbxConstraintParent_SetAffectTranslationZ(this._Ref(), value);
             }
         }
 
@@ -564,12 +564,12 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.bqn(this._Ref());
+                return Module1.KFbxConstraintParent_GetAffectRotationX(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bqm(this._Ref(), value);
+                Module1.KFbxConstraintParent_SetAffectRotationX(this._Ref(), value);
             }
         }
 
@@ -578,12 +578,12 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.bql(this._Ref());
+                return Module1.KFbxConstraintParent_GetAffectRotationY(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bqk(this._Ref(), value);
+                Module1.KFbxConstraintParent_SetAffectRotationY(this._Ref(), value);
             }
         }
 
@@ -592,48 +592,48 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.bqj(this._Ref());
+                return Module1.KFbxConstraintParent_GetAffectRotationZ(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bqi(this._Ref(), value);
+                Module1.KFbxConstraintParent_SetAffectRotationZ(this._Ref(), value);
             }
         }
 
         public unsafe void SetWeight(double weight)
         {
-            Module1.bqe(this._Ref(), weight);
+            Module1.KFbxConstraintParent_SetWeight(this._Ref(), weight);
         }
 
         public unsafe double GetSourceWeight(FbxObject obj)
         {
-            return Module1.bqd(this._Ref(), obj._Ref());
+            return Module1.KFbxConstraintParent_GetSourceWeight(this._Ref(), obj._Ref());
         }
 
         public unsafe void AddConstraintSource(FbxObject obj, double weight)
         {
-            Module1.bqc(this._Ref(), obj._Ref(), weight);
+            Module1.KFbxConstraintParent_AddConstraintSource(this._Ref(), obj._Ref(), weight);
         }
 
         public unsafe int ConstraintSourceCount
         {
             get
             {
-                return Module1.bqb(this._Ref());
+                return Module1.KFbxConstraintParent_GetConstraintSourceCount(this._Ref());
             }
         }
 
         public unsafe FbxObject GetConstraintSource(int index)
         {
-            return FbxCreator.CreateFbxObject((fbxsdk_200901.KFbxObject*) Module1.bqa(this._Ref(), index));
+            return FbxCreator.CreateFbxObject((fbxsdk_200901.KFbxObject*) Module1.KFbxConstraintParent_GetConstraintSource(this._Ref(), index));
         }
 
         public unsafe FbxObject ConstrainedObject
         {
             get
             {
-                fbxsdk_200901.KFbxObject* localCstruct = Module1.bpz(this._Ref());
+                fbxsdk_200901.KFbxObject* localCstruct = Module1.KFbxConstraintParent_GetConstrainedObject(this._Ref());
                 FbxObject aFbxObject = null;
                 if (localCstruct != null)
                 {
@@ -657,12 +657,12 @@ namespace Skill.FbxSDK
             {
                 if (value != null)
                 {
-                    Module1.bpy(this._Ref(), value._Ref());
+                    Module1.KFbxConstraintParent_SetConstrainedObject(this._Ref(), value._Ref());
                     this._ConstrainedObject = value;
                 }
                 else
                 {
-                    Module1.bpy(this._Ref(), null);
+                    Module1.KFbxConstraintParent_SetConstrainedObject(this._Ref(), null);
                     this._ConstrainedObject = null;
                 }
             }
@@ -713,7 +713,7 @@ namespace Skill.FbxSDK
             fbxsdk_200901.KFbxConstraintPosition* localCstruct;
             IntPtr sourcePtr = Marshal.StringToHGlobalAnsi(name);
             sbyte* namesbyte = (sbyte*) sourcePtr.ToPointer();
-            localCstruct = Module1.brw(container._Ref(), namesbyte);
+            localCstruct = Module1.KFbxConstraintPosition_Create(container._Ref(), namesbyte);
             FbxConstraintPosition aFbxConstraintPosition = null;
             if (localCstruct != null)
             {
@@ -729,7 +729,7 @@ namespace Skill.FbxSDK
             fbxsdk_200901.KFbxConstraintPosition* localCstruct;
             IntPtr sourcePtr = Marshal.StringToHGlobalAnsi(name);
             sbyte* namesbyte = (sbyte*) sourcePtr.ToPointer();
-            localCstruct = Module1.brw((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte);
+            localCstruct = Module1.KFbxConstraintPosition_Create((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte);
             FbxConstraintPosition aFbxConstraintPosition = null;
             if (localCstruct != null)
             {
@@ -737,7 +737,7 @@ namespace Skill.FbxSDK
             }
             IntPtr ptr = new IntPtr((void*) namesbyte);
             Marshal.FreeHGlobal(ptr);
-            // Null if brw returned null.
+            // Null if KFbxConstraintPosition_Create returned null.
             if (aFbxConstraintPosition != null) aFbxConstraintPosition.sdkManager = manager;
             return aFbxConstraintPosition;
         }
@@ -747,7 +747,7 @@ namespace Skill.FbxSDK
             fbxsdk_200901.KFbxConstraintPosition* localCstruct;
             IntPtr sourcePtr = Marshal.StringToHGlobalAnsi(name);
             sbyte* namesbyte = (sbyte*) sourcePtr.ToPointer();
-            localCstruct = Module1.brv((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte, from._Ref());
+            localCstruct = Module1.KFbxConstraintPosition_CreateForClone((fbxsdk_200901.KFbxSdkManager*) manager._Ref(), (sbyte*) namesbyte, from._Ref());
             FbxConstraintPosition aFbxConstraintPosition = null;
             if (localCstruct != null)
             {
@@ -768,11 +768,11 @@ namespace Skill.FbxSDK
             fbxsdk_200901.KFbxConstraintPosition* localCstruct;
             if (container == null)
             {
-                localCstruct = Module1.bru(this._Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+                localCstruct = Module1.KFbxConstraintPosition_TypedClone(this._Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
             }
             else
             {
-                localCstruct = Module1.bru(this._Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+                localCstruct = Module1.KFbxConstraintPosition_TypedClone(this._Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
             }
             FbxConstraintPosition aFbxConstraintPosition = null;
             if (localCstruct != null)
@@ -794,12 +794,12 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.brt(this._Ref());
+                return Module1.KFbxConstraintPosition_GetLock(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.brs(this._Ref(), value);
+                Module1.KFbxConstraintPosition_SetLock(this._Ref(), value);
             }
         }
 
@@ -808,12 +808,12 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.brr(this._Ref());
+                return Module1.KFbxConstraintPosition_GetActive(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.brq(this._Ref(), value);
+                Module1.KFbxConstraintPosition_SetActive(this._Ref(), value);
             }
         }
 
@@ -822,12 +822,12 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.brp(this._Ref());
+                return Module1.KFbxConstraintPosition_GetAffectX(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bro(this._Ref(), value);
+                Module1.KFbxConstraintPosition_SetAffectX(this._Ref(), value);
             }
         }
 
@@ -836,12 +836,12 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.brn(this._Ref());
+                return Module1.KFbxConstraintPosition_GetAffectY(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.brm(this._Ref(), value);
+                Module1.KFbxConstraintPosition_SetAffectY(this._Ref(), value);
             }
         }
 
@@ -850,28 +850,28 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.brl(this._Ref());
+                return Module1.KFbxConstraintPosition_GetAffectZ(this._Ref());
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.brk(this._Ref(), value);
+                Module1.KFbxConstraintPosition_SetAffectZ(this._Ref(), value);
             }
         }
 
         public unsafe void SetWeight(double weight)
         {
-            Module1.bri(this._Ref(), weight);
+            Module1.KFbxConstraintPosition_SetWeight(this._Ref(), weight);
         }
 
         public unsafe double GetSourceWeight(FbxObject obj)
         {
-            return Module1.brh(this._Ref(), obj._Ref());
+            return Module1.KFbxConstraintPosition_GetSourceWeight(this._Ref(), obj._Ref());
         }
 
         public unsafe void AddConstraintSource(FbxObject obj, double weight)
         {
-            Module1.brg(this._Ref(), obj._Ref(), weight);
+            Module1.KFbxConstraintPosition_AddConstraintSource(this._Ref(), obj._Ref(), weight);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -879,27 +879,27 @@ namespace Skill.FbxSDK
         {
             // The native result is passed straight through as a bool; a null obj throws before the
             // call.
-            return Module1.brf(this._Ref(), obj._Ref());
+            return Module1.KFbxConstraintPosition_RemoveConstraintSource(this._Ref(), obj._Ref());
         }
 
         public unsafe int ConstraintSourceCount
         {
             get
             {
-                return Module1.bre(this._Ref());
+                return Module1.KFbxConstraintPosition_GetConstraintSourceCount(this._Ref());
             }
         }
 
         public unsafe FbxObject GetConstraintSource(int index)
         {
-            return FbxCreator.CreateFbxObject((fbxsdk_200901.KFbxObject*) Module1.brd(this._Ref(), index));
+            return FbxCreator.CreateFbxObject((fbxsdk_200901.KFbxObject*) Module1.KFbxConstraintPosition_GetConstraintSource(this._Ref(), index));
         }
 
         public unsafe FbxObject ConstrainedObject
         {
             get
             {
-                fbxsdk_200901.KFbxObject* localCstruct = Module1.brc(this._Ref());
+                fbxsdk_200901.KFbxObject* localCstruct = Module1.KFbxConstraintPosition_GetConstrainedObject(this._Ref());
                 FbxObject aFbxObject = null;
                 if (localCstruct != null)
                 {
@@ -923,12 +923,12 @@ namespace Skill.FbxSDK
             {
                 if (value != null)
                 {
-                    Module1.brb(this._Ref(), value._Ref());
+                    Module1.KFbxConstraintPosition_SetConstrainedObject(this._Ref(), value._Ref());
                     this._ConstrainedObject = value;
                 }
                 else
                 {
-                    Module1.brb(this._Ref(), null);
+                    Module1.KFbxConstraintPosition_SetConstrainedObject(this._Ref(), null);
                     this._ConstrainedObject = null;
                 }
             }

@@ -53,7 +53,7 @@ namespace Skill.FbxSDK {
         {
             // A new wrapper is built on every call. Two calls never return the same managed
             // instance.
-            return new FbxBindingTableEntry( Module1.beq( _Ref() ) );
+            return new FbxBindingTableEntry( Module1.KFbxBindingTableBase_AddNewEntry( _Ref() ) );
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe UInt32 EntryCount
         {
-            get{ return Module1.bep( _Ref() ) ;}
+            get{ return Module1.KFbxBindingTableBase_GetEntryCount( _Ref() ) ;}
         }
         /// <summary>
         /// Retrieve a specific record.
@@ -70,7 +70,7 @@ namespace Skill.FbxSDK {
         {
             // The index is not checked on the managed side. Any range rule comes from the native
             // call.
-            return new FbxBindingTableEntry( Module1.beo( _Ref(), index ) );
+            return new FbxBindingTableEntry( Module1.KFbxBindingTableBase_GetEntry( _Ref(), index ) );
         }
         /// <summary>
         /// Copy the content from another object.
@@ -79,7 +79,7 @@ namespace Skill.FbxSDK {
         {
             // The table argument is dereferenced without a null check, so passing null throws
             // before the native call.
-            Module1.ben( _Ref(), table._Ref() );
+            Module1.KFbxBindingTableBase_CopyFrom( _Ref(), table._Ref() );
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace Skill.FbxSDK {
             sbyte* srcName_sbyte = (sbyte*)srcName_ptr.ToPointer();
             
             FbxBindingTableEntry __ret = null;
-            FbxBindingTableEntry ___ret = new FbxBindingTableEntry( Module1.bem( _Ref(), srcName_sbyte ) ) ;
+            FbxBindingTableEntry ___ret = new FbxBindingTableEntry( Module1.KFbxBindingTableBase_GetEntryForSource( _Ref(), srcName_sbyte ) ) ;
 
             // This frees the ANSI buffer only after the native lookup has returned, so the pointer
             // stays valid for the whole call.
@@ -116,7 +116,7 @@ namespace Skill.FbxSDK {
             sbyte* destName_sbyte = (sbyte*)destName_ptr.ToPointer();
             
             FbxBindingTableEntry __ret = null;
-            FbxBindingTableEntry ___ret = new FbxBindingTableEntry( Module1.bel( _Ref(), destName_sbyte ) ) ;
+            FbxBindingTableEntry ___ret = new FbxBindingTableEntry( Module1.KFbxBindingTableBase_GetEntryForDestination( _Ref(), destName_sbyte ) ) ;
 
             IntPtr stemp0 = new IntPtr( destName_sbyte );
             Marshal.FreeHGlobal( stemp0 );

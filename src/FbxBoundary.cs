@@ -24,7 +24,7 @@ namespace Skill.FbxSDK
 				
 				for(int i=0; i < CurveCount; i++)
 				{
-					fbxsdk_200901.KFbxNurbsCurve* node = Module1.bfz(_Ref(), i);
+					fbxsdk_200901.KFbxNurbsCurve* node = Module1.KFbxBoundary_GetCurve(_Ref(), i);
 					if(node != null)
 						_list.Add(new FbxNurbsCurve(node));
 					else 
@@ -82,7 +82,7 @@ namespace Skill.FbxSDK
 			
 			IntPtr strPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
-			fbxsdk_200901.KFbxBoundary* result = Module1.bgd(container._Ref(), name_STR);
+			fbxsdk_200901.KFbxBoundary* result = Module1.KFbxBoundary_Create(container._Ref(), name_STR);
 			ret = null; if (result != null) ret = new FbxBoundary(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
 			
@@ -104,7 +104,7 @@ namespace Skill.FbxSDK
 			
 			IntPtr strPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
-			fbxsdk_200901.KFbxBoundary* result = Module1.bgd(manager._Ref(), name_STR);
+			fbxsdk_200901.KFbxBoundary* result = Module1.KFbxBoundary_Create(manager._Ref(), name_STR);
 			ret = null; if (result != null) ret = new FbxBoundary(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
 			if (ret != null) ret.sdkManager = manager;
@@ -134,7 +134,7 @@ namespace Skill.FbxSDK
 			
 			IntPtr strPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
-			fbxsdk_200901.KFbxBoundary* result = Module1.bgc(manager._Ref(), name_STR, from._Ref());
+			fbxsdk_200901.KFbxBoundary* result = Module1.KFbxBoundary_CreateForClone(manager._Ref(), name_STR, from._Ref());
 			ret = null; if (result != null) ret = new FbxBoundary(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
 			
@@ -169,9 +169,9 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxBoundary* result;
 			FbxBoundary ret = null;
 			if (container != null)
-				result = Module1.bgb(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				result = Module1.KFbxBoundary_TypedClone(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			else
-				result = Module1.bgb(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				result = Module1.KFbxBoundary_TypedClone(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 
 			ret = null; if (result != null) ret = new FbxBoundary(result);
 return ret;
@@ -190,7 +190,7 @@ return ret;
 		{
 
 			
-			Module1.bfy(_Ref(), curve._Ref());
+			Module1.KFbxBoundary_AddCurve(_Ref(), curve._Ref());
 			
 			
 			// The curve is appended to the mirror after the native append, so both lists keep the
@@ -210,7 +210,7 @@ return ret;
 
 				
 				
-				int value = Module1.bga(_Ref());
+				int value = Module1.KFbxBoundary_GetCurveCount(_Ref());
 				
 
 				
@@ -233,7 +233,7 @@ return ret;
 			// Throws if index is outside _list. A null slot is filled lazily from the native side.
 			if(_list[index] == null)
 			{
-				fbxsdk_200901.KFbxNurbsCurve* node = Module1.bfz(_Ref(), index);
+				fbxsdk_200901.KFbxNurbsCurve* node = Module1.KFbxBoundary_GetCurve(_Ref(), index);
 				if(node != null)
 					_list[index] = new FbxNurbsCurve(node);
 			}
@@ -255,7 +255,7 @@ return ret;
 			
 			
 			bool ret;
-			ret = Module1.bfx(_Ref(), point._Ref());
+			ret = Module1.KFbxBoundary_IsPointInControlHull(_Ref(), point._Ref());
 			
 			return ret;
 		}
@@ -268,7 +268,7 @@ return ret;
 		{
 
 			
-			Module1.bfv(_Ref());
+			Module1.KFbxBoundary_ClearCurves(_Ref());
 			
 			// Clears the mirror together with the native list so the indexes stay aligned.
 			_list.Clear();
@@ -282,7 +282,7 @@ return ret;
 		{
 
 			
-			Module1.bfu(_Ref(), other._Ref());
+			Module1.KFbxBoundary_CopyCurves(_Ref(), other._Ref());
 			
 			
 			_list.Clear();
@@ -302,7 +302,7 @@ return ret;
 			
 				
 				bool ret;
-				ret = Module1.bft(_Ref());
+				ret = Module1.KFbxBoundary_IsValid(_Ref());
 				
 				return ret;
 			}
@@ -320,7 +320,7 @@ return ret;
 
 				
 				
-				bool value = Module1.bfs(_Ref());
+				bool value = Module1.KFbxBoundary_IsCounterClockwise(_Ref());
 				
 
 				

@@ -55,7 +55,7 @@ namespace Skill.FbxSDK
       FbxCharacterPose fbxCharacterPose = (FbxCharacterPose) null;
       IntPtr ptr = Marshal.StringToHGlobalAnsi(name);
       sbyte* sbytePtr = (sbyte*) ptr.ToPointer();
-      KFbxCharacterPose* kfbxCharacterPosePtr = Module1.bme(container._Ref(), sbytePtr);
+      KFbxCharacterPose* kfbxCharacterPosePtr = Module1.KFbxCharacterPose_Create(container._Ref(), sbytePtr);
       fbxCharacterPose = (FbxCharacterPose) null;
       if (kfbxCharacterPosePtr != null)
         fbxCharacterPose = new FbxCharacterPose(kfbxCharacterPosePtr);
@@ -72,7 +72,7 @@ namespace Skill.FbxSDK
       FbxCharacterPose fbxCharacterPose = (FbxCharacterPose) null;
       IntPtr ptr = Marshal.StringToHGlobalAnsi(name);
       sbyte* sbytePtr = (sbyte*) ptr.ToPointer();
-      KFbxCharacterPose* kfbxCharacterPosePtr = Module1.bme(manager._Ref(), sbytePtr);
+      KFbxCharacterPose* kfbxCharacterPosePtr = Module1.KFbxCharacterPose_Create(manager._Ref(), sbytePtr);
       fbxCharacterPose = (FbxCharacterPose) null;
       if (kfbxCharacterPosePtr != null)
         fbxCharacterPose = new FbxCharacterPose(kfbxCharacterPosePtr);
@@ -89,7 +89,7 @@ namespace Skill.FbxSDK
       FbxCharacterPose fbxCharacterPose = (FbxCharacterPose) null;
       IntPtr ptr = Marshal.StringToHGlobalAnsi(name);
       sbyte* sbytePtr = (sbyte*) ptr.ToPointer();
-      KFbxCharacterPose* kfbxCharacterPosePtr = Module1.bmd(manager._Ref(), sbytePtr, from._Ref());
+      KFbxCharacterPose* kfbxCharacterPosePtr = Module1.KFbxCharacterPose_CreateForClone(manager._Ref(), sbytePtr, from._Ref());
       fbxCharacterPose = (FbxCharacterPose) null;
       if (kfbxCharacterPosePtr != null)
         fbxCharacterPose = new FbxCharacterPose(kfbxCharacterPosePtr);
@@ -114,9 +114,9 @@ namespace Skill.FbxSDK
       // A null container is passed through as a null native pointer, so the clone has no
       // container.
       if (container != null)
-        kfbxCharacterPosePtr = Module1.bmc(this._Ref(), container._Ref(), (KFbxObject.ECloneType) cloneType);
+        kfbxCharacterPosePtr = Module1.KFbxCharacterPose_TypedClone(this._Ref(), container._Ref(), (KFbxObject.ECloneType) cloneType);
       else
-        kfbxCharacterPosePtr = Module1.bmc(this._Ref(), (KFbxObject*) null, (KFbxObject.ECloneType) cloneType);
+        kfbxCharacterPosePtr = Module1.KFbxCharacterPose_TypedClone(this._Ref(), (KFbxObject*) null, (KFbxObject.ECloneType) cloneType);
       fbxCharacterPose = (FbxCharacterPose) null;
       if (kfbxCharacterPosePtr != null)
         fbxCharacterPose = new FbxCharacterPose(kfbxCharacterPosePtr);
@@ -125,14 +125,14 @@ namespace Skill.FbxSDK
 
     public void Reset()
     {
-      Module1.bmb(this._Ref());
+      Module1.KFbxCharacterPose_Reset(this._Ref());
     }
 
     public FbxNode RootNode
     {
       get
       {
-        KFbxNode* kfbxNodePtr = Module1.bma(this._Ref());
+        KFbxNode* kfbxNodePtr = Module1.KFbxCharacterPose_GetRootNode(this._Ref());
         FbxNode fbxNode;
         if (kfbxNodePtr != null)
         {
@@ -164,7 +164,7 @@ namespace Skill.FbxSDK
     {
       get
       {
-        KFbxCharacter* kfbxCharacterPtr = Module1.blz(this._Ref());
+        KFbxCharacter* kfbxCharacterPtr = Module1.KFbxCharacterPose_GetCharacter(this._Ref());
         FbxCharacter fbxCharacter;
         if (kfbxCharacterPtr != null)
         {

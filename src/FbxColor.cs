@@ -85,23 +85,23 @@ namespace Skill.FbxSDK
 
         public void Set(FbxColor color)
         {
-            Module1.bov(_FbxColor, color._FbxColor);
+            Module1.KFbxColor_Set(_FbxColor, color._FbxColor);
         }
 
         public void Set(double red, double green, double blue)
         {
-            Module1.bos(_Ref(), red, green, blue, 1d);
+            Module1.KFbxColor_Set(_Ref(), red, green, blue, 1d);
         }
 
         public void Set(double red, double green, double blue, double alpha)
         {
-            Module1.bos(_Ref(), red, green, blue, alpha);
+            Module1.KFbxColor_Set(_Ref(), red, green, blue, alpha);
         }
 
         public virtual bool IsValid
         {
             [return: MarshalAs( UnmanagedType.U1 )]
-            get { return (_Ref() != null) ? Module1.bor(_Ref()) : false; }
+            get { return (_Ref() != null) ? Module1.KFbxColor_IsValid(_Ref()) : false; }
         }
         
         /// <summary>
@@ -111,7 +111,7 @@ namespace Skill.FbxSDK
         public override bool Equals(object obj)
         {
             FbxColor other = obj as FbxColor;
-            return (other != null) ? Module1.bou(_Ref(), other._Ref()) : false;
+            return (other != null) ? Module1.KFbxColor_Equals(_Ref(), other._Ref()) : false;
         }
 
         #endregion

@@ -58,7 +58,7 @@ KFbxConstraintRotation* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=Module1.bsr(container._Ref(),local_name); 
+	__ret__=Module1.KFbxConstraintRotation_Create(container._Ref(),local_name); 
 	// A null native result gives a null wrapper rather than an exception.
 	if (null!=__ret__) _ret_ = new FbxConstraintRotation(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
@@ -73,7 +73,7 @@ KFbxConstraintRotation* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=Module1.bsr(manager._Ref(),local_name); 
+	__ret__=Module1.KFbxConstraintRotation_Create(manager._Ref(),local_name); 
 	if (null!=__ret__) _ret_ = new FbxConstraintRotation(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 // If native creation fails, _ret_ is null and is returned as it is.
@@ -88,7 +88,7 @@ KFbxConstraintRotation* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=Module1.bsq(manager._Ref(),local_name,from._Ref()); 
+	__ret__=Module1.KFbxConstraintRotation_CreateForClone(manager._Ref(),local_name,from._Ref()); 
 	if (null!=__ret__) _ret_ = new FbxConstraintRotation(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);return( _ret_);
@@ -101,9 +101,9 @@ FbxConstraintRotation _ret_ = null;
 KFbxConstraintRotation* __ret__;
 // A null container is passed through as a null native pointer instead of dereferencing it.
 if (container!=null)
-			__ret__=Module1.bsp(_Ref(),container._Ref(),(KFbxObjectP.ECloneType)cloneType);
+			__ret__=Module1.KFbxConstraintRotation_TypedClone(_Ref(),container._Ref(),(KFbxObjectP.ECloneType)cloneType);
 		else
-			__ret__=Module1.bsp(_Ref(),null,(KFbxObjectP.ECloneType)cloneType);
+			__ret__=Module1.KFbxConstraintRotation_TypedClone(_Ref(),null,(KFbxObjectP.ECloneType)cloneType);
 { 
 	if (null!=__ret__) _ret_ = new FbxConstraintRotation(__ret__); else _ret_ = null; 
 }return( _ret_);
@@ -115,12 +115,12 @@ Boolean Lock
 				// setter.
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.bso(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintRotation_GetLock(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.bsn(_Ref(),value);
+Module1.KFbxConstraintRotation_SetLock(_Ref(),value);
 				}
 			}
 
@@ -129,12 +129,12 @@ Boolean Active
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.bsm(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintRotation_GetActive(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.bsl(_Ref(),value);
+Module1.KFbxConstraintRotation_SetActive(_Ref(),value);
 				}
 			}
 
@@ -143,12 +143,12 @@ Boolean AffectX
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.bsk(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintRotation_GetAffectX(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.bsj(_Ref(),value);
+Module1.KFbxConstraintRotation_SetAffectX(_Ref(),value);
 				}
 			}
 
@@ -157,12 +157,12 @@ Boolean AffectY
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.bsi(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintRotation_GetAffectY(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.bsh(_Ref(),value);
+Module1.KFbxConstraintRotation_SetAffectY(_Ref(),value);
 				}
 			}
 
@@ -171,34 +171,34 @@ Boolean AffectZ
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.bsg(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintRotation_GetAffectZ(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.bsf(_Ref(),value);
+Module1.KFbxConstraintRotation_SetAffectZ(_Ref(),value);
 				}
 			}
 
 		public unsafe  void SetWeight(double weight)
 		 {
-Module1.bse(_Ref(),weight); 
+Module1.KFbxConstraintRotation_SetWeight(_Ref(),weight); 
 		} 
 		public unsafe double GetSourceWeight(FbxObject obj)
 		{
 // obj must not be null; its native pointer is read before the call.
-double _ret_ = Module1.bsc(_Ref(),obj._Ref());
+double _ret_ = Module1.KFbxConstraintRotation_GetSourceWeight(_Ref(),obj._Ref());
 return _ret_;
 		} 
 		public unsafe  void AddConstraintSource(FbxObject obj,double weight)
 		 {
-Module1.bsb(_Ref(),obj._Ref(),weight); 
+Module1.KFbxConstraintRotation_AddConstraintSource(_Ref(),obj._Ref(),weight); 
 		} 
 		public unsafe
 int ConstraintSourceCount
 			{ 
 get{
-				int _ret_ = Module1.bsa(_Ref());
+				int _ret_ = Module1.KFbxConstraintRotation_GetConstraintSourceCount(_Ref());
 return _ret_;
 				}
 			}
@@ -207,7 +207,7 @@ return _ret_;
 		{
 FbxObject _ret_;
 // The index is passed straight to native code with no range check against ConstraintSourceCount.
-KFbxObject* val_ = Module1.brz(_Ref(),index);_ret_ = FbxCreator.CreateFbxObject(val_);
+KFbxObject* val_ = Module1.KFbxConstraintRotation_GetConstraintSource(_Ref(),index);_ret_ = FbxCreator.CreateFbxObject(val_);
 return _ret_;
 		} 
 		public unsafe
@@ -216,7 +216,7 @@ FbxObject ConstrainedObject
 	get{
 			// The native getter returns the object pointer; a wrapper stores it 4 bytes further
 			// on, which is why the +4 is applied before re-pointing a cached wrapper.
-			KFbxObject* __ret__ = Module1.bry(_Ref()); 
+			KFbxObject* __ret__ = Module1.KFbxConstraintRotation_GetConstrainedObject(_Ref()); 
 			FbxObject _ret_; 
 			if (null!=__ret__) 
 			{ 
@@ -239,10 +239,10 @@ FbxObject ConstrainedObject
 		// The cache is updated together with the native link so a later get returns this same
 		// instance.
 		set {if (value!=null) {
-			Module1.brx(_Ref(),value._Ref());
+			Module1.KFbxConstraintRotation_SetConstrainedObject(_Ref(),value._Ref());
 			_ConstrainedObject = value;
 			} else
-			{			Module1.brx(_Ref(),null);
+			{			Module1.KFbxConstraintRotation_SetConstrainedObject(_Ref(),null);
 			_ConstrainedObject = null;
 			}
 		}

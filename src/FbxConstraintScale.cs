@@ -51,7 +51,7 @@ KFbxConstraintScale* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=Module1.btm(container._Ref(),local_name); 
+	__ret__=Module1.KFbxConstraintScale_Create(container._Ref(),local_name); 
 	if (null!=__ret__) _ret_ = new FbxConstraintScale(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);return( _ret_);
@@ -65,7 +65,7 @@ KFbxConstraintScale* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=Module1.btm(manager._Ref(),local_name); 
+	__ret__=Module1.KFbxConstraintScale_Create(manager._Ref(),local_name); 
 	if (null!=__ret__) _ret_ = new FbxConstraintScale(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 // sdkManager is set on a created result; a failed native create returns null.
@@ -80,7 +80,7 @@ KFbxConstraintScale* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=Module1.btl(manager._Ref(),local_name,from._Ref()); 
+	__ret__=Module1.KFbxConstraintScale_CreateForClone(manager._Ref(),local_name,from._Ref()); 
 	if (null!=__ret__) _ret_ = new FbxConstraintScale(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);return( _ret_);
@@ -92,9 +92,9 @@ System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);retur
 FbxConstraintScale _ret_ = null; 
 KFbxConstraintScale* __ret__;
 if (container!=null)
-			__ret__=Module1.btk(_Ref(),container._Ref(),(KFbxObjectP.ECloneType)cloneType);
+			__ret__=Module1.KFbxConstraintScale_TypedClone(_Ref(),container._Ref(),(KFbxObjectP.ECloneType)cloneType);
 		else
-			__ret__=Module1.btk(_Ref(),null,(KFbxObjectP.ECloneType)cloneType);
+			__ret__=Module1.KFbxConstraintScale_TypedClone(_Ref(),null,(KFbxObjectP.ECloneType)cloneType);
 { 
 	if (null!=__ret__) _ret_ = new FbxConstraintScale(__ret__); else _ret_ = null; 
 }return( _ret_);
@@ -105,12 +105,12 @@ Boolean Lock
 				// One-byte native bool marshalling, used for every flag property in this class.
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.btj(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintScale_GetLock(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.bti(_Ref(),value);
+Module1.KFbxConstraintScale_SetLock(_Ref(),value);
 				}
 			}
 
@@ -119,12 +119,12 @@ Boolean Active
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.bth(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintScale_GetActive(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.btg(_Ref(),value);
+Module1.KFbxConstraintScale_SetActive(_Ref(),value);
 				}
 			}
 
@@ -133,12 +133,12 @@ Boolean AffectX
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.btf(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintScale_GetAffectX(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.bte(_Ref(),value);
+Module1.KFbxConstraintScale_SetAffectX(_Ref(),value);
 				}
 			}
 
@@ -147,12 +147,12 @@ Boolean AffectY
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.btd(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintScale_GetAffectY(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.btc(_Ref(),value);
+Module1.KFbxConstraintScale_SetAffectY(_Ref(),value);
 				}
 			}
 
@@ -161,34 +161,34 @@ Boolean AffectZ
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.btb(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintScale_GetAffectZ(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.bta(_Ref(),value);
+Module1.KFbxConstraintScale_SetAffectZ(_Ref(),value);
 				}
 			}
 
 		public unsafe  void SetWeight(double weight)
 		 {
-Module1.bsy(_Ref(),weight); 
+Module1.KFbxConstraintScale_SetWeight(_Ref(),weight); 
 		} 
 		public unsafe double GetSourceWeight(FbxObject obj)
 		{
 // obj is dereferenced for its native pointer, so it must not be null.
-double _ret_ = Module1.bsx(_Ref(),obj._Ref());
+double _ret_ = Module1.KFbxConstraintScale_GetSourceWeight(_Ref(),obj._Ref());
 return _ret_;
 		} 
 		public unsafe  void AddConstraintSource(FbxObject obj,double weight)
 		 {
-Module1.bsw(_Ref(),obj._Ref(),weight); 
+Module1.KFbxConstraintScale_AddConstraintSource(_Ref(),obj._Ref(),weight); 
 		} 
 		public unsafe
 int ConstraintSourceCount
 			{ 
 get{
-				int _ret_ = Module1.bsv(_Ref());
+				int _ret_ = Module1.KFbxConstraintScale_GetConstraintSourceCount(_Ref());
 return _ret_;
 				}
 			}
@@ -197,14 +197,14 @@ return _ret_;
 		{
 FbxObject _ret_;
 // No range check here; valid indices are 0 to ConstraintSourceCount - 1.
-KFbxObject* val_ = Module1.bsu(_Ref(),index);_ret_ = FbxCreator.CreateFbxObject(val_);
+KFbxObject* val_ = Module1.KFbxConstraintScale_GetConstraintSource(_Ref(),index);_ret_ = FbxCreator.CreateFbxObject(val_);
 return _ret_;
 		} 
 		public unsafe
 FbxObject ConstrainedObject
 	{ 
 	get{
-			KFbxObject* __ret__ = Module1.bst(_Ref()); 
+			KFbxObject* __ret__ = Module1.KFbxConstraintScale_GetConstrainedObject(_Ref()); 
 			FbxObject _ret_; 
 			if (null!=__ret__) 
 			{ 
@@ -227,10 +227,10 @@ FbxObject ConstrainedObject
 			} 
 		// Clears the native link when value is null and keeps the cache matching what was set.
 		set {if (value!=null) {
-			Module1.bss(_Ref(),value._Ref());
+			Module1.KFbxConstraintScale_SetConstrainedObject(_Ref(),value._Ref());
 			_ConstrainedObject = value;
 			} else
-			{			Module1.bss(_Ref(),null);
+			{			Module1.KFbxConstraintScale_SetConstrainedObject(_Ref(),null);
 			_ConstrainedObject = null;
 			}
 		}

@@ -55,7 +55,7 @@ KFbxConstraintSingleChainIK* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=Module1.bup(container._Ref(),local_name); 
+	__ret__=Module1.KFbxConstraintSingleChainIK_Create(container._Ref(),local_name); 
 	if (null!=__ret__) _ret_ = new FbxConstraintSingleChainIK(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);return( _ret_);
@@ -69,7 +69,7 @@ KFbxConstraintSingleChainIK* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=Module1.bup(manager._Ref(),local_name); 
+	__ret__=Module1.KFbxConstraintSingleChainIK_Create(manager._Ref(),local_name); 
 	if (null!=__ret__) _ret_ = new FbxConstraintSingleChainIK(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 // A null result from native creation is returned as it is.
@@ -84,7 +84,7 @@ KFbxConstraintSingleChainIK* __ret__;
 		local_name_ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
 		local_name = (sbyte*)local_name_ptr.ToPointer();
 { 
-	__ret__=Module1.buo(manager._Ref(),local_name,from._Ref()); 
+	__ret__=Module1.KFbxConstraintSingleChainIK_CreateForClone(manager._Ref(),local_name,from._Ref()); 
 	if (null!=__ret__) _ret_ = new FbxConstraintSingleChainIK(__ret__); else _ret_ = null; 
 }IntPtr local_name_hglobal_ptr = new IntPtr((void*)local_name);
 System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);return( _ret_);
@@ -96,9 +96,9 @@ System.Runtime.InteropServices.Marshal.FreeHGlobal(local_name_hglobal_ptr);retur
 FbxConstraintSingleChainIK _ret_ = null; 
 KFbxConstraintSingleChainIK* __ret__;
 if (container!=null)
-			__ret__=Module1.bun(_Ref(),container._Ref(),(KFbxObjectP.ECloneType)cloneType);
+			__ret__=Module1.KFbxConstraintSingleChainIK_TypedClone(_Ref(),container._Ref(),(KFbxObjectP.ECloneType)cloneType);
 		else
-			__ret__=Module1.bun(_Ref(),null,(KFbxObjectP.ECloneType)cloneType);
+			__ret__=Module1.KFbxConstraintSingleChainIK_TypedClone(_Ref(),null,(KFbxObjectP.ECloneType)cloneType);
 { 
 	if (null!=__ret__) _ret_ = new FbxConstraintSingleChainIK(__ret__); else _ret_ = null; 
 }return( _ret_);
@@ -108,12 +108,12 @@ Boolean Lock
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.bum(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintSingleChainIK_GetLock(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.bul(_Ref(),value);
+Module1.KFbxConstraintSingleChainIK_SetLock(_Ref(),value);
 				}
 			}
 
@@ -122,12 +122,12 @@ Boolean Active
 			{ 
 				[return: MarshalAs( UnmanagedType.U1 )]
 get{
-				Boolean _ret_ = Module1.buk(_Ref());
+				Boolean _ret_ = Module1.KFbxConstraintSingleChainIK_GetActive(_Ref());
 return _ret_;
 				}
 				[param: MarshalAs( UnmanagedType.U1 )]
 set{
-Module1.buj(_Ref(),value);
+Module1.KFbxConstraintSingleChainIK_SetActive(_Ref(),value);
 				}
 			}
 
@@ -137,11 +137,11 @@ PoleVectorType PoleVector_Type
 get{
 				// Enum values are cast numerically, so the managed enums must keep the same
 				// numbering as the native ones.
-				PoleVectorType _ret_ = (PoleVectorType)Module1.bui(_Ref());
+				PoleVectorType _ret_ = (PoleVectorType)Module1.KFbxConstraintSingleChainIK_GetPoleVector_Type(_Ref());
 return _ret_;
 				}
 set{
-Module1.buh(_Ref(),(KFbxConstraintSingleChainIKP.EPoleVectorType)value);
+Module1.KFbxConstraintSingleChainIK_SetPoleVector_Type(_Ref(),(KFbxConstraintSingleChainIKP.EPoleVectorType)value);
 				}
 			}
 
@@ -149,11 +149,11 @@ Module1.buh(_Ref(),(KFbxConstraintSingleChainIKP.EPoleVectorType)value);
 SolverType Solver_Type
 			{ 
 get{
-				SolverType _ret_ = (SolverType)Module1.bug(_Ref());
+				SolverType _ret_ = (SolverType)Module1.KFbxConstraintSingleChainIK_GetSolver_Type(_Ref());
 return _ret_;
 				}
 set{
-Module1.buf(_Ref(),(KFbxConstraintSingleChainIKP.ESolverType)value);
+Module1.KFbxConstraintSingleChainIK_SetSolver_Type(_Ref(),(KFbxConstraintSingleChainIKP.ESolverType)value);
 				}
 			}
 
@@ -161,11 +161,11 @@ Module1.buf(_Ref(),(KFbxConstraintSingleChainIKP.ESolverType)value);
 EvalTS Eval_TS
 			{ 
 get{
-				EvalTS _ret_ = (EvalTS)Module1.bue(_Ref());
+				EvalTS _ret_ = (EvalTS)Module1.KFbxConstraintSingleChainIK_GetEval_TS(_Ref());
 return _ret_;
 				}
 set{
-Module1.bud(_Ref(),(KFbxConstraintSingleChainIKP.EEvalTS)value);
+Module1.KFbxConstraintSingleChainIK_SetEval_TS(_Ref(),(KFbxConstraintSingleChainIKP.EEvalTS)value);
 				}
 			}
 
@@ -173,29 +173,29 @@ Module1.bud(_Ref(),(KFbxConstraintSingleChainIKP.EEvalTS)value);
 double Weight
 			{ 
 get{
-				double _ret_ = Module1.buc(_Ref());
+				double _ret_ = Module1.KFbxConstraintSingleChainIK_GetWeight(_Ref());
 return _ret_;
 				}
 set{
-Module1.bub(_Ref(),value);
+Module1.KFbxConstraintSingleChainIK_SetWeight(_Ref(),value);
 				}
 			}
 
 		public unsafe double GetPoleVectorObjectWeight(FbxObject obj)
 		{
 // obj must be non-null because its native pointer is taken first.
-double _ret_ = Module1.bua(_Ref(),obj._Ref());
+double _ret_ = Module1.KFbxConstraintSingleChainIK_GetPoleVectorObjectWeight(_Ref(),obj._Ref());
 return _ret_;
 		} 
 		public unsafe  void AddPoleVectorObject(FbxObject obj,double weight)
 		 {
-Module1.btz(_Ref(),obj._Ref(),weight); 
+Module1.KFbxConstraintSingleChainIK_AddPoleVectorObject(_Ref(),obj._Ref(),weight); 
 		} 
 		public unsafe
 int ConstraintPoleVectorCount
 			{ 
 get{
-				int _ret_ = Module1.bty(_Ref());
+				int _ret_ = Module1.KFbxConstraintSingleChainIK_GetConstraintPoleVectorCount(_Ref());
 return _ret_;
 				}
 			}
@@ -204,18 +204,18 @@ return _ret_;
 		{
 FbxObject _ret_;
 // The index is not checked against ConstraintPoleVectorCount before reaching native code.
-KFbxObject* val_ = Module1.btx(_Ref(),index);_ret_ = FbxCreator.CreateFbxObject(val_);
+KFbxObject* val_ = Module1.KFbxConstraintSingleChainIK_GetPoleVectorObject(_Ref(),index);_ret_ = FbxCreator.CreateFbxObject(val_);
 return _ret_;
 		} 
 		public unsafe
 double Twist
 			{ 
 get{
-				double _ret_ = Module1.btu(_Ref());
+				double _ret_ = Module1.KFbxConstraintSingleChainIK_GetTwist(_Ref());
 return _ret_;
 				}
 set{
-Module1.btt(_Ref(),value);
+Module1.KFbxConstraintSingleChainIK_SetTwist(_Ref(),value);
 				}
 			}
 
@@ -223,7 +223,7 @@ Module1.btt(_Ref(),value);
 FbxObject FirstJointObject
 	{ 
 	get{
-			KFbxObject* __ret__ = Module1.bts(_Ref()); 
+			KFbxObject* __ret__ = Module1.KFbxConstraintSingleChainIK_GetFirstJointObject(_Ref()); 
 			FbxObject _ret_; 
 			if (null!=__ret__) 
 			{ 
@@ -245,10 +245,10 @@ FbxObject FirstJointObject
 			} 
 		// Keeps the cached wrapper in step with the native link, including clearing both on null.
 		set {if (value!=null) {
-			Module1.btr(_Ref(),value._Ref());
+			Module1.KFbxConstraintSingleChainIK_SetFirstJointObject(_Ref(),value._Ref());
 			_FirstJointObject = value;
 			} else
-			{			Module1.btr(_Ref(),null);
+			{			Module1.KFbxConstraintSingleChainIK_SetFirstJointObject(_Ref(),null);
 			_FirstJointObject = null;
 			}
 		}
@@ -258,7 +258,7 @@ FbxObject FirstJointObject
 FbxObject EndJointObject
 	{ 
 	get{
-			KFbxObject* __ret__ = Module1.btq(_Ref()); 
+			KFbxObject* __ret__ = Module1.KFbxConstraintSingleChainIK_GetEndJointObject(_Ref()); 
 			FbxObject _ret_; 
 			if (null!=__ret__) 
 			{ 
@@ -279,10 +279,10 @@ FbxObject EndJointObject
 			}return( _ret_); 
 			} 
 		set {if (value!=null) {
-			Module1.btp(_Ref(),value._Ref());
+			Module1.KFbxConstraintSingleChainIK_SetEndJointObject(_Ref(),value._Ref());
 			_EndJointObject = value;
 			} else
-			{			Module1.btp(_Ref(),null);
+			{			Module1.KFbxConstraintSingleChainIK_SetEndJointObject(_Ref(),null);
 			_EndJointObject = null;
 			}
 		}
@@ -292,7 +292,7 @@ FbxObject EndJointObject
 FbxObject EffectorObject
 	{ 
 	get{
-			KFbxObject* __ret__ = Module1.bto(_Ref()); 
+			KFbxObject* __ret__ = Module1.KFbxConstraintSingleChainIK_GetEffectorObject(_Ref()); 
 			FbxObject _ret_; 
 			if (null!=__ret__) 
 			{ 
@@ -313,10 +313,10 @@ FbxObject EffectorObject
 			}return( _ret_); 
 			} 
 		set {if (value!=null) {
-			Module1.btn(_Ref(),value._Ref());
+			Module1.KFbxConstraintSingleChainIK_SetEffectorObject(_Ref(),value._Ref());
 			_EffectorObject = value;
 			} else
-			{			Module1.btn(_Ref(),null);
+			{			Module1.KFbxConstraintSingleChainIK_SetEffectorObject(_Ref(),null);
 			_EffectorObject = null;
 			}
 		}

@@ -29,7 +29,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public FbxCriteria(FbxQuery query)
         {
-            Module1.bop(query._Ref());
+            Module1.KFbxQuery_Ref(query._Ref());
             _FbxCriteria = Module1.ConstructCriteria((fbxsdk_200901.KFbxCriteria*)Module1.@new(sizeof(fbxsdk_200901.KFbxCriteria)), query._Ref());
             _Free = true;
         }

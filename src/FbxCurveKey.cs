@@ -237,81 +237,81 @@ namespace Skill.FbxSDK
 		/// A null source throws before native code is reached.
 		/// </summary>
 		public unsafe void Set(FbxCurveKey source)
-		{Module1.cbo(_Ref(), source._Ref());
+		{Module1.KFCurveKey_Set(_Ref(), source._Ref());
 		}
 		/// <summary>
 		/// Enum arguments reach native code as raw uint values, so any bit combination passes
 		/// through.
 		/// </summary>
 		public unsafe void Set(FbxTime time, float value, FbxCurveKey.KeyInterpolation @interpolation, FbxCurveKey.KeyTangentMode @tangentMode, float data0, float data1, FbxCurveKey.KeyTangentWeightMode tangentWeightMode, float weight0, float weight1, float velocity0, float velocity1)
-		{Module1.cbo(_Ref(), *time._Ref(), value, (uint)@interpolation, (uint)@tangentMode, data0, data1, (uint)tangentWeightMode, weight0, weight1, velocity0, velocity1);
+		{Module1.KFCurveKey_Set(_Ref(), *time._Ref(), value, (uint)@interpolation, (uint)@tangentMode, data0, data1, (uint)tangentWeightMode, weight0, weight1, velocity0, velocity1);
 		}
 		public unsafe void SetTCB(FbxTime time, float value, float data0, float data1, float data2)
-		{Module1.cbp(_Ref(), *time._Ref(), value, data0, data1, data2);
+		{Module1.KFCurveKey_SetTCB(_Ref(), *time._Ref(), value, data0, data1, data2);
 		}
-		public unsafe FbxCurveKey.KeyInterpolation Interpolation {get {return (FbxCurveKey.KeyInterpolation)Module1.cbn(_Ref());} set{Module1.cbm(_Ref(), (uint)value);}}
-		public unsafe FbxCurveKey.KeyConstantMode ConstantMode {get {return (FbxCurveKey.KeyConstantMode)Module1.cbl(_Ref());} set{Module1.cbk(_Ref(), (uint)value);}}
+		public unsafe FbxCurveKey.KeyInterpolation Interpolation {get {return (FbxCurveKey.KeyInterpolation)Module1.KFCurveKey_GetInterpolation(_Ref());} set{Module1.KFCurveKey_SetInterpolation(_Ref(), (uint)value);}}
+		public unsafe FbxCurveKey.KeyConstantMode ConstantMode {get {return (FbxCurveKey.KeyConstantMode)Module1.KFCurveKey_GetConstantMode(_Ref());} set{Module1.KFCurveKey_SetConstantMode(_Ref(), (uint)value);}}
 		/// <summary>
 		/// The TangentMode getter is this call with includeOverrides false.
 		/// </summary>
 		public unsafe FbxCurveKey.KeyTangentMode GetTangentMode([MarshalAs(UnmanagedType.U1)]bool includeOverrides)
-		{return (FbxCurveKey.KeyTangentMode)Module1.cbj(_Ref(), includeOverrides);
+		{return (FbxCurveKey.KeyTangentMode)Module1.KFCurveKey_GetTangentMode(_Ref(), includeOverrides);
 		}
-		public unsafe FbxCurveKey.KeyTangentMode TangentMode {get {return (FbxCurveKey.KeyTangentMode)Module1.cbj(_Ref(), false);} set{Module1.cbi(_Ref(), (uint)value);}}
+		public unsafe FbxCurveKey.KeyTangentMode TangentMode {get {return (FbxCurveKey.KeyTangentMode)Module1.KFCurveKey_GetTangentMode(_Ref(), false);} set{Module1.KFCurveKey_SetTangentMode(_Ref(), (uint)value);}}
 		/// <summary>
 		/// The setter passes mask 50331648, which is 0x3000000 = KeyTangentWeightMode.All.
 		/// SetTangentWeightMode takes the mask from the caller instead.
 		/// </summary>
-		public unsafe FbxCurveKey.KeyTangentWeightMode TangentWeightMode {get {return (FbxCurveKey.KeyTangentWeightMode)Module1.cbh(_Ref());} set{Module1.cbf(_Ref(), (uint)value, (uint)50331648U);}}
+		public unsafe FbxCurveKey.KeyTangentWeightMode TangentWeightMode {get {return (FbxCurveKey.KeyTangentWeightMode)Module1.KFCurveKey_GetTangentWeightMode(_Ref());} set{Module1.KFCurveKey_SetTangentWeightMode(_Ref(), (uint)value, (uint)50331648U);}}
 		/// <summary>
 		/// Mask 805306368 is 0x30000000 = KeyTangentVelocityMode.All.
 		/// </summary>
-		public unsafe FbxCurveKey.KeyTangentVelocityMode TangentVelocityMode {get {return (FbxCurveKey.KeyTangentVelocityMode)Module1.cbg(_Ref());} set{Module1.cbe(_Ref(), (uint)value, (uint)805306368U);}}
+		public unsafe FbxCurveKey.KeyTangentVelocityMode TangentVelocityMode {get {return (FbxCurveKey.KeyTangentVelocityMode)Module1.KFCurveKey_GetTangentVelocityMode(_Ref());} set{Module1.KFCurveKey_SetTangentVelocityMode(_Ref(), (uint)value, (uint)805306368U);}}
 		public unsafe void SetTangentWeightMode(FbxCurveKey.KeyTangentWeightMode tangentWeightMode, FbxCurveKey.KeyTangentWeightMode mask)
-		{Module1.cbf(_Ref(), (uint)tangentWeightMode, (uint)mask);
+		{Module1.KFCurveKey_SetTangentWeightMode(_Ref(), (uint)tangentWeightMode, (uint)mask);
 		}
 		public unsafe void SetTangentVelocityMode(FbxCurveKey.KeyTangentVelocityMode tangentVelocityMode, FbxCurveKey.KeyTangentVelocityMode mask)
-		{Module1.cbe(_Ref(), (uint)tangentVelocityMode, (uint)mask);
+		{Module1.KFCurveKey_SetTangentVelocityMode(_Ref(), (uint)tangentVelocityMode, (uint)mask);
 		}
 		/// <summary>
 		/// The index is cast by numeric value, so FbxCurveDataIndex members must match the native
 		/// enum. The Double and Float accessors both carry float here.
 		/// </summary>
 		public unsafe float GetDataDouble(FbxCurveDataIndex index)
-		{return Module1.cbd(_Ref(), (fbxsdk_200901.EKFCurveDataIndex)index);
+		{return Module1.KFCurveKey_GetDataDouble(_Ref(), (fbxsdk_200901.EKFCurveDataIndex)index);
 		}
 		public unsafe void SetDataDouble(FbxCurveDataIndex index, float value)
-		{Module1.cbc(_Ref(), (fbxsdk_200901.EKFCurveDataIndex)index, value);
+		{Module1.KFCurveKey_SetDataDouble(_Ref(), (fbxsdk_200901.EKFCurveDataIndex)index, value);
 		}
 		public unsafe float GetDataFloat(FbxCurveDataIndex index)
-		{return Module1.cbb(_Ref(), (fbxsdk_200901.EKFCurveDataIndex)index);
+		{return Module1.KFCurveKey_GetDataFloat(_Ref(), (fbxsdk_200901.EKFCurveDataIndex)index);
 		}
 		public unsafe void SetDataFloat(FbxCurveDataIndex index, float value)
-		{Module1.cba(_Ref(), (fbxsdk_200901.EKFCurveDataIndex)index, value);
+		{Module1.KFCurveKey_SetDataFloat(_Ref(), (fbxsdk_200901.EKFCurveDataIndex)index, value);
 		}
-		public unsafe float Value {get {return Module1.caz(_Ref());} set{Module1.cay(_Ref(), value);}}
+		public unsafe float Value {get {return Module1.KFCurveKey_GetValue(_Ref());} set{Module1.KFCurveKey_SetValue(_Ref(), value);}}
 		public unsafe void IncValue(float value)
-		{Module1.cax(_Ref(), value);
+		{Module1.KFCurveKey_IncValue(_Ref(), value);
 		}
 		public unsafe void MultValue(float value)
-		{Module1.caw(_Ref(), value);
+		{Module1.KFCurveKey_MultValue(_Ref(), value);
 		}
 		public unsafe void MultTangent(float value)
-		{Module1.cav(_Ref(), value);
+		{Module1.KFCurveKey_MultTangent(_Ref(), value);
 		}
 		/// <summary>
 		/// Write-only: the key time has no getter.
 		/// </summary>
-		public unsafe FbxTime Time {set{Module1.cat(_Ref(), *value._Ref());}}
+		public unsafe FbxTime Time {set{Module1.KFCurveKey_SetTime(_Ref(), *value._Ref());}}
 		public unsafe void IncTime(FbxTime time)
-		{Module1.cau(_Ref(), *time._Ref());
+		{Module1.KFCurveKey_IncTime(_Ref(), *time._Ref());
 		}
-		public unsafe bool Selected {[return: MarshalAs(UnmanagedType.U1)]get {return Module1.cas(_Ref());} [param:MarshalAs(UnmanagedType.U1)] set{Module1.caq(_Ref(), value);}}
-		public unsafe bool MarkedForManipulation {[return: MarshalAs(UnmanagedType.U1)]get {return Module1.cap(_Ref());} [param:MarshalAs(UnmanagedType.U1)] set{Module1.cao(_Ref(), value);}}
-		public unsafe FbxCurveKey.KeyTangentVisibility TangentVisibility {get {return (FbxCurveKey.KeyTangentVisibility)Module1.can(_Ref());} set{Module1.cam(_Ref(), (uint)value);}}
-		public unsafe bool Break {[return: MarshalAs(UnmanagedType.U1)]get {return Module1.cal(_Ref());} [param:MarshalAs(UnmanagedType.U1)] set{Module1.cak(_Ref(), value);}}
+		public unsafe bool Selected {[return: MarshalAs(UnmanagedType.U1)]get {return Module1.KFCurveKey_GetSelected(_Ref());} [param:MarshalAs(UnmanagedType.U1)] set{Module1.KFCurveKey_SetSelected(_Ref(), value);}}
+		public unsafe bool MarkedForManipulation {[return: MarshalAs(UnmanagedType.U1)]get {return Module1.KFCurveKey_GetMarkedForManipulation(_Ref());} [param:MarshalAs(UnmanagedType.U1)] set{Module1.KFCurveKey_SetMarkedForManipulation(_Ref(), value);}}
+		public unsafe FbxCurveKey.KeyTangentVisibility TangentVisibility {get {return (FbxCurveKey.KeyTangentVisibility)Module1.KFCurveKey_GetTangentVisibility(_Ref());} set{Module1.KFCurveKey_SetTangentVisibility(_Ref(), (uint)value);}}
+		public unsafe bool Break {[return: MarshalAs(UnmanagedType.U1)]get {return Module1.KFCurveKey_GetBreak(_Ref());} [param:MarshalAs(UnmanagedType.U1)] set{Module1.KFCurveKey_SetBreak(_Ref(), value);}}
 		public unsafe void Initialize()
-		{Module1.cbs(_Ref());
+		{Module1.KFCurveKey_Initialize(_Ref());
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)

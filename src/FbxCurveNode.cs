@@ -131,17 +131,17 @@ namespace Skill.FbxSDK {
         }
         
         public unsafe void Destroy(int local) {
-            Module1.cer(this._Ref(), local);
+            Module1.KFCurveNode_Destroy(this._Ref(), local);
         }
         
         public unsafe void CreateFCurve() {
-            Module1.ceq(this._Ref());
+            Module1.KFCurveNode_CreateFCurve(this._Ref());
         }
         
         public unsafe bool FCurveCreated {
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
-                bool created = Module1.cep(this._Ref());
+                bool created = Module1.KFCurveNode_GetFCurveCreated(this._Ref());
                 return created;
             }
         }
@@ -152,7 +152,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe FbxCurveNode Clone([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool keepAttached) {
             FbxCurveNode clone = null;
-            fbxsdk_200901.KFCurveNode* native = Module1.ceo(this._Ref(), keepAttached);
+            fbxsdk_200901.KFCurveNode* native = Module1.KFCurveNode_Clone(this._Ref(), keepAttached);
             clone = new FbxCurveNode(native);
             clone._Free = true;
             return clone;
@@ -163,7 +163,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe FbxCurveNode CloneTemplate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool keepAttached, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool cloneFCurves, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool createCurves, int layerID) {
             FbxCurveNode clone = null;
-            fbxsdk_200901.KFCurveNode* native = Module1.cen(this._Ref(), keepAttached, cloneFCurves, createCurves, layerID);
+            fbxsdk_200901.KFCurveNode* native = Module1.KFCurveNode_CloneTemplate(this._Ref(), keepAttached, cloneFCurves, createCurves, layerID);
             clone = new FbxCurveNode(native);
             clone._Free = true;
             return clone;
@@ -177,7 +177,7 @@ namespace Skill.FbxSDK {
         /// A null source throws before the native call is made.
         /// </summary>
         public unsafe void CopyFrom(FbxCurveNode source, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool transferCurve) {
-            Module1.cem(this._Ref(), source._Ref(), transferCurve);
+            Module1.KFCurveNode_CopyFrom(this._Ref(), source._Ref(), transferCurve);
         }
         
         /// <summary>
@@ -186,7 +186,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe FbxCurveNode Copy(FbxTime start, FbxTime stop) {
             FbxCurveNode copy = null;
-            fbxsdk_200901.KFCurveNode* native = Module1.cel(this._Ref(), *start._Ref(), *stop._Ref());
+            fbxsdk_200901.KFCurveNode* native = Module1.KFCurveNode_Copy(this._Ref(), *start._Ref(), *stop._Ref());
             copy = new FbxCurveNode(native);
             copy._Free = true;
             return copy;
@@ -198,21 +198,21 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe string Name {
             get {
-                string name = new string(Module1.cek(this._Ref()));
+                string name = new string(Module1.KFCurveNode_GetName(this._Ref()));
                 return name;
             }
         }
         
         public unsafe string TimeWarpName {
             get {
-                string name = new string(Module1.cej(this._Ref()));
+                string name = new string(Module1.KFCurveNode_GetTimeWarpName(this._Ref()));
                 return name;
             }
         }
         
         public unsafe string TypeName {
             get {
-                string name = new string(Module1.cei(this._Ref()));
+                string name = new string(Module1.KFCurveNode_GetTypeName(this._Ref()));
                 return name;
             }
         }
@@ -223,7 +223,7 @@ namespace Skill.FbxSDK {
         /// non-null result.
         /// </summary>
         public unsafe FbxCurve FCurveGet() {
-            fbxsdk_200901.KFCurve* native = Module1.ceh(this._Ref());
+            fbxsdk_200901.KFCurve* native = Module1.KFCurveNode_FCurveGet(this._Ref());
             FbxCurve curve;
             if ((native != null)) {
                 if ((this._FbxCurve != null)) {
@@ -248,10 +248,10 @@ namespace Skill.FbxSDK {
         public unsafe FbxCurve FCurveSet(FbxCurve curve, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool destroyOldCurve) {
             FbxCurve oldCurve = null;
             if ((curve != null)) {
-                Module1.ceg(this._Ref(), curve._Ref(), destroyOldCurve);
+                Module1.KFCurveNode_FCurveSet(this._Ref(), curve._Ref(), destroyOldCurve);
             }
             else {
-                Module1.ceg(this._Ref(), null, destroyOldCurve);
+                Module1.KFCurveNode_FCurveSet(this._Ref(), null, destroyOldCurve);
             }
             oldCurve = this._FbxCurve;
             this._FbxCurve = curve;
@@ -267,16 +267,16 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe void FCurveReplace(FbxCurve curve) {
             if ((curve != null)) {
-                Module1.cef(this._Ref(), curve._Ref());
+                Module1.KFCurveNode_FCurveReplace(this._Ref(), curve._Ref());
             }
             else {
-                Module1.cef(this._Ref(), null);
+                Module1.KFCurveNode_FCurveReplace(this._Ref(), null);
             }
             this._FbxCurve = curve;
         }
         
         public unsafe void Delete(FbxTime start, FbxTime stop) {
-            Module1.cdz(this._Ref(), *start._Ref(), *stop._Ref());
+            Module1.KFCurveNode_Delete(this._Ref(), *start._Ref(), *stop._Ref());
         }
         
         /// <summary>
@@ -288,7 +288,7 @@ namespace Skill.FbxSDK {
             FbxCurveNode node;
             System.IntPtr ptr0 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             sbyte* str = ((sbyte*)(ptr0.ToPointer()));
-            fbxsdk_200901.KFCurveNode* native = Module1.cee(this._Ref(), str);
+            fbxsdk_200901.KFCurveNode* native = Module1.KFCurveNode_FindRecursive(this._Ref(), str);
             System.IntPtr ptr1 = new System.IntPtr(((void*)(str)));
             System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr1);
             if ((native != null)) {
@@ -307,7 +307,7 @@ namespace Skill.FbxSDK {
             FbxCurveNode node;
             System.IntPtr ptr0 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             sbyte* str = ((sbyte*)(ptr0.ToPointer()));
-            fbxsdk_200901.KFCurveNode* native = Module1.ced(this._Ref(), str, findOrCreateCurve);
+            fbxsdk_200901.KFCurveNode* native = Module1.KFCurveNode_FindOrCreate(this._Ref(), str, findOrCreateCurve);
             System.IntPtr ptr1 = new System.IntPtr(((void*)(str)));
             System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr1);
             if ((native != null)) {
@@ -320,7 +320,7 @@ namespace Skill.FbxSDK {
         }
         
         public unsafe int KeyGetCount([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool recursiveInLayers) {
-            int count = Module1.cec(this._Ref(), recursiveInLayers);
+            int count = Module1.KFCurveNode_KeyGetCount(this._Ref(), recursiveInLayers);
             return count;
         }
         
@@ -328,19 +328,19 @@ namespace Skill.FbxSDK {
         public unsafe bool GetAnimationInterval(FbxTime start, FbxTime stop) {
             // Unlike Copy and Delete, start and stop are passed by address, so the native call can
             // write into them.
-            bool found = Module1.ceb(this._Ref(), start._Ref(), stop._Ref());
+            bool found = Module1.KFCurveNode_GetAnimationInterval(this._Ref(), start._Ref(), stop._Ref());
             return found;
         }
         
         public unsafe void GetTimeSpan(FbxTime start, FbxTime stop) {
             // Same by-address passing of start and stop as GetAnimationInterval.
-            Module1.cea(this._Ref(), start._Ref(), stop._Ref());
+            Module1.KFCurveNode_GetTimeSpan(this._Ref(), start._Ref(), stop._Ref());
         }
         
         public unsafe void Replace(FbxCurveNode source, FbxTime start, FbxTime stop, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool useGivenSpan, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool keyStartEndOnNoKey, FbxTime timeSpanOffset) {
             // All three times are read by value at call time. source, start, stop and
             // timeSpanOffset must all be non-null.
-            Module1.cdy(this._Ref(), source._Ref(), *start._Ref(), *stop._Ref(), useGivenSpan, keyStartEndOnNoKey, *timeSpanOffset._Ref());
+            Module1.KFCurveNode_Replace(this._Ref(), source._Ref(), *start._Ref(), *stop._Ref(), useGivenSpan, keyStartEndOnNoKey, *timeSpanOffset._Ref());
         }
         
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {

@@ -125,7 +125,7 @@ namespace Skill.FbxSDK {
         }
         
         public unsafe void Dump(int level) {
-            Module1.ces(this._Ref(), level);
+            Module1.KFCurveNodeCandidateState_Dump(this._Ref(), level);
         }
         
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {

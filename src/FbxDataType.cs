@@ -103,11 +103,11 @@ namespace Skill.FbxSDK {
         /// rule afterwards.
         /// </summary>
         public unsafe void Destroy() {
-            Module1.cfd(this._Ref());
+            Module1.KFbxDataType_Destroy(this._Ref());
         }
         
         public unsafe void CopyFrom(FbxDataType dataType) {
-            Module1.cew(this._Ref(), dataType._Ref());
+            Module1.KFbxDataType_CopyFrom(this._Ref(), dataType._Ref());
         }
         
         /// <summary>
@@ -119,7 +119,7 @@ namespace Skill.FbxSDK {
             FbxDataType other = default(FbxDataType);
             other = obj as FbxDataType;
             if ((other != null)) {
-                return Module1.cev(other._Ref(), this._Ref());
+                return Module1.KFbxDataType_Equals(other._Ref(), this._Ref());
             }
             else {
                 return false;
@@ -127,20 +127,20 @@ namespace Skill.FbxSDK {
         }
         
         /// <summary>
-        /// Validity comes from Module1.cfc rather than a null test, so the pointer is handed to the
+        /// Validity comes from Module1.KFbxDataType_IsValid rather than a null test, so the pointer is handed to the
         /// native side even when it is null.
         /// </summary>
         public virtual unsafe bool IsValid {
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
-                bool valid = Module1.cfc(this._Ref());
+                bool valid = Module1.KFbxDataType_IsValid(this._Ref());
                 return valid;
             }
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public unsafe bool Is(FbxDataType dataType) {
-            bool result = Module1.cfb(this._Ref(), dataType._Ref());
+            bool result = Module1.KFbxDataType_Is(this._Ref(), dataType._Ref());
             return result;
         }
         
@@ -149,7 +149,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe FbxType Type {
             get {
-                FbxType type = ((FbxType)(Module1.cfa(this._Ref())));
+                FbxType type = ((FbxType)(Module1.KFbxDataType_GetType(this._Ref())));
                 return type;
             }
         }
@@ -159,7 +159,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe string Name {
             get {
-                string name = new string(Module1.cez(this._Ref()));
+                string name = new string(Module1.KFbxDataType_GetName(this._Ref()));
                 return name;
             }
         }

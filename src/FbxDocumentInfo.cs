@@ -61,7 +61,7 @@ namespace Skill.FbxSDK
 			IntPtr NamePtrAsPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* Name = (sbyte*)NamePtrAsPtr.ToPointer();
 			var InstancePtr = 
-			Module1.cgn(
+			Module1.KFbxDocumentInfo_Create(
 				container._Ref()
 				,
 				Name
@@ -85,7 +85,7 @@ namespace Skill.FbxSDK
 			IntPtr NamePtrAsPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* Name = (sbyte*)NamePtrAsPtr.ToPointer();
 			var InstancePtr = 
-			Module1.cgn(
+			Module1.KFbxDocumentInfo_Create(
 				manager._Ref()
 				,
 				Name
@@ -114,7 +114,7 @@ namespace Skill.FbxSDK
 			IntPtr NamePtrAsPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* Name = (sbyte*)NamePtrAsPtr.ToPointer();
 			var InstancePtr = 
-			Module1.cgm(
+			Module1.KFbxDocumentInfo_CreateForClone(
 				manager._Ref()
 				,
 				Name
@@ -149,7 +149,7 @@ namespace Skill.FbxSDK
 		public FbxDocumentInfo TypedClone(FbxObject container, FbxObject.CloneType cloneType)
 		{
 			var InstancePtr = 
-			Module1.cgl(
+			Module1.KFbxDocumentInfo_TypedClone(
 				this._Ref()
 				,
 				(container != null) ? container._Ref() : null
@@ -210,7 +210,7 @@ namespace Skill.FbxSDK
 			set
 			{
 				// Copies the value of the given property into the embedded property at offset 36.
-				Module1.bei(
+				Module1.KFbxProperty_Assign(
 				(fbxsdk_200901.KFbxProperty*)((byte*)_Ref() + 36), value._Ref());
 			}
 		}
@@ -310,7 +310,7 @@ namespace Skill.FbxSDK
 			}
 			set
 			{
-				Module1.bei(
+				Module1.KFbxProperty_Assign(
 				(fbxsdk_200901.KFbxProperty*)((byte*)_Ref() + 84), value._Ref());
 			}
 		}
@@ -397,7 +397,7 @@ namespace Skill.FbxSDK
 			// bytes separate consecutive text fields (132, 144, 156, ...).
 			get
 			{
-				return new string(Module1.exf(
+				return new string(Module1.KString_Buffer(
 				(fbxsdk_200901.KString*)((byte*)_Ref() + 132)));
 			}
 		}
@@ -406,7 +406,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return new string(Module1.exf(
+				return new string(Module1.KString_Buffer(
 				(fbxsdk_200901.KString*)((byte*)_Ref() + 144)));
 			}
 		}
@@ -415,7 +415,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return new string(Module1.exf(
+				return new string(Module1.KString_Buffer(
 				(fbxsdk_200901.KString*)((byte*)_Ref() + 156)));
 			}
 		}
@@ -424,7 +424,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return new string(Module1.exf(
+				return new string(Module1.KString_Buffer(
 				(fbxsdk_200901.KString*)((byte*)_Ref() + 168)));
 			}
 		}
@@ -433,7 +433,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return new string(Module1.exf(
+				return new string(Module1.KString_Buffer(
 				(fbxsdk_200901.KString*)((byte*)_Ref() + 180)));
 			}
 		}
@@ -442,7 +442,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return new string(Module1.exf(
+				return new string(Module1.KString_Buffer(
 				(fbxsdk_200901.KString*)((byte*)_Ref() + 192)));
 			}
 		}
@@ -451,7 +451,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				fbxsdk_200901.KFbxThumbnail* result = Module1.cgk
+				fbxsdk_200901.KFbxThumbnail* result = Module1.KFbxDocumentInfo_GetSceneThumbnail
 					(this._Ref()
 					)
 					;
@@ -475,17 +475,17 @@ namespace Skill.FbxSDK
 				// so the getter re-points that same wrapper.
 				if (value != null)
 				{
-					Module1.cgj(this._Ref(), value._Ref());
+					Module1.KFbxDocumentInfo_SetSceneThumbnail(this._Ref(), value._Ref());
 					_SceneThumbnail = value;
 				} else {
-					Module1.cgj(this._Ref(), null);
+					Module1.KFbxDocumentInfo_SetSceneThumbnail(this._Ref(), null);
 					_SceneThumbnail = null; }			}
 		}
 
 		public void Clear()
 		{
 			// Clears the document info fields in native code.
-			Module1.cgi(this._Ref());
+			Module1.KFbxDocumentInfo_Clear(this._Ref());
 		}
 
 		/// <summary>
@@ -493,7 +493,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public void CopyFrom(FbxDocumentInfo info)
 		{
-			Module1.cgh(this._Ref(), info._Ref());
+			Module1.KFbxDocumentInfo_CopyFrom(this._Ref(), info._Ref());
 		}
 	}
 }

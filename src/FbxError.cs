@@ -51,9 +51,9 @@ namespace Skill.FbxSDK
         {
             if (_Free && _FbxError != null)
             {
-                // Released through Module1.afa with argument 1u, not through Module1.delete as in
+                // Released through Module1.KError_Delete with argument 1u, not through Module1.delete as in
                 // the time wrappers.
-                Module1.afa(_FbxError, 1u);
+                Module1.KError_Delete(_FbxError, 1u);
             }
             // Clearing the pointer and the flag means a repeated disposal releases nothing a
             // second time.

@@ -132,9 +132,9 @@ namespace Skill.FbxSDK {
                 return lclOffset;
             }
             set {
-                // A null value throws before Module1.bio is reached. The cached wrapper is left in
+                // A null value throws before Module1.KTime_Assign is reached. The cached wrapper is left in
                 // place.
-                Module1.bio(((fbxsdk_200901.KTime*)(this._Ref())), value._Ref());
+                Module1.KTime_Assign(((fbxsdk_200901.KTime*)(this._Ref())), value._Ref());
             }
         }
         
@@ -156,7 +156,7 @@ namespace Skill.FbxSDK {
                 return duration;
             }
             set {
-                Module1.bio(((fbxsdk_200901.KTime*)((((long)(this._Ref())) 
+                Module1.KTime_Assign(((fbxsdk_200901.KTime*)((((long)(this._Ref())) 
                                 + 8))), value._Ref());
             }
         }

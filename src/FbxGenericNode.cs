@@ -56,7 +56,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.chb(container._Ref(), _name);
+			ptr = Module1.KFbxGenericNode_Create(container._Ref(), _name);
 			instance = null;
 			if (ptr != null)
 			{
@@ -79,7 +79,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.chb(manager._Ref(), _name);
+			ptr = Module1.KFbxGenericNode_Create(manager._Ref(), _name);
 			instance = null;
 			if (ptr != null)
 			{
@@ -104,7 +104,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.cha(manager._Ref(), _name, from._Ref());
+			ptr = Module1.KFbxGenericNode_CreateForClone(manager._Ref(), _name, from._Ref());
 			instance = null;
 			if (ptr != null)
 			{
@@ -131,11 +131,11 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxGenericNode *ptr;
 			if (container != null)
 			{
-				ptr = Module1.cgz(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+				ptr = Module1.KFbxGenericNode_TypedClone(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
 			}
 			else
 			{
-				ptr = Module1.cgz(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+				ptr = Module1.KFbxGenericNode_TypedClone(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
 			}
 			FbxGenericNode newobj;
 			newobj = null;
@@ -163,11 +163,11 @@ namespace Skill.FbxSDK
 			{
 				if (_KError != null)
 				{
-					_KError._SetPointer(Module1.cgy(_Ref()), false);
+					_KError._SetPointer(Module1.KFbxGenericNode_GetKError(_Ref()), false);
 				}
 				else
 				{
-					_KError = new FbxError(Module1.cgy(_Ref()));
+					_KError = new FbxError(Module1.KFbxGenericNode_GetKError(_Ref()));
 				}
 				return  (_KError);
 			}
@@ -187,7 +187,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				FbxGenericNode.Error ret_val = (FbxGenericNode.Error) Module1.cgx(_Ref());
+				FbxGenericNode.Error ret_val = (FbxGenericNode.Error) Module1.KFbxGenericNode_GetLastErrorID(_Ref());
 				return  (ret_val);
 			}
 		}
@@ -208,7 +208,7 @@ namespace Skill.FbxSDK
 			// managed string.
 			get
 			{
-				string ret_val = new string(Module1.cgw(_Ref()));
+				string ret_val = new string(Module1.KFbxGenericNode_GetLastErrorString(_Ref()));
 				return  (ret_val);
 			}
 		}

@@ -55,7 +55,7 @@ namespace Skill.FbxSDK
 			IntPtr NamePtrAsPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* Name = (sbyte*)NamePtrAsPtr.ToPointer();
 			var InstancePtr = 
-			Module1.cji(
+			Module1.KFbxGeometryWeightedMap_Create(
 				container._Ref()
 				,
 				Name
@@ -79,7 +79,7 @@ namespace Skill.FbxSDK
 			IntPtr NamePtrAsPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* Name = (sbyte*)NamePtrAsPtr.ToPointer();
 			var InstancePtr = 
-			Module1.cji(
+			Module1.KFbxGeometryWeightedMap_Create(
 				manager._Ref()
 				,
 				Name
@@ -104,7 +104,7 @@ namespace Skill.FbxSDK
 			IntPtr NamePtrAsPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* Name = (sbyte*)NamePtrAsPtr.ToPointer();
 			var InstancePtr = 
-			Module1.cjh(
+			Module1.KFbxGeometryWeightedMap_CreateForClone(
 				manager._Ref()
 				,
 				Name
@@ -135,7 +135,7 @@ namespace Skill.FbxSDK
 		public FbxGeometryWeightedMap TypedClone(FbxObject container, FbxObject.CloneType cloneType)
 		{
 			var InstancePtr = 
-			Module1.cjg(
+			Module1.KFbxGeometryWeightedMap_TypedClone(
 				this._Ref()
 				,
 				(container != null) ? container._Ref() : null
@@ -154,11 +154,11 @@ namespace Skill.FbxSDK
 			get
 			{
 				if (_KError != null) {
-					_KError._SetPointer(Module1.cjf(
+					_KError._SetPointer(Module1.KFbxGeometryWeightedMap_GetKError(
 						this._Ref()
 						), false); 
 				} else {
-					_KError = new FbxError(Module1.cjf(
+					_KError = new FbxError(Module1.KFbxGeometryWeightedMap_GetKError(
 						this._Ref()
 						));
 				}
@@ -170,7 +170,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return (Error)Module1.cje(
+				return (Error)Module1.KFbxGeometryWeightedMap_GetLastErrorID(
 					this._Ref()
 					)
 					;
@@ -182,7 +182,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return new string(Module1.cjd(
+				return new string(Module1.KFbxGeometryWeightedMap_GetLastErrorString(
 					this._Ref()
 					));
 			}
@@ -195,7 +195,7 @@ namespace Skill.FbxSDK
 		public FbxWeightedMapping SetValues(FbxWeightedMapping weightedMappingTable)
 		{
 			var result =
-			new FbxWeightedMapping(Module1.cjc(
+			new FbxWeightedMapping(Module1.KFbxGeometryWeightedMap_SetValues(
 				this._Ref()
 				,
 				weightedMappingTable._Ref()
@@ -211,7 +211,7 @@ namespace Skill.FbxSDK
 		public FbxWeightedMapping GetValues()
 		{
 			var result =
-			new FbxWeightedMapping(Module1.cjb(
+			new FbxWeightedMapping(Module1.KFbxGeometryWeightedMap_GetValues(
 				this._Ref()
 				)
 				);
@@ -223,7 +223,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				fbxsdk_200901.KFbxGeometry* result = Module1.cja
+				fbxsdk_200901.KFbxGeometry* result = Module1.KFbxGeometryWeightedMap_GetSourceGeometry
 					(this._Ref()
 					)
 					;
@@ -246,7 +246,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				fbxsdk_200901.KFbxGeometry* result = Module1.ciz
+				fbxsdk_200901.KFbxGeometry* result = Module1.KFbxGeometryWeightedMap_GetDestinationGeometry
 					(this._Ref()
 					)
 					;

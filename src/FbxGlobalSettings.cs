@@ -22,7 +22,7 @@ namespace Skill.FbxSDK
 			IntPtr NamePtrAsPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* Name = (sbyte*)NamePtrAsPtr.ToPointer();
 			var InstancePtr = 
-			Module1.cln(
+			Module1.KFbxGlobalSettings_Create(
 				container._Ref()
 				,
 				Name
@@ -46,7 +46,7 @@ namespace Skill.FbxSDK
 			IntPtr NamePtrAsPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* Name = (sbyte*)NamePtrAsPtr.ToPointer();
 			var InstancePtr = 
-			Module1.cln(
+			Module1.KFbxGlobalSettings_Create(
 				manager._Ref()
 				,
 				Name
@@ -71,7 +71,7 @@ namespace Skill.FbxSDK
 			IntPtr NamePtrAsPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* Name = (sbyte*)NamePtrAsPtr.ToPointer();
 			var InstancePtr = 
-			Module1.clm(
+			Module1.KFbxGlobalSettings_CreateForClone(
 				manager._Ref()
 				,
 				Name
@@ -102,7 +102,7 @@ namespace Skill.FbxSDK
 		public FbxGlobalSettings TypedClone(FbxObject container, FbxObject.CloneType cloneType)
 		{
 			var InstancePtr = 
-			Module1.cll(
+			Module1.KFbxGlobalSettings_TypedClone(
 				this._Ref()
 				,
 				(container != null) ? container._Ref() : null
@@ -131,7 +131,7 @@ namespace Skill.FbxSDK
 		public void CopyFrom(FbxGlobalSettings settings)
 		{
 			// settings must not be null, since its native pointer is read unconditionally.
-			Module1.clk(this._Ref(), settings._Ref());
+			Module1.KFbxGlobalSettings_CopyFrom(this._Ref(), settings._Ref());
 		}
 
 		/// <summary>
@@ -141,7 +141,7 @@ namespace Skill.FbxSDK
 		{
 			set
 			{
-				Module1.cli(this._Ref(), value._Ref());
+				Module1.KFbxGlobalSettings_SetAxisSystem(this._Ref(), value._Ref());
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace Skill.FbxSDK
 		{
 			set
 			{
-				Module1.clg(this._Ref(), value._Ref());
+				Module1.KFbxGlobalSettings_SetSystemUnit(this._Ref(), value._Ref());
 			}
 		}
 	}

@@ -102,7 +102,7 @@ namespace Skill.FbxSDK
 
         public unsafe void RestoreDefaultSettings()
         {
-            Module1.cmn(_Ref());
+            Module1.KFbxGlobalTimeSettings_RestoreDefaultSettings(_Ref());
         }
 
         #endregion
@@ -117,11 +117,11 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return (FbxTime.TimeMode)Module1.cmm(this._Ref());
+                return (FbxTime.TimeMode)Module1.KFbxGlobalTimeSettings_GetMode(this._Ref());
             }
             set
             {
-                Module1.cml(this._Ref(), (fbxsdk_200901.KTime.ETimeMode)value);
+                Module1.KFbxGlobalTimeSettings_SetMode(this._Ref(), (fbxsdk_200901.KTime.ETimeMode)value);
             }
         }
         #endregion
@@ -132,11 +132,11 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return (FbxTime.TimeProtocol)Module1.cmk(this._Ref());
+                return (FbxTime.TimeProtocol)Module1.KFbxGlobalTimeSettings_GetProtocol(this._Ref());
             }
             set
             {
-                Module1.cmj(this._Ref(), (fbxsdk_200901.KTime.ETimeProtocol)value);
+                Module1.KFbxGlobalTimeSettings_SetProtocol(this._Ref(), (fbxsdk_200901.KTime.ETimeProtocol)value);
             }
         }
         #endregion
@@ -147,11 +147,11 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return (FbxGlobalTimeSettings.SnapOnFrameMode)Module1.cmi(this._Ref());
+                return (FbxGlobalTimeSettings.SnapOnFrameMode)Module1.KFbxGlobalTimeSettings_GetTimeSnapOnFrameMode(this._Ref());
             }
             set
             {
-                Module1.cmh(this._Ref(), (fbxsdk_200901.KFbxGlobalTimeSettings.ESnapOnFrameMode)value);
+                Module1.KFbxGlobalTimeSettings_SetTimeSnapOnFrameMode(this._Ref(), (fbxsdk_200901.KFbxGlobalTimeSettings.ESnapOnFrameMode)value);
             }
         }
         #endregion
@@ -164,7 +164,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe void SetTimelineDefautTimeSpan(FbxTimeSpan timeSpan)
         {
-            Module1.cmg(this._Ref(), timeSpan._Ref());
+            Module1.KFbxGlobalTimeSettings_SetTimelineDefautTimeSpan(this._Ref(), timeSpan._Ref());
         }
         #endregion
 
@@ -172,7 +172,7 @@ namespace Skill.FbxSDK
 
         public unsafe void GetTimelineDefautTimeSpan(FbxTimeSpan timeSpan)
         {
-            Module1.cmf(this._Ref(), timeSpan._Ref());
+            Module1.KFbxGlobalTimeSettings_GetTimelineDefautTimeSpan(this._Ref(), timeSpan._Ref());
         }
         #endregion
 
@@ -182,7 +182,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return Module1.cmc(this._Ref());
+                return Module1.KFbxGlobalTimeSettings_GetTimeMarkerCount(this._Ref());
             }
         }
         #endregion
@@ -196,7 +196,7 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool SetCurrentTimeMarker(int index)
         {
-            return Module1.cmb(this._Ref(), index);
+            return Module1.KFbxGlobalTimeSettings_SetCurrentTimeMarker(this._Ref(), index);
         }
         #endregion
 
@@ -206,7 +206,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return Module1.cma(this._Ref());
+                return Module1.KFbxGlobalTimeSettings_GetCurrentTimeMarker(this._Ref());
             }
         }
         #endregion
@@ -222,7 +222,7 @@ namespace Skill.FbxSDK
         {
             fbxsdk_200901.KFbxGlobalTimeSettings.KFbxTimeMarker* __result0;
             FbxGlobalTimeSettings.FbxTimeMarker __result;
-            __result0 = Module1.clz(this._Ref(), index);
+            __result0 = Module1.KFbxGlobalTimeSettings_GetTimeMarker(this._Ref(), index);
             if (__result0 != null)
                 __result = new FbxGlobalTimeSettings.FbxTimeMarker(__result0);
             else
@@ -235,7 +235,7 @@ namespace Skill.FbxSDK
 
         public unsafe void RemoveAllTimeMarkers()
         {
-            Module1.clx(this._Ref());
+            Module1.KFbxGlobalTimeSettings_RemoveAllTimeMarkers(this._Ref());
         }
         #endregion
 
@@ -246,7 +246,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe void CopyFrom(FbxGlobalTimeSettings settings)
         {
-            Module1.clw(this._Ref(), settings._Ref());
+            Module1.KFbxGlobalTimeSettings_CopyFrom(this._Ref(), settings._Ref());
         }
         #endregion
 
@@ -263,9 +263,9 @@ namespace Skill.FbxSDK
             get
             {
                 if (this._KError != null)
-                    this._KError._SetPointer(Module1.clv(this._Ref()), false);
+                    this._KError._SetPointer(Module1.KFbxGlobalTimeSettings_GetKError(this._Ref()), false);
                 else
-                    this._KError = new FbxError(Module1.clv(this._Ref()));
+                    this._KError = new FbxError(Module1.KFbxGlobalTimeSettings_GetKError(this._Ref()));
                 return _KError;
             }
         }
@@ -280,7 +280,7 @@ namespace Skill.FbxSDK
             {
                 // The native value is cast directly, so a value outside Error passes through
                 // unchecked.
-                return (FbxGlobalTimeSettings.Error)Module1.clu(this._Ref()); ;
+                return (FbxGlobalTimeSettings.Error)Module1.KFbxGlobalTimeSettings_GetLastErrorID(this._Ref()); ;
             }
         }
 
@@ -294,7 +294,7 @@ namespace Skill.FbxSDK
             {
                 // Each call copies the native text, up to its terminating null, into a new managed
                 // string.
-                return new string(Module1.clt(this._Ref()));
+                return new string(Module1.KFbxGlobalTimeSettings_GetLastErrorString(this._Ref()));
             }
         }
 
@@ -310,13 +310,13 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.cls(this._Ref());
+                return Module1.KFbxGlobalTimeSettings_GetSnapOnFrame(this._Ref());
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.clr(this._Ref(), value);
+                Module1.KFbxGlobalTimeSettings_SetSnapOnFrame(this._Ref(), value);
             }
         }
         #endregion
@@ -446,7 +446,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe void CopyFrom(FbxGlobalTimeSettings.FbxTimeMarker timeMarker)
         {
-            Module1.cmd(this._Ref(), timeMarker._Ref());
+            Module1.KFbxTimeMarker_CopyFrom(this._Ref(), timeMarker._Ref());
         }
         #endregion
 
@@ -461,7 +461,7 @@ namespace Skill.FbxSDK
             get
             {
                 string result0 = null;
-                result0 = new string(Module1.exf(((fbxsdk_200901.KString*)(this._Ref()))));
+                result0 = new string(Module1.KString_Buffer(((fbxsdk_200901.KString*)(this._Ref()))));
                 string __result = result0;
                 return __result;
             }
@@ -488,7 +488,7 @@ namespace Skill.FbxSDK
             set
             {
                 // value is passed by its native pointer and must wrap a live KTime.
-                Module1.bio((fbxsdk_200901.KTime*)(((byte*)this._Ref()) + 16), value._Ref());
+                Module1.KTime_Assign((fbxsdk_200901.KTime*)(((byte*)this._Ref()) + 16), value._Ref());
             }
         }
 

@@ -105,7 +105,7 @@ namespace Skill.FbxSDK
         public unsafe Skill.FbxSDK.IO.FbxReader CreateReader(FbxSdkManager manager, Skill.FbxSDK.IO.FbxImporter importer, int pluginID)
         {
             Skill.FbxSDK.IO.FbxReader __result;
-            __result = new Skill.FbxSDK.IO.FbxReader(Module1.cng(this._Ref(), manager._Ref(), importer._Ref(), pluginID));
+            __result = new Skill.FbxSDK.IO.FbxReader(Module1.KFbxIOPluginRegistry_CreateReader(this._Ref(), manager._Ref(), importer._Ref(), pluginID));
             return __result;
         }
         #endregion
@@ -119,7 +119,7 @@ namespace Skill.FbxSDK
         public unsafe Skill.FbxSDK.IO.FbxWriter CreateWriter(FbxSdkManager manager, Skill.FbxSDK.IO.FbxExporter exporter, int pluginID)
         {
             Skill.FbxSDK.IO.FbxWriter __result;
-            __result = new Skill.FbxSDK.IO.FbxWriter(Module1.cnf(this._Ref(), manager._Ref(), exporter._Ref(), pluginID));
+            __result = new Skill.FbxSDK.IO.FbxWriter(Module1.KFbxIOPluginRegistry_CreateWriter(this._Ref(), manager._Ref(), exporter._Ref(), pluginID));
             return __result;
         }
         #endregion
@@ -138,7 +138,7 @@ namespace Skill.FbxSDK
             int __result0;
             IntPtr __ptr0 = Marshal.StringToHGlobalAnsi(ext);
             __marshal0 = (sbyte*)__ptr0.ToPointer();
-            __result0 = Module1.cne(this._Ref(), __marshal0);
+            __result0 = Module1.KFbxIOPluginRegistry_FindReaderIDByExtension(this._Ref(), __marshal0);
             IntPtr __ptr_cleanup0 = new IntPtr(__marshal0);
             Marshal.FreeHGlobal(__ptr_cleanup0);
             __result = __result0;
@@ -158,7 +158,7 @@ namespace Skill.FbxSDK
             int __result0;
             IntPtr __ptr0 = Marshal.StringToHGlobalAnsi(ext);
             __marshal0 = (sbyte*)__ptr0.ToPointer();
-            __result0 = Module1.cnd(this._Ref(), __marshal0);
+            __result0 = Module1.KFbxIOPluginRegistry_FindWriterIDByExtension(this._Ref(), __marshal0);
             IntPtr __ptr_cleanup0 = new IntPtr(__marshal0);
             Marshal.FreeHGlobal(__ptr_cleanup0);
             __result = __result0;
@@ -178,7 +178,7 @@ namespace Skill.FbxSDK
             int __result0;
             IntPtr __ptr0 = Marshal.StringToHGlobalAnsi(desc);
             __marshal0 = (sbyte*)__ptr0.ToPointer();
-            __result0 = Module1.cnc(this._Ref(), __marshal0);
+            __result0 = Module1.KFbxIOPluginRegistry_FindReaderIDByDescription(this._Ref(), __marshal0);
             IntPtr __ptr_cleanup0 = new IntPtr(__marshal0);
             Marshal.FreeHGlobal(__ptr_cleanup0);
             __result = __result0;
@@ -198,7 +198,7 @@ namespace Skill.FbxSDK
             int __result0;
             IntPtr __ptr0 = Marshal.StringToHGlobalAnsi(desc);
             __marshal0 = (sbyte*)__ptr0.ToPointer();
-            __result0 = Module1.cnb(this._Ref(), __marshal0);
+            __result0 = Module1.KFbxIOPluginRegistry_FindWriterIDByDescription(this._Ref(), __marshal0);
             IntPtr __ptr_cleanup0 = new IntPtr(__marshal0);
             Marshal.FreeHGlobal(__ptr_cleanup0);
             __result = __result0;
@@ -211,7 +211,7 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool ReaderIsFBX(int fileFormat)
         {
-            return Module1.cna(this._Ref(), fileFormat);
+            return Module1.KFbxIOPluginRegistry_ReaderIsFBX(this._Ref(), fileFormat);
         }
         #endregion
 
@@ -220,7 +220,7 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool WriterIsFBX(int fileFormat)
         {
-            return Module1.cmz(this._Ref(), fileFormat);
+            return Module1.KFbxIOPluginRegistry_WriterIsFBX(this._Ref(), fileFormat);
         }
         #endregion
 
@@ -230,7 +230,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return Module1.cmy(this._Ref());
+                return Module1.KFbxIOPluginRegistry_GetReaderFormatCount(this._Ref());
             }
         }
         #endregion
@@ -241,7 +241,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return Module1.cmx(this._Ref());
+                return Module1.KFbxIOPluginRegistry_GetWriterFormatCount(this._Ref());
             }
         }
         #endregion
@@ -254,7 +254,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe string GetReaderFormatDescription(int fileFormat)
         {
-            return new string(Module1.cmw(this._Ref(), fileFormat));
+            return new string(Module1.KFbxIOPluginRegistry_GetReaderFormatDescription(this._Ref(), fileFormat));
         }
         #endregion
 
@@ -262,7 +262,7 @@ namespace Skill.FbxSDK
 
         public unsafe string GetWriterFormatDescription(int fileFormat)
         {
-            return new string(Module1.cmv(this._Ref(), fileFormat));
+            return new string(Module1.KFbxIOPluginRegistry_GetWriterFormatDescription(this._Ref(), fileFormat));
         }
         #endregion
 
@@ -270,7 +270,7 @@ namespace Skill.FbxSDK
 
         public unsafe string GetReaderFormatExtension(int fileFormat)
         {
-            return new string(Module1.cmu(this._Ref(), fileFormat));
+            return new string(Module1.KFbxIOPluginRegistry_GetReaderFormatExtension(this._Ref(), fileFormat));
         }
         #endregion
 
@@ -278,7 +278,7 @@ namespace Skill.FbxSDK
 
         public unsafe string GetWriterFormatExtension(int fileFormat)
         {
-            return new string(Module1.cmt(this._Ref(), fileFormat));
+            return new string(Module1.KFbxIOPluginRegistry_GetWriterFormatExtension(this._Ref(), fileFormat));
         }
         #endregion
 
@@ -288,7 +288,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return Module1.cmr(this._Ref());
+                return Module1.KFbxIOPluginRegistry_GetNativeReaderFormat(this._Ref());
             }
         }
         #endregion
@@ -299,7 +299,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return Module1.cmq(this._Ref());
+                return Module1.KFbxIOPluginRegistry_GetNativeWriterFormat(this._Ref());
             }
         }
         #endregion
@@ -308,7 +308,7 @@ namespace Skill.FbxSDK
 
         public unsafe void RegisterInternalIOPlugins()
         {
-            Module1.cmp(this._Ref());
+            Module1.KFbxIOPluginRegistry_RegisterInternalIOPlugins(this._Ref());
         }
         #endregion
 

@@ -121,7 +121,7 @@ namespace Skill.FbxSDK
                 }
                 else
                 {
-                    flag = Module1.ejz(this._Ref());
+                    flag = Module1.ImageConverterBuffer_IsValid(this._Ref());
                 }
                 return flag;
             }
@@ -132,7 +132,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool flag = Module1.ejy(this._Ref());
+                bool flag = Module1.ImageConverterBuffer_GetUseDataBuffer(this._Ref());
                 return flag;
             }
         }
@@ -141,7 +141,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                int num = Module1.ejx(this._Ref());
+                int num = Module1.ImageConverterBuffer_GetWidth(this._Ref());
                 return num;
             }
         }
@@ -150,7 +150,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                int num = Module1.ejw(this._Ref());
+                int num = Module1.ImageConverterBuffer_GetHeight(this._Ref());
                 return num;
             }
         }
@@ -159,7 +159,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                int num = Module1.ejv(this._Ref());
+                int num = Module1.ImageConverterBuffer_GetColorSpace(this._Ref());
                 return num;
             }
         }
@@ -168,7 +168,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                sbyte num = Module1.eju(this._Ref());
+                sbyte num = Module1.ImageConverterBuffer_GetPixelSize(this._Ref());
                 return num;
             }
         }
@@ -182,7 +182,7 @@ namespace Skill.FbxSDK
             get
             {
                 IntPtr intPtr;
-                IntPtr intPtr1 = new IntPtr((void*)Module1.ejt(this._Ref()));
+                IntPtr intPtr1 = new IntPtr((void*)Module1.ImageConverterBuffer_GetData(this._Ref()));
                 intPtr = intPtr1;
                 return intPtr;
             }
@@ -193,19 +193,19 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool flag = Module1.ejs(this._Ref());
+                bool flag = Module1.ImageConverterBuffer_GetOriginalFormat(this._Ref());
                 return flag;
             }
         }
 
         public unsafe void Initialize(int width, int height, [MarshalAs(UnmanagedType.U1)] bool useDataBuffer, int colorSpace, sbyte pixelSize)
         {
-            Module1.ejq(this._Ref(), width, height, useDataBuffer, colorSpace, pixelSize);
+            Module1.ImageConverterBuffer_Initialize(this._Ref(), width, height, useDataBuffer, colorSpace, pixelSize);
         }
 
         public unsafe void SetOriginalFormat([MarshalAs(UnmanagedType.U1)] bool state)
         {
-            Module1.ejp(this._Ref(), state);
+            Module1.ImageConverterBuffer_SetOriginalFormat(this._Ref(), state);
         }
 
         /// <summary>

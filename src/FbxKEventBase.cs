@@ -91,7 +91,7 @@ namespace Skill.FbxSDK
 			return (nint)((IntPtr)this.NativePointer).ToPointer() == (nint)((IntPtr)other.NativePointer).ToPointer();
 		}
 		
-		public unsafe int Type { get {return Module1.cnl(_Ref());}}
+		public unsafe int Type { get {return Module1.KEventBase_GetType(_Ref());}}
 		
 		
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)

@@ -15,15 +15,15 @@ namespace fbxsdk_200901
     internal struct KName
     {
         [SpecialName]
-        public unsafe static void evr(KName* a, KName* b)
+        public unsafe static void MarshalCopy(KName* a, KName* b)
         {
-            Module1.cnt(a, b);
+            Module1.KName_Copy(a, b);
         }
 
         [SpecialName]
-        public unsafe static void evs(KName* a)
+        public unsafe static void MarshalDestroy(KName* a)
         {
-            Module1.cnu(a);
+            Module1.KName_Destruct(a);
         }
     }
 }
@@ -75,7 +75,7 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool Clear()
         {
-            bool value__ = Module1.cue((KFbxLayerElementTemplateVector4*) _Ref());
+            bool value__ = Module1.KFbxLayerElementTemplateVector4_Clear((KFbxLayerElementTemplateVector4*) _Ref());
             return value__;
         }
 
@@ -88,9 +88,9 @@ namespace Skill.FbxSDK
                 // caller gets the same managed object and it always shows what the native element
                 // returns now.
                 if (_DirectArray != null)
-                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.cuc((KFbxLayerElementTemplateVector4*) _Ref()), false);
+                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateVector4_GetDirectArray((KFbxLayerElementTemplateVector4*) _Ref()), false);
                 else
-                    _DirectArray = new FbxLayerElementArrayTemplateVector4(Module1.cuc((KFbxLayerElementTemplateVector4*) _Ref()));
+                    _DirectArray = new FbxLayerElementArrayTemplateVector4(Module1.KFbxLayerElementTemplateVector4_GetDirectArray((KFbxLayerElementTemplateVector4*) _Ref()));
                 FbxLayerElementArrayTemplateVector4 value__ = _DirectArray;
                 return value__;
             }
@@ -104,9 +104,9 @@ namespace Skill.FbxSDK
                 // each read. Any reference taken earlier therefore tracks the current native index
                 // array.
                 if (_IndexArray != null)
-                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.cud((KFbxLayerElementTemplateVector4*) _Ref()), false);
+                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateVector4_GetIndexArray((KFbxLayerElementTemplateVector4*) _Ref()), false);
                 else
-                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.cud((KFbxLayerElementTemplateVector4*) _Ref()));
+                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateVector4_GetIndexArray((KFbxLayerElementTemplateVector4*) _Ref()));
                 FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
                 return value__;
             }
@@ -142,7 +142,7 @@ namespace Skill.FbxSDK
             // freeing IntPtr.Zero does nothing.
             name__marshaling = Marshal.StringToHGlobalAnsi(name);
             sbyte* name__p = (sbyte*)name__marshaling.ToPointer();
-            KFbxLayerElementNormal* @unsafe = Module1.cth(owner._Ref(), name__p);
+            KFbxLayerElementNormal* @unsafe = Module1.KFbxLayerElementNormal_Create(owner._Ref(), name__p);
             IntPtr name__marshalingUnpin = new IntPtr((void*)name__marshaling);
             // The buffer is freed as soon as the native call returns, so nothing may keep using
             // that char pointer afterwards.
@@ -188,7 +188,7 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool Clear()
         {
-            bool value__ = Module1.ctu((KFbxLayerElementTemplateSurfaceMaterial*) _Ref());
+            bool value__ = Module1.KFbxLayerElementTemplateSurfaceMaterial_Clear((KFbxLayerElementTemplateSurfaceMaterial*) _Ref());
             return value__;
         }
 
@@ -199,9 +199,9 @@ namespace Skill.FbxSDK
                 // As with the other templates, the native pointer is re-read on every access,
                 // while the managed wrapper is created once and then re-pointed.
                 if (_DirectArray != null)
-                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.ctv((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()), false);
+                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateSurfaceMaterial_GetDirectArray((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()), false);
                 else
-                    _DirectArray = new FbxLayerElementArrayTemplateSurfaceMaterial(Module1.ctv((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()));
+                    _DirectArray = new FbxLayerElementArrayTemplateSurfaceMaterial(Module1.KFbxLayerElementTemplateSurfaceMaterial_GetDirectArray((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()));
                 FbxLayerElementArrayTemplateSurfaceMaterial value__ = _DirectArray;
                 return value__;
             }
@@ -212,9 +212,9 @@ namespace Skill.FbxSDK
             get
             {
                 if (_IndexArray != null)
-                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.ctt((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()), false);
+                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateSurfaceMaterial_GetIndexArray((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()), false);
                 else
-                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.ctt((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()));
+                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateSurfaceMaterial_GetIndexArray((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()));
                 FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
                 return value__;
             }
@@ -247,7 +247,7 @@ namespace Skill.FbxSDK
             IntPtr name__marshaling = IntPtr.Zero;
             name__marshaling = Marshal.StringToHGlobalAnsi(name);
             sbyte* name__p = (sbyte*)name__marshaling.ToPointer();
-            KFbxLayerElementMaterial* @unsafe = Module1.ctg(owner._Ref(), name__p);
+            KFbxLayerElementMaterial* @unsafe = Module1.KFbxLayerElementMaterial_Create(owner._Ref(), name__p);
             IntPtr name__marshalingUnpin = new IntPtr((void*)name__marshaling);
             Marshal.FreeHGlobal(name__marshalingUnpin);
             if (@unsafe != null)
@@ -289,7 +289,7 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool Clear()
         {
-            bool value__ = Module1.cts((KFbxLayerElementTemplateS32*) _Ref());
+            bool value__ = Module1.KFbxLayerElementTemplateS32_Clear((KFbxLayerElementTemplateS32*) _Ref());
             return value__;
         }
 
@@ -300,9 +300,9 @@ namespace Skill.FbxSDK
                 // The same managed wrapper is reused and re-pointed on each read, so identity
                 // holds across calls.
                 if (_DirectArray != null)
-                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.ctq((KFbxLayerElementTemplateS32*) _Ref()), false);
+                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateS32_GetDirectArray((KFbxLayerElementTemplateS32*) _Ref()), false);
                 else
-                    _DirectArray = new FbxLayerElementArrayTemplateInt32(Module1.ctq((KFbxLayerElementTemplateS32*) _Ref()));
+                    _DirectArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateS32_GetDirectArray((KFbxLayerElementTemplateS32*) _Ref()));
                 FbxLayerElementArrayTemplateInt32 value__ = _DirectArray;
                 return value__;
             }
@@ -313,9 +313,9 @@ namespace Skill.FbxSDK
             get
             {
                 if (_IndexArray != null)
-                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.ctr((KFbxLayerElementTemplateS32*) _Ref()), false);
+                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateS32_GetIndexArray((KFbxLayerElementTemplateS32*) _Ref()), false);
                 else
-                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.ctr((KFbxLayerElementTemplateS32*) _Ref()));
+                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateS32_GetIndexArray((KFbxLayerElementTemplateS32*) _Ref()));
                 FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
                 return value__;
             }
@@ -347,7 +347,7 @@ namespace Skill.FbxSDK
             IntPtr name__marshaling = IntPtr.Zero;
             name__marshaling = Marshal.StringToHGlobalAnsi(name);
             sbyte* name__p = (sbyte*)name__marshaling.ToPointer();
-            KFbxLayerElementPolygonGroup* @unsafe = Module1.cti(owner._Ref(), name__p);
+            KFbxLayerElementPolygonGroup* @unsafe = Module1.KFbxLayerElementPolygonGroup_Create(owner._Ref(), name__p);
             IntPtr name__marshalingUnpin = new IntPtr((void*)name__marshaling);
             Marshal.FreeHGlobal(name__marshalingUnpin);
             if (@unsafe != null)
@@ -389,7 +389,7 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool Clear()
         {
-            bool value__ = Module1.cub((KFbxLayerElementTemplateVector2*) _Ref());
+            bool value__ = Module1.KFbxLayerElementTemplateVector2_Clear((KFbxLayerElementTemplateVector2*) _Ref());
             return value__;
         }
 
@@ -400,9 +400,9 @@ namespace Skill.FbxSDK
                 // The pointer is re-fetched every time, and the wrapper is created once and
                 // reused.
                 if (_DirectArray != null)
-                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.ctz((KFbxLayerElementTemplateVector2*) _Ref()), false);
+                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateVector2_GetDirectArray((KFbxLayerElementTemplateVector2*) _Ref()), false);
                 else
-                    _DirectArray = new FbxLayerElementArrayTemplateVector2(Module1.ctz((KFbxLayerElementTemplateVector2*) _Ref()));
+                    _DirectArray = new FbxLayerElementArrayTemplateVector2(Module1.KFbxLayerElementTemplateVector2_GetDirectArray((KFbxLayerElementTemplateVector2*) _Ref()));
                 FbxLayerElementArrayTemplateVector2 value__ = _DirectArray;
                 return value__;
             }
@@ -413,9 +413,9 @@ namespace Skill.FbxSDK
             get
             {
                 if (_IndexArray != null)
-                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.cua((KFbxLayerElementTemplateVector2*) _Ref()), false);
+                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateVector2_GetIndexArray((KFbxLayerElementTemplateVector2*) _Ref()), false);
                 else
-                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.cua((KFbxLayerElementTemplateVector2*) _Ref()));
+                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateVector2_GetIndexArray((KFbxLayerElementTemplateVector2*) _Ref()));
                 FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
                 return value__;
             }
@@ -447,7 +447,7 @@ namespace Skill.FbxSDK
             IntPtr name__marshaling = IntPtr.Zero;
             name__marshaling = Marshal.StringToHGlobalAnsi(name);
             sbyte* name__p = (sbyte*)name__marshaling.ToPointer();
-            KFbxLayerElementUV* @unsafe = Module1.cuk(owner._Ref(), name__p);
+            KFbxLayerElementUV* @unsafe = Module1.KFbxLayerElementUV_Create(owner._Ref(), name__p);
             IntPtr name__marshalingUnpin = new IntPtr((void*)name__marshaling);
             Marshal.FreeHGlobal(name__marshalingUnpin);
             if (@unsafe != null)
@@ -488,7 +488,7 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool Clear()
         {
-            bool value__ = Module1.ctp((KFbxLayerElementTemplateColor*) _Ref());
+            bool value__ = Module1.KFbxLayerElementTemplateColor_Clear((KFbxLayerElementTemplateColor*) _Ref());
             return value__;
         }
 
@@ -499,9 +499,9 @@ namespace Skill.FbxSDK
                 // The pointer is re-fetched every time, and the wrapper is created once and
                 // reused.
                 if (_DirectArray != null)
-                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.ctn((KFbxLayerElementTemplateColor*) _Ref()), false);
+                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateColor_GetDirectArray((KFbxLayerElementTemplateColor*) _Ref()), false);
                 else
-                    _DirectArray = new FbxLayerElementArrayTemplateColor(Module1.ctn((KFbxLayerElementTemplateColor*) _Ref()));
+                    _DirectArray = new FbxLayerElementArrayTemplateColor(Module1.KFbxLayerElementTemplateColor_GetDirectArray((KFbxLayerElementTemplateColor*) _Ref()));
                 FbxLayerElementArrayTemplateColor value__ = _DirectArray;
                 return value__;
             }
@@ -512,9 +512,9 @@ namespace Skill.FbxSDK
             get
             {
                 if (_IndexArray != null)
-                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.cto((KFbxLayerElementTemplateColor*) _Ref()), false);
+                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateColor_GetIndexArray((KFbxLayerElementTemplateColor*) _Ref()), false);
                 else
-                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.cto((KFbxLayerElementTemplateColor*) _Ref()));
+                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateColor_GetIndexArray((KFbxLayerElementTemplateColor*) _Ref()));
                 FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
                 return value__;
             }
@@ -546,7 +546,7 @@ namespace Skill.FbxSDK
             IntPtr name__marshaling = IntPtr.Zero;
             name__marshaling = Marshal.StringToHGlobalAnsi(name);
             sbyte* name__p = (sbyte*)name__marshaling.ToPointer();
-            KFbxLayerElementVertexColor* @unsafe = Module1.cul(owner._Ref(), name__p);
+            KFbxLayerElementVertexColor* @unsafe = Module1.KFbxLayerElementVertexColor_Create(owner._Ref(), name__p);
             IntPtr name__marshalingUnpin = new IntPtr((void*)name__marshaling);
             Marshal.FreeHGlobal(name__marshalingUnpin);
             if (@unsafe != null)
@@ -586,7 +586,7 @@ namespace Skill.FbxSDK
             IntPtr name__marshaling = IntPtr.Zero;
             name__marshaling = Marshal.StringToHGlobalAnsi(name);
             sbyte* name__p = (sbyte*)name__marshaling.ToPointer();
-            KFbxLayerElementSmoothing* @unsafe = Module1.ctj(owner._Ref(), name__p);
+            KFbxLayerElementSmoothing* @unsafe = Module1.KFbxLayerElementSmoothing_Create(owner._Ref(), name__p);
             IntPtr name__marshalingUnpin = new IntPtr((void*)name__marshaling);
             Marshal.FreeHGlobal(name__marshalingUnpin);
             if (@unsafe != null)
@@ -627,7 +627,7 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool Clear()
         {
-            bool value__ = Module1.ctm((KFbxLayerElementTemplateBool*) _Ref());
+            bool value__ = Module1.KFbxLayerElementTemplateBool_Clear((KFbxLayerElementTemplateBool*) _Ref());
             return value__;
         }
 
@@ -638,9 +638,9 @@ namespace Skill.FbxSDK
                 // The pointer is re-fetched every time, and the wrapper is created once and
                 // reused.
                 if (_DirectArray != null)
-                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.ctk((KFbxLayerElementTemplateBool*) _Ref()), false);
+                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateBool_GetDirectArray((KFbxLayerElementTemplateBool*) _Ref()), false);
                 else
-                    _DirectArray = new FbxLayerElementArrayTemplateBool(Module1.ctk((KFbxLayerElementTemplateBool*) _Ref()));
+                    _DirectArray = new FbxLayerElementArrayTemplateBool(Module1.KFbxLayerElementTemplateBool_GetDirectArray((KFbxLayerElementTemplateBool*) _Ref()));
                 FbxLayerElementArrayTemplateBool value__ = _DirectArray;
                 return value__;
             }
@@ -651,9 +651,9 @@ namespace Skill.FbxSDK
             get
             {
                 if (_IndexArray != null)
-                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.ctl((KFbxLayerElementTemplateBool*) _Ref()), false);
+                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateBool_GetIndexArray((KFbxLayerElementTemplateBool*) _Ref()), false);
                 else
-                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.ctl((KFbxLayerElementTemplateBool*) _Ref()));
+                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateBool_GetIndexArray((KFbxLayerElementTemplateBool*) _Ref()));
                 FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
                 return value__;
             }
@@ -685,7 +685,7 @@ namespace Skill.FbxSDK
             IntPtr name__marshaling = IntPtr.Zero;
             name__marshaling = Marshal.StringToHGlobalAnsi(name);
             sbyte* name__p = (sbyte*)name__marshaling.ToPointer();
-            KFbxLayerElementVisibility* @unsafe = Module1.cum(owner._Ref(), name__p);
+            KFbxLayerElementVisibility* @unsafe = Module1.KFbxLayerElementVisibility_Create(owner._Ref(), name__p);
             IntPtr name__marshalingUnpin = new IntPtr((void*)name__marshaling);
             Marshal.FreeHGlobal(name__marshalingUnpin);
             if (@unsafe != null)
@@ -729,7 +729,7 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool Clear()
         {
-            bool value__ = Module1.cty((KFbxLayerElementTemplateTexture*) _Ref());
+            bool value__ = Module1.KFbxLayerElementTemplateTexture_Clear((KFbxLayerElementTemplateTexture*) _Ref());
             return value__;
         }
 
@@ -740,9 +740,9 @@ namespace Skill.FbxSDK
                 // The pointer is re-fetched every time, and the wrapper is created once and
                 // reused.
                 if (_DirectArray != null)
-                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.ctw((KFbxLayerElementTemplateTexture*) _Ref()), false);
+                    _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateTexture_GetDirectArray((KFbxLayerElementTemplateTexture*) _Ref()), false);
                 else
-                    _DirectArray = new FbxLayerElementArrayTemplateTexture(Module1.ctw((KFbxLayerElementTemplateTexture*) _Ref()));
+                    _DirectArray = new FbxLayerElementArrayTemplateTexture(Module1.KFbxLayerElementTemplateTexture_GetDirectArray((KFbxLayerElementTemplateTexture*) _Ref()));
                 FbxLayerElementArrayTemplateTexture value__ = _DirectArray;
                 return value__;
             }
@@ -755,9 +755,9 @@ namespace Skill.FbxSDK
                 // The native index array is read again on every access, so the cached wrapper
                 // never holds a stale pointer.
                 if (_IndexArray != null)
-                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.ctx((KFbxLayerElementTemplateTexture*) _Ref()), false);
+                    _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateTexture_GetIndexArray((KFbxLayerElementTemplateTexture*) _Ref()), false);
                 else
-                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.ctx((KFbxLayerElementTemplateTexture*) _Ref()));
+                    _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateTexture_GetIndexArray((KFbxLayerElementTemplateTexture*) _Ref()));
                 FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
                 return value__;
             }

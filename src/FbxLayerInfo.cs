@@ -131,8 +131,8 @@ namespace Skill.FbxSDK {
                 return layerName;
             }
             set {
-                // A null value throws before Module1.bdo is reached. The cached wrapper is kept.
-                Module1.bdo(((fbxsdk_200901.KString*)(this._Ref())), value._Ref());
+                // A null value throws before Module1.KString_Assign is reached. The cached wrapper is kept.
+                Module1.KString_Assign(((fbxsdk_200901.KString*)(this._Ref())), value._Ref());
             }
         }
         

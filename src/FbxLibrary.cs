@@ -60,7 +60,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.cvf(container._Ref(), _name);
+			ptr = Module1.KFbxLibrary_Create(container._Ref(), _name);
 			instance = null;
 			if (ptr != null)
 			{
@@ -84,7 +84,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.cvf(manager._Ref(), _name);
+			ptr = Module1.KFbxLibrary_Create(manager._Ref(), _name);
 			instance = null;
 			if (ptr != null)
 			{
@@ -111,7 +111,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.cve(manager._Ref(), _name, from._Ref());
+			ptr = Module1.KFbxLibrary_CreateForClone(manager._Ref(), _name, from._Ref());
 			instance = null;
 			if (ptr != null)
 			{
@@ -142,11 +142,11 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxLibrary *ptr;
 			if (container != null)
 			{
-				ptr = Module1.cvd(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+				ptr = Module1.KFbxLibrary_TypedClone(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
 			}
 			else
 			{
-				ptr = Module1.cvd(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+				ptr = Module1.KFbxLibrary_TypedClone(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
 			}
 			FbxLibrary newobj;
 			newobj = null;
@@ -177,7 +177,7 @@ namespace Skill.FbxSDK
 			// managed instance as long as a parent exists.
 			get
 			{
-				fbxsdk_200901.KFbxLibrary *ptr = Module1.cvc(_Ref());
+				fbxsdk_200901.KFbxLibrary *ptr = Module1.KFbxLibrary_GetParentLibrary(_Ref());
 				if (ptr != null)
 				{
 					if (_ParentLibrary != null)
@@ -203,13 +203,13 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool ret_val = Module1.cvb(_Ref());
+				bool ret_val = Module1.KFbxLibrary_IsSystemLibrary(_Ref());
 				return  (ret_val);
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				Module1.cva(_Ref(), value);
+				Module1.KFbxLibrary_SetIsSystemLibrary(_Ref(), value);
 			}
 		}
 		/// <summary>
@@ -223,7 +223,7 @@ namespace Skill.FbxSDK
 				sbyte *_this__alloc = null;
 				_this__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(value).ToPointer();
 				_this = _this__alloc;
-				Module1.cuz(_Ref(), _this);
+				Module1.KFbxLibrary_SetLocalizationBaseNamePrefix(_Ref(), _this);
 				IntPtr _this__alloc_ = new IntPtr(((void *) _this__alloc));
 				Marshal.FreeHGlobal(_this__alloc_);
 			}
@@ -232,21 +232,21 @@ namespace Skill.FbxSDK
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool AddSubLibrary(FbxLibrary subLibrary)
 		{
-			bool ret_val = Module1.cuy(_Ref(), subLibrary._Ref());
+			bool ret_val = Module1.KFbxLibrary_AddSubLibrary(_Ref(), subLibrary._Ref());
 			return  (ret_val);
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveSubLibrary(FbxLibrary subLibrary)
 		{
-			bool ret_val = Module1.cux(_Ref(), subLibrary._Ref());
+			bool ret_val = Module1.KFbxLibrary_RemoveSubLibrary(_Ref(), subLibrary._Ref());
 			return  (ret_val);
 		}
 		public unsafe int SubLibraryCount
 		{
 			get
 			{
-				int ret_val = Module1.cuw(_Ref());
+				int ret_val = Module1.KFbxLibrary_GetSubLibraryCount(_Ref());
 				return  (ret_val);
 			}
 		}
@@ -257,7 +257,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe FbxLibrary GetSubLibrary(int index)
 		{
-			FbxLibrary ret_val = new FbxLibrary(Module1.cuv(_Ref(), index));
+			FbxLibrary ret_val = new FbxLibrary(Module1.KFbxLibrary_GetSubLibrary(_Ref(), index));
 			return  (ret_val);
 		}
 		
@@ -270,11 +270,11 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxObject *ret_val = null;
 			if (optionalDestinationContainer != null)
 			{
-				ret_val = Module1.cuu(_Ref(), toClone._Ref(), optionalDestinationContainer._Ref());
+				ret_val = Module1.KFbxLibrary_CloneAsset(_Ref(), toClone._Ref(), optionalDestinationContainer._Ref());
 			}
 			else
 			{
-				ret_val = Module1.cuu(_Ref(), toClone._Ref(), null);
+				ret_val = Module1.KFbxLibrary_CloneAsset(_Ref(), toClone._Ref(), null);
 			}
 			FbxObject ret_val_ = FbxCreator.CreateFbxObject(ret_val);
 			return  (ret_val_);
@@ -283,35 +283,35 @@ namespace Skill.FbxSDK
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool ImportAssets(FbxLibrary srcLibrary, FbxCriteria criteria)
 		{
-			bool ret_val = Module1.cur(_Ref(), srcLibrary._Ref(), criteria._Ref());
+			bool ret_val = Module1.KFbxLibrary_ImportAssets(_Ref(), srcLibrary._Ref(), criteria._Ref());
 			return  (ret_val);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool ImportAssets(FbxLibrary srcLibrary   /* Source library. */)
 		{
-			bool ret_val = Module1.cur(_Ref(), srcLibrary._Ref());
+			bool ret_val = Module1.KFbxLibrary_ImportAssets(_Ref(), srcLibrary._Ref());
 			return  (ret_val);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool AddShadingObject(FbxObject shadingObject)
 		{
-			bool ret_val = Module1.cuq(_Ref(), shadingObject._Ref());
+			bool ret_val = Module1.KFbxLibrary_AddShadingObject(_Ref(), shadingObject._Ref());
 			return  (ret_val);
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveShadingObject(FbxObject shadingObject)
 		{
-			bool ret_val = Module1.cup(_Ref(), shadingObject._Ref());
+			bool ret_val = Module1.KFbxLibrary_RemoveShadingObject(_Ref(), shadingObject._Ref());
 			return  (ret_val);
 		}
 		public unsafe int ShadingObjectCount
 		{
 			get
 			{
-				int ret_val = Module1.cuo(_Ref());
+				int ret_val = Module1.KFbxLibrary_GetShadingObjectCount(_Ref());
 				return  (ret_val);
 			}
 		}
@@ -323,7 +323,7 @@ namespace Skill.FbxSDK
 		public unsafe FbxObject GetShadingObject(int index)
 		{
 			FbxObject newobj;
-			fbxsdk_200901.KFbxObject * pReturnValue_ = Module1.cun(_Ref(), index);
+			fbxsdk_200901.KFbxObject * pReturnValue_ = Module1.KFbxLibrary_GetShadingObject(_Ref(), index);
 			newobj =  FbxCreator.CreateFbxObject(pReturnValue_);
 			return  (newobj);
 		}

@@ -71,7 +71,7 @@ namespace Skill.FbxSDK
 			if (_Free && _FbxMatrix != null) {
 				void* _ptr = _FbxMatrix;
 				if (_ptr != null) {
-					Module1.afc(_ptr, 1);
+					Module1.KFbxMatrix_Delete(_ptr, 1);
 				}
 			}
 			_Free = false;
@@ -100,7 +100,7 @@ namespace Skill.FbxSDK
 
 		public unsafe double Get(int y, int x)
 		{
-			return Module1.cxy(_Ref(), y, x);
+			return Module1.KFbxMatrix_Get(_Ref(), y, x);
 		}
 
 		/// <summary>
@@ -108,38 +108,38 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe double this[int y, int x]
 		{
-			get { return Module1.cxy(_Ref(), y, x); }
-			set { Module1.cxx(_Ref(), y, x, value); }
+			get { return Module1.KFbxMatrix_Get(_Ref(), y, x); }
+			set { Module1.KFbxMatrix_Set(_Ref(), y, x, value); }
 		}
 
 		public unsafe void Set(int y, int x, double value)
 		{
-			Module1.cxx(_Ref(), y, x, value);
+			Module1.KFbxMatrix_Set(_Ref(), y, x, value);
 		}
 
 		public unsafe void SetIdentity()
 		{
-			Module1.cxu(_Ref());
+			Module1.KFbxMatrix_SetIdentity(_Ref());
 		}
 
 		public unsafe void SetTRS(FbxVector4 t, FbxVector4 r, FbxVector4 s)
 		{
-			Module1.cxt(_Ref(), t._Ref(), r._Ref(), s._Ref());
+			Module1.KFbxMatrix_SetTRS(_Ref(), t._Ref(), r._Ref(), s._Ref());
 		}
 
 		public unsafe void SetTQS(FbxVector4 t, FbxQuaternion q, FbxVector4 s)
 		{
-			Module1.cxs(_Ref(), t._Ref(), q._Ref(), s._Ref());
+			Module1.KFbxMatrix_SetTQS(_Ref(), t._Ref(), q._Ref(), s._Ref());
 		}
 
 		public unsafe void SetRow(int y, FbxVector4 row)
 		{
-			Module1.cxr(_Ref(), y, row._Ref());
+			Module1.KFbxMatrix_SetRow(_Ref(), y, row._Ref());
 		}
 
 		public unsafe void SetColumn(int x, FbxVector4 column)
 		{
-			Module1.cxq(_Ref(), x, column._Ref());
+			Module1.KFbxMatrix_SetColumn(_Ref(), x, column._Ref());
 		}
 
 		/// <summary>
@@ -147,14 +147,14 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void CopyFrom(FbxMatrix m)
 		{
-			Module1.bkd(_FbxMatrix, m._Ref());
+			Module1.KFbxMatrix_CopyFrom(_FbxMatrix, m._Ref());
 		}
 
 		public override unsafe bool Equals(object obj)
 		{
 			FbxMatrix m = (obj as FbxMatrix);
 			if (m != null) {
-				return Module1.cxn(_Ref(), m._Ref());
+				return Module1.KFbxMatrix_Equals(_Ref(), m._Ref());
 			}
 			return false;
 		}
@@ -165,7 +165,7 @@ namespace Skill.FbxSDK
 		public unsafe bool EqualsWith(FbxXMatrix m)
 		{
 			if (m != null) {
-				return Module1.cxn(_Ref(), m._Ref());
+				return Module1.KFbxMatrix_Equals(_Ref(), m._Ref());
 			}
 			return false;
 		}

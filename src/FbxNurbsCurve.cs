@@ -57,7 +57,7 @@ namespace Skill.FbxSDK
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
 			// Both Create overloads call the same native function; only the owner argument
 			// differs.
-			fbxsdk_200901.KFbxNurbsCurve* result = Module1.djd(container._Ref(), name_STR);
+			fbxsdk_200901.KFbxNurbsCurve* result = Module1.KFbxNurbsCurve_Create(container._Ref(), name_STR);
 			ret = null; if (result != null) ret = new FbxNurbsCurve(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
 			
@@ -79,7 +79,7 @@ namespace Skill.FbxSDK
 			
 			IntPtr strPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
-			fbxsdk_200901.KFbxNurbsCurve* result = Module1.djd(manager._Ref(), name_STR);
+			fbxsdk_200901.KFbxNurbsCurve* result = Module1.KFbxNurbsCurve_Create(manager._Ref(), name_STR);
 			ret = null; if (result != null) ret = new FbxNurbsCurve(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
 			// The manager overload records sdkManager, and returns null if the native create
@@ -111,7 +111,7 @@ namespace Skill.FbxSDK
 			
 			IntPtr strPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
-			fbxsdk_200901.KFbxNurbsCurve* result = Module1.djc(manager._Ref(), name_STR, from._Ref());
+			fbxsdk_200901.KFbxNurbsCurve* result = Module1.KFbxNurbsCurve_CreateForClone(manager._Ref(), name_STR, from._Ref());
 			ret = null; if (result != null) ret = new FbxNurbsCurve(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
 			
@@ -146,9 +146,9 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxNurbsCurve* result;
 			FbxNurbsCurve ret = null;
 			if (container != null)
-				result = Module1.djb(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				result = Module1.KFbxNurbsCurve_TypedClone(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			else
-				result = Module1.djb(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				result = Module1.KFbxNurbsCurve_TypedClone(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 
 			ret = null; if (result != null) ret = new FbxNurbsCurve(result);
 return ret;
@@ -177,7 +177,7 @@ return ret;
 			
 			// The managed enum value is cast straight to the native EType, so the enum values must
 			// stay in step with the native ones.
-			Module1.dja(_Ref(), count, (fbxsdk_200901.KFbxNurbsCurve.EType)vType);
+			Module1.KFbxNurbsCurve_InitControlPoints(_Ref(), count, (fbxsdk_200901.KFbxNurbsCurve.EType)vType);
 			
 		
 		}
@@ -200,7 +200,7 @@ return ret;
 				IntPtr value;
 				// Returns the raw native knot buffer, not a copy. Read it with KnotCount as the
 				// length, and only while this curve is alive and not reinitialised.
-				IntPtr _valueptr = new IntPtr(Module1.diz(_Ref()));
+				IntPtr _valueptr = new IntPtr(Module1.KFbxNurbsCurve_GetKnotVector(_Ref()));
 				value = _valueptr;
 
 				
@@ -221,7 +221,7 @@ return ret;
 
 				
 				
-				int value = Module1.diy(_Ref());
+				int value = Module1.KFbxNurbsCurve_GetKnotCount(_Ref());
 				
 
 				
@@ -242,7 +242,7 @@ return ret;
 
 				
 				
-				int value = Module1.dix(_Ref());
+				int value = Module1.KFbxNurbsCurve_GetOrder(_Ref());
 				
 
 				
@@ -265,7 +265,7 @@ return ret;
 				
 				// The native dimension is cast straight to the managed enum; unmatched values pass
 				// through unchanged.
-				FbxNurbsCurve.Dimension value = (FbxNurbsCurve.Dimension)Module1.diw(_Ref());
+				FbxNurbsCurve.Dimension value = (FbxNurbsCurve.Dimension)Module1.KFbxNurbsCurve_GetDimensionType(_Ref());
 				
 
 				
@@ -277,7 +277,7 @@ return ret;
 
 
 				
-				Module1.div(_Ref(), (fbxsdk_200901.KFbxNurbsCurve.EDimension)value);
+				Module1.KFbxNurbsCurve_SetDimensionType(_Ref(), (fbxsdk_200901.KFbxNurbsCurve.EDimension)value);
 				
 
 
@@ -298,7 +298,7 @@ return ret;
 
 				
 				
-				bool value = Module1.diu(_Ref());
+				bool value = Module1.KFbxNurbsCurve_IsRational(_Ref());
 				
 
 				
@@ -319,7 +319,7 @@ return ret;
 
 				
 				
-				int value = Module1.dit(_Ref());
+				int value = Module1.KFbxNurbsCurve_GetSpanCount(_Ref());
 				
 
 				
@@ -340,7 +340,7 @@ return ret;
 
 				
 				
-				FbxNurbsCurve.Type value = (FbxNurbsCurve.Type)Module1.dis(_Ref());
+				FbxNurbsCurve.Type value = (FbxNurbsCurve.Type)Module1.KFbxNurbsCurve_GetNurbsCurveType(_Ref());
 				
 
 				
@@ -362,7 +362,7 @@ return ret;
 
 				
 				
-				bool value = Module1.diq(_Ref());
+				bool value = Module1.KFbxNurbsCurve_IsBezier(_Ref());
 				
 
 				
@@ -390,7 +390,7 @@ return ret;
 			bool ret;
 			// The result is only meaningful right after the knot vector has been computed, as the
 			// remarks above note.
-			ret = Module1.dip(_Ref());
+			ret = Module1.KFbxNurbsCurve_FullMultiplicity(_Ref());
 			
 			return ret;
 		}

@@ -126,7 +126,7 @@ namespace Skill.FbxSDK
             sbyte* namePtr = null;
             System.IntPtr nameHandle = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             namePtr = (sbyte*)(nameHandle.ToPointer());
-            native = Module1.dmj(container._Ref(), namePtr);
+            native = Module1.KFbxObject_Create(container._Ref(), namePtr);
             FbxObject result = null;
             if (native != null) result = new FbxObject(native); else result = null;
             System.IntPtr freeHandle = new System.IntPtr(namePtr);
@@ -144,7 +144,7 @@ namespace Skill.FbxSDK
             sbyte* namePtr = null;
             System.IntPtr nameHandle = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             namePtr = (sbyte*)(nameHandle.ToPointer());
-            native = Module1.dmj(manager._Ref(), namePtr);
+            native = Module1.KFbxObject_Create(manager._Ref(), namePtr);
             FbxObject result = null;
             if (native != null) result = new FbxObject(native); else result = null;
             System.IntPtr freeHandle = new System.IntPtr(namePtr);
@@ -163,7 +163,7 @@ namespace Skill.FbxSDK
             sbyte* namePtr = null;
             System.IntPtr nameHandle = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             namePtr = (sbyte*)(nameHandle.ToPointer());
-            native = Module1.dmi(manager._Ref(), namePtr, from._Ref());
+            native = Module1.KFbxObject_CreateForClone(manager._Ref(), namePtr, from._Ref());
             FbxObject result = null;
             if (native != null) result = new FbxObject(native); else result = null;
             System.IntPtr freeHandle = new System.IntPtr(namePtr);
@@ -186,7 +186,7 @@ namespace Skill.FbxSDK
         {
             fbxsdk_200901.KFbxObject* native = null;
             FbxObject result = null;
-            if (container != null) native = Module1.dmh(_Ref(), container._Ref(), ((fbxsdk_200901.KFbxObject.ECloneType)(cloneType))); else native = Module1.dmh(_Ref(), null, ((fbxsdk_200901.KFbxObject.ECloneType)(cloneType)));
+            if (container != null) native = Module1.KFbxObject_TypedClone(_Ref(), container._Ref(), ((fbxsdk_200901.KFbxObject.ECloneType)(cloneType))); else native = Module1.KFbxObject_TypedClone(_Ref(), null, ((fbxsdk_200901.KFbxObject.ECloneType)(cloneType)));
             result = null;
             if (native != null) result = new FbxObject(native); else result = null;
             return result;
@@ -197,7 +197,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.dmg(_Ref());
+                return Module1.KFbxObject_IsAReferenceTo(_Ref());
             }
         }
         #endregion
@@ -221,14 +221,14 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.dmf(_Ref());
+                return Module1.KFbxObject_IsReferencedBy(_Ref());
             }
         }
         public unsafe int ReferencedByCount
         {
             get
             {
-                return Module1.dme(_Ref());
+                return Module1.KFbxObject_GetReferencedByCount(_Ref());
             }
         }
 
@@ -238,7 +238,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe FbxObject GetReferencedBy(int index)
         {
-            fbxsdk_200901.KFbxObject* native = Module1.dmd(_Ref(), index);
+            fbxsdk_200901.KFbxObject* native = Module1.KFbxObject_GetReferencedBy(_Ref(), index);
             FbxObject result;
             if (native != null) result = FbxCreator.CreateFbxObject(native); else result = null;
             return result;
@@ -252,7 +252,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return (uint)(*((int*)((Module1.dlp(_Ref())))));
+                return (uint)(*((int*)((Module1.KFbxObject_GetUniqueID(_Ref())))));
             }
         }
 
@@ -271,12 +271,12 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe int ContentUnload()
         {
-            return Module1.dlo(_Ref());
+            return Module1.KFbxObject_ContentUnload(_Ref());
         }
 
         public unsafe int ContentLoad()
         {
-            return Module1.dln(_Ref());
+            return Module1.KFbxObject_ContentLoad(_Ref());
         }
 
         public unsafe bool ContentIsLoaded
@@ -284,7 +284,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.dlm(_Ref());
+                return Module1.KFbxObject_GetContentIsLoaded(_Ref());
             }
         }
 
@@ -293,12 +293,12 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe void ContentDecrementLockCount()
         {
-            Module1.dll(_Ref());
+            Module1.KFbxObject_ContentDecrementLockCount(_Ref());
         }
 
         public unsafe void ContentIncrementLockCount()
         {
-            Module1.dlk(_Ref());
+            Module1.KFbxObject_ContentIncrementLockCount(_Ref());
         }
 
         public unsafe bool ContentIsLocked
@@ -306,7 +306,7 @@ namespace Skill.FbxSDK
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.dlj(_Ref());
+                return Module1.KFbxObject_GetContentIsLocked(_Ref());
             }
         }
         public FbxProperty FindProperty(string name, FbxDataType dataType)
@@ -365,19 +365,19 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool ConnectSrcObject(FbxObject obj, FbxConnectionType type)
         {
-            return Module1.dky(_Ref(), obj._Ref(), ((fbxsdk_200901.kFbxConnectionType)(type)));
+            return Module1.KFbxObject_ConnectSrcObject(_Ref(), obj._Ref(), ((fbxsdk_200901.kFbxConnectionType)(type)));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsConnectedSrcObject(FbxObject obj)
         {
-            return Module1.dkx(_Ref(), obj._Ref());
+            return Module1.KFbxObject_IsConnectedSrcObject(_Ref(), obj._Ref());
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool DisconnectSrcObject(FbxObject obj)
         {
-            return Module1.dkw(_Ref(), obj._Ref());
+            return Module1.KFbxObject_DisconnectSrcObject(_Ref(), obj._Ref());
         }
 
         /// <summary>
@@ -386,7 +386,7 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe int GetSrcObjectCount(FbxClassId classId)
         {
-            return Module1.dkv(_Ref(), (*(classId._Ref())));
+            return Module1.KFbxObject_GetSrcObjectCount(_Ref(), (*(classId._Ref())));
         }
 
         /// <summary>
@@ -394,17 +394,17 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe int GetSrcObjectCount(FbxCriteria criteria)
         {
-            return Module1.dkv(_Ref(), criteria._Ref());
+            return Module1.KFbxObject_GetSrcObjectCount(_Ref(), criteria._Ref());
         }
 
         public unsafe int GetSrcObjectCount()
         {
-            return Module1.dkv(_Ref());
+            return Module1.KFbxObject_GetSrcObjectCount(_Ref());
         }
 
         public unsafe FbxObject GetSrcObject(FbxClassId classId, int index)
         {
-            fbxsdk_200901.KFbxObject* native = Module1.dku(_Ref(), (*(classId._Ref())), index);
+            fbxsdk_200901.KFbxObject* native = Module1.KFbxObject_GetSrcObject(_Ref(), (*(classId._Ref())), index);
             FbxObject result;
             if (native != null) result = FbxCreator.CreateFbxObject(native); else result = null;
             return result;
@@ -412,7 +412,7 @@ namespace Skill.FbxSDK
 
         public unsafe FbxObject GetSrcObject(int index)
         {
-            fbxsdk_200901.KFbxObject* native = Module1.dku(_Ref(), index);
+            fbxsdk_200901.KFbxObject* native = Module1.KFbxObject_GetSrcObject(_Ref(), index);
             FbxObject result;
             if (native != null) result = FbxCreator.CreateFbxObject(native); else result = null;
             return result;
@@ -421,34 +421,34 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool ConnectDstObject(FbxObject obj, FbxConnectionType type)
         {
-            return Module1.dkt(_Ref(), obj._Ref(), ((fbxsdk_200901.kFbxConnectionType)(type)));
+            return Module1.KFbxObject_ConnectDstObject(_Ref(), obj._Ref(), ((fbxsdk_200901.kFbxConnectionType)(type)));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsConnectedDstObject(FbxObject obj)
         {
-            return Module1.dks(_Ref(), obj._Ref());
+            return Module1.KFbxObject_IsConnectedDstObject(_Ref(), obj._Ref());
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool DisconnectDstObject(FbxObject obj)
         {
-            return Module1.dkr(_Ref(), obj._Ref());
+            return Module1.KFbxObject_DisconnectDstObject(_Ref(), obj._Ref());
         }
 
         public unsafe int GetDstObjectCount(FbxClassId classId)
         {
-            return Module1.dkq(_Ref(), (*(classId._Ref())));
+            return Module1.KFbxObject_GetDstObjectCount(_Ref(), (*(classId._Ref())));
         }
 
         public unsafe int GetDstObjectCount()
         {
-            return Module1.dkq(_Ref());
+            return Module1.KFbxObject_GetDstObjectCount(_Ref());
         }
 
         public unsafe FbxObject GetDstObject(FbxClassId classId, int index)
         {
-            fbxsdk_200901.KFbxObject* native = Module1.dkp(_Ref(), (*(classId._Ref())), index);
+            fbxsdk_200901.KFbxObject* native = Module1.KFbxObject_GetDstObject(_Ref(), (*(classId._Ref())), index);
             FbxObject result;
             if (native != null) result = FbxCreator.CreateFbxObject(native); else result = null;
             return result;
@@ -464,7 +464,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                fbxsdk_200901.KFbxDocument* native = Module1.dlc(_Ref());
+                fbxsdk_200901.KFbxDocument* native = Module1.KFbxObject_GetDocument(_Ref());
                 FbxDocument result;
                 if (native != null)
                 {
@@ -494,7 +494,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                fbxsdk_200901.KFbxDocument* native = Module1.dlb(_Ref());
+                fbxsdk_200901.KFbxDocument* native = Module1.KFbxObject_GetRootDocument(_Ref());
                 FbxDocument result;
                 if (native != null)
                 {
@@ -524,7 +524,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                fbxsdk_200901.KFbxScene* native = Module1.dla(_Ref());
+                fbxsdk_200901.KFbxScene* native = Module1.KFbxObject_GetScene(_Ref());
                 FbxScene result;
                 if (native != null)
                 {
@@ -554,7 +554,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                fbxsdk_200901.KFbxLibrary* native = Module1.dkz(_Ref());
+                fbxsdk_200901.KFbxLibrary* native = Module1.KFbxObject_GetParentLibrary(_Ref());
                 FbxLibrary result;
                 if (native != null)
                 {
@@ -583,13 +583,13 @@ namespace Skill.FbxSDK
         /// </summary>
         public unsafe void SetObjectFlags(FbxObject.ObjectFlag flags, [MarshalAs(UnmanagedType.U1)] bool value)
         {
-            Module1.dkn(_Ref(), ((fbxsdk_200901.KFbxObject.EObjectFlag)(flags)), value);
+            Module1.KFbxObject_SetObjectFlags(_Ref(), ((fbxsdk_200901.KFbxObject.EObjectFlag)(flags)), value);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool GetObjectFlags(FbxObject.ObjectFlag flags)
         {
-            return Module1.dko(_Ref(), ((fbxsdk_200901.KFbxObject.EObjectFlag)(flags)));
+            return Module1.KFbxObject_GetObjectFlags(_Ref(), ((fbxsdk_200901.KFbxObject.EObjectFlag)(flags)));
         }
 
         /// <summary>
@@ -599,11 +599,11 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return Module1.dko(_Ref());
+                return Module1.KFbxObject_GetObjectFlags(_Ref());
             }
             set
             {
-                Module1.dkn(_Ref(), value);
+                Module1.KFbxObject_SetObjectFlags(_Ref(), value);
             }
         }
         /// <summary>

@@ -150,7 +150,7 @@ namespace Skill.FbxSDK
                 // Copies the native matrix of value into this entry. A null value throws.
                 fbxsdk_200901.KFbxMatrix* _fbxMatrix = (fbxsdk_200901.KFbxMatrix*)this._Ref();
                 fbxsdk_200901.KFbxMatrix* objPtr = value._Ref();
-                Module1.bkd(_fbxMatrix, objPtr);
+                Module1.KFbxMatrix_CopyFrom(_fbxMatrix, objPtr);
             }
         }
 

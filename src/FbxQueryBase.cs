@@ -80,12 +80,12 @@ namespace Skill.FbxSDK
 
         public void Ref()
         {
-            Module1.bop(_Ref());
+            Module1.KFbxQuery_Ref(_Ref());
         }
 
         public void Unref()
         {
-            Module1.boq(_Ref());
+            Module1.KFbxQuery_Unref(_Ref());
         }
 
         #endregion

@@ -115,35 +115,35 @@ namespace Skill.FbxSDK {
         #endregion // IFbxNativePointer implementation
 
         public unsafe void CopyFrom(Skill.FbxSDK.FbxQuaternion q) {
-            Module1.cyj(_Ref(), q._Ref());
+            Module1.KFbxQuaternion_CopyFrom(_Ref(), q._Ref());
         }
         /// <summary>
         /// The index goes to the native side unchecked. Indices 0 to 3 are the X, Y, Z and W used
         /// below.
         /// </summary>
         public unsafe double GetAt(int index) {
-            var result = Module1.dru(_Ref(), index);
+            var result = Module1.KFbxQuaternion_GetAt(_Ref(), index);
             return result;
         }
         public unsafe void SetAt(int index, double value) {
-            Module1.drt(_Ref(), index, value);
+            Module1.KFbxQuaternion_SetAt(_Ref(), index, value);
         }
-        public unsafe double this [int index] { get{var result = Module1.dru(_Ref(), index); return result;} set{Module1.drt(_Ref(), index, value);}}
+        public unsafe double this [int index] { get{var result = Module1.KFbxQuaternion_GetAt(_Ref(), index); return result;} set{Module1.KFbxQuaternion_SetAt(_Ref(), index, value);}}
         /// <summary>
         /// X, Y, Z and W are fixed indices 0 to 3 of the same storage the indexer and GetAt use.
         /// </summary>
-        public unsafe double X { get {return Module1.dru(_Ref(), 0); } set => Module1.drt(_Ref(), 0, value); }
-        public unsafe double Y { get {return Module1.dru(_Ref(), 1); } set => Module1.drt(_Ref(), 1, value); }
-        public unsafe double Z { get {return Module1.dru(_Ref(), 2); } set => Module1.drt(_Ref(), 2, value); }
-        public unsafe double W { get {return Module1.dru(_Ref(), 3); } set => Module1.drt(_Ref(), 3, value); }
+        public unsafe double X { get {return Module1.KFbxQuaternion_GetAt(_Ref(), 0); } set => Module1.KFbxQuaternion_SetAt(_Ref(), 0, value); }
+        public unsafe double Y { get {return Module1.KFbxQuaternion_GetAt(_Ref(), 1); } set => Module1.KFbxQuaternion_SetAt(_Ref(), 1, value); }
+        public unsafe double Z { get {return Module1.KFbxQuaternion_GetAt(_Ref(), 2); } set => Module1.KFbxQuaternion_SetAt(_Ref(), 2, value); }
+        public unsafe double W { get {return Module1.KFbxQuaternion_GetAt(_Ref(), 3); } set => Module1.KFbxQuaternion_SetAt(_Ref(), 3, value); }
         /// <summary>
         /// This form passes 1 as w; for example, Set(0.5, 0, 0) leaves (0.5, 0, 0, 1).
         /// </summary>
         public unsafe void Set(double x, double y, double z) {
-            Module1.drs(_Ref(),x, y, z, (Double)1);
+            Module1.KFbxQuaternion_Set(_Ref(),x, y, z, (Double)1);
         }
         public unsafe void Set(double x, double y, double z, double w) {
-            Module1.drs(_Ref(),x, y, z, w);
+            Module1.KFbxQuaternion_Set(_Ref(),x, y, z, w);
         }
         /// <summary>
         /// These operators change the left operand in place and return that same instance, not a
@@ -152,7 +152,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_AdditionAssignment(Skill.FbxSDK.FbxQuaternion q1, Skill.FbxSDK.FbxQuaternion q2) {
-            Module1.cyd(q1._Ref(), q2._Ref());
+            Module1.KFbxQuaternion_op_AdditionAssignment(q1._Ref(), q2._Ref());
             var result = q1;
             return result;
         }
@@ -161,43 +161,43 @@ namespace Skill.FbxSDK {
         /// </summary>
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_AdditionAssignment(Skill.FbxSDK.FbxQuaternion q, double value) {
-            Module1.cyd(q._Ref(),value);
+            Module1.KFbxQuaternion_op_AdditionAssignment(q._Ref(),value);
             var result = q;
             return result;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_SubtractionAssignment(Skill.FbxSDK.FbxQuaternion q1, Skill.FbxSDK.FbxQuaternion q2) {
-            Module1.cyc(q1._Ref(), q2._Ref());
+            Module1.KFbxQuaternion_op_SubtractionAssignment(q1._Ref(), q2._Ref());
             var result = q1;
             return result;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_SubtractionAssignment(Skill.FbxSDK.FbxQuaternion q, double value) {
-            Module1.cyc(q._Ref(),value);
+            Module1.KFbxQuaternion_op_SubtractionAssignment(q._Ref(),value);
             var result = q;
             return result;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_MultiplicationAssignment(Skill.FbxSDK.FbxQuaternion q1, Skill.FbxSDK.FbxQuaternion q2) {
-            Module1.cyb(q1._Ref(), q2._Ref());
+            Module1.KFbxQuaternion_op_MultiplicationAssignment(q1._Ref(), q2._Ref());
             var result = q1;
             return result;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_MultiplicationAssignment(Skill.FbxSDK.FbxQuaternion q, double value) {
-            Module1.cyb(q._Ref(),value);
+            Module1.KFbxQuaternion_op_MultiplicationAssignment(q._Ref(),value);
             var result = q;
             return result;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_DivisionAssignment(Skill.FbxSDK.FbxQuaternion q1, Skill.FbxSDK.FbxQuaternion q2) {
-            Module1.cya(q1._Ref(), q2._Ref());
+            Module1.KFbxQuaternion_op_DivisionAssignment(q1._Ref(), q2._Ref());
             var result = q1;
             return result;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_DivisionAssignment(Skill.FbxSDK.FbxQuaternion q, double value) {
-            Module1.cya(q._Ref(),value);
+            Module1.KFbxQuaternion_op_DivisionAssignment(q._Ref(),value);
             var result = q;
             return result;
         }
@@ -205,20 +205,20 @@ namespace Skill.FbxSDK {
         /// Changes this instance in place; nothing is returned.
         /// </summary>
         public unsafe void Normalize() {
-            Module1.drq(_Ref());
+            Module1.KFbxQuaternion_Normalize(_Ref());
         }
         /// <summary>
         /// Changes this instance in place; nothing is returned.
         /// </summary>
         public unsafe void Conjugate() {
-            Module1.drp(_Ref());
+            Module1.KFbxQuaternion_Conjugate(_Ref());
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override unsafe bool Equals(System.Object obj) {
             // Null or another type returns false without any native call. Otherwise the native
             // comparison decides.
             var q = obj as Skill.FbxSDK.FbxQuaternion;
-            var result = q != null? Module1.cxz(_Ref(), q._Ref()):false;
+            var result = q != null? Module1.KFbxQuaternion_Equals(_Ref(), q._Ref()):false;
             return result;
         }
         public override string ToString() {
@@ -231,7 +231,7 @@ namespace Skill.FbxSDK {
             return result;
         }
         public unsafe void GetKFbxQuaternionFromPositionToPosition(Skill.FbxSDK.FbxVector4 p0, Skill.FbxSDK.FbxVector4 p1) {
-            Module1.drm(_Ref(), p0._Ref(), p1._Ref());
+            Module1.KFbxQuaternion_GetKFbxQuaternionFromPositionToPosition(_Ref(), p0._Ref(), p1._Ref());
         }
         
         /// <summary>
@@ -674,29 +674,29 @@ namespace Skill.FbxSDK {
         /// Static, so it works without a manager instance; the count comes from the string alone.
         /// </summary>
         public static unsafe int GetUrlCount(Skill.FbxSDK.FbxString url) {
-            var result = Module1.ejj(url._Ref());
+            var result = Module1.KFbxXRefManager_GetUrlCount(url._Ref());
             return result;
         }
         /// <summary>
         /// Static; the count comes from the property alone.
         /// </summary>
         public static unsafe int GetUrlCount(Skill.FbxSDK.FbxProperty p) {
-            var result = Module1.ejj(p._Ref());
+            var result = Module1.KFbxXRefManager_GetUrlCount(p._Ref());
             return result;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsRelativeUrl(Skill.FbxSDK.FbxProperty p, int index) {
-            var result = Module1.eji(p._Ref(), index);
+            var result = Module1.KFbxXRefManager_IsRelativeUrl(p._Ref(), index);
             return result;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool GetResolvedUrl(Skill.FbxSDK.FbxProperty p, int index, Skill.FbxSDK.FbxString resolvedPath) {
-            var result = Module1.eiz(_Ref(), p._Ref(), index, resolvedPath._Ref());
+            var result = Module1.KFbxXRefManager_GetResolvedUrl(_Ref(), p._Ref(), index, resolvedPath._Ref());
             return result;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool AddXRefProject(Skill.FbxSDK.FbxDocument doc) {
-            var result = Module1.ejf(_Ref(), doc._Ref());
+            var result = Module1.KFbxXRefManager_AddXRefProject(_Ref(), doc._Ref());
             return result;
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -706,7 +706,7 @@ namespace Skill.FbxSDK {
             // The buffers map as _3 name, _1 extension and _2 url, so the call receives name,
             // extension and url in that order. Strings are converted to ANSI, so characters
             // outside the system code page do not survive. A null string gives a zero pointer.
-            var result = Module1.ejf(_Ref(), _3, _1, _2);
+            var result = Module1.KFbxXRefManager_AddXRefProject(_Ref(), _3, _1, _2);
             // unmanaged strings cleanup
             System.Runtime.InteropServices.Marshal.FreeHGlobal(new System.IntPtr(_3));System.Runtime.InteropServices.Marshal.FreeHGlobal(new System.IntPtr(_2));System.Runtime.InteropServices.Marshal.FreeHGlobal(new System.IntPtr(_1));
             // The three buffers are freed right after the call, so the native side may use them
@@ -718,7 +718,7 @@ namespace Skill.FbxSDK {
             // unmanaged strings
             sbyte* _1, _2; var p_1 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name); _2 = (sbyte*)p_1.ToPointer(); var p_2 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(url); _1 = (sbyte*)p_2.ToPointer(); 
             // Here _2 holds name and _1 holds url, giving name then url.
-            var result = Module1.ejf(_Ref(), _2, _1);
+            var result = Module1.KFbxXRefManager_AddXRefProject(_Ref(), _2, _1);
             // unmanaged strings cleanup
             System.Runtime.InteropServices.Marshal.FreeHGlobal(new System.IntPtr(_2));System.Runtime.InteropServices.Marshal.FreeHGlobal(new System.IntPtr(_1));
             return result;
@@ -728,30 +728,30 @@ namespace Skill.FbxSDK {
             // unmanaged strings
             sbyte* _1; var p_1 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name); _1 = (sbyte*)p_1.ToPointer(); 
             // The name buffer exists only for the duration of this call.
-            var result = Module1.eje(_Ref(), _1);
+            var result = Module1.KFbxXRefManager_RemoveXRefProject(_Ref(), _1);
             // unmanaged strings cleanup
             System.Runtime.InteropServices.Marshal.FreeHGlobal(new System.IntPtr(_1));
             return result;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool RemoveAllXRefProjects() {
-            var result = Module1.ejd(_Ref());
+            var result = Module1.KFbxXRefManager_RemoveAllXRefProjects(_Ref());
             return result;
         }
         public unsafe int XRefProjectCount { get {
             // Each read is a fresh native call, so the count reflects adds and removes made since
             // the last read.
-            var result = Module1.ejc(_Ref());
+            var result = Module1.KFbxXRefManager_GetXRefProjectCount(_Ref());
             return result;
         } }
         public unsafe string GetXRefProjectName(int index) {
             // The native characters are decoded with the system ANSI code page.
-            string result = new string(Module1.ejb(_Ref(), index));
+            string result = new string(Module1.KFbxXRefManager_GetXRefProjectName(_Ref(), index));
             return result;
         }
         public unsafe string GetXRefProjectUrl(int index) {
             string result; 
-            sbyte* _tmp = Module1.eja(_Ref(), index);
+            sbyte* _tmp = Module1.KFbxXRefManager_GetXRefProjectUrl(_Ref(), index);
             // A null native result becomes null, not an empty string.
             result =  _tmp != null? new string(_tmp):null;
             return result;
@@ -760,7 +760,7 @@ namespace Skill.FbxSDK {
             string result; 
             // unmanaged strings
             sbyte* _1; var p_1 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name); _1 = (sbyte*)p_1.ToPointer(); 
-            sbyte* _tmp = Module1.eja(_Ref(), _1);
+            sbyte* _tmp = Module1.KFbxXRefManager_GetXRefProjectUrl(_Ref(), _1);
             // A null native result becomes null. The name buffer is freed only after the copy into
             // result.
             result =  _tmp != null? new string(_tmp):null;

@@ -85,13 +85,13 @@ namespace Skill.FbxSDK {
                 public static unsafe FbxScene Create(FbxObject container, System.String name)
         {
                 
-            // The ANSI copy must outlive the native create call, so it is freed only after dvo
+            // The ANSI copy must outlive the native create call, so it is freed only after KFbxScene_Create
             // returns. A null name gives a zero pointer, and freeing that pointer does nothing.
             IntPtr name_ptr = Marshal.StringToHGlobalAnsi( name );
             sbyte* name_sbyte = (sbyte*)name_ptr.ToPointer();
             
             FbxScene __ret = null;
-            fbxsdk_200901.KFbxScene* ___ret = Module1.dvo( container._Ref(), name_sbyte ) ;
+            fbxsdk_200901.KFbxScene* ___ret = Module1.KFbxScene_Create( container._Ref(), name_sbyte ) ;
             __ret = null;
             // The native call returns null on failure. In that case no wrapper is created and null
             // is returned.
@@ -117,7 +117,7 @@ namespace Skill.FbxSDK {
             FbxScene __ret = null;
             // Uses the same native create as the container overload, with the manager acting as
             // the container.
-            fbxsdk_200901.KFbxScene* ___ret = Module1.dvo( manager._Ref(), name_sbyte ) ;
+            fbxsdk_200901.KFbxScene* ___ret = Module1.KFbxScene_Create( manager._Ref(), name_sbyte ) ;
             __ret = null;
             if ( ___ret != null ) {
                 __ret = new FbxScene( ___ret );
@@ -143,7 +143,7 @@ namespace Skill.FbxSDK {
             
             FbxScene __ret = null;
             // The new scene is created from the source scene; from is dereferenced unchecked.
-            fbxsdk_200901.KFbxScene* ___ret = Module1.dvn( manager._Ref(), name_sbyte, from._Ref() ) ;
+            fbxsdk_200901.KFbxScene* ___ret = Module1.KFbxScene_CreateForClone( manager._Ref(), name_sbyte, from._Ref() ) ;
             __ret = null;
             if ( ___ret != null ) {
                 __ret = new FbxScene( ___ret );
@@ -173,9 +173,9 @@ namespace Skill.FbxSDK {
             // A null container is forwarded to the native side as a null parent instead of being
             // dereferenced.
             if ( container != null ) {
-                cloned_ = Module1.dvm( this._Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)cloneType );
+                cloned_ = Module1.KFbxScene_TypedClone( this._Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)cloneType );
             } else {
-                cloned_ = Module1.dvm( this._Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)cloneType );
+                cloned_ = Module1.KFbxScene_TypedClone( this._Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)cloneType );
             }
             
             ___ret = null;
@@ -195,7 +195,7 @@ namespace Skill.FbxSDK {
             // Asks the native scene each time, so the result reflects a root node that was
             // replaced natively.
             get{
-            fbxsdk_200901.KFbxNode* ___ret = Module1.dvl( _Ref()) ;
+            fbxsdk_200901.KFbxNode* ___ret = Module1.KFbxScene_GetRootNode( _Ref()) ;
             FbxNode __ret;
                     
                 if(___ret != null)
@@ -219,14 +219,14 @@ namespace Skill.FbxSDK {
         public unsafe int GenericNodeCount{ 
             get{
                 
-        int ___ret = Module1.dvk( _Ref());
+        int ___ret = Module1.KFbxScene_GetGenericNodeCount( _Ref());
             return ___ret;
             }
         }
         
         public unsafe FbxGenericNode GetGenericNode( System.String name ) {
             
-            // Same ANSI marshalling as the other name lookups. The buffer is freed only after dvj
+            // Same ANSI marshalling as the other name lookups. The buffer is freed only after KFbxScene_GetGenericNode
             // has returned.
             IntPtr name_ptr = Marshal.StringToHGlobalAnsi( name );
             sbyte* name_sbyte = (sbyte*)name_ptr.ToPointer();
@@ -234,7 +234,7 @@ namespace Skill.FbxSDK {
         FbxGenericNode __ret = null;
         // The wrapper is created even when the native lookup returns null. Unlike the index
         // overload, this never returns null here.
-        FbxGenericNode ___ret = new FbxGenericNode( Module1.dvj( _Ref(), name_sbyte ) );
+        FbxGenericNode ___ret = new FbxGenericNode( Module1.KFbxScene_GetGenericNode( _Ref(), name_sbyte ) );
             __ret = ___ret;
             
             IntPtr stemp0 = new IntPtr( name_sbyte );
@@ -244,7 +244,7 @@ namespace Skill.FbxSDK {
         }
         public unsafe FbxGenericNode GetGenericNode(Int32 index)
         {
-            FbxGenericNode temp_; fbxsdk_200901.KFbxGenericNode* ___ret = Module1.dvj( _Ref(), index ) ;
+            FbxGenericNode temp_; fbxsdk_200901.KFbxGenericNode* ___ret = Module1.KFbxScene_GetGenericNode( _Ref(), index ) ;
             // A null native result maps to a null return, so an out-of-range index yields null if
             // the native side returns null.
             if(___ret != null)
@@ -262,7 +262,7 @@ namespace Skill.FbxSDK {
                 
         // genericNode is dereferenced unchecked. The boolean result comes straight from the native
         // call.
-        Boolean ___ret = Module1.dvi( _Ref(), genericNode._Ref());
+        Boolean ___ret = Module1.KFbxScene_AddGenericNode( _Ref(), genericNode._Ref());
             return ___ret;
         }
         /// <summary>
@@ -271,7 +271,7 @@ namespace Skill.FbxSDK {
         public unsafe Boolean RemoveGenericNode(FbxGenericNode genericNode)
         {
                 
-        Boolean ___ret = Module1.dvh( _Ref(), genericNode._Ref());
+        Boolean ___ret = Module1.KFbxScene_RemoveGenericNode( _Ref(), genericNode._Ref());
             return ___ret;
         }        
 
@@ -281,7 +281,7 @@ namespace Skill.FbxSDK {
         public unsafe int CharacterCount{ 
             get{
                 
-        int ___ret = Module1.dvg( _Ref());
+        int ___ret = Module1.KFbxScene_GetCharacterCount( _Ref());
             return ___ret;
             }
 
@@ -298,7 +298,7 @@ namespace Skill.FbxSDK {
             Int32 __ret;
             // Returns the native index for the name, not a character object. Pass that index to
             // GetCharacter(int).
-            Int32 ___ret = Module1.dve( _Ref(), name_sbyte ) ;
+            Int32 ___ret = Module1.KFbxScene_GetCharacter( _Ref(), name_sbyte ) ;
 
             IntPtr stemp0 = new IntPtr( name_sbyte );
             Marshal.FreeHGlobal( stemp0 );
@@ -313,7 +313,7 @@ namespace Skill.FbxSDK {
         {
             // The wrapper is built even when the native result is null, so this overload never
             // returns null itself.
-            FbxCharacter ___ret = new FbxCharacter( Module1.dvf( _Ref(), index ) ) ;
+            FbxCharacter ___ret = new FbxCharacter( Module1.KFbxScene_GetCharacter( _Ref(), index ) ) ;
             return ___ret;
         }
         /// <summary>
@@ -324,7 +324,7 @@ namespace Skill.FbxSDK {
                 
             // Destroying by index can shift the indices of later characters. Do not reuse indices
             // read before this call.
-            Module1.dvd( _Ref(), index );
+            Module1.KFbxScene_DestroyCharacter( _Ref(), index );
          
         }
 
@@ -334,7 +334,7 @@ namespace Skill.FbxSDK {
         public unsafe int ControlSetPlugCount{ 
             get{
                 
-        int ___ret = Module1.dvc( _Ref());
+        int ___ret = Module1.KFbxScene_GetControlSetPlugCount( _Ref());
             return ___ret;
             }
 
@@ -344,7 +344,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe FbxControlSetPlug GetControlSetPlug( Int32 index )
         {
-            FbxControlSetPlug ___ret = new FbxControlSetPlug( Module1.dvb( _Ref(), index ) ) ;
+            FbxControlSetPlug ___ret = new FbxControlSetPlug( Module1.KFbxScene_GetControlSetPlug( _Ref(), index ) ) ;
             return ___ret;
         }
         /// <summary>
@@ -360,7 +360,7 @@ namespace Skill.FbxSDK {
             Int32 __ret;
             // Returns the index of the new plug. The plug's target character is encoded in the
             // name itself.
-            Int32 ___ret = Module1.dva( _Ref(), name_sbyte ) ;
+            Int32 ___ret = Module1.KFbxScene_CreateControlSetPlug( _Ref(), name_sbyte ) ;
 
             IntPtr stemp0 = new IntPtr( name_sbyte );
             Marshal.FreeHGlobal( stemp0 );
@@ -374,7 +374,7 @@ namespace Skill.FbxSDK {
         public unsafe void DestroyControlSetPlug( Int32 index )
         {
                 
-            Module1.duz( _Ref(), index );
+            Module1.KFbxScene_DestroyControlSetPlug( _Ref(), index );
          
         }
 
@@ -384,7 +384,7 @@ namespace Skill.FbxSDK {
         public unsafe int CharacterPoseCount{ 
             get{
                 
-        int ___ret = Module1.duy( _Ref());
+        int ___ret = Module1.KFbxScene_GetCharacterPoseCount( _Ref());
             return ___ret;
             }
 
@@ -394,7 +394,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe FbxCharacterPose GetCharacterPose( Int32 index )
         {
-            FbxCharacterPose ___ret = new FbxCharacterPose( Module1.dux( _Ref(), index ) ) ;
+            FbxCharacterPose ___ret = new FbxCharacterPose( Module1.KFbxScene_GetCharacterPose( _Ref(), index ) ) ;
             return ___ret;
         }
         /// <summary>
@@ -410,7 +410,7 @@ namespace Skill.FbxSDK {
             Int32 __ret;
             // Returns the index of the new pose. The "RootJointName:$Pose" naming selects the root
             // joint.
-            Int32 ___ret = Module1.duw( _Ref(), name_sbyte ) ;
+            Int32 ___ret = Module1.KFbxScene_CreateCharacterPose( _Ref(), name_sbyte ) ;
 
             IntPtr stemp0 = new IntPtr( name_sbyte );
             Marshal.FreeHGlobal( stemp0 );
@@ -424,7 +424,7 @@ namespace Skill.FbxSDK {
         public unsafe void DestroyCharacterPose( Int32 index )
         {
                 
-            Module1.duv( _Ref(), index );
+            Module1.KFbxScene_DestroyCharacterPose( _Ref(), index );
          
         }
 
@@ -434,7 +434,7 @@ namespace Skill.FbxSDK {
         public unsafe int PoseCount { 
             get{
                 
-                int ___ret = Module1.duu( _Ref());
+                int ___ret = Module1.KFbxScene_GetPoseCount( _Ref());
                 return ___ret;
             }
 
@@ -444,7 +444,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe FbxPose GetPose( Int32 index )
         {
-            FbxPose ___ret = new FbxPose( Module1.dut( _Ref(), index ) ) ;
+            FbxPose ___ret = new FbxPose( Module1.KFbxScene_GetPose( _Ref(), index ) ) ;
             return ___ret;
         }
         /// <summary>
@@ -453,7 +453,7 @@ namespace Skill.FbxSDK {
         public unsafe bool AddPose(FbxPose pose)
         {
                 
-        Boolean ___ret = Module1.dus( _Ref(), pose._Ref());
+        Boolean ___ret = Module1.KFbxScene_AddPose( _Ref(), pose._Ref());
             return ___ret;
         }
         /// <summary>
@@ -464,7 +464,7 @@ namespace Skill.FbxSDK {
                 
                 // Index and object overloads map to the same native entry point name. The native
                 // overload is picked by argument type.
-                Boolean ___ret = Module1.dur(_Ref(), index);
+                Boolean ___ret = Module1.KFbxScene_RemovePose(_Ref(), index);
             return ___ret;
         }
         /// <summary>
@@ -473,7 +473,7 @@ namespace Skill.FbxSDK {
         public unsafe bool RemovePose(FbxPose pose)
         {
                 
-                Boolean ___ret = Module1.dur(_Ref(), pose._Ref());
+                Boolean ___ret = Module1.KFbxScene_RemovePose(_Ref(), pose._Ref());
             return ___ret;
         }
 
@@ -485,7 +485,7 @@ namespace Skill.FbxSDK {
             get{
             // Read-through cache, like RootNode: the wrapper is repointed when it exists and
             // created once otherwise.
-            fbxsdk_200901.KFbxDocumentInfo* ___ret = Module1.duq( _Ref()) ;
+            fbxsdk_200901.KFbxDocumentInfo* ___ret = Module1.KFbxScene_GetSceneInfo( _Ref()) ;
             FbxDocumentInfo __ret;
                     
                 if(___ret != null)
@@ -505,10 +505,10 @@ namespace Skill.FbxSDK {
             // cache holds the caller's own wrapper instance.
             set{
                 if(value != null) {
-                Module1.dup( _Ref(), value._Ref());
+                Module1.KFbxScene_SetSceneInfo( _Ref(), value._Ref());
                     _SceneInfo = value;
                 } else {
-                    Module1.dup( _Ref(), null); 
+                    Module1.KFbxScene_SetSceneInfo( _Ref(), null); 
                     _SceneInfo = null;
                 }
                 
@@ -521,10 +521,10 @@ namespace Skill.FbxSDK {
             get{
             fbxsdk_200901.KFbxGlobalSettings* pointer;
                 // The native call runs only after a wrapper already exists. The first read builds
-                // the wrapper straight from duo.
+                // the wrapper straight from KFbxScene_GetGlobalSettings.
                 if(_GlobalSettings != null) {
 
-                fbxsdk_200901.KFbxGlobalSettings* settings = Module1.duo( _Ref()) ;
+                fbxsdk_200901.KFbxGlobalSettings* settings = Module1.KFbxScene_GetGlobalSettings( _Ref()) ;
                 if(settings != null) {
                     // Applies the same +4 emitter offset before repointing. A null native result
                     // is passed through as null.
@@ -532,7 +532,7 @@ namespace Skill.FbxSDK {
                 }else pointer = null;
                 _GlobalSettings._SetPointer((fbxsdk_200901.kfbxevents.KFbxEmitter*)pointer,false);}
             else
-                _GlobalSettings = new FbxGlobalSettings( Module1.duo( _Ref()) );
+                _GlobalSettings = new FbxGlobalSettings( Module1.KFbxScene_GetGlobalSettings( _Ref()) );
             FbxGlobalSettings ___ret = _GlobalSettings;
                 return ___ret;
             }
@@ -549,9 +549,9 @@ namespace Skill.FbxSDK {
                 // The returned pointer is handed to _SetPointer as is, with no +4 offset applied
                 // here.
                 if( _GlobalLightSettings != null )
-                    _GlobalLightSettings._SetPointer( Module1.dun( _Ref()) ,false);
+                    _GlobalLightSettings._SetPointer( Module1.KFbxScene_GetGlobalLightSettings( _Ref()) ,false);
                 else
-                    _GlobalLightSettings = new FbxGlobalLightSettings( Module1.dun( _Ref()) );
+                    _GlobalLightSettings = new FbxGlobalLightSettings( Module1.KFbxScene_GetGlobalLightSettings( _Ref()) );
 
             FbxGlobalLightSettings ___ret = _GlobalLightSettings;
 
@@ -566,9 +566,9 @@ namespace Skill.FbxSDK {
             get{
 
                 if( _GlobalCameraSettings != null )
-                    _GlobalCameraSettings._SetPointer( Module1.dum( _Ref()) ,false);
+                    _GlobalCameraSettings._SetPointer( Module1.KFbxScene_GetGlobalCameraSettings( _Ref()) ,false);
                 else
-                    _GlobalCameraSettings = new FbxGlobalCameraSettings( Module1.dum( _Ref()) );
+                    _GlobalCameraSettings = new FbxGlobalCameraSettings( Module1.KFbxScene_GetGlobalCameraSettings( _Ref()) );
             FbxGlobalCameraSettings ___ret = _GlobalCameraSettings ;
 
                 return ___ret;
@@ -582,9 +582,9 @@ namespace Skill.FbxSDK {
             get{
                 
                 if( _GlobalTimeSettings != null )
-                    _GlobalTimeSettings._SetPointer( Module1.dul( _Ref()), false );
+                    _GlobalTimeSettings._SetPointer( Module1.KFbxScene_GetGlobalTimeSettings( _Ref()), false );
                 else
-                    _GlobalTimeSettings = new FbxGlobalTimeSettings( Module1.dul( _Ref()) );
+                    _GlobalTimeSettings = new FbxGlobalTimeSettings( Module1.KFbxScene_GetGlobalTimeSettings( _Ref()) );
             FbxGlobalTimeSettings ___ret= _GlobalTimeSettings;
                 return ___ret;
             }
@@ -597,7 +597,7 @@ namespace Skill.FbxSDK {
                 
             // Links materials to geometries inside the native scene. The scene's contents change
             // in place.
-            Module1.duk( _Ref());
+            Module1.KFbxScene_ConnectMaterials( _Ref());
          
         }
         /// <summary>
@@ -605,7 +605,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe void BuildMaterialLayersDirectArray() {
                 
-            Module1.duj( _Ref());         
+            Module1.KFbxScene_BuildMaterialLayersDirectArray( _Ref());         
         }
         /// <summary>
         /// Set correct indexes to FbxGeometry and FbxNode materials.
@@ -614,7 +614,7 @@ namespace Skill.FbxSDK {
         {
             // Updates material indices on geometry and nodes after materials were added or
             // removed.
-            Module1.dui( _Ref());
+            Module1.KFbxScene_ReindexMaterialConnections( _Ref());
         }
         #endregion
     #endregion
@@ -626,7 +626,7 @@ namespace Skill.FbxSDK {
         public unsafe Int32 MaterialCount{ 
             get{
                 
-            Int32 ___ret = Module1.duh( _Ref());
+            Int32 ___ret = Module1.KFbxScene_GetMaterialCount( _Ref());
             return ___ret;
             }
 
@@ -644,10 +644,10 @@ namespace Skill.FbxSDK {
             FbxSurfaceMaterial __ret = null;
             // The wrapper is built by FbxCreator from the native pointer rather than by a
             // constructor.
-            FbxSurfaceMaterial ___ret = FbxCreator.CreateFbxSurfaceMaterial( Module1.dug( _Ref(), name_sbyte ) ) ;
+            FbxSurfaceMaterial ___ret = FbxCreator.CreateFbxSurfaceMaterial( Module1.KFbxScene_GetMaterial( _Ref(), name_sbyte ) ) ;
             __ret = null;
 
-            // Freed after the lookup, so the name buffer is valid throughout dug.
+            // Freed after the lookup, so the name buffer is valid throughout KFbxScene_GetMaterial.
             IntPtr stemp0 = new IntPtr( name_sbyte );
             Marshal.FreeHGlobal( stemp0 );
             
@@ -660,7 +660,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe FbxSurfaceMaterial GetMaterial(Int32 index)
         {
-            FbxSurfaceMaterial ___ret = FbxCreator.CreateFbxSurfaceMaterial( Module1.dug( _Ref(), index ) ) ;
+            FbxSurfaceMaterial ___ret = FbxCreator.CreateFbxSurfaceMaterial( Module1.KFbxScene_GetMaterial( _Ref(), index ) ) ;
             return ___ret;
         }
         /// <summary>
@@ -669,7 +669,7 @@ namespace Skill.FbxSDK {
         public unsafe Boolean AddMaterial(FbxSurfaceMaterial material)
         {
                 
-        Boolean ___ret = Module1.duf( _Ref(), material._Ref());
+        Boolean ___ret = Module1.KFbxScene_AddMaterial( _Ref(), material._Ref());
             return ___ret;
         }
         /// <summary>
@@ -678,7 +678,7 @@ namespace Skill.FbxSDK {
         public unsafe Boolean RemoveMaterial(FbxSurfaceMaterial material)
         {
                 
-        Boolean ___ret = Module1.due( _Ref(), material._Ref());
+        Boolean ___ret = Module1.KFbxScene_RemoveMaterial( _Ref(), material._Ref());
             return ___ret;
         }        
         #endregion
@@ -690,7 +690,7 @@ namespace Skill.FbxSDK {
         public unsafe Int32 TextureCount{ 
             get{
                 
-            return Module1.dud( _Ref());
+            return Module1.KFbxScene_GetTextureCount( _Ref());
             }
 
         }
@@ -704,7 +704,7 @@ namespace Skill.FbxSDK {
             FbxTexture __ret = null;
             // Same pattern as GetMaterial: an ANSI name copy that is freed once the native lookup
             // returns.
-            FbxTexture ____ret = FbxCreator.CreateFbxTexture( Module1.duc( _Ref(), name_sbyte) ) ;
+            FbxTexture ____ret = FbxCreator.CreateFbxTexture( Module1.KFbxScene_GetTexture( _Ref(), name_sbyte) ) ;
             __ret = null;
             IntPtr stemp0 = new IntPtr( name_sbyte );
             Marshal.FreeHGlobal( stemp0 );
@@ -716,14 +716,14 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe FbxTexture GetTexture(Int32 index)
         {
-            return FbxCreator.CreateFbxTexture( Module1.duc( _Ref(), index)  ) ;
+            return FbxCreator.CreateFbxTexture( Module1.KFbxScene_GetTexture( _Ref(), index)  ) ;
         }
         /// <summary>
         /// Add a FbxTexture to the scene.
         /// </summary>
         public unsafe Boolean AddTexture(FbxTexture texture)
         {
-            return Module1.dub( _Ref(), texture._Ref());
+            return Module1.KFbxScene_AddTexture( _Ref(), texture._Ref());
         }
         /// <summary>
         /// Remove a FbxTexture from the scene.
@@ -731,7 +731,7 @@ namespace Skill.FbxSDK {
         public unsafe Boolean RemoveTexture(FbxTexture texture)
         {
                 
-            Boolean ___ret = Module1.dua( _Ref(), texture._Ref());
+            Boolean ___ret = Module1.KFbxScene_RemoveTexture( _Ref(), texture._Ref());
             return ___ret;
         }        
         #endregion
@@ -743,7 +743,7 @@ namespace Skill.FbxSDK {
         public unsafe Int32 NodeCount{ 
             get{
                 
-            Int32 ___ret = Module1.dtz( _Ref());
+            Int32 ___ret = Module1.KFbxScene_GetNodeCount( _Ref());
             return ___ret;
             }
 
@@ -755,7 +755,7 @@ namespace Skill.FbxSDK {
         {
             // The wrapper is built even if the native node is null. Compare GetGeometry, which
             // returns null.
-            FbxNode ___ret = new FbxNode( Module1.dty( _Ref(), index ) ) ;
+            FbxNode ___ret = new FbxNode( Module1.KFbxScene_GetNode( _Ref(), index ) ) ;
             return ___ret;
         }
         /// <summary>
@@ -764,7 +764,7 @@ namespace Skill.FbxSDK {
         public unsafe Boolean AddNode(FbxNode node)
         {
                 
-            Boolean ___ret = Module1.dtx( _Ref(), node._Ref());
+            Boolean ___ret = Module1.KFbxScene_AddNode( _Ref(), node._Ref());
             return ___ret;
         }
         /// <summary>
@@ -773,7 +773,7 @@ namespace Skill.FbxSDK {
         public unsafe Boolean RemoveNode(FbxNode node)
         {
                 
-            Boolean ___ret = Module1.dtw( _Ref(), node._Ref());
+            Boolean ___ret = Module1.KFbxScene_RemoveNode( _Ref(), node._Ref());
             return ___ret;
         }        
 
@@ -785,7 +785,7 @@ namespace Skill.FbxSDK {
         public unsafe Int32 CurveOnSurfaceCount{ 
             get{
                 
-            Int32 ___ret = Module1.dtv( _Ref());
+            Int32 ___ret = Module1.KFbxScene_GetCurveOnSurfaceCount( _Ref());
             return ___ret;
             }
 
@@ -800,7 +800,7 @@ namespace Skill.FbxSDK {
         FbxNode __ret;
         // name is a wrapped native string, so no ANSI marshalling is needed. A null native result
         // maps to null.
-        fbxsdk_200901.KFbxNode* ___ret = Module1.dtu( _Ref(), name._Ref());
+        fbxsdk_200901.KFbxNode* ___ret = Module1.KFbxScene_FindNodeByName( _Ref(), name._Ref());
             if ( ___ret!= null )
                 __ret = new FbxNode( ___ret );
             else
@@ -815,7 +815,7 @@ namespace Skill.FbxSDK {
         public unsafe Int32 GeometryCount{ 
             get{
                 
-        Int32 ___ret = Module1.dtt( _Ref());
+        Int32 ___ret = Module1.KFbxScene_GetGeometryCount( _Ref());
             return ___ret;
             }
 
@@ -828,7 +828,7 @@ namespace Skill.FbxSDK {
                 
         FbxGeometry __ret;
         // A null native geometry maps to a null return instead of an empty wrapper.
-        fbxsdk_200901.KFbxGeometry* ___ret = Module1.dts( _Ref(), index );
+        fbxsdk_200901.KFbxGeometry* ___ret = Module1.KFbxScene_GetGeometry( _Ref(), index );
             if(___ret != null)
                 __ret = FbxCreator.CreateFbxGeometry( ___ret ) ;
             else
@@ -841,7 +841,7 @@ namespace Skill.FbxSDK {
         public unsafe Boolean AddGeometry(FbxGeometry geometry)
         {
                 
-        Boolean ___ret = Module1.dtr( _Ref(), geometry._Ref());
+        Boolean ___ret = Module1.KFbxScene_AddGeometry( _Ref(), geometry._Ref());
             return ___ret;
         }
         /// <summary>
@@ -850,7 +850,7 @@ namespace Skill.FbxSDK {
         public unsafe Boolean RemoveGeometry(FbxGeometry geometry)
         {
                 
-        Boolean ___ret = Module1.dtq( _Ref(), geometry._Ref());
+        Boolean ___ret = Module1.KFbxScene_RemoveGeometry( _Ref(), geometry._Ref());
             return ___ret;
         }        
 
@@ -863,7 +863,7 @@ namespace Skill.FbxSDK {
         public unsafe Int32 VideoCount{ 
             get{
                 
-        Int32 ___ret = Module1.dtp( _Ref());
+        Int32 ___ret = Module1.KFbxScene_GetVideoCount( _Ref());
             return ___ret;
             }
 
@@ -873,7 +873,7 @@ namespace Skill.FbxSDK {
         /// </summary>
         public unsafe FbxVideo GetVideo(Int32 index)
         {
-            FbxVideo ___ret = new FbxVideo( Module1.dto( _Ref(), index ) ) ;
+            FbxVideo ___ret = new FbxVideo( Module1.KFbxScene_GetVideo( _Ref(), index ) ) ;
             return ___ret;
         }
         /// <summary>
@@ -882,7 +882,7 @@ namespace Skill.FbxSDK {
                         public unsafe Boolean AddVideo(FbxVideo video)
         {
             
-        Boolean ___ret = Module1.dtn( _Ref(), video._Ref());
+        Boolean ___ret = Module1.KFbxScene_AddVideo( _Ref(), video._Ref());
             return ___ret;
         }
         /// <summary>
@@ -891,7 +891,7 @@ namespace Skill.FbxSDK {
         public unsafe Boolean RemoveVideo(FbxVideo video)
         {
                 
-            Boolean ___ret = Module1.dtm( _Ref(), video._Ref());
+            Boolean ___ret = Module1.KFbxScene_RemoveVideo( _Ref(), video._Ref());
             return ___ret;
         }
         #endregion
@@ -903,7 +903,7 @@ namespace Skill.FbxSDK {
         public unsafe Int32 TakeNodeContainerCount{ 
             get{
                 
-        Int32 ___ret = Module1.dtl( _Ref());
+        Int32 ___ret = Module1.KFbxScene_GetTakeNodeContainerCount( _Ref());
             return ___ret;
             }
 
@@ -916,7 +916,7 @@ namespace Skill.FbxSDK {
                 
         FbxTakeNodeContainer __ret;
         // Null-checked like GetGeometry; the typed wrapper comes from FbxCreator.
-        fbxsdk_200901.KFbxTakeNodeContainer* ___ret = Module1.dtk( _Ref(), index );
+        fbxsdk_200901.KFbxTakeNodeContainer* ___ret = Module1.KFbxScene_GetTakeNodeContainer( _Ref(), index );
             if(___ret != null)
                 __ret = FbxCreator.CreateFbxTakeNodeContainer( ___ret );
             else
@@ -929,7 +929,7 @@ namespace Skill.FbxSDK {
                         public unsafe Boolean AddTakeNodeContainer(FbxTakeNodeContainer takeNodeContainer)
         {
             
-        Boolean ___ret = Module1.dtj( _Ref(), takeNodeContainer._Ref());
+        Boolean ___ret = Module1.KFbxScene_AddTakeNodeContainer( _Ref(), takeNodeContainer._Ref());
             return ___ret;
         }
         /// <summary>
@@ -938,7 +938,7 @@ namespace Skill.FbxSDK {
         public unsafe Boolean RemoveTakeNodeContainer(FbxTakeNodeContainer takeNodeContainer)
         {
                 
-            Boolean ___ret = Module1.dti( _Ref(), takeNodeContainer._Ref());
+            Boolean ___ret = Module1.KFbxScene_RemoveTakeNodeContainer( _Ref(), takeNodeContainer._Ref());
             return ___ret;
         }        
         #endregion
@@ -952,7 +952,7 @@ namespace Skill.FbxSDK {
                 
             // Changes the native scene's geometry in place. Wrappers obtained earlier may then
             // refer to replaced objects.
-            Module1.dth( _Ref());         
+            Module1.KFbxScene_ConvertNurbsSurfaceToNurb( _Ref());         
         }
         /// <summary>
         /// Convert Mesh geometries mapping information
@@ -960,7 +960,7 @@ namespace Skill.FbxSDK {
         public unsafe void ConvertMeshNormals()
         {
                 
-            Module1.dtg( _Ref());         
+            Module1.KFbxScene_ConvertMeshNormals( _Ref());         
         }
         /// <summary>
         /// Convert Nurb curve geometries into Null geometries.
@@ -968,7 +968,7 @@ namespace Skill.FbxSDK {
         public unsafe void ConvertNurbCurvesToNulls()
         {
                 
-            Module1.dtf( _Ref());         
+            Module1.KFbxScene_ConvertNurbCurvesToNulls( _Ref());         
         }
         #endregion
     }

@@ -231,7 +231,7 @@ namespace Skill.FbxSDK
     {
       // The mode is handed to the native call as its number, so each RenamingMode value must stay
       // equal to its native counterpart.
-      Module1.dsk(_Ref(), (fbxsdk_200901.KFbxSceneRenamer.ERenamingMode)mode);
+      Module1.KFbxSceneRenamer_RenameFor(_Ref(), (fbxsdk_200901.KFbxSceneRenamer.ERenamingMode)mode);
     }
 
     #endregion

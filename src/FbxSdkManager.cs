@@ -162,7 +162,7 @@ namespace Skill.FbxSDK
 		{
 			// Static because it has to run before Create, so that the allocator also serves the
 			// manager's own allocations.
-			return Module1.dwy(memoryAllocator._Ref());
+			return Module1.KFbxSdkManager_SetMemoryAllocator(memoryAllocator._Ref());
 		}
 
 		/// <summary>
@@ -183,7 +183,7 @@ namespace Skill.FbxSDK
 		public static unsafe FbxSdkManager Create() 
 		{ 
 			FbxSdkManager m = null;
-			fbxsdk_200901.KFbxSdkManager* instance = Module1.dwx(); 
+			fbxsdk_200901.KFbxSdkManager* instance = Module1.KFbxSdkManager_Create(); 
 			
 			// A failed native creation gives null here instead of throwing.
 			if(instance != null)
@@ -210,9 +210,9 @@ namespace Skill.FbxSDK
 				// The one cached wrapper is re-pointed on every read, so references handed out
 				// earlier see the latest pointer.
 				if (this._KError != null)
-					this._KError._SetPointer(Module1.dww(this._Ref()));
+					this._KError._SetPointer(Module1.KFbxSdkManager_GetKError(this._Ref()));
 				else
-					this._KError = new FbxError(Module1.dww(this._Ref()));
+					this._KError = new FbxError(Module1.KFbxSdkManager_GetKError(this._Ref()));
 
 				return this._KError;
 			}
@@ -227,7 +227,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				// A native value outside the enum's members still casts without error.
-				return (FbxSdkManager.Error)Module1.dwv(this._Ref());
+				return (FbxSdkManager.Error)Module1.KFbxSdkManager_GetLastErrorID(this._Ref());
 			}
 		}
 
@@ -240,7 +240,7 @@ namespace Skill.FbxSDK
 			get
 			{
 				// A null native pointer yields an empty string, not null.
-				return new string(Module1.dwu(this._Ref()));
+				return new string(Module1.KFbxSdkManager_GetLastErrorString(this._Ref()));
 			}
 		}		
 
@@ -251,7 +251,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				return Module1.dws(this._Ref());
+				return Module1.KFbxSdkManager_GetFbxDataTypeCount(this._Ref());
 			}
 		}
 
@@ -261,7 +261,7 @@ namespace Skill.FbxSDK
 		public unsafe FbxDataType GetFbxDataType(int index)
 		{
 			// Builds a new non-owning wrapper on every call; index is passed on unchecked.
-			return new FbxDataType(Module1.dwr(this._Ref(), index));
+			return new FbxDataType(Module1.KFbxSdkManager_GetFbxDataType(this._Ref(), index));
 		}
 
 		FbxLibrary _RootLibrary;
@@ -272,7 +272,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				fbxsdk_200901.KFbxLibrary* instance = Module1.dwq(this._Ref());
+				fbxsdk_200901.KFbxLibrary* instance = Module1.KFbxSdkManager_GetRootLibrary(this._Ref());
 				if (instance != null)
 				{
 					// An existing wrapper is re-pointed through its emitter-typed setter, at the
@@ -297,7 +297,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				fbxsdk_200901.KFbxLibrary* instance = Module1.dwp(this._Ref());
+				fbxsdk_200901.KFbxLibrary* instance = Module1.KFbxSdkManager_GetSystemLibraries(this._Ref());
 				if (instance != null)
 				{
 					// Same caching and same 4-byte emitter offset as RootLibrary.
@@ -319,7 +319,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				fbxsdk_200901.KFbxLibrary* instance = Module1.dwo(this._Ref());
+				fbxsdk_200901.KFbxLibrary* instance = Module1.KFbxSdkManager_GetUserLibraries(this._Ref());
 				if (instance != null)
 				{
 					// Same caching and same 4-byte emitter offset as RootLibrary.
@@ -345,7 +345,7 @@ namespace Skill.FbxSDK
 			// The ANSI copy loses characters outside the system code page. It is freed right after
 			// the call, so the native side must not keep the pointer.
 			plocal = (sbyte*)Marshal.StringToHGlobalAnsi(locale).ToPointer();
-			rt = Module1.dwn(this._Ref(), plocal);
+			rt = Module1.KFbxSdkManager_SetLocale(this._Ref(), plocal);
 			Marshal.FreeHGlobal(new IntPtr(plocal));
 			return rt;
 		}
@@ -365,7 +365,7 @@ namespace Skill.FbxSDK
 
 			// The result is copied into a managed string before the ID buffer is freed, because
 			// the returned text can be the ID itself when no translation exists.
-			retString = new string(Module1.dwm(this._Ref(), pid, null));
+			retString = new string(Module1.KFbxSdkManager_Localize(this._Ref(), pid, null));
 
 			Marshal.FreeHGlobal(new IntPtr(pid));
 
@@ -393,7 +393,7 @@ namespace Skill.FbxSDK
 			pdefault = (sbyte*)Marshal.StringToHGlobalAnsi(Default).ToPointer();
 
 			// Copy before freeing: the returned text can be the default buffer itself.
-			retString = new string(Module1.dwm(this._Ref(), pid, pdefault));
+			retString = new string(Module1.KFbxSdkManager_Localize(this._Ref(), pid, pdefault));
 
 			Marshal.FreeHGlobal(new IntPtr(pid));
 			Marshal.FreeHGlobal(new IntPtr(pdefault));
@@ -414,9 +414,9 @@ namespace Skill.FbxSDK
 			{
 				// Like KError, a wrapper comes back even for a null native pointer.
 				if (this._XRefManager != null)
-					this._XRefManager._SetPointer(Module1.dwl(this._Ref()));
+					this._XRefManager._SetPointer(Module1.KFbxSdkManager_GetXRefManager(this._Ref()));
 				else
-					this._XRefManager = new FbxXRefManager(Module1.dwl(this._Ref()));
+					this._XRefManager = new FbxXRefManager(Module1.KFbxSdkManager_GetXRefManager(this._Ref()));
 
 				return this._XRefManager;
 			}
@@ -430,7 +430,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				fbxsdk_200901.KFbxIOPluginRegistry* instance = Module1.dwk(this._Ref());
+				fbxsdk_200901.KFbxIOPluginRegistry* instance = Module1.KFbxSdkManager_GetIOPluginRegistry(this._Ref());
 				if (instance != null)
 				{
 					// Unlike KError, a null native registry gives null and leaves the cached
@@ -459,7 +459,7 @@ namespace Skill.FbxSDK
 			// Each buffer is freed only after the native call has returned.
 			pfilename = (sbyte*)Marshal.StringToHGlobalAnsi(filename).ToPointer();
 			pextensions = (sbyte*)Marshal.StringToHGlobalAnsi(extensions).ToPointer();
-			rt = Module1.dwj(this._Ref(), pfilename, pextensions);
+			rt = Module1.KFbxSdkManager_LoadPluginsDirectory(this._Ref(), pfilename, pextensions);
 			Marshal.FreeHGlobal(new IntPtr(pextensions));
 			Marshal.FreeHGlobal(new IntPtr(pfilename));
 			return rt;
@@ -474,7 +474,7 @@ namespace Skill.FbxSDK
 			sbyte* pfilename;
 			bool rt;
 			pfilename = (sbyte*)Marshal.StringToHGlobalAnsi(filename).ToPointer();
-			rt = Module1.dwi(this._Ref(), pfilename);
+			rt = Module1.KFbxSdkManager_LoadPlugin(this._Ref(), pfilename);
 			Marshal.FreeHGlobal(new IntPtr(pfilename));
 			return rt;
 		}
@@ -486,7 +486,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe bool UnloadPlugins()
 		{
-			return Module1.dwh(this._Ref());
+			return Module1.KFbxSdkManager_UnloadPlugins(this._Ref());
 		}
 
 
@@ -498,7 +498,7 @@ namespace Skill.FbxSDK
 		public unsafe void RegisterObject(FbxPlug plug)
 		{
 			// Pair each registration with UnregisterObject on the same plug.
-			Module1.dwg(this._Ref(), plug._Ref());
+			Module1.KFbxSdkManager_RegisterObject(this._Ref(), plug._Ref());
 		}
 		
 		/// <summary>
@@ -506,7 +506,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void UnregisterObject(FbxPlug plug)
 		{
-			Module1.dwf(this._Ref(), plug._Ref());
+			Module1.KFbxSdkManager_UnregisterObject(this._Ref(), plug._Ref());
 		}
 
 		/// <summary>
@@ -515,7 +515,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void FillIOSettingsForReadersRegistered(FbxIOSettings ios)
 		{
-			Module1.dwe(this._Ref(), ios._Ref());
+			Module1.KFbxSdkManager_FillIOSettingsForReadersRegistered(this._Ref(), ios._Ref());
 		}
 		
 		/// <summary>
@@ -524,7 +524,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void FillIOSettingsForWritersRegistered(FbxIOSettings ios)
 		{
-			Module1.dwd(this._Ref(), ios._Ref());
+			Module1.KFbxSdkManager_FillIOSettingsForWritersRegistered(this._Ref(), ios._Ref());
 		}
 
 		
@@ -534,7 +534,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void FillCommonIOSettings(FbxIOSettings ios, bool import)
 		{
-			Module1.dwc(this._Ref(), ios._Ref(), import);
+			Module1.KFbxSdkManager_FillCommonIOSettings(this._Ref(), ios._Ref(), import);
 		}
 
 		/// <summary>
@@ -543,7 +543,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Create_Common_Import_IOSettings_Groups(FbxIOSettings ios)
 		{
-			Module1.dwb(this._Ref(), ios._Ref());
+			Module1.KFbxSdkManager_Create_Common_Import_IOSettings_Groups(this._Ref(), ios._Ref());
 		}
 		
 		/// <summary>
@@ -552,7 +552,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Create_Common_Export_IOSettings_Groups(FbxIOSettings ios)
 		{
-			Module1.dwa(this._Ref(), ios._Ref());
+			Module1.KFbxSdkManager_Create_Common_Export_IOSettings_Groups(this._Ref(), ios._Ref());
 		}
 
 		/// <summary>
@@ -560,7 +560,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Add_Common_Import_IOSettings(FbxIOSettings ios)
 		{
-			Module1.dvz(this._Ref(), ios._Ref());
+			Module1.KFbxSdkManager_Add_Common_Import_IOSettings(this._Ref(), ios._Ref());
 		}
 		
 		/// <summary>
@@ -568,7 +568,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Add_Common_Export_IOSettings(FbxIOSettings ios)
 		{
-			Module1.dvy(this._Ref(), ios._Ref());
+			Module1.KFbxSdkManager_Add_Common_Export_IOSettings(this._Ref(), ios._Ref());
 		}
 
 		
@@ -577,7 +577,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Add_Common_RW_Import_IOSettings(FbxIOSettings ios)
 		{
-			Module1.dvx(this._Ref(), ios._Ref());
+			Module1.KFbxSdkManager_Add_Common_RW_Import_IOSettings(this._Ref(), ios._Ref());
 		}
 		
 		/// <summary>
@@ -585,7 +585,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Add_Common_RW_Export_IOSettings(FbxIOSettings ios)
 		{
-			Module1.dvw(this._Ref(), ios._Ref());
+			Module1.KFbxSdkManager_Add_Common_RW_Export_IOSettings(this._Ref(), ios._Ref());
 		}
 	
 		/// <summary>
@@ -594,7 +594,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Fill_Motion_Base_ReaderIOSettings(FbxIOSettings ios)
 		{
-			Module1.dvv(this._Ref(), ios._Ref());
+			Module1.KFbxSdkManager_Fill_Motion_Base_ReaderIOSettings(this._Ref(), ios._Ref());
 		}
 		
 		/// <summary>
@@ -603,7 +603,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Fill_Motion_Base_WriterIOSettings(FbxIOSettings ios)
 		{
-			Module1.dvu(this._Ref(), ios._Ref());
+			Module1.KFbxSdkManager_Fill_Motion_Base_WriterIOSettings(this._Ref(), ios._Ref());
 		}
 
 		
@@ -614,7 +614,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe bool CanDestroyFbxSrcObject(FbxObject obj, FbxObject srcObj, bool recursive, bool dependents)
 		{
-			return Module1.dvs(this._Ref(), obj._Ref(), srcObj._Ref(), recursive, dependents);
+			return Module1.KFbxSdkManager_CanDestroyFbxSrcObject(this._Ref(), obj._Ref(), srcObj._Ref(), recursive, dependents);
 		}
 
 		/// <summary>
@@ -623,7 +623,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void CreateMissingBindPoses(FbxScene scene)
 		{
-			Module1.dvr(this._Ref(), scene._Ref());
+			Module1.KFbxSdkManager_CreateMissingBindPoses(this._Ref(), scene._Ref());
 		}
 		
 		/// <summary>
@@ -631,7 +631,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe int GetBindPoseCount(FbxScene scene)
 		{
-			return Module1.dvq(this._Ref(), scene._Ref());
+			return Module1.KFbxSdkManager_GetBindPoseCount(this._Ref(), scene._Ref());
 		}
 		#endregion
 

@@ -61,7 +61,7 @@ namespace Skill.FbxSDK
 			// released with FreeHGlobal after the call.
 			IntPtr strPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
-			fbxsdk_200901.KFbxShape* result = Module1.dxg(container._Ref(), name_STR);
+			fbxsdk_200901.KFbxShape* result = Module1.KFbxShape_Create(container._Ref(), name_STR);
 			// A null native result leaves ret null and no wrapper is built.
 			ret = null; if (result != null) ret = new FbxShape(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
@@ -84,7 +84,7 @@ namespace Skill.FbxSDK
 			
 			IntPtr strPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
-			fbxsdk_200901.KFbxShape* result = Module1.dxg(manager._Ref(), name_STR);
+			fbxsdk_200901.KFbxShape* result = Module1.KFbxShape_Create(manager._Ref(), name_STR);
 			ret = null; if (result != null) ret = new FbxShape(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
 			// The manager is recorded only when a wrapper was built; a failed native create
@@ -117,7 +117,7 @@ namespace Skill.FbxSDK
 			IntPtr strPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
 			// from must not be null, since its _Ref is read before the native call.
-			fbxsdk_200901.KFbxShape* result = Module1.dxf(manager._Ref(), name_STR, from._Ref());
+			fbxsdk_200901.KFbxShape* result = Module1.KFbxShape_CreateForClone(manager._Ref(), name_STR, from._Ref());
 			ret = null; if (result != null) ret = new FbxShape(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
 			
@@ -155,9 +155,9 @@ namespace Skill.FbxSDK
 			// A null container is passed through as a null native pointer instead of dereferencing
 			// container.
 			if (container != null)
-				result = Module1.dxe(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				result = Module1.KFbxShape_TypedClone(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			else
-				result = Module1.dxe(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				result = Module1.KFbxShape_TypedClone(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 
 			ret = null; if (result != null) ret = new FbxShape(result);
 return ret;

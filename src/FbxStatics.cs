@@ -45,7 +45,7 @@ namespace Skill.FbxSDK
 				bool result;
 				// The trailing 0 is passed as a fixed extra argument on every call; callers cannot
 				// choose it.
-				result = Module1.axv(obj._Ref(), 0);
+				result = Module1.FbxDisconnectAllSrc_KFbxObjectMetaData(obj._Ref(), 0);
 				return result;
 			}
 
@@ -54,21 +54,21 @@ namespace Skill.FbxSDK
 				int result;
 				// classId is dereferenced and passed by value, so it must be non-null and already
 				// wrap a native class id.
-				result = Module1.axw(obj._Ref(), *classId._Ref(), 0);
+				result = Module1.FbxGetSrcCount_KFbxObjectMetaData(obj._Ref(), *classId._Ref(), 0);
 				return result;
 			}
 
 			public unsafe static int FbxGetSrcCount(FbxObject obj)
 			{
 				int result;
-				result = Module1.axw(obj._Ref(), 0);
+				result = Module1.FbxGetSrcCount_KFbxObjectMetaData(obj._Ref(), 0);
 				return result;
 			}
 
 			public unsafe static FbxObjectMetaData FbxGetSrc(FbxObject obj, int index, FbxClassId classId)
 			{
 				FbxObjectMetaData result;
-				KFbxObjectMetaData* ptr = Module1.axx(obj._Ref(), index, *classId._Ref());
+				KFbxObjectMetaData* ptr = Module1.FbxGetSrc_KFbxObjectMetaData(obj._Ref(), index, *classId._Ref());
 				if (ptr != null)
 				{
 					result = new FbxObjectMetaData(ptr);
@@ -83,7 +83,7 @@ namespace Skill.FbxSDK
 			public unsafe static FbxObjectMetaData FbxGetSrc(FbxObject obj, int index)
 			{
 				FbxObjectMetaData result;
-				KFbxObjectMetaData* ptr = Module1.axx(obj._Ref(), index);
+				KFbxObjectMetaData* ptr = Module1.FbxGetSrc_KFbxObjectMetaData(obj._Ref(), index);
 				if (ptr != null)
 				{
 					result = new FbxObjectMetaData(ptr);
@@ -102,7 +102,7 @@ namespace Skill.FbxSDK
 				// The name is copied to unmanaged ANSI memory; characters outside the current ANSI
 				// code page may not survive the copy.
 				sbyte* ptr2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-				ptr = Module1.axy(obj._Ref(), ptr2, *classId._Ref(), index);
+				ptr = Module1.FbxFindSrc_KFbxObjectMetaData(obj._Ref(), ptr2, *classId._Ref(), index);
 				// The buffer is freed right after the lookup and before the result is wrapped, so
 				// the native side must not keep the name pointer. If the native call throws, this
 				// line is skipped and the buffer is not freed.
@@ -123,7 +123,7 @@ namespace Skill.FbxSDK
 				FbxObjectMetaData result;
 				KFbxObjectMetaData* ptr;
 				sbyte* ptr2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-				ptr = Module1.axy(obj._Ref(), ptr2, index);
+				ptr = Module1.FbxFindSrc_KFbxObjectMetaData(obj._Ref(), ptr2, index);
 				Marshal.FreeHGlobal(new IntPtr((void*)ptr2));
 				if (ptr != null)
 				{
@@ -139,21 +139,21 @@ namespace Skill.FbxSDK
 			public unsafe static int FbxGetDstCount(FbxObject obj, FbxClassId classId)
 			{
 				int result;
-				result = Module1.axz(obj._Ref(), *classId._Ref(), 0);
+				result = Module1.FbxGetDstCount_KFbxObjectMetaData(obj._Ref(), *classId._Ref(), 0);
 				return result;
 			}
 
 			public unsafe static int FbxGetDstCount(FbxObject obj)
 			{
 				int result;
-				result = Module1.axz(obj._Ref(), 0);
+				result = Module1.FbxGetDstCount_KFbxObjectMetaData(obj._Ref(), 0);
 				return result;
 			}
 
 			public unsafe static FbxObjectMetaData FbxGetDst(FbxObject obj, int index, FbxClassId classId)
 			{
 				FbxObjectMetaData result;
-				KFbxObjectMetaData* ptr = Module1.aya(obj._Ref(), index, *classId._Ref());
+				KFbxObjectMetaData* ptr = Module1.FbxGetDst_KFbxObjectMetaData(obj._Ref(), index, *classId._Ref());
 				if (ptr != null)
 				{
 					result = new FbxObjectMetaData(ptr);
@@ -168,7 +168,7 @@ namespace Skill.FbxSDK
 			public unsafe static FbxObjectMetaData FbxGetDst(FbxObject obj, int index)
 			{
 				FbxObjectMetaData result;
-				KFbxObjectMetaData* ptr = Module1.aya(obj._Ref(), index);
+				KFbxObjectMetaData* ptr = Module1.FbxGetDst_KFbxObjectMetaData(obj._Ref(), index);
 				if (ptr != null)
 				{
 					result = new FbxObjectMetaData(ptr);
@@ -192,28 +192,28 @@ namespace Skill.FbxSDK
 			public unsafe static bool FbxDisconnectAllSrc(FbxObject obj)
 			{
 				bool result;
-				result = Module1.ayb(obj._Ref(), 0);
+				result = Module1.FbxDisconnectAllSrc_KFbxMesh(obj._Ref(), 0);
 				return result;
 			}
 
 			public unsafe static int FbxGetSrcCount(FbxObject obj, FbxClassId classId)
 			{
 				int result;
-				result = Module1.ayc(obj._Ref(), *classId._Ref(), 0);
+				result = Module1.FbxGetSrcCount_KFbxMesh(obj._Ref(), *classId._Ref(), 0);
 				return result;
 			}
 
 			public unsafe static int FbxGetSrcCount(FbxObject obj)
 			{
 				int result;
-				result = Module1.ayc(obj._Ref(), 0);
+				result = Module1.FbxGetSrcCount_KFbxMesh(obj._Ref(), 0);
 				return result;
 			}
 
 			public unsafe static FbxMesh FbxGetSrc(FbxObject obj, int index, FbxClassId classId)
 			{
 				FbxMesh result;
-				KFbxMesh* ptr = Module1.ayd(obj._Ref(), index, *classId._Ref());
+				KFbxMesh* ptr = Module1.FbxGetSrc_KFbxMesh(obj._Ref(), index, *classId._Ref());
 				if (ptr != null)
 				{
 					result = new FbxMesh(ptr);
@@ -228,7 +228,7 @@ namespace Skill.FbxSDK
 			public unsafe static FbxMesh FbxGetSrc(FbxObject obj, int index)
 			{
 				FbxMesh result;
-				KFbxMesh* ptr = Module1.ayd(obj._Ref(), index);
+				KFbxMesh* ptr = Module1.FbxGetSrc_KFbxMesh(obj._Ref(), index);
 				if (ptr != null)
 				{
 					result = new FbxMesh(ptr);
@@ -247,7 +247,7 @@ namespace Skill.FbxSDK
 				sbyte* ptr2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
 				// index is passed after the class filter here, while FbxGetSrc takes it before the
 				// class id; keep this order when editing either overload.
-				ptr = Module1.aye(obj._Ref(), ptr2, *classId._Ref(), index);
+				ptr = Module1.FbxFindSrc_KFbxMesh(obj._Ref(), ptr2, *classId._Ref(), index);
 				Marshal.FreeHGlobal(new IntPtr((void*)ptr2));
 				if (ptr != null)
 				{
@@ -265,7 +265,7 @@ namespace Skill.FbxSDK
 				FbxMesh result;
 				KFbxMesh* ptr;
 				sbyte* ptr2 = (sbyte*)Marshal.StringToHGlobalAnsi(name).ToPointer();
-				ptr = Module1.aye(obj._Ref(), ptr2, index);
+				ptr = Module1.FbxFindSrc_KFbxMesh(obj._Ref(), ptr2, index);
 				// Same order as above: free the ANSI copy first, then wrap the pointer.
 				Marshal.FreeHGlobal(new IntPtr((void*)ptr2));
 				if (ptr != null)
@@ -282,21 +282,21 @@ namespace Skill.FbxSDK
 			public unsafe static int FbxGetDstCount(FbxObject obj, FbxClassId classId)
 			{
 				int result;
-				result = Module1.ayf(obj._Ref(), *classId._Ref(), 0);
+				result = Module1.FbxGetDstCount_KFbxMesh(obj._Ref(), *classId._Ref(), 0);
 				return result;
 			}
 
 			public unsafe static int FbxGetDstCount(FbxObject obj)
 			{
 				int result;
-				result = Module1.ayf(obj._Ref(), 0);
+				result = Module1.FbxGetDstCount_KFbxMesh(obj._Ref(), 0);
 				return result;
 			}
 
 			public unsafe static FbxMesh FbxGetDst(FbxObject obj, int index, FbxClassId classId)
 			{
 				FbxMesh result;
-				KFbxMesh* ptr = Module1.ayg(obj._Ref(), index, *classId._Ref());
+				KFbxMesh* ptr = Module1.FbxGetDst_KFbxMesh(obj._Ref(), index, *classId._Ref());
 				if (ptr != null)
 				{
 					result = new FbxMesh(ptr);
@@ -311,7 +311,7 @@ namespace Skill.FbxSDK
 			public unsafe static FbxMesh FbxGetDst(FbxObject obj, int index)
 			{
 				FbxMesh result;
-				KFbxMesh* ptr = Module1.ayg(obj._Ref(), index);
+				KFbxMesh* ptr = Module1.FbxGetDst_KFbxMesh(obj._Ref(), index);
 				if (ptr != null)
 				{
 					result = new FbxMesh(ptr);

@@ -49,7 +49,7 @@ namespace Skill.FbxSDK
 		{
 			if (_Free && _FbxString != null)
 			{
-				Module1.aeu(_FbxString, 1u);
+				Module1.KString_Delete(_FbxString, 1u);
 			}
 			// Clearing the flag and the pointer makes repeated Dispose calls skip the native free.
 			_Free = false;
@@ -79,12 +79,12 @@ namespace Skill.FbxSDK
 		{
 			// The returned wrapper has _Free false, so disposing it leaves the native string in
 			// place.
-			return new FbxString(Module1.dzm(str._Ref()));
+			return new FbxString(Module1.KString_Create(str._Ref()));
 		}
 
 		public static FbxString Create()
 		{
-			return new FbxString(Module1.dzm());
+			return new FbxString(Module1.KString_Create());
 		}
 
 		/// <summary>
@@ -92,42 +92,42 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public void Destroy()
 		{
-			Module1.dzl(_Ref());
+			Module1.KString_Destroy(_Ref());
 		}
 
 		public static FbxString DestroyIfEmpty(FbxString str)
 		{
 			// Like Create, the result is wrapped without ownership.
-			return new FbxString(Module1.dzk(str._Ref()));
+			return new FbxString(Module1.KString_DestroyIfEmpty(str._Ref()));
 		}
 
 		public static FbxString StringOrEmpty(FbxString str)
 		{
-			return new FbxString(Module1.dzj(str._Ref()));
+			return new FbxString(Module1.KString_StringOrEmpty(str._Ref()));
 		}
 
 		public bool IsOK
 		{
-			get { return Module1.dzi(_Ref()); }
+			get { return Module1.KString_IsOK(_Ref()); }
 		}
 
 		public uint Length
 		{
-			get { return Module1.dzg(_Ref()); }
+			get { return Module1.KString_GetLength(_Ref()); }
 		}
 
 		public bool IsEmpty
 		{
-			get { return Module1.dzf(_Ref()); }
+			get { return Module1.KString_IsEmpty(_Ref()); }
 		}
 
 		public sbyte GetChar(int index)
 		{
 			// Casting to uint turns a negative index into a huge value, so it fails the length
 			// test as well. Out-of-range indexes return 33 instead of throwing.
-			if ((uint)index < Module1.dzg(_Ref()) && index >= 0)
+			if ((uint)index < Module1.KString_GetLength(_Ref()) && index >= 0)
 			{
-				return *Module1.dzd(_Ref(), index);
+				return *Module1.KString_GetChar(_Ref(), index);
 			}
 			return 33;
 		}
@@ -139,37 +139,37 @@ namespace Skill.FbxSDK
 
 		public void CopyFrom(double value)
 		{
-			Module1.bdo(_FbxString, value);
+			Module1.KString_Assign(_FbxString, value);
 		}
 
 		public void CopyFrom(float value)
 		{
-			Module1.bdo(_FbxString, value);
+			Module1.KString_Assign(_FbxString, value);
 		}
 
 		public void CopyFrom(int value)
 		{
-			Module1.bdo(_FbxString, value);
+			Module1.KString_Assign(_FbxString, value);
 		}
 
 		public void CopyFrom(sbyte* c)
 		{
-			Module1.bdo(_FbxString, c);
+			Module1.KString_Assign(_FbxString, c);
 		}
 
 		public void CopyFrom(sbyte c)
 		{
-			Module1.bdo(_FbxString, c);
+			Module1.KString_Assign(_FbxString, c);
 		}
 
 		public void CopyFrom(FbxString str)
 		{
-			Module1.bdo(_FbxString, str._Ref());
+			Module1.KString_Assign(_FbxString, str._Ref());
 		}
 
 		public void Swap(FbxString str)
 		{
-			Module1.dzc(_Ref(), str._Ref());
+			Module1.KString_Swap(_Ref(), str._Ref());
 		}
 
 		public void Append(string str)
@@ -177,13 +177,13 @@ namespace Skill.FbxSDK
 			// StringToHGlobalAnsi makes an unmanaged ANSI copy. It is freed right after the call,
 			// so the native side gets a pointer that is valid only during the call.
 			sbyte* native = (sbyte*)Marshal.StringToHGlobalAnsi(str).ToPointer();
-			Module1.dzb(_Ref(), native);
+			Module1.KString_Append(_Ref(), native);
 			Marshal.FreeHGlobal(new IntPtr(native));
 		}
 
 		public void Append(sbyte* pStr)
 		{
-			Module1.dzb(_Ref(), pStr);
+			Module1.KString_Append(_Ref(), pStr);
 		}
 
 		/// <summary>
@@ -192,38 +192,38 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public FbxString op_Addition(float value)
 		{
-			Module1.bdn(_FbxString, value);
+			Module1.KString_op_Addition(_FbxString, value);
 			return this;
 		}
 
 		public FbxString op_Addition(int value)
 		{
-			Module1.bdn(_FbxString, value);
+			Module1.KString_op_Addition(_FbxString, value);
 			return this;
 		}
 
 		public FbxString op_Addition(sbyte* c)
 		{
-			Module1.bdn(_FbxString, c);
+			Module1.KString_op_Addition(_FbxString, c);
 			return this;
 		}
 
 		public FbxString op_Addition(sbyte c)
 		{
-			Module1.bdn(_FbxString, c);
+			Module1.KString_op_Addition(_FbxString, c);
 			return this;
 		}
 
 		public FbxString op_Addition(FbxString other)
 		{
-			Module1.bdn(_FbxString, other._Ref());
+			Module1.KString_op_Addition(_FbxString, other._Ref());
 			return this;
 		}
 
 		public override string ToString()
 		{
 			// The result is a managed copy of the native characters.
-			return new string(Module1.exf(_Ref()));
+			return new string(Module1.KString_Buffer(_Ref()));
 		}
 
 		public int Compare(string s)
@@ -236,20 +236,20 @@ namespace Skill.FbxSDK
 
 		public int Compare(sbyte* pStr)
 		{
-			return Module1.dza(_Ref(), pStr);
+			return Module1.KString_Compare(_Ref(), pStr);
 		}
 
 		public int CompareNoCase(string s)
 		{
 			sbyte* native = (sbyte*)Marshal.StringToHGlobalAnsi(s).ToPointer();
-			int result = Module1.dyz(_Ref(), native);
+			int result = Module1.KString_CompareNoCase(_Ref(), native);
 			Marshal.FreeHGlobal(new IntPtr(native));
 			return result;
 		}
 
 		public int CompareNoCase(sbyte* pStr)
 		{
-			return Module1.dyz(_Ref(), pStr);
+			return Module1.KString_CompareNoCase(_Ref(), pStr);
 		}
 
 		public override bool Equals(object obj)
@@ -258,20 +258,20 @@ namespace Skill.FbxSDK
 			FbxString other = obj as FbxString;
 			if (other != null)
 			{
-				return Module1.bdl(_Ref(), other._Ref());
+				return Module1.KString_Equals(_Ref(), other._Ref());
 			}
 			return false;
 		}
 
 		public bool EqualsWith(sbyte* pStr)
 		{
-			return Module1.bdl(_Ref(), pStr);
+			return Module1.KString_Equals(_Ref(), pStr);
 		}
 
 		public bool EqualsWith(string str)
 		{
 			sbyte* native = (sbyte*)Marshal.StringToHGlobalAnsi(str).ToPointer();
-			bool result = Module1.bdl(_Ref(), native);
+			bool result = Module1.KString_Equals(_Ref(), native);
 			Marshal.FreeHGlobal(new IntPtr(native));
 			return result;
 		}
@@ -282,74 +282,74 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public static bool operator <(FbxString str1, sbyte* pStr)
 		{
-			return Module1.bdk(str1._Ref(), pStr);
+			return Module1.KString_op_LessThan(str1._Ref(), pStr);
 		}
 
 		public static bool operator <(FbxString str1, string str2)
 		{
 			sbyte* native = (sbyte*)Marshal.StringToHGlobalAnsi(str2).ToPointer();
-			bool result = Module1.bdk(str1._Ref(), native);
+			bool result = Module1.KString_op_LessThan(str1._Ref(), native);
 			Marshal.FreeHGlobal(new IntPtr(native));
 			return result;
 		}
 
 		public static bool operator <(FbxString str1, FbxString str2)
 		{
-			return Module1.bdk(str1._Ref(), str2._Ref());
+			return Module1.KString_op_LessThan(str1._Ref(), str2._Ref());
 		}
 
 		public static bool operator <=(FbxString str1, sbyte* pStr)
 		{
-			return Module1.bdj(str1._Ref(), pStr);
+			return Module1.KString_op_LessThanOrEqual(str1._Ref(), pStr);
 		}
 
 		public static bool operator <=(FbxString str1, string str2)
 		{
 			sbyte* native = (sbyte*)Marshal.StringToHGlobalAnsi(str2).ToPointer();
-			bool result = Module1.bdj(str1._Ref(), native);
+			bool result = Module1.KString_op_LessThanOrEqual(str1._Ref(), native);
 			Marshal.FreeHGlobal(new IntPtr(native));
 			return result;
 		}
 
 		public static bool operator <=(FbxString str1, FbxString str2)
 		{
-			return Module1.bdj(str1._Ref(), str2._Ref());
+			return Module1.KString_op_LessThanOrEqual(str1._Ref(), str2._Ref());
 		}
 
 		public static bool operator >=(FbxString str1, sbyte* pStr)
 		{
-			return Module1.bdi(str1._Ref(), pStr);
+			return Module1.KString_op_GreaterThanOrEqual(str1._Ref(), pStr);
 		}
 
 		public static bool operator >=(FbxString str1, string str2)
 		{
 			sbyte* native = (sbyte*)Marshal.StringToHGlobalAnsi(str2).ToPointer();
-			bool result = Module1.bdi(str1._Ref(), native);
+			bool result = Module1.KString_op_GreaterThanOrEqual(str1._Ref(), native);
 			Marshal.FreeHGlobal(new IntPtr(native));
 			return result;
 		}
 
 		public static bool operator >=(FbxString str1, FbxString str2)
 		{
-			return Module1.bdi(str1._Ref(), str2._Ref());
+			return Module1.KString_op_GreaterThanOrEqual(str1._Ref(), str2._Ref());
 		}
 
 		public static bool operator >(FbxString str1, sbyte* pStr)
 		{
-			return Module1.bdh(str1._Ref(), pStr);
+			return Module1.KString_op_GreaterThan(str1._Ref(), pStr);
 		}
 
 		public static bool operator >(FbxString str1, string str2)
 		{
 			sbyte* native = (sbyte*)Marshal.StringToHGlobalAnsi(str2).ToPointer();
-			bool result = Module1.bdh(str1._Ref(), native);
+			bool result = Module1.KString_op_GreaterThan(str1._Ref(), native);
 			Marshal.FreeHGlobal(new IntPtr(native));
 			return result;
 		}
 
 		public static bool operator >(FbxString str1, FbxString str2)
 		{
-			return Module1.bdh(str1._Ref(), str2._Ref());
+			return Module1.KString_op_GreaterThan(str1._Ref(), str2._Ref());
 		}
 
 		public int Find(string s)
@@ -363,7 +363,7 @@ namespace Skill.FbxSDK
 		public int Find(sbyte* strSub)
 		{
 			// Searching without a start position begins at index 0.
-			return Module1.dyo(_Ref(), strSub, 0u);
+			return Module1.KString_Find(_Ref(), strSub, 0u);
 		}
 
 		public int Find(string s, uint startPosition)
@@ -376,22 +376,22 @@ namespace Skill.FbxSDK
 
 		public int Find(sbyte* strSub, uint startPosition)
 		{
-			return Module1.dyo(_Ref(), strSub, startPosition);
+			return Module1.KString_Find(_Ref(), strSub, startPosition);
 		}
 
 		public int Find(sbyte c)
 		{
-			return Module1.dyo(_Ref(), c, 0u);
+			return Module1.KString_Find(_Ref(), c, 0u);
 		}
 
 		public int Find(sbyte c, uint startPosition)
 		{
-			return Module1.dyo(_Ref(), c, startPosition);
+			return Module1.KString_Find(_Ref(), c, startPosition);
 		}
 
 		public int ReverseFind(sbyte c)
 		{
-			return Module1.dyn(_Ref(), c);
+			return Module1.KString_ReverseFind(_Ref(), c);
 		}
 
 		public int FindOneOf(string str)
@@ -404,7 +404,7 @@ namespace Skill.FbxSDK
 
 		public int FindOneOf(sbyte* strCharSet)
 		{
-			return Module1.dym(_Ref(), strCharSet, 0u);
+			return Module1.KString_FindOneOf(_Ref(), strCharSet, 0u);
 		}
 
 		public int FindOneOf(string str, uint startPosition)
@@ -417,7 +417,7 @@ namespace Skill.FbxSDK
 
 		public int FindOneOf(sbyte* strCharSet, uint startPosition)
 		{
-			return Module1.dym(_Ref(), strCharSet, startPosition);
+			return Module1.KString_FindOneOf(_Ref(), strCharSet, startPosition);
 		}
 
 		public bool FindAndReplace(string find, string replaceBy)
@@ -434,7 +434,7 @@ namespace Skill.FbxSDK
 
 		public bool FindAndReplace(sbyte* find, sbyte* replaceBy)
 		{
-			return Module1.dyl(_Ref(), find, replaceBy, 0u);
+			return Module1.KString_FindAndReplace(_Ref(), find, replaceBy, 0u);
 		}
 
 		public bool FindAndReplace(string find, string replaceBy, uint startPosition)
@@ -449,35 +449,35 @@ namespace Skill.FbxSDK
 
 		public bool FindAndReplace(sbyte* find, sbyte* replaceBy, uint startPosition)
 		{
-			return Module1.dyl(_Ref(), find, replaceBy, startPosition);
+			return Module1.KString_FindAndReplace(_Ref(), find, replaceBy, startPosition);
 		}
 
 		public bool ReplaceAll(sbyte find, sbyte replaceBy)
 		{
-			return Module1.dyk(_Ref(), find, replaceBy);
+			return Module1.KString_ReplaceAll(_Ref(), find, replaceBy);
 		}
 
 		public int GetTokenCount(string s)
 		{
 			sbyte* native = (sbyte*)Marshal.StringToHGlobalAnsi(s).ToPointer();
-			int result = Module1.dyj(_Ref(), native);
+			int result = Module1.KString_GetTokenCount(_Ref(), native);
 			Marshal.FreeHGlobal(new IntPtr(native));
 			return result;
 		}
 
 		public int GetTokenCount(sbyte* spans)
 		{
-			return Module1.dyj(_Ref(), spans);
+			return Module1.KString_GetTokenCount(_Ref(), spans);
 		}
 
 		public static void AllocatorPurge()
 		{
-			Module1.dyh();
+			Module1.KString_AllocatorPurge();
 		}
 
 		public static void AllocatorRelease()
 		{
-			Module1.dyg();
+			Module1.KString_AllocatorRelease();
 		}
 
 		protected virtual void Dispose(bool disposing)

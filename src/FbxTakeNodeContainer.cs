@@ -47,7 +47,7 @@ namespace Skill.FbxSDK
             sbyte* namePtr = null;
             System.IntPtr nameHandle = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             namePtr = (sbyte*)(nameHandle.ToPointer());
-            native = Module1.ecc(_Ref(), namePtr);
+            native = Module1.KFbxTakeNodeContainer_CreateTakeNode(_Ref(), namePtr);
             System.IntPtr freeHandle = new System.IntPtr(namePtr);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(freeHandle);
             FbxTakeNode result;
@@ -62,7 +62,7 @@ namespace Skill.FbxSDK
             bool removed;
             System.IntPtr nameHandle = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(name);
             namePtr = (sbyte*)(nameHandle.ToPointer());
-            removed = Module1.ecb(_Ref(), namePtr);
+            removed = Module1.KFbxTakeNodeContainer_RemoveTakeNode(_Ref(), namePtr);
             System.IntPtr freeHandle = new System.IntPtr(namePtr);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(freeHandle);
             return removed;
@@ -71,14 +71,14 @@ namespace Skill.FbxSDK
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool RemoveTakeNode(int index)
         {
-            return Module1.ecb(_Ref(), index);
+            return Module1.KFbxTakeNodeContainer_RemoveTakeNode(_Ref(), index);
         }
 
         public unsafe int TakeNodeCount
         {
             get
             {
-                return Module1.eca(_Ref());
+                return Module1.KFbxTakeNodeContainer_GetTakeNodeCount(_Ref());
             }
         }
 
@@ -88,7 +88,7 @@ namespace Skill.FbxSDK
         public unsafe string GetTakeNodeName(int index)
         {
             string result;
-            sbyte* namePtr = Module1.ebz(_Ref(), index);
+            sbyte* namePtr = Module1.KFbxTakeNodeContainer_GetTakeNodeName(_Ref(), index);
             if (namePtr != null) result = new string(namePtr); else result = null;
             return result;
         }
@@ -101,7 +101,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return new string(Module1.eby(_Ref()));
+                return new string(Module1.KFbxTakeNodeContainer_GetCurrentTakeNodeName(_Ref()));
             }
         }
 
@@ -109,18 +109,18 @@ namespace Skill.FbxSDK
         {
             get
             {
-                return Module1.ebx(_Ref());
+                return Module1.KFbxTakeNodeContainer_GetCurrentTakeNodeIndex(_Ref());
             }
         }
 
         public unsafe void Init()
         {
-            Module1.ebw(_Ref());
+            Module1.KFbxTakeNodeContainer_Init(_Ref());
         }
 
         public unsafe void Reset()
         {
-            Module1.ebv(_Ref());
+            Module1.KFbxTakeNodeContainer_Reset(_Ref());
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace Skill.FbxSDK
         {
             fbxsdk_200901.KFbxTakeNode* nativeTakeNode;
             if (takeNode != null) nativeTakeNode = takeNode._Ref(); else nativeTakeNode = null;
-            Module1.ebu(_Ref(), prop._Ref(), nativeTakeNode);
+            Module1.KFbxTakeNodeContainer_UpdateFCurveFromProperty(_Ref(), prop._Ref(), nativeTakeNode);
         }
 
         /// <summary>
@@ -140,12 +140,12 @@ namespace Skill.FbxSDK
         {
             fbxsdk_200901.KFbxTakeNode* nativeTakeNode;
             if (takeNode != null) nativeTakeNode = takeNode._Ref(); else nativeTakeNode = null;
-            Module1.ebt(_Ref(), prop._Ref(), nativeTakeNode);
+            Module1.KFbxTakeNodeContainer_CreateChannelsForProperty(_Ref(), prop._Ref(), nativeTakeNode);
         }
 
         public unsafe void UnregisterAllDefaultTakeCallback()
         {
-            Module1.ebs(_Ref());
+            Module1.KFbxTakeNodeContainer_UnregisterAllDefaultTakeCallback(_Ref());
         }
 
     }

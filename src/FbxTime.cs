@@ -198,7 +198,7 @@ namespace Skill.FbxSDK
 		/// Use <see cref="Skill.FbxSDK.FbxTime.TimeMode.Custom"/> to use the <paramref name="frameRate"/> parameter, which can be any value higher than 0.</param>
 		public static void SetGlobalTimeMode(TimeMode timeMode, double frameRate)
 		{
-			Module1.efi((KTime.ETimeMode)timeMode ,frameRate);
+			Module1.KTime_SetGlobalTimeMode((KTime.ETimeMode)timeMode ,frameRate);
 		}
 
 		/// <summary>
@@ -210,10 +210,10 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public static TimeMode GlobalTimeMode
 		{
-			get { return (TimeMode)Module1.efh(); }
+			get { return (TimeMode)Module1.KTime_GetGlobalTimeMode(); }
 			// Passes a frame rate of 0, so a Custom mode needs SetGlobalTimeMode to supply a rate
 			// above 0.
-			set { Module1.efi((KTime.ETimeMode)value ,0.00); }
+			set { Module1.KTime_SetGlobalTimeMode((KTime.ETimeMode)value ,0.00); }
 		}
 
 		/// <summary>
@@ -221,8 +221,8 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public static TimeProtocol GlobalTimeProtocol
 		{
-			get { return (TimeProtocol)Module1.efg(); }
-			set { Module1.eff((KTime.ETimeProtocol)value); }
+			get { return (TimeProtocol)Module1.KTime_GetGlobalTimeProtocol(); }
+			set { Module1.KTime_SetGlobalTimeProtocol((KTime.ETimeProtocol)value); }
 		}
 
 		/// <summary>
@@ -232,7 +232,7 @@ namespace Skill.FbxSDK
 		/// <returns>The frame rate value of the <paramref name="timeMode"/>. If FrameRate() == -1.0, it is a variable frame rate.</returns>
 		public static double GetFrameRate(TimeMode timeMode)
 		{
-			return Module1.efe((KTime.ETimeMode)timeMode);
+			return Module1.KTime_GetFrameRate((KTime.ETimeMode)timeMode);
 		}
 
 		/// <summary>
@@ -254,71 +254,71 @@ namespace Skill.FbxSDK
 		/// <returns>The <see cref="Skill.FbxSDK.FbxTime.TimeMode"/> that the frame rate belongs to</returns>
 		public static TimeMode ConvertFrameRateToTimeMode(double frameRate, double precision)
 		{
-			return (TimeMode)Module1.efd(frameRate, precision);
+			return (TimeMode)Module1.KTime_ConvertFrameRateToTimeMode(frameRate, precision);
 		}
 		#endregion
 
 		#region methods
 		public void Set(long time)
 		{
-			Module1.efc(_Ref(), time);
+			Module1.KTime_Set(_Ref(), time);
 		}
 
 		public long Get()
 		{
 			// The native value is read through the returned pointer, so the caller gets a copy.
-			return(long)(*Module1.efb(_Ref()));
+			return(long)(*Module1.KTime_Get(_Ref()));
 		}
 
 		public long MilliSeconds
 		{
-			get { return(long)Module1.efa(_Ref()); }
+			get { return(long)Module1.KTime_GetMilliSeconds(_Ref()); }
 		}
 
 		public double SecondDouble
 		{
-			get { return(double)Module1.eez(_Ref()); }
-			set { Module1.eey(_Ref() ,	value); }
+			get { return(double)Module1.KTime_GetSecondDouble(_Ref()); }
+			set { Module1.KTime_SetSecondDouble(_Ref() ,	value); }
 		}
 
 		public void SetTime(int hour, int minute, int second, int frame, int field, int residual, TimeMode timeMode, double framerate)
 		{
-			Module1.eex(_Ref(), hour, minute, second, frame, field, residual, (int)timeMode, framerate);
+			Module1.KTime_SetTime(_Ref(), hour, minute, second, frame, field, residual, (int)timeMode, framerate);
 		}
 
 		public void SetTime(int hour, int minute, int second, int frame, int field, TimeMode timeMode, double framerate)
 		{
-			Module1.eex(_Ref(), hour, minute, second, frame, field, (int)timeMode, framerate);
+			Module1.KTime_SetTime(_Ref(), hour, minute, second, frame, field, (int)timeMode, framerate);
 		}
 
 		public long GetHour(bool cummul, TimeMode timeMode, double framerate)
 		{
-			return(long)Module1.eeu(_Ref(), cummul, (int)timeMode, framerate);
+			return(long)Module1.KTime_GetHour(_Ref(), cummul, (int)timeMode, framerate);
 		}
 
 		public long GetMinute(bool cummul, TimeMode timeMode, double framerate)
 		{
-			return(long)Module1.eet(_Ref(), cummul, (int)timeMode, framerate);
+			return(long)Module1.KTime_GetMinute(_Ref(), cummul, (int)timeMode, framerate);
 		}
 
 		public long GetSecond(bool cummul, TimeMode timeMode, double framerate)
 		{
-			return(long)Module1.ees(_Ref(), cummul, (int)timeMode, framerate);
+			return(long)Module1.KTime_GetSecond(_Ref(), cummul, (int)timeMode, framerate);
 		}
 
 		public long GetFrame(bool cummul, TimeMode timeMode, double framerate)
 		{
-			return(long)Module1.eer(_Ref(), cummul, (int)timeMode, framerate);
+			return(long)Module1.KTime_GetFrame(_Ref(), cummul, (int)timeMode, framerate);
 		}
 
 		public long GetField(bool cummul, TimeMode timeMode, double framerate)
 		{
-			return(long)Module1.eeq(_Ref(), cummul, (int)timeMode, framerate);
+			return(long)Module1.KTime_GetField(_Ref(), cummul, (int)timeMode, framerate);
 		}
 
 		public long GetResidual(TimeMode timeMode, double framerate)
 		{
-			return(long)Module1.eep(_Ref(), (int)timeMode, framerate);
+			return(long)Module1.KTime_GetResidual(_Ref(), (int)timeMode, framerate);
 		}
 
 		public unsafe string GetTimeString(string timeString, int info, TimeMode timeMode, TimeProtocol timeFormat, double framerate)
@@ -330,7 +330,7 @@ namespace Skill.FbxSDK
 			var timeStringPtr = ((sbyte*)(buffer.ToPointer()));
 			// The returned characters are copied into a managed string before the input buffer is
 			// freed.
-			result = new string(Module1.eeo(_Ref(), timeStringPtr, info, (int)timeMode, (int)timeFormat, framerate));
+			result = new string(Module1.KTime_GetTimeString(_Ref(), timeStringPtr, info, (int)timeMode, (int)timeFormat, framerate));
 			var toFree = new IntPtr(timeStringPtr);
 			Marshal.FreeHGlobal(toFree);
 			return result;
@@ -342,7 +342,7 @@ namespace Skill.FbxSDK
 			// native call returns.
 			var buffer = Marshal.StringToHGlobalAnsi(time);
 			var timePtr = ((sbyte*)(buffer.ToPointer()));
-			Module1.een(_Ref(), timePtr, (int)timeMode, (int)timeFormat, framerate);
+			Module1.KTime_SetTimeString(_Ref(), timePtr, (int)timeMode, (int)timeFormat, framerate);
 			var toFree = new IntPtr(timePtr);
 			Marshal.FreeHGlobal(toFree);
 		}
@@ -357,7 +357,7 @@ namespace Skill.FbxSDK
 			other = obj as FbxTime;
 			if (other != null)
 			{
-				var result = Module1.bin(_Ref(), other._Ref());
+				var result = Module1.KTime_Equals(_Ref(), other._Ref());
 				return result;
 			}
 			else
@@ -375,25 +375,25 @@ namespace Skill.FbxSDK
 		[return:MarshalAs(UnmanagedType.U1)]
 		public static bool operator >=(FbxTime t1, FbxTime t2) 
 		{
-			var result = Module1.bim(t1._FbxTime, t2._FbxTime);
+			var result = Module1.KTime_op_GreaterThanOrEqual(t1._FbxTime, t2._FbxTime);
 			return result;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public static bool operator <=(FbxTime t1, FbxTime t2) 
 		{
-			var result = Module1.bil(t1._FbxTime, t2._FbxTime);
+			var result = Module1.KTime_op_LessThanOrEqual(t1._FbxTime, t2._FbxTime);
 			return result;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public static bool operator >(FbxTime t1, FbxTime t2) 
 		{
-			var result = Module1.bik(t1._FbxTime, t2._FbxTime);
+			var result = Module1.KTime_op_GreaterThan(t1._FbxTime, t2._FbxTime);
 			return result;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public static bool operator <(FbxTime t1, FbxTime t2) 
 		{
-			var result = Module1.bij(t1._FbxTime, t2._FbxTime);
+			var result = Module1.KTime_op_LessThan(t1._FbxTime, t2._FbxTime);
 			return result;
 		}
 		/// <summary>
@@ -401,7 +401,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public void CopyFrom(FbxTime time)
 		{
-			Module1.bio(_FbxTime, time._FbxTime);
+			Module1.KTime_Assign(_FbxTime, time._FbxTime);
 		}
 		/// <summary>
 		/// t1 is changed in place and returned, and no new FbxTime is made, so every reference to
@@ -410,7 +410,7 @@ namespace Skill.FbxSDK
 		[SpecialName]
 		public static FbxTime op_AdditionAssignment(FbxTime t1, FbxTime t2) 
 		{
-			Module1.bii(t1._FbxTime, t2._FbxTime);
+			Module1.KTime_op_AdditionAssignment(t1._FbxTime, t2._FbxTime);
 			return t1;
 		}
 

@@ -109,7 +109,7 @@ namespace Skill.FbxSDK
     	public void Set(FbxTime start, FbxTime stop)
     	{
     		// Both times are passed by value. A null start or stop throws NullReferenceException.
-    		Module1.eel(_Ref(), *start._Ref(), *stop._Ref());
+    		Module1.KTimeSpan_Set(_Ref(), *start._Ref(), *stop._Ref());
     	}
     	#endregion
 
@@ -123,16 +123,16 @@ namespace Skill.FbxSDK
     			// One cached wrapper is reused and re-pointed on every read, so references
     			// returned earlier follow the span's current start.
     			if (_Start != null)
-    				_Start._SetPointer(Module1.eek(_Ref()), false);
+    				_Start._SetPointer(Module1.KTimeSpan_GetStart(_Ref()), false);
     			else
-    				_Start = new FbxTime(Module1.eek(_Ref()));
+    				_Start = new FbxTime(Module1.KTimeSpan_GetStart(_Ref()));
     			return _Start;
     		}
     		set
     		{
     			// A null value is ignored; otherwise the value is passed by value into the span.
     			if (value != null)
-    				Module1.eej(_Ref(), *value._Ref());
+    				Module1.KTimeSpan_SetStart(_Ref(), *value._Ref());
     		}
     	}
     	private FbxTime _Start;
@@ -143,22 +143,22 @@ namespace Skill.FbxSDK
     		{
     			// Uses the same caching as Start: one non-owning wrapper, re-pointed on each read.
     			if (_Stop != null)
-    				_Stop._SetPointer(Module1.eei(_Ref()), false);
+    				_Stop._SetPointer(Module1.KTimeSpan_GetStop(_Ref()), false);
     			else
-    				_Stop = new FbxTime(Module1.eei(_Ref()));
+    				_Stop = new FbxTime(Module1.KTimeSpan_GetStop(_Ref()));
     			return _Stop;
     		}
     		set
     		{
     			if (value != null)
-    				Module1.eeh(_Ref(), *value._Ref());
+    				Module1.KTimeSpan_SetStop(_Ref(), *value._Ref());
     		}
     	}
     	private FbxTime _Stop;
 
         public int Direction
         {
-            get { return(int)(Module1.eef(_Ref())); }
+            get { return(int)(Module1.KTimeSpan_GetDirection(_Ref())); }
         }
     	#endregion
     }

@@ -66,7 +66,7 @@ namespace Skill.FbxSDK
 			
 			IntPtr strPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
-			fbxsdk_200901.KFbxTrimNurbsSurface* result = Module1.bfr(container._Ref(), name_STR);
+			fbxsdk_200901.KFbxTrimNurbsSurface* result = Module1.KFbxTrimNurbsSurface_Create(container._Ref(), name_STR);
 			ret = null; if (result != null) ret = new FbxTrimNurbsSurface(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
 			
@@ -88,7 +88,7 @@ namespace Skill.FbxSDK
 			
 			IntPtr strPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
-			fbxsdk_200901.KFbxTrimNurbsSurface* result = Module1.bfr(manager._Ref(), name_STR);
+			fbxsdk_200901.KFbxTrimNurbsSurface* result = Module1.KFbxTrimNurbsSurface_Create(manager._Ref(), name_STR);
 			ret = null; if (result != null) ret = new FbxTrimNurbsSurface(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
 			// Returns null if the native create failed.
@@ -119,7 +119,7 @@ namespace Skill.FbxSDK
 			
 			IntPtr strPtr = Marshal.StringToHGlobalAnsi(name);
 			sbyte* name_STR = (sbyte*)strPtr.ToPointer();
-			fbxsdk_200901.KFbxTrimNurbsSurface* result = Module1.bfq(manager._Ref(), name_STR, from._Ref());
+			fbxsdk_200901.KFbxTrimNurbsSurface* result = Module1.KFbxTrimNurbsSurface_CreateForClone(manager._Ref(), name_STR, from._Ref());
 			ret = null; if (result != null) ret = new FbxTrimNurbsSurface(result);
 			Marshal.FreeHGlobal(strPtr); strPtr = IntPtr.Zero;
 			
@@ -154,9 +154,9 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxTrimNurbsSurface* result;
 			FbxTrimNurbsSurface ret = null;
 			if (container != null)
-				result = Module1.bfp(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				result = Module1.KFbxTrimNurbsSurface_TypedClone(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 			else
-				result = Module1.bfp(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
+				result = Module1.KFbxTrimNurbsSurface_TypedClone(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType)cloneType);
 
 			ret = null; if (result != null) ret = new FbxTrimNurbsSurface(result);
 return ret;
@@ -179,7 +179,7 @@ return ret;
 
 				
 				
-				int value = Module1.bfo(_Ref());
+				int value = Module1.KFbxTrimNurbsSurface_GetTrimRegionCount(_Ref());
 				
 
 				
@@ -198,7 +198,7 @@ return ret;
 			
 			// Regions are built by calling BeginTrimRegion, then AddBoundary one or more times,
 			// then EndTrimRegion.
-			Module1.bfn(_Ref());
+			Module1.KFbxTrimNurbsSurface_BeginTrimRegion(_Ref());
 			
 		
 		}
@@ -211,7 +211,7 @@ return ret;
 		{
 
 			
-			Module1.bfm(_Ref());
+			Module1.KFbxTrimNurbsSurface_EndTrimRegion(_Ref());
 			
 		
 		}
@@ -231,7 +231,7 @@ return ret;
 			bool ret;
 			// Returns false unless a trim region is open and the boundary is valid. boundary must
 			// not be null.
-			ret = Module1.bfl(_Ref(), boundary._Ref());
+			ret = Module1.KFbxTrimNurbsSurface_AddBoundary(_Ref(), boundary._Ref());
 			
 			return ret;
 		}
@@ -249,7 +249,7 @@ return ret;
 			
 			
 			// Each call builds a new FbxBoundary wrapper; these wrappers are not cached.
-			FbxBoundary ret;fbxsdk_200901.KFbxBoundary* _result_ = Module1.bfk(_Ref(), index, regionIndex);
+			FbxBoundary ret;fbxsdk_200901.KFbxBoundary* _result_ = Module1.KFbxTrimNurbsSurface_GetBoundary(_Ref(), index, regionIndex);
 			if (_result_ != null) ret = new FbxBoundary(_result_);
 			else ret = null;
 			
@@ -268,7 +268,7 @@ return ret;
 			
 			int ret;
 			// Passes region 0 to the native count, the same as GetBoundaryCount(0).
-			ret = Module1.bfj(_Ref(), 0);
+			ret = Module1.KFbxTrimNurbsSurface_GetBoundaryCount(_Ref(), 0);
 			
 			return ret;
 		}
@@ -284,7 +284,7 @@ return ret;
 			
 			
 			int ret;
-			ret = Module1.bfj(_Ref(), regionIndex);
+			ret = Module1.KFbxTrimNurbsSurface_GetBoundaryCount(_Ref(), regionIndex);
 			
 			return ret;
 		}
@@ -303,7 +303,7 @@ return ret;
 				
 				
 				FbxNurbsSurface value;
-				fbxsdk_200901.KFbxNurbsSurface* _value_ = Module1.bfi(_Ref());
+				fbxsdk_200901.KFbxNurbsSurface* _value_ = Module1.KFbxTrimNurbsSurface_GetNurbsSurface(_Ref());
 				// A null native surface yields null but leaves the cached wrapper in place.
 				if (_value_ != null)
 				{
@@ -336,12 +336,12 @@ return ret;
 				if(value!=null)
 				{
 					// Stores the new surface natively first, then caches the same wrapper.
-					Module1.bfh(_Ref(), value._Ref());
+					Module1.KFbxTrimNurbsSurface_SetNurbsSurface(_Ref(), value._Ref());
 					_NurbsSurface = value;
 				}
 				else
 				{
-					Module1.bfh(_Ref(), null);
+					Module1.KFbxTrimNurbsSurface_SetNurbsSurface(_Ref(), null);
 					_NurbsSurface =null;
 				}					
 			
@@ -365,7 +365,7 @@ return ret;
 
 				
 				
-				bool value = Module1.bfg(_Ref());
+				bool value = Module1.KFbxTrimNurbsSurface_GetFlipNormals(_Ref());
 				
 
 				
@@ -377,7 +377,7 @@ return ret;
 
 
 				
-				Module1.bff(_Ref(), value);
+				Module1.KFbxTrimNurbsSurface_SetFlipNormals(_Ref(), value);
 				
 
 
@@ -396,7 +396,7 @@ return ret;
 				bool value;
 				// The native check runs only when the base geometry is valid.
 				if(base.IsValid)
-					value = Module1.bfe(_Ref());
+					value = Module1.KFbxTrimNurbsSurface_IsValid(_Ref());
 				else
 					value = false;
 				

@@ -14,60 +14,60 @@ namespace Skill.FbxSDK
         {
             get
             {
-                double _value = Module1.ega(_Ref(), 0);
+                double _value = Module1.KFbxVector4_GetAt(_Ref(), 0);
                 return _value;
             }
             set
             {
-                Module1.efz(_Ref(), 0, value);
+                Module1.KFbxVector4_SetAt(_Ref(), 0, value);
             }
         }
         public double Y
         {
             get
             {
-                double _value = Module1.ega(_Ref(), 1);
+                double _value = Module1.KFbxVector4_GetAt(_Ref(), 1);
                 return _value;
             }
             set
             {
-                Module1.efz(_Ref(), 1, value);
+                Module1.KFbxVector4_SetAt(_Ref(), 1, value);
             }
         }
         public double Z
         {
             get
             {
-                double _value = Module1.ega(_Ref(), 2);
+                double _value = Module1.KFbxVector4_GetAt(_Ref(), 2);
                 return _value;
             }
             set
             {
-                Module1.efz(_Ref(), 2, value);
+                Module1.KFbxVector4_SetAt(_Ref(), 2, value);
             }
         }
         public double W
         {
             get
             {
-                double _value = Module1.ega(_Ref(), 3);
+                double _value = Module1.KFbxVector4_GetAt(_Ref(), 3);
                 return _value;
             }
             set
             {
-                Module1.efz(_Ref(), 3, value);
+                Module1.KFbxVector4_SetAt(_Ref(), 3, value);
             }
         }
 
         public void CopyFrom(FbxVector4 v)
         {
             // v must not be null, because its pointer is read before the native call.
-            Module1.bgp(_Ref(), v._Ref());
+            Module1.KFbxVector4_CopyFrom(_Ref(), v._Ref());
         }
 
         public double GetAt(int index)
         {
-            double _value = Module1.ega(_Ref(), index);
+            double _value = Module1.KFbxVector4_GetAt(_Ref(), index);
             return _value;
         }
 
@@ -79,19 +79,19 @@ namespace Skill.FbxSDK
         {
             get
             {
-                double _value = Module1.ega(_Ref(), index);
+                double _value = Module1.KFbxVector4_GetAt(_Ref(), index);
                 return _value;
             }
         
             set
             {
-                Module1.efz(_Ref(), index, value);
+                Module1.KFbxVector4_SetAt(_Ref(), index, value);
             }
         }
 
         public void SetAt(int index, double value)
         {
-            Module1.efz(_Ref(), index, value);
+            Module1.KFbxVector4_SetAt(_Ref(), index, value);
         }
 
         /// <summary>
@@ -99,23 +99,23 @@ namespace Skill.FbxSDK
         /// </summary>
         public void Set(double x, double y, double z)
         {
-            Module1.efy(_Ref(), x, y, z, 1.0);
+            Module1.KFbxVector4_Set(_Ref(), x, y, z, 1.0);
         }
 
         public void Set(double x, double y, double z, double w)
         {
-            Module1.efy(_Ref(), x, y, z, w);
+            Module1.KFbxVector4_Set(_Ref(), x, y, z, w);
         }
 
         public double DotProduct(FbxVector4 vector)
         {
-            double _value = Module1.efx(_Ref(), vector._Ref());
+            double _value = Module1.KFbxVector4_DotProduct(_Ref(), vector._Ref());
             return _value;
         }
 
         public static bool AxisAlignmentInEulerAngle(FbxVector4 AB, FbxVector4 A, FbxVector4 B, FbxVector4 angles)
         {
-            bool _value = Module1.efv(AB._Ref(), A._Ref(), B._Ref(), angles._Ref());
+            bool _value = Module1.KFbxVector4_AxisAlignmentInEulerAngle(AB._Ref(), A._Ref(), B._Ref(), angles._Ref());
             return _value;
         }
 
@@ -126,7 +126,7 @@ namespace Skill.FbxSDK
             // A null or non-FbxVector4 argument compares unequal without any native call.
             if (other != null)
             {
-                bool _value = Module1.bgj(_Ref(), other._Ref());
+                bool _value = Module1.KFbxVector4_Equals(_Ref(), other._Ref());
                 return _value;
             }
             return false;
@@ -134,25 +134,25 @@ namespace Skill.FbxSDK
 
         public double Length()
         {
-            double _value = Module1.efu(_Ref());
+            double _value = Module1.KFbxVector4_Length(_Ref());
             return _value;
         }
 
         public double SquareLength()
         {
-            double _value = Module1.eft(_Ref());
+            double _value = Module1.KFbxVector4_SquareLength(_Ref());
             return _value;
         }
 
         public double Distance(FbxVector4 vector)
         {
-            double _value = Module1.efs(_Ref(), vector._Ref());
+            double _value = Module1.KFbxVector4_Distance(_Ref(), vector._Ref());
             return _value;
         }
 
         public void Normalize()
         {
-            Module1.efr(_Ref());
+            Module1.KFbxVector4_Normalize(_Ref());
         }
 
         public override string ToString  ()

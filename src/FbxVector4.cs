@@ -77,7 +77,7 @@ namespace Skill.FbxSDK
             {
                 if (_FbxVector4 != null)
                 {
-                    Module1.aez(_FbxVector4, 1u);
+                    Module1.KFbxVector4_Delete(_FbxVector4, 1u);
                 }
             }
 

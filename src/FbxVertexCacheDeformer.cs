@@ -56,7 +56,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.egj(container._Ref(), _name);
+			ptr = Module1.KFbxVertexCacheDeformer_Create(container._Ref(), _name);
 			instance = null;
 			if (ptr != null)
 			{
@@ -79,7 +79,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.egj(manager._Ref(), _name);
+			ptr = Module1.KFbxVertexCacheDeformer_Create(manager._Ref(), _name);
 			instance = null;
 			if (ptr != null)
 			{
@@ -104,7 +104,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.egi(manager._Ref(), _name, from._Ref());
+			ptr = Module1.KFbxVertexCacheDeformer_CreateForClone(manager._Ref(), _name, from._Ref());
 			instance = null;
 			if (ptr != null)
 			{
@@ -131,11 +131,11 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxVertexCacheDeformer *ptr;
 			if (container != null)
 			{
-				ptr = Module1.egh(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+				ptr = Module1.KFbxVertexCacheDeformer_TypedClone(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
 			}
 			else
 			{
-				ptr = Module1.egh(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+				ptr = Module1.KFbxVertexCacheDeformer_TypedClone(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
 			}
 			FbxVertexCacheDeformer newobj;
 			newobj = null;
@@ -156,7 +156,7 @@ namespace Skill.FbxSDK
 			// address plus 4). If no cache is attached, this returns null.
 			get
 			{
-				fbxsdk_200901.KFbxCache *ptr = Module1.egg(_Ref());
+				fbxsdk_200901.KFbxCache *ptr = Module1.KFbxVertexCacheDeformer_GetCache(_Ref());
 				if (ptr != null)
 				{
 					if (_Cache != null)
@@ -180,12 +180,12 @@ namespace Skill.FbxSDK
 			{
 				if (value != null)
 				{
-					Module1.egf(_Ref(), value._Ref());
+					Module1.KFbxVertexCacheDeformer_SetCache(_Ref(), value._Ref());
 					_Cache = value;
 				}
 				else
 				{
-					Module1.egf(_Ref(), null);
+					Module1.KFbxVertexCacheDeformer_SetCache(_Ref(), null);
 					_Cache = null;
 				}
 			}
@@ -203,7 +203,7 @@ namespace Skill.FbxSDK
 				sbyte *_this__alloc = null;
 				_this__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(value).ToPointer();
 				_this = _this__alloc;
-				Module1.egd(_Ref(), _this);
+				Module1.KFbxVertexCacheDeformer_SetCacheChannel(_Ref(), _this);
 				IntPtr _this__alloc_ = new IntPtr(((void *) _this__alloc));
 				Marshal.FreeHGlobal(_this__alloc_);
 			}
@@ -213,13 +213,13 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool ret_val = Module1.egc(_Ref());
+				bool ret_val = Module1.KFbxVertexCacheDeformer_IsActive(_Ref());
 				return  (ret_val);
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				Module1.egb(_Ref(), value);
+				Module1.KFbxVertexCacheDeformer_SetIsActive(_Ref(), value);
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void CopyFrom(FbxVertexCacheDeformer deformer)
 		{
-			Module1.bvx(_Ref(), deformer._Ref());
+			Module1.KFbxVertexCacheDeformer_CopyFrom(_Ref(), deformer._Ref());
 		}
 
 

@@ -56,7 +56,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.ehq(container._Ref(), _name);
+			ptr = Module1.KFbxVideo_Create(container._Ref(), _name);
 			instance = null;
 			if (ptr != null)
 			{
@@ -79,7 +79,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.ehq(manager._Ref(), _name);
+			ptr = Module1.KFbxVideo_Create(manager._Ref(), _name);
 			instance = null;
 			if (ptr != null)
 			{
@@ -104,7 +104,7 @@ namespace Skill.FbxSDK
 			sbyte *_name__alloc = null;
 			_name__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(name).ToPointer();
 			_name = _name__alloc;
-			ptr = Module1.ehp(manager._Ref(), _name, from._Ref());
+			ptr = Module1.KFbxVideo_CreateForClone(manager._Ref(), _name, from._Ref());
 			instance = null;
 			if (ptr != null)
 			{
@@ -131,11 +131,11 @@ namespace Skill.FbxSDK
 			fbxsdk_200901.KFbxVideo *ptr;
 			if (container != null)
 			{
-				ptr = Module1.eho(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+				ptr = Module1.KFbxVideo_TypedClone(_Ref(), container._Ref(), (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
 			}
 			else
 			{
-				ptr = Module1.eho(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
+				ptr = Module1.KFbxVideo_TypedClone(_Ref(), null, (fbxsdk_200901.KFbxObject.ECloneType) cloneType);
 			}
 			FbxVideo newobj;
 			newobj = null;
@@ -154,7 +154,7 @@ namespace Skill.FbxSDK
 		
 		public unsafe void Reset()
 		{
-			Module1.ehn(_Ref());
+			Module1.KFbxVideo_Reset(_Ref());
 		}
 		#pragma warning restore 1591
 		public unsafe bool ImageTextureMipMap
@@ -162,13 +162,13 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool ret_val = Module1.ehm(_Ref());
+				bool ret_val = Module1.KFbxVideo_GetImageTextureMipMap(_Ref());
 				return  (ret_val);
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				Module1.ehl(_Ref(), value);
+				Module1.KFbxVideo_SetImageTextureMipMap(_Ref(), value);
 			}
 		}
 
@@ -185,7 +185,7 @@ namespace Skill.FbxSDK
 				sbyte *_this__alloc = null;
 				_this__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(value).ToPointer();
 				_this = _this__alloc;
-				Module1.ehj(_Ref(), _this);
+				Module1.KFbxVideo_SetFileName(_Ref(), _this);
 				IntPtr _this__alloc_ = new IntPtr(((void *) _this__alloc));
 				Marshal.FreeHGlobal(_this__alloc_);
 			}
@@ -203,7 +203,7 @@ namespace Skill.FbxSDK
 				sbyte *_this__alloc = null;
 				_this__alloc = (sbyte *) Marshal.StringToHGlobalAnsi(value).ToPointer();
 				_this = _this__alloc;
-				Module1.ehh(_Ref(), _this);
+				Module1.KFbxVideo_SetRelativeFileName(_Ref(), _this);
 				IntPtr _this__alloc_ = new IntPtr(((void *) _this__alloc));
 				Marshal.FreeHGlobal(_this__alloc_);
 			}
@@ -212,7 +212,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				double ret_val = Module1.ehg(_Ref());
+				double ret_val = Module1.KFbxVideo_GetFrameRate(_Ref());
 				return  (ret_val);
 			}
 		}
@@ -222,7 +222,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				int ret_val = Module1.ehf(_Ref());
+				int ret_val = Module1.KFbxVideo_GetLastFrame(_Ref());
 				return  (ret_val);
 			}
 		}
@@ -232,7 +232,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				int ret_val = Module1.ehe(_Ref());
+				int ret_val = Module1.KFbxVideo_GetWidth(_Ref());
 				return  (ret_val);
 			}
 		}
@@ -242,7 +242,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				int ret_val = Module1.ehd(_Ref());
+				int ret_val = Module1.KFbxVideo_GetHeight(_Ref());
 				return  (ret_val);
 			}
 		}
@@ -252,12 +252,12 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				int ret_val = Module1.ehc(_Ref());
+				int ret_val = Module1.KFbxVideo_GetStartFrame(_Ref());
 				return  (ret_val);
 			}
 			set
 			{
-				Module1.ehb(_Ref(), value);
+				Module1.KFbxVideo_SetStartFrame(_Ref(), value);
 			}
 		}
 
@@ -266,12 +266,12 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				int ret_val = Module1.eha(_Ref());
+				int ret_val = Module1.KFbxVideo_GetStopFrame(_Ref());
 				return  (ret_val);
 			}
 			set
 			{
-				Module1.egz(_Ref(), value);
+				Module1.KFbxVideo_SetStopFrame(_Ref(), value);
 			}
 		}
 
@@ -280,12 +280,12 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				double ret_val = Module1.egy(_Ref());
+				double ret_val = Module1.KFbxVideo_GetPlaySpeed(_Ref());
 				return  (ret_val);
 			}
 			set
 			{
-				Module1.egx(_Ref(), value);
+				Module1.KFbxVideo_SetPlaySpeed(_Ref(), value);
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace Skill.FbxSDK
 		{
 			set
 			{
-				Module1.egv(_Ref(), *value._Ref());
+				Module1.KFbxVideo_SetOffset(_Ref(), *value._Ref());
 			}
 		}
 
@@ -308,13 +308,13 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool ret_val = Module1.egu(_Ref());
+				bool ret_val = Module1.KFbxVideo_GetFreeRunning(_Ref());
 				return  (ret_val);
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				Module1.egt(_Ref(), value);
+				Module1.KFbxVideo_SetFreeRunning(_Ref(), value);
 			}
 		}
 
@@ -324,13 +324,13 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool ret_val = Module1.egs(_Ref());
+				bool ret_val = Module1.KFbxVideo_GetLoop(_Ref());
 				return  (ret_val);
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				Module1.egr(_Ref(), value);
+				Module1.KFbxVideo_SetLoop(_Ref(), value);
 			}
 		}
 
@@ -342,12 +342,12 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				FbxVideo.InterlaceMode ret_val = (FbxVideo.InterlaceMode) Module1.egq(_Ref());
+				FbxVideo.InterlaceMode ret_val = (FbxVideo.InterlaceMode) Module1.KFbxVideo_GetInterlace_Mode(_Ref());
 				return  (ret_val);
 			}
 			set
 			{
-				Module1.egp(_Ref(), (fbxsdk_200901.KFbxVideo.EInterlaceMode) value);
+				Module1.KFbxVideo_SetInterlace_Mode(_Ref(), (fbxsdk_200901.KFbxVideo.EInterlaceMode) value);
 			}
 		}
 
@@ -359,12 +359,12 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				FbxVideo.AccessMode ret_val = (FbxVideo.AccessMode) Module1.ego(_Ref());
+				FbxVideo.AccessMode ret_val = (FbxVideo.AccessMode) Module1.KFbxVideo_GetAccess_Mode(_Ref());
 				return  (ret_val);
 			}
 			set
 			{
-				Module1.egn(_Ref(), (fbxsdk_200901.KFbxVideo.EAccessMode) value);
+				Module1.KFbxVideo_SetAccess_Mode(_Ref(), (fbxsdk_200901.KFbxVideo.EAccessMode) value);
 			}
 		}
 
@@ -378,11 +378,11 @@ namespace Skill.FbxSDK
 			{
 				if (_KError != null)
 				{
-					_KError._SetPointer(Module1.egm(_Ref()), false);
+					_KError._SetPointer(Module1.KFbxVideo_GetKError(_Ref()), false);
 				}
 				else
 				{
-					_KError = new FbxError(Module1.egm(_Ref()));
+					_KError = new FbxError(Module1.KFbxVideo_GetKError(_Ref()));
 				}
 				return  (_KError);
 			}
@@ -402,7 +402,7 @@ namespace Skill.FbxSDK
 		{
 			get
 			{
-				FbxVideo.Error ret_val = (FbxVideo.Error) Module1.egl(_Ref());
+				FbxVideo.Error ret_val = (FbxVideo.Error) Module1.KFbxVideo_GetLastErrorID(_Ref());
 				return  (ret_val);
 			}
 		}
@@ -422,7 +422,7 @@ namespace Skill.FbxSDK
 			// Copies the native null-terminated ANSI text into a new managed string.
 			get
 			{
-				string ret_val = new string(Module1.egk(_Ref()));
+				string ret_val = new string(Module1.KFbxVideo_GetLastErrorString(_Ref()));
 				return  (ret_val);
 			}
 		}

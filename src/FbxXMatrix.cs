@@ -86,7 +86,7 @@ namespace Skill.FbxSDK
 			if (_Free && _FbxXMatrix != null) {
 				void* _ptr = _FbxXMatrix;
 				if (_ptr != null) {
-					Module1.afb(_ptr, 1);
+					Module1.KFbxXMatrix_Delete(_ptr, 1);
 				}
 			}
 			_Free = false;
@@ -116,12 +116,12 @@ namespace Skill.FbxSDK
 
 		public unsafe double Get(int y, int x)
 		{
-			return Module1.eiy(_Ref(), y, x);
+			return Module1.KFbxXMatrix_Get(_Ref(), y, x);
 		}
 
 		public unsafe double this[int y, int x]
 		{
-			get { return Module1.eiy(_Ref(), y, x); }
+			get { return Module1.KFbxXMatrix_Get(_Ref(), y, x); }
 		}
 
 		public unsafe FbxVector4 T
@@ -130,7 +130,7 @@ namespace Skill.FbxSDK
 			set
 			{
 				if (value != null) {
-					Module1.eiw(_Ref(), value._Ref());
+					Module1.KFbxXMatrix_SetT(_Ref(), value._Ref());
 				}
 			}
 		}
@@ -140,7 +140,7 @@ namespace Skill.FbxSDK
 			set
 			{
 				if (value != null) {
-					Module1.eiu(_Ref(), value._Ref());
+					Module1.KFbxXMatrix_SetR(_Ref(), value._Ref());
 				}
 			}
 		}
@@ -150,7 +150,7 @@ namespace Skill.FbxSDK
 			set
 			{
 				if (value != null) {
-					Module1.eis(_Ref(), value._Ref());
+					Module1.KFbxXMatrix_SetQ(_Ref(), value._Ref());
 				}
 			}
 		}
@@ -160,14 +160,14 @@ namespace Skill.FbxSDK
 			set
 			{
 				if (value != null) {
-					Module1.eiq(_Ref(), value._Ref());
+					Module1.KFbxXMatrix_SetS(_Ref(), value._Ref());
 				}
 			}
 		}
 
 		public unsafe void SetIdentity()
 		{
-			Module1.ein(_Ref());
+			Module1.KFbxXMatrix_SetIdentity(_Ref());
 		}
 
 		/// <summary>
@@ -175,12 +175,12 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void SetTRS(FbxVector4 t, FbxVector4 r, FbxVector4 s)
 		{
-			Module1.eim(_Ref(), t._Ref(), r._Ref(), s._Ref());
+			Module1.KFbxXMatrix_SetTRS(_Ref(), t._Ref(), r._Ref(), s._Ref());
 		}
 
 		public unsafe void SetTQS(FbxVector4 t, FbxQuaternion q, FbxVector4 s)
 		{
-			Module1.eil(_Ref(), t._Ref(), q._Ref(), s._Ref());
+			Module1.KFbxXMatrix_SetTQS(_Ref(), t._Ref(), q._Ref(), s._Ref());
 		}
 
 		/// <summary>
@@ -190,14 +190,14 @@ namespace Skill.FbxSDK
 		{
 			FbxXMatrix m = (obj as FbxXMatrix);
 			if (m != null) {
-				return Module1.eik(_Ref(), m._Ref());
+				return Module1.KFbxXMatrix_Equals(_Ref(), m._Ref());
 			}
 			return false;
 		}
 
 		public unsafe void CreateKFbxXMatrixRotation(double x, double y, double z)
 		{
-			Module1.eic(_Ref(), x, y, z);
+			Module1.KFbxXMatrix_CreateKFbxXMatrixRotation(_Ref(), x, y, z);
 		}
 
 		/// <summary>
@@ -205,12 +205,12 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void V2M(FbxXMatrix matrix, FbxVector4 vector, FbxRotationOrder rotationOrder)
 		{
-			Module1.eib(_Ref(), matrix._Ref(), vector._Ref(), (ERotationOrder)rotationOrder);
+			Module1.KFbxXMatrix_V2M(_Ref(), matrix._Ref(), vector._Ref(), (ERotationOrder)rotationOrder);
 		}
 
 		public unsafe void M2V(FbxVector4 vector, FbxXMatrix matrix, FbxRotationOrder rotationOrder)
 		{
-			Module1.eia(_Ref(), vector._Ref(), matrix._Ref(), (ERotationOrder)rotationOrder);
+			Module1.KFbxXMatrix_M2V(_Ref(), vector._Ref(), matrix._Ref(), (ERotationOrder)rotationOrder);
 		}
 
 		protected virtual void Dispose(bool disposing)

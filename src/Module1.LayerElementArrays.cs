@@ -6,12 +6,12 @@ using fbxsdk_200901;
 
 internal partial class Module1 {
     /// <summary>
-    /// Destroy-then-maybe-free helper. akr always runs on the shadow plane, but the memory is
+    /// Destroy-then-maybe-free helper. KFbxShadowPlane_Destruct always runs on the shadow plane, but the memory is
     /// released only when bit 0 of flags is set; all other bits are ignored. With flags of 0, only
     /// teardown happens and the storage stays with the caller.
     /// </summary>
     internal static unsafe void* DeleteShadowPlane(KFbxGlobalLightSettings.KFbxShadowPlane* instance, uint flags) {
-        akr(instance);
+        KFbxShadowPlane_Destruct(instance);
         if ((flags & 1u) != 0u) {
             delete((void*)instance);
         }
@@ -21,11 +21,11 @@ internal partial class Module1 {
         return result;
     }
     /// <summary>
-    /// Same contract as DeleteShadowPlane: clq always runs, bit 0 of flags alone decides whether
+    /// Same contract as DeleteShadowPlane: KFbxSystemUnit_Destruct always runs, bit 0 of flags alone decides whether
     /// the storage is freed, and the original address is returned either way.
     /// </summary>
     internal static unsafe void* DeleteSystemUnit(KFbxSystemUnit* instance, uint flags) {
-        clq(instance);
+        KFbxSystemUnit_Destruct(instance);
         if ((flags & 1u) != 0u) {
             delete((void*)instance);
         }
@@ -45,18 +45,18 @@ internal partial class Module1 {
         return result;
     }
     /// <summary>
-    /// Reinterprets the start of the marker as a KString and hands it to bdq. This holds only while
+    /// Reinterprets the start of the marker as a KString and hands it to KString_Destruct. This holds only while
     /// the marker's layout begins with that string.
     /// </summary>
     internal static unsafe void DestroyTimeMarker(KFbxGlobalTimeSettings.KFbxTimeMarker* instance) {
-        bdq((KString*)instance);
+        KString_Destruct((KString*)instance);
     }
     /// <summary>
-    /// Same flags contract as the other Delete helpers: cnu always runs, and bit 0 decides whether
+    /// Same flags contract as the other Delete helpers: KName_Destruct always runs, and bit 0 decides whether
     /// the memory is released.
     /// </summary>
     internal static unsafe void* DeleteName(KName* instance, uint flags) {
-        cnu(instance);
+        KName_Destruct(instance);
         if ((flags & 1u) != 0u) {
             delete((void*)instance);
         }
@@ -83,12 +83,12 @@ internal partial class Module1 {
         ArraySetLast((KFbxLayerElementArray*)array, pItem);
     }
     /// <summary>
-    /// Removal goes to its own helper, alo, rather than through an Array* forwarder like the other
+    /// Removal goes to its own helper, KFbxLayerElementArray_RemoveIt, rather than through an Array* forwarder like the other
     /// operations. The U1 marshalling keeps the returned bool one byte wide, as a native bool is.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_bool* array, bool* pItem) {
-        bool result = alo((KFbxLayerElementArray*)array, pItem);
+        bool result = KFbxLayerElementArray_RemoveIt((KFbxLayerElementArray*)array, pItem);
         return result;
     }
     internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_bool* array, bool* pItem) {
@@ -110,29 +110,29 @@ internal partial class Module1 {
     /// wrongly.
     /// </summary>
     internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, bool* pItem) {
-        int result = csu(array, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_Add(array, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, bool* pItem) {
-        int result = cst(array, pIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_InsertAt(array, pIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, bool* pItem) {
-        css(array, pIndex, (void*)pItem, ItemType(pItem));
+        KFbxLayerElementArray_SetAt(array, pIndex, (void*)pItem, ItemType(pItem));
     }
     internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, bool* pItem) {
-        csr(array, (void*)pItem, ItemType(pItem));
+        KFbxLayerElementArray_SetLast(array, (void*)pItem, ItemType(pItem));
     }
     internal static unsafe int ArrayFind(KFbxLayerElementArray* array, bool* pItem) {
-        int result = csl(array, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_Find(array, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, bool* pItem) {
-        int result = csk(array, pAfterIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_FindAfter(array, pAfterIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, bool* pItem) {
-        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_FindBefore(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     /// <summary>
@@ -144,10 +144,10 @@ internal partial class Module1 {
         return result;
     }
     /// <summary>
-    /// csh takes the untyped base pointer, so the same call serves every element type.
+    /// KFbxLayerElementArray_Destruct takes the untyped base pointer, so the same call serves every element type.
     /// </summary>
     internal static unsafe void TemplateDestroy(KFbxLayerElementArrayTemplate_bool* array) {
-        csh((KFbxLayerElementArray*)array);
+        KFbxLayerElementArray_Destruct((KFbxLayerElementArray*)array);
     }
 
     /// <summary>
@@ -170,7 +170,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_KFbxColor* array, KFbxColor* pItem) {
-        bool result = amx((KFbxLayerElementArray*)array, pItem);
+        bool result = KFbxLayerElementArray_RemoveIt((KFbxLayerElementArray*)array, pItem);
         return result;
     }
     internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_KFbxColor* array, KFbxColor* pItem) {
@@ -186,32 +186,32 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void TemplateDestroy(gg* array) {
-        csh((KFbxLayerElementArray*)array);
+        KFbxLayerElementArray_Destruct((KFbxLayerElementArray*)array);
     }
     internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxColor* pItem) {
-        int result = csu(array, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_Add(array, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxColor* pItem) {
-        int result = cst(array, pIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_InsertAt(array, pIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxColor* pItem) {
-        css(array, pIndex, (void*)pItem, ItemType(pItem));
+        KFbxLayerElementArray_SetAt(array, pIndex, (void*)pItem, ItemType(pItem));
     }
     internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxColor* pItem) {
-        csr(array, (void*)pItem, ItemType(pItem));
+        KFbxLayerElementArray_SetLast(array, (void*)pItem, ItemType(pItem));
     }
     internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxColor* pItem) {
-        int result = csl(array, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_Find(array, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxColor* pItem) {
-        int result = csk(array, pAfterIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_FindAfter(array, pAfterIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxColor* pItem) {
-        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_FindBefore(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     /// <summary>
@@ -240,7 +240,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_int* array, int* pItem) {
-        bool result = ant((KFbxLayerElementArray*)array, pItem);
+        bool result = KFbxLayerElementArray_RemoveIt((KFbxLayerElementArray*)array, pItem);
         return result;
     }
     internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_int* array, int* pItem) {
@@ -256,26 +256,26 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, int* pItem) {
-        int result = csu(array, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_Add(array, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, int* pItem) {
-        int result = cst(array, pIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_InsertAt(array, pIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, int* pItem) {
-        csr(array, (void*)pItem, ItemType(pItem));
+        KFbxLayerElementArray_SetLast(array, (void*)pItem, ItemType(pItem));
     }
     internal static unsafe int ArrayFind(KFbxLayerElementArray* array, int* pItem) {
-        int result = csl(array, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_Find(array, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, int* pItem) {
-        int result = csk(array, pAfterIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_FindAfter(array, pAfterIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, int* pItem) {
-        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_FindBefore(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe EFbxType ItemType(int* pItem) {
@@ -283,21 +283,21 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, int* pItem) {
-        css(array, pIndex, (void*)pItem, ItemType(pItem));
+        KFbxLayerElementArray_SetAt(array, pIndex, (void*)pItem, ItemType(pItem));
     }
     internal static unsafe void TemplateSetAt(KFbxLayerElementArrayTemplate_int* array, int pIndex, int* pItem) {
         ArraySetAt((KFbxLayerElementArray*)array, pIndex, pItem);
     }
     internal static unsafe void TemplateDestroy(KFbxLayerElementArrayTemplate_int* array) {
-        csh((KFbxLayerElementArray*)array);
+        KFbxLayerElementArray_Destruct((KFbxLayerElementArray*)array);
     }
 
     /// <summary>
-    /// Same flags contract as the other Delete helpers: bvz always runs on the vector, and only bit
+    /// Same flags contract as the other Delete helpers: KFbxVector2_Destruct always runs on the vector, and only bit
     /// 0 frees it.
     /// </summary>
     internal static unsafe void* DeleteVector2(KFbxVector2* instance, uint flags) {
-        bvz(instance);
+        KFbxVector2_Destruct(instance);
         if ((flags & 1u) != 0u) {
             delete((void*)instance);
         }
@@ -326,7 +326,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array, KFbxSurfaceMaterial** pItem) {
-        bool result = apc((KFbxLayerElementArray*)array, pItem);
+        bool result = KFbxLayerElementArray_RemoveIt((KFbxLayerElementArray*)array, pItem);
         return result;
     }
     internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array, KFbxSurfaceMaterial** pItem) {
@@ -342,29 +342,29 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxSurfaceMaterial** pItem) {
-        int result = csu(array, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_Add(array, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxSurfaceMaterial** pItem) {
-        int result = cst(array, pIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_InsertAt(array, pIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxSurfaceMaterial** pItem) {
-        css(array, pIndex, (void*)pItem, ItemType(pItem));
+        KFbxLayerElementArray_SetAt(array, pIndex, (void*)pItem, ItemType(pItem));
     }
     internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxSurfaceMaterial** pItem) {
-        csr(array, (void*)pItem, ItemType(pItem));
+        KFbxLayerElementArray_SetLast(array, (void*)pItem, ItemType(pItem));
     }
     internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxSurfaceMaterial** pItem) {
-        int result = csl(array, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_Find(array, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxSurfaceMaterial** pItem) {
-        int result = csk(array, pAfterIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_FindAfter(array, pAfterIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxSurfaceMaterial** pItem) {
-        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_FindBefore(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     /// <summary>
@@ -376,7 +376,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void TemplateDestroy(KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* array) {
-        csh((KFbxLayerElementArray*)array);
+        KFbxLayerElementArray_Destruct((KFbxLayerElementArray*)array);
     }
 
     /// <summary>
@@ -399,7 +399,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_KFbxTextureRef* array, KFbxTexture** pItem) {
-        bool result = aqg((KFbxLayerElementArray*)array, pItem);
+        bool result = KFbxLayerElementArray_RemoveIt((KFbxLayerElementArray*)array, pItem);
         return result;
     }
     internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_KFbxTextureRef* array, KFbxTexture** pItem) {
@@ -415,29 +415,29 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxTexture** pItem) {
-        int result = csu(array, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_Add(array, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxTexture** pItem) {
-        int result = cst(array, pIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_InsertAt(array, pIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxTexture** pItem) {
-        css(array, pIndex, (void*)pItem, ItemType(pItem));
+        KFbxLayerElementArray_SetAt(array, pIndex, (void*)pItem, ItemType(pItem));
     }
     internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxTexture** pItem) {
-        csr(array, (void*)pItem, ItemType(pItem));
+        KFbxLayerElementArray_SetLast(array, (void*)pItem, ItemType(pItem));
     }
     internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxTexture** pItem) {
-        int result = csl(array, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_Find(array, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxTexture** pItem) {
-        int result = csk(array, pAfterIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_FindAfter(array, pAfterIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxTexture** pItem) {
-        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
+        int result = KFbxLayerElementArray_FindBefore(array, pBeforeIndex, (void*)pItem, ItemType(pItem));
         return result;
     }
     internal static unsafe EFbxType ItemType(KFbxTexture** pItem) {
@@ -445,7 +445,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void TemplateDestroy(KFbxLayerElementArrayTemplate_KFbxTextureRef* array) {
-        csh((KFbxLayerElementArray*)array);
+        KFbxLayerElementArray_Destruct((KFbxLayerElementArray*)array);
     }
 
     /// <summary>
@@ -468,7 +468,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_KFbxVector2* array, KFbxVector2* pItem) {
-        bool result = arn((KFbxLayerElementArray*)array, pItem);
+        bool result = KFbxLayerElementArray_RemoveIt((KFbxLayerElementArray*)array, pItem);
         return result;
     }
     internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_KFbxVector2* array, KFbxVector2* pItem) {
@@ -484,37 +484,37 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void TemplateDestroy(gn* array) {
-        csh((KFbxLayerElementArray*)array);
+        KFbxLayerElementArray_Destruct((KFbxLayerElementArray*)array);
     }
     /// <summary>
     /// The cast to fbxDouble2* only picks the ItemType overload that returns eDOUBLE2; pItem itself still
-    /// goes to csu uncast as void*. Dropping or changing the cast changes which tag is sent with
+    /// goes to KFbxLayerElementArray_Add uncast as void*. Dropping or changing the cast changes which tag is sent with
     /// the item.
     /// </summary>
     internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxVector2* pItem) {
-        int result = csu(array, (void*)pItem, ItemType((fbxDouble2*)pItem));
+        int result = KFbxLayerElementArray_Add(array, (void*)pItem, ItemType((fbxDouble2*)pItem));
         return result;
     }
     internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxVector2* pItem) {
-        int result = cst(array, pIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
+        int result = KFbxLayerElementArray_InsertAt(array, pIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
         return result;
     }
     internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxVector2* pItem) {
-        css(array, pIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
+        KFbxLayerElementArray_SetAt(array, pIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
     }
     internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxVector2* pItem) {
-        csr(array, (void*)pItem, ItemType((fbxDouble2*)pItem));
+        KFbxLayerElementArray_SetLast(array, (void*)pItem, ItemType((fbxDouble2*)pItem));
     }
     internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxVector2* pItem) {
-        int result = csl(array, (void*)pItem, ItemType((fbxDouble2*)pItem));
+        int result = KFbxLayerElementArray_Find(array, (void*)pItem, ItemType((fbxDouble2*)pItem));
         return result;
     }
     internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxVector2* pItem) {
-        int result = csk(array, pAfterIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
+        int result = KFbxLayerElementArray_FindAfter(array, pAfterIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
         return result;
     }
     internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxVector2* pItem) {
-        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
+        int result = KFbxLayerElementArray_FindBefore(array, pBeforeIndex, (void*)pItem, ItemType((fbxDouble2*)pItem));
         return result;
     }
     /// <summary>
@@ -545,7 +545,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool TemplateRemoveIt(KFbxLayerElementArrayTemplate_KFbxVector4* array, KFbxVector4* pItem) {
-        bool result = asq((KFbxLayerElementArray*)array, pItem);
+        bool result = KFbxLayerElementArray_RemoveIt((KFbxLayerElementArray*)array, pItem);
         return result;
     }
     internal static unsafe int TemplateFind(KFbxLayerElementArrayTemplate_KFbxVector4* array, KFbxVector4* pItem) {
@@ -561,36 +561,36 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe void TemplateDestroy(go* array) {
-        csh((KFbxLayerElementArray*)array);
+        KFbxLayerElementArray_Destruct((KFbxLayerElementArray*)array);
     }
     /// <summary>
     /// The fbxDouble4* cast picks the ItemType overload that returns eDOUBLE4; the item still passes
     /// through unchanged as void*.
     /// </summary>
     internal static unsafe int ArrayAdd(KFbxLayerElementArray* array, KFbxVector4* pItem) {
-        int result = csu(array, (void*)pItem, ItemType((fbxDouble4*)pItem));
+        int result = KFbxLayerElementArray_Add(array, (void*)pItem, ItemType((fbxDouble4*)pItem));
         return result;
     }
     internal static unsafe int ArrayInsertAt(KFbxLayerElementArray* array, int pIndex, KFbxVector4* pItem) {
-        int result = cst(array, pIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
+        int result = KFbxLayerElementArray_InsertAt(array, pIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
         return result;
     }
     internal static unsafe void ArraySetAt(KFbxLayerElementArray* array, int pIndex, KFbxVector4* pItem) {
-        css(array, pIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
+        KFbxLayerElementArray_SetAt(array, pIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
     }
     internal static unsafe void ArraySetLast(KFbxLayerElementArray* array, KFbxVector4* pItem) {
-        csr(array, (void*)pItem, ItemType((fbxDouble4*)pItem));
+        KFbxLayerElementArray_SetLast(array, (void*)pItem, ItemType((fbxDouble4*)pItem));
     }
     internal static unsafe int ArrayFind(KFbxLayerElementArray* array, KFbxVector4* pItem) {
-        int result = csl(array, (void*)pItem, ItemType((fbxDouble4*)pItem));
+        int result = KFbxLayerElementArray_Find(array, (void*)pItem, ItemType((fbxDouble4*)pItem));
         return result;
     }
     internal static unsafe int ArrayFindAfter(KFbxLayerElementArray* array, int pAfterIndex, KFbxVector4* pItem) {
-        int result = csk(array, pAfterIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
+        int result = KFbxLayerElementArray_FindAfter(array, pAfterIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
         return result;
     }
     internal static unsafe int ArrayFindBefore(KFbxLayerElementArray* array, int pBeforeIndex, KFbxVector4* pItem) {
-        int result = csj(array, pBeforeIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
+        int result = KFbxLayerElementArray_FindBefore(array, pBeforeIndex, (void*)pItem, ItemType((fbxDouble4*)pItem));
         return result;
     }
     internal static unsafe EFbxType ItemType(fbxDouble4* pItem) {
@@ -613,22 +613,22 @@ internal partial class Module1 {
         return result;
     }
     /// <summary>
-    /// biq sees the value only as void*, so GetFbxType(pValue), chosen by the static pointer type, is what
+    /// KFbxProperty_Set sees the value only as void*, so GetFbxType(pValue), chosen by the static pointer type, is what
     /// identifies the value's type. pValue must really point at an ELightType for that pairing to
     /// hold.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool PropertySet(KFbxProperty* pProperty, KFbxLight.ELightType* pValue, [System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality) {
-        bool result = biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
+        bool result = KFbxProperty_Set(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
     /// <summary>
-    /// Read counterpart of the ELightType setter. It hands bir the same void* and GetFbxType pairing, and
+    /// Read counterpart of the ELightType setter. It hands KFbxProperty_Get the same void* and GetFbxType pairing, and
     /// its bool result is marshalled as a single byte.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool PropertyGet(KFbxProperty* pProperty, KFbxLight.ELightType* pValue) {
-        bool result = bir(pProperty, (void*)pValue, GetFbxType(pValue));
+        bool result = KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
     /// <summary>
@@ -637,7 +637,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool PropertySet(KFbxProperty* pProperty, KFbxLight.EDecayType* pValue, [System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality) {
-        bool result = biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
+        bool result = KFbxProperty_Set(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 }

@@ -5,10 +5,10 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool GetDecayTypeProperty(KFbxProperty* pProperty, KFbxLight.EDecayType* pValue)
     {
-        // bir receives the raw address together with the EFbxType tag from the GetFbxType overload
+        // KFbxProperty_Get receives the raw address together with the EFbxType tag from the GetFbxType overload
         // chosen by pValue's pointer type. Changing a parameter's pointer type therefore changes
         // the tag passed along.
-        bool result = bir(pProperty, (void*)pValue, GetFbxType(pValue));
+        bool result = KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
     internal unsafe static EFbxType GetFbxType(KFbxLight.EDecayType* pItem)
@@ -34,13 +34,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetMarkerLookProperty(KFbxProperty* pProperty, KFbxMarker.ELook* pValue, [MarshalAs(UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
+        bool result = KFbxProperty_Set(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool GetMarkerLookProperty(KFbxProperty* pProperty, KFbxMarker.ELook* pValue)
     {
-        bool result = bir(pProperty, (void*)pValue, GetFbxType(pValue));
+        bool result = KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
     internal unsafe static EFbxType GetFbxType(KFbxMarker.ELook* pItem)
@@ -50,10 +50,10 @@ internal partial class Module1
     }
     internal unsafe static void* DeleteQuaternion(KFbxQuaternion* quaternion, uint flags)
     {
-        // cyk is called in every case. Bit 0 of flags decides whether the quaternion's own storage
+        // KFbxQuaternion_Destruct is called in every case. Bit 0 of flags decides whether the quaternion's own storage
         // is also released through delete. The same pointer is returned either way, and after a
         // release it must not be dereferenced.
-        cyk(quaternion);
+        KFbxQuaternion_Destruct(quaternion);
         if ((flags & 1) != 0)
         {
             delete((void*)quaternion);
@@ -82,37 +82,37 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetXMatrixProperty(KFbxProperty* pProperty, KFbxXMatrix* pValue, [MarshalAs(UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
+        bool result = KFbxProperty_Set(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool GetXMatrixProperty(KFbxProperty* pProperty, KFbxXMatrix* pValue)
     {
-        bool result = bir(pProperty, (void*)pValue, GetFbxType(pValue));
+        bool result = KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetRotationOrderProperty(KFbxProperty* pProperty, ERotationOrder* pValue, [MarshalAs(UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
+        bool result = KFbxProperty_Set(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool GetRotationOrderProperty(KFbxProperty* pProperty, ERotationOrder* pValue)
     {
-        bool result = bir(pProperty, (void*)pValue, GetFbxType(pValue));
+        bool result = KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetTransformInheritTypeProperty(KFbxProperty* pProperty, ETransformInheritType* pValue, [MarshalAs(UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
+        bool result = KFbxProperty_Set(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool GetTransformInheritTypeProperty(KFbxProperty* pProperty, ETransformInheritType* pValue)
     {
-        bool result = bir(pProperty, (void*)pValue, GetFbxType(pValue));
+        bool result = KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
     internal unsafe static EFbxType GetFbxType(ETransformInheritType* pItem)
@@ -300,42 +300,42 @@ internal partial class Module1
     internal unsafe static int AddTexture(KTextureRefArray* array, KFbxTexture* pItem)
     {
         // Passing the current count as the index makes this an append at the end.
-        int result = avk(array, GetTextureBaseCount((KTextureRefBaseArray*)array), pItem);
+        int result = KTextureRefArray_InsertAt(array, GetTextureBaseCount((KTextureRefBaseArray*)array), pItem);
         return result;
     }
     internal unsafe static void ClearTextureBaseArray(KTextureRefBaseArray* array)
     {
-        // The header pointer is passed to cge and then zeroed. A repeated clear then does nothing,
+        // The header pointer is passed to FreeArrayBuffer and then zeroed. A repeated clear then does nothing,
         // and counts read as 0 afterwards.
         if (*(int*)array != 0)
         {
-            cge(*(int*)array);
+            FreeArrayBuffer(*(int*)array);
             *(int*)array = 0;
         }
     }
     internal unsafe static int AddMaterial(KMaterialRefArray* array, KFbxSurfaceMaterial* pItem)
     {
-        int result = avl(array, GetMaterialBaseCount((KMaterialRefBaseArray*)array), pItem);
+        int result = KMaterialRefArray_InsertAt(array, GetMaterialBaseCount((KMaterialRefBaseArray*)array), pItem);
         return result;
     }
     internal unsafe static void ClearMaterialBaseArray(KMaterialRefBaseArray* array)
     {
         if (*(int*)array != 0)
         {
-            cge(*(int*)array);
+            FreeArrayBuffer(*(int*)array);
             *(int*)array = 0;
         }
     }
     internal unsafe static int AddVideo(KVideoRefArray* array, KFbxVideo* pItem)
     {
-        int result = avm(array, GetVideoBaseCount((KVideoRefBaseArray*)array), pItem);
+        int result = KVideoRefArray_InsertAt(array, GetVideoBaseCount((KVideoRefBaseArray*)array), pItem);
         return result;
     }
     internal unsafe static void ClearVideoBaseArray(KVideoRefBaseArray* array)
     {
         if (*(int*)array != 0)
         {
-            cge(*(int*)array);
+            FreeArrayBuffer(*(int*)array);
             *(int*)array = 0;
         }
     }
@@ -346,14 +346,14 @@ internal partial class Module1
     }
     internal unsafe static int AddGenericNode(KGenericNodeRefArray* array, KFbxGenericNode* pItem)
     {
-        int result = avn(array, GetGenericNodeBaseCount((KGenericNodeRefBaseArray*)array), pItem);
+        int result = KGenericNodeRefArray_InsertAt(array, GetGenericNodeBaseCount((KGenericNodeRefBaseArray*)array), pItem);
         return result;
     }
     internal unsafe static void ClearGenericNodeBaseArray(KGenericNodeRefBaseArray* array)
     {
         if (*(int*)array != 0)
         {
-            cge(*(int*)array);
+            FreeArrayBuffer(*(int*)array);
             *(int*)array = 0;
         }
     }
@@ -385,9 +385,9 @@ internal partial class Module1
             {
                 capacity = capacity * 2;
             }
-            *(int*)array = dgk(*(int*)array, (uint)(capacity * 4 * GetTextureItemSize(array) + GetTextureHeaderSize(array)));
+            *(int*)array = ReallocArrayBuffer(*(int*)array, (uint)(capacity * 4 * GetTextureItemSize(array) + GetTextureHeaderSize(array)));
         }
-        // From here on, every offset is taken from the header pointer written back after dgk,
+        // From here on, every offset is taken from the header pointer written back after ReallocArrayBuffer,
         // which may differ from the one read on entry.
         if (pIndex < count)
         {
@@ -425,7 +425,7 @@ internal partial class Module1
             {
                 capacity = capacity * 2;
             }
-            *(int*)array = dgk(*(int*)array, (uint)(capacity * 4 * GetMaterialItemSize(array) + GetMaterialHeaderSize(array)));
+            *(int*)array = ReallocArrayBuffer(*(int*)array, (uint)(capacity * 4 * GetMaterialItemSize(array) + GetMaterialHeaderSize(array)));
         }
         if (pIndex < count)
         {
@@ -456,7 +456,7 @@ internal partial class Module1
             {
                 capacity = capacity * 2;
             }
-            *(int*)array = dgk(*(int*)array, (uint)(capacity * 4 * GetVideoItemSize(array) + GetVideoHeaderSize(array)));
+            *(int*)array = ReallocArrayBuffer(*(int*)array, (uint)(capacity * 4 * GetVideoItemSize(array) + GetVideoHeaderSize(array)));
         }
         if (pIndex < count)
         {
@@ -487,7 +487,7 @@ internal partial class Module1
             {
                 capacity = capacity * 2;
             }
-            *(int*)array = dgk(*(int*)array, (uint)(capacity * 4 * GetGenericNodeItemSize(array) + GetGenericNodeHeaderSize(array)));
+            *(int*)array = ReallocArrayBuffer(*(int*)array, (uint)(capacity * 4 * GetGenericNodeItemSize(array) + GetGenericNodeHeaderSize(array)));
         }
         if (pIndex < count)
         {
@@ -745,13 +745,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetNullLookProperty(KFbxProperty* pProperty, KFbxNull.ELook* pValue, [MarshalAs(UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
+        bool result = KFbxProperty_Set(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool GetNullLookProperty(KFbxProperty* pProperty, KFbxNull.ELook* pValue)
     {
-        bool result = bir(pProperty, (void*)pValue, GetFbxType(pValue));
+        bool result = KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
     internal unsafe static EFbxType GetFbxType(KFbxNull.ELook* pItem)
@@ -764,55 +764,55 @@ internal partial class Module1
     {
         // For int, double and bool the tag comes from FbxTypeOf rather than from a GetFbxType overload
         // in this class.
-        bool result = biq(property, (void*)pValue, FbxTypeOf(pValue), true);
+        bool result = KFbxProperty_Set(property, (void*)pValue, FbxTypeOf(pValue), true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetDoubleProperty(KFbxProperty* property, double* pValue)
     {
-        bool result = biq(property, (void*)pValue, FbxTypeOf(pValue), true);
+        bool result = KFbxProperty_Set(property, (void*)pValue, FbxTypeOf(pValue), true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetColorProperty(KFbxProperty* property, KFbxColor* pValue)
     {
-        bool result = biq(property, (void*)pValue, GetFbxType(pValue), true);
+        bool result = KFbxProperty_Set(property, (void*)pValue, GetFbxType(pValue), true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetDouble2Property(KFbxProperty* property, fbxDouble2* pValue)
     {
-        bool result = biq(property, (void*)pValue, GetFbxType(pValue), true);
+        bool result = KFbxProperty_Set(property, (void*)pValue, GetFbxType(pValue), true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetDouble3Property(KFbxProperty* property, fbxDouble3* pValue)
     {
-        bool result = biq(property, (void*)pValue, GetFbxType(pValue), true);
+        bool result = KFbxProperty_Set(property, (void*)pValue, GetFbxType(pValue), true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetVector4Property(KFbxProperty* property, KFbxVector4* pValue)
     {
-        bool result = biq(property, (void*)pValue, GetFbxType(pValue), true);
+        bool result = KFbxProperty_Set(property, (void*)pValue, GetFbxType(pValue), true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetVector2Property(KFbxProperty* property, KFbxVector2* pValue)
     {
-        bool result = biq(property, (void*)pValue, GetFbxType(pValue), true);
+        bool result = KFbxProperty_Set(property, (void*)pValue, GetFbxType(pValue), true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetFloatProperty(KFbxProperty* property, float* pValue)
     {
-        bool result = biq(property, (void*)pValue, GetFbxType(pValue), true);
+        bool result = KFbxProperty_Set(property, (void*)pValue, GetFbxType(pValue), true);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetStringProperty(KFbxProperty* property, KString* pValue)
     {
-        bool result = biq(property, (void*)pValue, GetFbxType(pValue), true);
+        bool result = KFbxProperty_Set(property, (void*)pValue, GetFbxType(pValue), true);
         return result;
     }
     internal unsafe static EFbxType GetFbxType(KFbxVector2* pItem)
@@ -854,13 +854,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetBoolProperty(KFbxProperty* property, bool* pValue)
     {
-        bool result = biq(property, (void*)pValue, FbxTypeOf(pValue), true);
+        bool result = KFbxProperty_Set(property, (void*)pValue, FbxTypeOf(pValue), true);
         return result;
     }
     internal unsafe static KFbxProperty.KFbxPropertyNameCache* ConstructPropertyNameCache(KFbxProperty.KFbxPropertyNameCache* cache, KFbxProperty* prop)
     {
         *(int*)cache = (int)prop;
-        dpu(*(int*)cache);
+        KFbxPropertyNameCache_Construct(*(int*)cache);
         return cache;
     }
     internal static FbxPropertyFlags.eFbxPropertyFlags GetAllPropertyFlags()

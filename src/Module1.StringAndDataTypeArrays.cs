@@ -2,14 +2,14 @@ internal partial class Module1
 {
     /// <summary>
     /// The VC6Dummy parameter is never read. Its pointer type only tells this overload apart from
-    /// the Mesh one, so callers can pass null. A null pObject gives 0 without calling dkv.
+    /// the Mesh one, so callers can pass null. A null pObject gives 0 without calling KFbxObject_GetSrcObjectCount.
     /// </summary>
     internal static unsafe int GetSrcCountForMetaData(fbxsdk_200901.KFbxObject* pObject, fbxsdk_200901.kFbxClassId pClassId, fbxsdk_200901.KFbxObjectMetaData* VC6Dummy)
     {
         int count;
         if (pObject != null)
         {
-            count = Module1.dkv(pObject, pClassId);
+            count = Module1.KFbxObject_GetSrcObjectCount(pObject, pClassId);
         }
         else
         {
@@ -20,7 +20,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A null pObject gives 0 without calling dkq. VC6Dummy only selects the overload and is never
+    /// A null pObject gives 0 without calling KFbxObject_GetDstObjectCount. VC6Dummy only selects the overload and is never
     /// read.
     /// </summary>
     internal static unsafe int GetDstCountForMetaData(fbxsdk_200901.KFbxObject* pObject, fbxsdk_200901.kFbxClassId pClassId, fbxsdk_200901.KFbxObjectMetaData* VC6Dummy)
@@ -28,7 +28,7 @@ internal partial class Module1
         int count;
         if (pObject != null)
         {
-            count = Module1.dkq(pObject, pClassId);
+            count = Module1.KFbxObject_GetDstObjectCount(pObject, pClassId);
         }
         else
         {
@@ -46,7 +46,7 @@ internal partial class Module1
         int count;
         if (pObject != null)
         {
-            count = Module1.dkv(pObject, pClassId);
+            count = Module1.KFbxObject_GetSrcObjectCount(pObject, pClassId);
         }
         else
         {
@@ -57,14 +57,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A null pObject gives 0 without calling dkq. The dummy pointer is never read.
+    /// A null pObject gives 0 without calling KFbxObject_GetDstObjectCount. The dummy pointer is never read.
     /// </summary>
     internal static unsafe int GetDstCountForMesh(fbxsdk_200901.KFbxObject* pObject, fbxsdk_200901.kFbxClassId pClassId, fbxsdk_200901.KFbxMesh* VC6Dummy)
     {
         int count;
         if (pObject != null)
         {
-            count = Module1.dkq(pObject, pClassId);
+            count = Module1.KFbxObject_GetDstObjectCount(pObject, pClassId);
         }
         else
         {
@@ -82,7 +82,7 @@ internal partial class Module1
         int connected;
         if (pSrcObject != null && pDstObject != null)
         {
-            connected = (Module1.dkt(pSrcObject, pDstObject, (fbxsdk_200901.kFbxConnectionType)0) ? 1 : 0);
+            connected = (Module1.KFbxObject_ConnectDstObject(pSrcObject, pDstObject, (fbxsdk_200901.kFbxConnectionType)0) ? 1 : 0);
         }
         else
         {
@@ -95,12 +95,12 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ConnectSrc(fbxsdk_200901.KFbxObject* pDstObject, fbxsdk_200901.KFbxObject* pSrcObject)
     {
-        // dky takes the destination first, the reverse of this method's parameter order. A null on
+        // KFbxObject_ConnectSrcObject takes the destination first, the reverse of this method's parameter order. A null on
         // either side returns false without calling it.
         int connected;
         if (pSrcObject != null && pDstObject != null)
         {
-            connected = (Module1.dky(pDstObject, pSrcObject, (fbxsdk_200901.kFbxConnectionType)0) ? 1 : 0);
+            connected = (Module1.KFbxObject_ConnectSrcObject(pDstObject, pSrcObject, (fbxsdk_200901.kFbxConnectionType)0) ? 1 : 0);
         }
         else
         {
@@ -116,25 +116,25 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DestroyDouble3Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pTypedProperty)
     {
-        Module1.bek((fbxsdk_200901.KFbxProperty*)pTypedProperty);
+        Module1.KFbxProperty_Destruct((fbxsdk_200901.KFbxProperty*)pTypedProperty);
     }
 
     internal static unsafe void DestroyDoubleProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pTypedProperty)
     {
-        Module1.bek((fbxsdk_200901.KFbxProperty*)pTypedProperty);
+        Module1.KFbxProperty_Destruct((fbxsdk_200901.KFbxProperty*)pTypedProperty);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble3* pValue)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue));
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble3* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = Module1.biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
+        bool result = Module1.KFbxProperty_Set(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
@@ -148,7 +148,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyStringProperty(fbxsdk_200901.KFbxTypedProperty_fbxString* pTypedProperty)
     {
-        Module1.bek((fbxsdk_200901.KFbxProperty*)pTypedProperty);
+        Module1.KFbxProperty_Destruct((fbxsdk_200901.KFbxProperty*)pTypedProperty);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -160,20 +160,20 @@ internal partial class Module1
 
     internal static unsafe void DestroyTypedProperty(fbxsdk_200901.KFbxTypedProperty_fbxBool1* pTypedProperty)
     {
-        Module1.bek((fbxsdk_200901.KFbxProperty*)pTypedProperty);
+        Module1.KFbxProperty_Destruct((fbxsdk_200901.KFbxProperty*)pTypedProperty);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetString(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KString* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = Module1.biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
+        bool result = Module1.KFbxProperty_Set(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetString(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KString* pValue)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue));
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
 
@@ -208,20 +208,20 @@ internal partial class Module1
     internal static unsafe void ReleaseAllocatorBuffer(fbxsdk_200901.KBufferAllocator* pAllocator)
     {
         // The first int of the allocator holds the buffer address; 0 means no buffer. It is zeroed
-        // after cge, so a second release does nothing.
+        // after FreeArrayBuffer, so a second release does nothing.
         if (*(int*)pAllocator != 0)
         {
-            Module1.cge(*(int*)pAllocator);
+            Module1.FreeArrayBuffer(*(int*)pAllocator);
             *(int*)pAllocator = 0;
         }
     }
 
     /// <summary>
-    /// Same flag rule as DeleteTexture: teardown via ebr always, freeing only when bit 0 is set.
+    /// Same flag rule as DeleteTexture: teardown via KFbxTakeNode_Destruct always, freeing only when bit 0 is set.
     /// </summary>
     internal static unsafe void* DeleteTakeNode(fbxsdk_200901.KFbxTakeNode* pTakeNode, uint flags)
     {
-        Module1.ebr(pTakeNode);
+        Module1.KFbxTakeNode_Destruct(pTakeNode);
         if ((flags & 1u) != 0u)
         {
             void* value = (void*)pTakeNode;
@@ -264,56 +264,56 @@ internal partial class Module1
     internal static unsafe bool SetTextureUse(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KFbxTexture.ETextureUse6* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
         // The type code comes from the GetFbxType overload for this enum, not from FbxTypeOf.
-        bool result = Module1.biq(pProperty, (void*)pValue, Module1.GetFbxType(pValue), pCheckValueEquality);
+        bool result = Module1.KFbxProperty_Set(pProperty, (void*)pValue, Module1.GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetTextureUse(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KFbxTexture.ETextureUse6* pValue)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.GetFbxType(pValue));
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, Module1.GetFbxType(pValue));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetMappingType(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KFbxTexture.EUnifiedMappingType* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = Module1.biq(pProperty, (void*)pValue, Module1.GetFbxType(pValue), pCheckValueEquality);
+        bool result = Module1.KFbxProperty_Set(pProperty, (void*)pValue, Module1.GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetMappingType(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KFbxTexture.EUnifiedMappingType* pValue)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.GetFbxType(pValue));
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, Module1.GetFbxType(pValue));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetWrapMode(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KFbxTexture.EWrapMode* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = Module1.biq(pProperty, (void*)pValue, Module1.GetFbxType(pValue), pCheckValueEquality);
+        bool result = Module1.KFbxProperty_Set(pProperty, (void*)pValue, Module1.GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetWrapMode(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KFbxTexture.EWrapMode* pValue)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.GetFbxType(pValue));
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, Module1.GetFbxType(pValue));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetBlendMode(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KFbxTexture.EBlendMode* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = Module1.biq(pProperty, (void*)pValue, Module1.GetFbxType(pValue), pCheckValueEquality);
+        bool result = Module1.KFbxProperty_Set(pProperty, (void*)pValue, Module1.GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetBlendMode(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KFbxTexture.EBlendMode* pValue)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, Module1.GetFbxType(pValue));
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, Module1.GetFbxType(pValue));
         return result;
     }
 
@@ -345,45 +345,45 @@ internal partial class Module1
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxString* AssignStringProperty(fbxsdk_200901.KFbxTypedProperty_fbxString* pThis, fbxsdk_200901.KFbxTypedProperty_fbxString* pOther)
     {
-        // bei copies pOther into pThis. pThis is returned so assignments can be chained.
-        Module1.bei((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
+        // KFbxProperty_Assign copies pOther into pThis. pThis is returned so assignments can be chained.
+        Module1.KFbxProperty_Assign((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
         fbxsdk_200901.KFbxTypedProperty_fbxString* result = pThis;
         return result;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble3* AssignDouble3Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pThis, fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pOther)
     {
-        Module1.bei((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
+        Module1.KFbxProperty_Assign((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
         fbxsdk_200901.KFbxTypedProperty_fbxDouble3* result = pThis;
         return result;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble4* AssignDouble4Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble4* pThis, fbxsdk_200901.KFbxTypedProperty_fbxDouble4* pOther)
     {
-        Module1.bei((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
+        Module1.KFbxProperty_Assign((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
         fbxsdk_200901.KFbxTypedProperty_fbxDouble4* result = pThis;
         return result;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble1* AssignDoubleProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pThis, fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pOther)
     {
-        Module1.bei((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
+        Module1.KFbxProperty_Assign((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
         fbxsdk_200901.KFbxTypedProperty_fbxDouble1* result = pThis;
         return result;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxInteger1* AssignIntProperty(fbxsdk_200901.KFbxTypedProperty_fbxInteger1* pThis, fbxsdk_200901.KFbxTypedProperty_fbxInteger1* pOther)
     {
-        Module1.bei((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
+        Module1.KFbxProperty_Assign((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
         fbxsdk_200901.KFbxTypedProperty_fbxInteger1* result = pThis;
         return result;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxString* PrepareStringProperty(fbxsdk_200901.KFbxTypedProperty_fbxString* pTypedProperty)
     {
-        // bej prepares the property in place. The same pointer is handed back for use as an
+        // KFbxProperty_Construct prepares the property in place. The same pointer is handed back for use as an
         // expression.
-        Module1.bej((fbxsdk_200901.KFbxProperty*)pTypedProperty);
+        Module1.KFbxProperty_Construct((fbxsdk_200901.KFbxProperty*)pTypedProperty);
         return pTypedProperty;
     }
 
@@ -396,7 +396,7 @@ internal partial class Module1
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble3* PrepareDouble3Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pTypedProperty)
     {
-        Module1.bej((fbxsdk_200901.KFbxProperty*)pTypedProperty);
+        Module1.KFbxProperty_Construct((fbxsdk_200901.KFbxProperty*)pTypedProperty);
         return pTypedProperty;
     }
 
@@ -409,34 +409,34 @@ internal partial class Module1
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxInteger1* PrepareIntProperty(fbxsdk_200901.KFbxTypedProperty_fbxInteger1* pTypedProperty)
     {
-        Module1.bej((fbxsdk_200901.KFbxProperty*)pTypedProperty);
+        Module1.KFbxProperty_Construct((fbxsdk_200901.KFbxProperty*)pTypedProperty);
         return pTypedProperty;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetIntProperty(fbxsdk_200901.KFbxTypedProperty_fbxInteger1* pTypedProperty, int* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        // Int and double setters go through agb and aic rather than biq with a type code.
-        bool result = Module1.agb((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, pCheckValueEquality);
+        // Int and double setters go through KFbxProperty_SetInt and KFbxProperty_SetDouble rather than KFbxProperty_Set with a type code.
+        bool result = Module1.KFbxProperty_SetInt((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, pCheckValueEquality);
         return result;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble1* PrepareDoubleProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pTypedProperty)
     {
-        Module1.bej((fbxsdk_200901.KFbxProperty*)pTypedProperty);
+        Module1.KFbxProperty_Construct((fbxsdk_200901.KFbxProperty*)pTypedProperty);
         return pTypedProperty;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetDoubleProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pTypedProperty, double* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = Module1.aic((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, pCheckValueEquality);
+        bool result = Module1.KFbxProperty_SetDouble((fbxsdk_200901.KFbxProperty*)pTypedProperty, pValue, pCheckValueEquality);
         return result;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble4* PrepareDouble4Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble4* pTypedProperty)
     {
-        Module1.bej((fbxsdk_200901.KFbxProperty*)pTypedProperty);
+        Module1.KFbxProperty_Construct((fbxsdk_200901.KFbxProperty*)pTypedProperty);
         return pTypedProperty;
     }
 
@@ -457,51 +457,51 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetString(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.KString* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
     {
-        // This overload forwards pInfo to bir. The one without pInfo calls the three-argument
+        // This overload forwards pInfo to KFbxProperty_Get. The one without pInfo calls the three-argument
         // form.
-        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue), pInfo);
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue), pInfo);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetDouble3(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble3* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue), pInfo);
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue), pInfo);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetInt(fbxsdk_200901.KFbxProperty* pProperty, int* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, FbxTypeOf(pValue), pInfo);
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue), pInfo);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetDouble(fbxsdk_200901.KFbxProperty* pProperty, double* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, FbxTypeOf(pValue), pInfo);
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue), pInfo);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool SetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble2* pValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool pCheckValueEquality)
     {
-        bool result = Module1.biq(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
+        bool result = Module1.KFbxProperty_Set(pProperty, (void*)pValue, GetFbxType(pValue), pCheckValueEquality);
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble2* pValue)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue));
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GetDouble4(fbxsdk_200901.KFbxProperty* pProperty, fbxsdk_200901.fbxDouble2* pValue, fbxsdk_200901.KFbxEvaluationInfo* pInfo)
     {
-        bool result = Module1.bir(pProperty, (void*)pValue, GetFbxType(pValue), pInfo);
+        bool result = Module1.KFbxProperty_Get(pProperty, (void*)pValue, GetFbxType(pValue), pInfo);
         return result;
     }
 
@@ -537,11 +537,11 @@ internal partial class Module1
 
     internal static unsafe void ClearDataTypes(fbxsdk_200901.KDataTypeBaseArray* pArray)
     {
-        // The buffer pointer is zeroed after cge, so clearing twice is harmless. Afterwards count
+        // The buffer pointer is zeroed after FreeArrayBuffer, so clearing twice is harmless. Afterwards count
         // and capacity both read 0.
         if (*(int*)pArray != 0)
         {
-            Module1.cge(*(int*)pArray);
+            Module1.FreeArrayBuffer(*(int*)pArray);
             *(int*)pArray = 0;
         }
     }
@@ -672,10 +672,10 @@ internal partial class Module1
             {
                 newCapacity = capacity * 2;
             }
-            // The pointer dgk returns replaces the stored buffer address. All later offsets must
+            // The pointer ReallocArrayBuffer returns replaces the stored buffer address. All later offsets must
             // be computed from the new address.
             capacity = newCapacity;
-            *(int*)pArray = (int)Module1.dgk(*(int*)pArray, (uint)(capacity * 4 * Module1.GetDataTypeItemSize(pArray) + Module1.GetDataTypeHeaderSize(pArray)));
+            *(int*)pArray = (int)Module1.ReallocArrayBuffer(*(int*)pArray, (uint)(capacity * 4 * Module1.GetDataTypeItemSize(pArray) + Module1.GetDataTypeHeaderSize(pArray)));
         }
         // The tail from pIndex onward moves up one slot before the new item is written. memmove is
         // used because the two ranges overlap. Example: count 3, pIndex 1 moves 2 entries (16
@@ -698,9 +698,9 @@ internal partial class Module1
 
     internal static unsafe void* DeleteListener(fbxsdk_200901.kfbxevents.KFbxListener* pListener, uint flags)
     {
-        // Same flag rule as the other Delete* methods: eke always runs, delete only when bit 0 is
+        // Same flag rule as the other Delete* methods: KFbxListener_Destruct always runs, delete only when bit 0 is
         // set.
-        Module1.eke(pListener);
+        Module1.KFbxListener_Destruct(pListener);
         if ((flags & 1u) != 0u)
         {
             void* value = (void*)pListener;
@@ -725,8 +725,8 @@ internal partial class Module1
 
     internal static unsafe void* DeleteMutex(fbxsdk_200901.kfbxmp.KFbxMutex* pMutex, uint flags)
     {
-        // ekb tears the mutex down. Freeing the storage depends on bit 0 of flags.
-        Module1.ekb(pMutex);
+        // KFbxMutex_Destruct tears the mutex down. Freeing the storage depends on bit 0 of flags.
+        Module1.KFbxMutex_Destruct(pMutex);
         if ((flags & 1u) != 0u)
         {
             void* value = (void*)pMutex;
@@ -738,8 +738,8 @@ internal partial class Module1
 
     internal static unsafe void* DeleteMutexHelper(fbxsdk_200901.kfbxmp.KFbxMutexHelper* pHelper, uint flags)
     {
-        // epb always runs. The helper's storage is freed only when bit 0 is set.
-        Module1.epb(pHelper);
+        // KFbxMutexHelper_Destruct always runs. The helper's storage is freed only when bit 0 is set.
+        Module1.KFbxMutexHelper_Destruct(pHelper);
         if ((flags & 1u) != 0u)
         {
             void* value = (void*)pHelper;
@@ -754,7 +754,7 @@ internal partial class Module1
         fbxsdk_200901.KString* result;
         // The item is fetched before removal because the shift would overwrite its slot. Only the
         // pointer leaves the array; the KString itself is not destroyed here.
-        fbxsdk_200901.KString* item = Module1.bbl(pArray, (int)pIndex);
+        fbxsdk_200901.KString* item = Module1.KStringRefArray_GetAt(pArray, (int)pIndex);
         Module1.RemoveStringItem((fbxsdk_200901.KStringRefBaseArray*)pArray, pIndex);
         result = item;
         return result;
@@ -801,7 +801,7 @@ internal partial class Module1
         {
             // Pointers are compared as 32-bit values, so two equal strings at different addresses
             // do not match.
-            if ((uint)Module1.bbl(pArray, (int)index) == (uint)pItem)
+            if ((uint)Module1.KStringRefArray_GetAt(pArray, (int)index) == (uint)pItem)
             {
                 int result = index;
                 return result;
@@ -819,7 +819,7 @@ internal partial class Module1
         int index = pBeforeIndex - 1;
         while (index >= 0)
         {
-            if ((uint)Module1.bbl(pArray, (int)index) == (uint)pItem)
+            if ((uint)Module1.KStringRefArray_GetAt(pArray, (int)index) == (uint)pItem)
             {
                 int result = index;
                 return result;
@@ -956,7 +956,7 @@ internal partial class Module1
                 newCapacity = capacity * 2;
             }
             capacity = newCapacity;
-            *(int*)pArray = (int)Module1.dgk(*(int*)pArray, (uint)(capacity * 4 * Module1.GetStringItemSize(pArray) + Module1.GetStringHeaderSize(pArray)));
+            *(int*)pArray = (int)Module1.ReallocArrayBuffer(*(int*)pArray, (uint)(capacity * 4 * Module1.GetStringItemSize(pArray) + Module1.GetStringHeaderSize(pArray)));
         }
         if (pIndex < count)
         {

@@ -5,12 +5,12 @@ using fbxsdk_200901;
 internal partial class Module1
 {
     /// <summary>
-    /// The code passed to bir comes from the static type of pValue. pValue must point at storage of
+    /// The code passed to KFbxProperty_Get comes from the static type of pValue. pValue must point at storage of
     /// that type, with no conversion between types.
     /// </summary>
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, KFbxCamera.ECameraSamplingType* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
@@ -87,7 +87,7 @@ internal partial class Module1
 
     /// <summary>
     /// int maps to code 2. bool maps to 1 and double maps to 4. A pointer of the wrong static type
-    /// would send the wrong code to bir or biq.
+    /// would send the wrong code to KFbxProperty_Get or KFbxProperty_Set.
     /// </summary>
     internal unsafe static EFbxType FbxTypeOf(int* pItem)
     {
@@ -96,11 +96,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// pCheckValueEquality is passed through to biq unchanged.
+    /// pCheckValueEquality is passed through to KFbxProperty_Set unchanged.
     /// </summary>
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, bool* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
@@ -122,7 +122,7 @@ internal partial class Module1
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, bool* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
@@ -135,7 +135,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void* DeletingDestructor(KFbxCharacterLink* pThis, uint flags)
     {
-        bly(pThis);
+        KFbxCharacterLink_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -146,7 +146,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(KFbxNodeLimits* pThis, uint flags)
     {
-        blf(pThis);
+        KFbxNodeLimits_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -226,133 +226,133 @@ internal partial class Module1
     /// </summary>
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, double* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, double* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, kCharacterPosture* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, kCharacterPosture* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, kCharacterOffAutoUser* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, kCharacterOffAutoUser* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, kCharacterRollExtractionMode* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, kCharacterRollExtractionMode* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, kCharacterContactBehaviour* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, kCharacterContactBehaviour* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, kCharacterFloorPivot* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, kCharacterFloorPivot* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, kCharacterFootContactType* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, kCharacterFootContactType* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, kCharacterFingerContactMode* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, kCharacterFingerContactMode* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, kCharacterHandContactType* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, kCharacterHandContactType* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, kCharacterHipsTranslationMode* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, kCharacterHipsTranslationMode* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, kCharacterAutoUser* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, kCharacterAutoUser* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
@@ -424,7 +424,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(KCharPtrSet* pThis, uint flags)
     {
-        bmk(pThis);
+        KCharPtrSet_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -435,7 +435,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(KFbxPropertyHandle* pThis, uint flags)
     {
-        bnc(pThis);
+        KFbxPropertyHandle_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -445,7 +445,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs Destruct first so any nonzero handle goes through boq before the memory can be freed.
+    /// Runs Destruct first so any nonzero handle goes through KFbxQuery_Unref before the memory can be freed.
     /// </summary>
     internal unsafe static void* DeletingDestructor(KFbxCriteria* pThis, uint flags)
     {
@@ -459,44 +459,44 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy construction shares the source handle rather than making a new one. The bop call keeps
+    /// Copy construction shares the source handle rather than making a new one. The KFbxQuery_Ref call keeps
     /// the construct/destroy pairing balanced, so both objects can later pass through Destruct.
     /// </summary>
     [SpecialName]
     internal unsafe static KFbxCriteria* ConstructCriteria(KFbxCriteria* pThis, KFbxCriteria* pCriteria)
     {
         *(nint*)pThis = (nint)(*(nint*)pCriteria);
-        // Zero marks an empty criteria. It is never passed to bop or boq.
+        // Zero marks an empty criteria. It is never passed to KFbxQuery_Ref or KFbxQuery_Unref.
         if (*(nint*)pThis != 0)
         {
-            bop(*(nint*)pThis);
+            KFbxQuery_Ref(*(nint*)pThis);
         }
         return pThis;
     }
 
     /// <summary>
     /// Reassigns the handle in the first 4 bytes. The rule kept across construct, assign and
-    /// destroy is that every nonzero handle stored gets one bop call, and one boq call when it
-    /// leaves. The new value gets its bop before the old value gets its boq. If both criteria hold
-    /// the same handle, it therefore never goes through boq while this object still stores it.
+    /// destroy is that every nonzero handle stored gets one KFbxQuery_Ref call, and one KFbxQuery_Unref call when it
+    /// leaves. The new value gets its KFbxQuery_Ref before the old value gets its KFbxQuery_Unref. If both criteria hold
+    /// the same handle, it therefore never goes through KFbxQuery_Unref while this object still stores it.
     /// </summary>
     internal unsafe static KFbxCriteria* AssignCriteria(KFbxCriteria* pThis, KFbxCriteria* pCriteria)
     {
-        // Self-assignment is skipped outright. Without this check the handle would get bop and boq
+        // Self-assignment is skipped outright. Without this check the handle would get KFbxQuery_Ref and KFbxQuery_Unref
         // back to back, with nothing gained.
         if ((IntPtr)pThis != (IntPtr)pCriteria)
         {
-            // The old handle is saved before it is overwritten, because boq has to run on it after
+            // The old handle is saved before it is overwritten, because KFbxQuery_Unref has to run on it after
             // the new handle is in place.
             nint num = (nint)(*(nint*)pThis);
             *(nint*)pThis = (nint)(*(nint*)pCriteria);
             if (*(nint*)pThis != 0)
             {
-                bop(*(nint*)pThis);
+                KFbxQuery_Ref(*(nint*)pThis);
             }
             if (num != 0)
             {
-                boq(num);
+                KFbxQuery_Unref(num);
             }
         }
         KFbxCriteria* result = pThis;
@@ -504,7 +504,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// An empty criteria stores 0, so Destruct and AssignCriteria skip boq for it.
+    /// An empty criteria stores 0, so Destruct and AssignCriteria skip KFbxQuery_Unref for it.
     /// </summary>
     internal unsafe static KFbxCriteria* ConstructCriteria(KFbxCriteria* pThis)
     {
@@ -516,13 +516,13 @@ internal partial class Module1
     {
         if (*(nint*)pThis != 0)
         {
-            boq(*(nint*)pThis);
+            KFbxQuery_Unref(*(nint*)pThis);
         }
     }
 
     internal unsafe static void* DeletingDestructor(KFbxColor* pThis, uint flags)
     {
-        bow(pThis);
+        KFbxColor_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -533,7 +533,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(KFbxControlSetLink* pThis, uint flags)
     {
-        buq(pThis);
+        KFbxControlSetLink_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -550,13 +550,13 @@ internal partial class Module1
 
     internal unsafe static bool SetPropertyValue(KFbxProperty* pProperty, KFbxControlSet.EType* pValue, bool pCheckValueEquality)
     {
-        bool flag = biq(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
+        bool flag = KFbxProperty_Set(pProperty, (void*)pValue, FbxTypeOf(pValue), pCheckValueEquality);
         return flag;
     }
 
     internal unsafe static bool GetPropertyValue(KFbxProperty* pProperty, KFbxControlSet.EType* pValue)
     {
-        bool flag = bir(pProperty, (void*)pValue, FbxTypeOf(pValue));
+        bool flag = KFbxProperty_Get(pProperty, (void*)pValue, FbxTypeOf(pValue));
         return flag;
     }
 
@@ -568,7 +568,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(ImageConverterBuffer* pThis, uint flags)
     {
-        bwa(pThis);
+        ImageConverterBuffer_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -589,17 +589,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Only the part at offset 0, viewed as a KFbxMatrix, goes through bke. Nothing else in the
+    /// Only the part at offset 0, viewed as a KFbxMatrix, goes through KFbxMatrix_Destruct. Nothing else in the
     /// pose info is torn down here.
     /// </summary>
     internal unsafe static void Destruct(KFbxPoseInfo* pThis)
     {
-        bke((KFbxMatrix*)pThis);
+        KFbxMatrix_Destruct((KFbxMatrix*)pThis);
     }
 
     internal unsafe static void* DeletingDestructor(KFbxMesh.KDuplicateVertex* pThis, uint flags)
     {
-        ajp(pThis);
+        KDuplicateVertex_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -620,11 +620,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Tears down only the leading KFbxVector4 part through bgq.
+    /// Tears down only the leading KFbxVector4 part through KFbxVector4_Destruct.
     /// </summary>
     internal unsafe static void Destruct(KFbxMesh.KVertexNormalInfo* pThis)
     {
-        bgq((KFbxVector4*)pThis);
+        KFbxVector4_Destruct((KFbxVector4*)pThis);
     }
 
     internal unsafe static void* DeletingDestructor(fbxDouble3* pThis, uint flags)
@@ -683,7 +683,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(KFCurveNodeCandidateState* pThis, uint flags)
     {
-        cdw(pThis);
+        KFCurveNodeCandidateState_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -715,18 +715,18 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The layer info starts with a KString. bdc and bdq bracket its lifetime and must be called in
+    /// The layer info starts with a KString. KString_Construct and KString_Destruct bracket its lifetime and must be called in
     /// pairs.
     /// </summary>
     internal unsafe static KLayerInfo* ConstructLayerInfo(KLayerInfo* pThis)
     {
-        bdc((KString*)pThis);
+        KString_Construct((KString*)pThis);
         return pThis;
     }
 
     internal unsafe static void Destruct(KLayerInfo* pThis)
     {
-        bdq((KString*)pThis);
+        KString_Destruct((KString*)pThis);
     }
 
     internal unsafe static void* DeletingDestructor(KStringRefArray* pThis, uint flags)
@@ -759,14 +759,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The slot is reset to 0 after cge, so a later ReleaseArray or Destruct call does nothing.
-    /// Calling release twice never passes the same header to cge twice.
+    /// The slot is reset to 0 after FreeArrayBuffer, so a later ReleaseArray or Destruct call does nothing.
+    /// Calling release twice never passes the same header to FreeArrayBuffer twice.
     /// </summary>
     internal unsafe static void ReleaseArray(KStringRefBaseArray* pThis)
     {
         if (*(int*)pThis != 0)
         {
-            cge(*(int*)pThis);
+            FreeArrayBuffer(*(int*)pThis);
             *(int*)pThis = 0;
         }
     }
@@ -802,7 +802,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(fbxDouble2* pThis, uint flags)
     {
-        cgp(pThis);
+        fbxDouble2_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -834,7 +834,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(fbxDouble4* pThis, uint flags)
     {
-        cgt(pThis);
+        fbxDouble4_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -845,7 +845,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(KFbxGeometryConverter* pThis, uint flags)
     {
-        ciy(pThis);
+        KFbxGeometryConverter_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);
@@ -856,7 +856,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(KFbxWeightedMapping* pThis, uint flags)
     {
-        cix(pThis);
+        KFbxWeightedMapping_Destruct(pThis);
         if ((flags & 1u) != 0u)
         {
             delete((void*)pThis);

@@ -148,7 +148,7 @@ namespace Skill.FbxSDK
 		{
 			// new never yields null, so a failed triangulation shows only in the wrapped pointer,
 			// never as a null FbxMesh.
-			return new FbxMesh(Module1.civ(_Ref(), mesh._Ref()));
+			return new FbxMesh(Module1.KFbxGeometryConverter_TriangulateMesh(_Ref(), mesh._Ref()));
 		}
 
 
@@ -160,7 +160,7 @@ namespace Skill.FbxSDK
 		{
 			// As with TriangulateMesh, failure surfaces only inside the returned wrapper. The
 			// patch passed in is left as it was.
-			return new FbxMesh(Module1.ciu(_Ref(), patch._Ref()));
+			return new FbxMesh(Module1.KFbxGeometryConverter_TriangulatePatch(_Ref(), patch._Ref()));
 		}
 
 
@@ -170,7 +170,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe FbxMesh TriangulateNurb(FbxNurb nurb)
 		{
-			return new FbxMesh(Module1.cit(_Ref(), nurb._Ref()));
+			return new FbxMesh(Module1.KFbxGeometryConverter_TriangulateNurb(_Ref(), nurb._Ref()));
 		}
 
 
@@ -186,7 +186,7 @@ namespace Skill.FbxSDK
 		{
 			// The node's geometry is replaced, so wrappers obtained earlier for its old mesh may
 			// refer to a geometry the node no longer uses.
-			return Module1.cis(_Ref(), node._Ref());
+			return Module1.KFbxGeometryConverter_TriangulateInPlace(_Ref(), node._Ref());
 		}
 
 
@@ -217,7 +217,7 @@ namespace Skill.FbxSDK
 		{
 			// srcToAltWeightedMapping is dereferenced even when both geometries share a topology.
 			// A wrapper must be passed every time, or a NullReferenceException is thrown.
-			return Module1.cir(_Ref(), node._Ref(), srcGeom._Ref(), altGeom._Ref(), srcToAltWeightedMapping._Ref(), convertDeformations);
+			return Module1.KFbxGeometryConverter_AddAlternateGeometry(_Ref(), node._Ref(), srcGeom._Ref(), altGeom._Ref(), srcToAltWeightedMapping._Ref(), convertDeformations);
 		}
 
 
@@ -251,7 +251,7 @@ namespace Skill.FbxSDK
 		{
 			// Each call adds an animation layer to the node. It can be repeated whenever the
 			// source's default shape changes to bring the destination back in line.
-			return Module1.ciq(_Ref(), node._Ref(), srcGeom._Ref(), dstGeom._Ref());
+			return Module1.KFbxGeometryConverter_ConvertGeometryAnimation(_Ref(), node._Ref(), srcGeom._Ref(), dstGeom._Ref());
 		}
 
 
@@ -280,7 +280,7 @@ namespace Skill.FbxSDK
 		{
 			// The result is written into srcToDstWeightedMapping. Its Source set indexes srcGeom
 			// control points and its Destination set indexes dstGeom control points.
-			return Module1.cip(_Ref(), srcGeom._Ref(), dstGeom._Ref(), srcToDstWeightedMapping._Ref(), swapUV);
+			return Module1.KFbxGeometryConverter_ComputeGeometryControlPointsWeightedMapping(_Ref(), srcGeom._Ref(), dstGeom._Ref(), srcToDstWeightedMapping._Ref(), swapUV);
 		}
 
 
@@ -295,7 +295,7 @@ namespace Skill.FbxSDK
 		public unsafe FbxNurb ConvertPatchToNurb(FbxPatch patch)
 		{
 			// The patch is left intact here, unlike ConvertPatchToNurbInPlace, which destroys it.
-			return new FbxNurb(Module1.cio(_Ref(), patch._Ref()));
+			return new FbxNurb(Module1.KFbxGeometryConverter_ConvertPatchToNurb(_Ref(), patch._Ref()));
 		}
 
 
@@ -311,7 +311,7 @@ namespace Skill.FbxSDK
 		{
 			// The patch is destroyed. Any FbxPatch wrapper for it still holds the old pointer and
 			// must not be used afterwards.
-			return Module1.cin(_Ref(), node._Ref());
+			return Module1.KFbxGeometryConverter_ConvertPatchToNurbInPlace(_Ref(), node._Ref());
 		}
 
 
@@ -327,7 +327,7 @@ namespace Skill.FbxSDK
 		{
 			// Like ConvertPatchToNurb, this leaves the patch intact and wraps the new surface
 			// without ownership.
-			return new FbxNurbsSurface(Module1.cim(_Ref(), patch._Ref()));
+			return new FbxNurbsSurface(Module1.KFbxGeometryConverter_ConvertPatchToNurbsSurface(_Ref(), patch._Ref()));
 		}
 
 
@@ -343,7 +343,7 @@ namespace Skill.FbxSDK
 		{
 			// The patch is destroyed and the node's geometry replaced, so earlier wrappers of that
 			// patch must not be used.
-			return Module1.cil(_Ref(), node._Ref());
+			return Module1.KFbxGeometryConverter_ConvertPatchToNurbsSurfaceInPlace(_Ref(), node._Ref());
 		}
 
 
@@ -361,7 +361,7 @@ namespace Skill.FbxSDK
 			// The NURB passed in is destroyed, but its FbxNurb wrapper keeps the old pointer. Use
 			// only the returned surface afterwards. A null native result still comes back wrapped,
 			// not as a null reference.
-			return new FbxNurbsSurface(Module1.cik(_Ref(), nurb._Ref()));
+			return new FbxNurbsSurface(Module1.KFbxGeometryConverter_ConvertNurbToNurbsSurface(_Ref(), nurb._Ref()));
 		}
 
 		/// <summary>
@@ -377,7 +377,7 @@ namespace Skill.FbxSDK
 			// This conversion is only partly supported natively. A null pointer inside the
 			// returned wrapper means an invalid argument or an unsupported case, so check the
 			// result before use.
-			return new FbxNurb(Module1.cij(_Ref(), nurb._Ref()));
+			return new FbxNurb(Module1.KFbxGeometryConverter_ConvertNurbsSurfaceToNurb(_Ref(), nurb._Ref()));
 		}
 
 		/// <summary>
@@ -393,7 +393,7 @@ namespace Skill.FbxSDK
 		{
 			// The NURB is destroyed in place, so wrappers of it obtained earlier must not be used
 			// after a true return.
-			return Module1.cii(_Ref(), node._Ref());
+			return Module1.KFbxGeometryConverter_ConvertNurbToNurbsSurfaceInPlace(_Ref(), node._Ref());
 		}
 
 		/// <summary>
@@ -409,7 +409,7 @@ namespace Skill.FbxSDK
 		{
 			// The NURBS surface is destroyed in place, so wrappers of it obtained earlier must not
 			// be used after a true return.
-			return Module1.cih(_Ref(), node._Ref());
+			return Module1.KFbxGeometryConverter_ConvertNurbsSurfaceToNurbInPlace(_Ref(), node._Ref());
 		}
 
 		/// <summary>
@@ -428,7 +428,7 @@ namespace Skill.FbxSDK
 		{
 			// swapUV and swapClusters act independently: one exchanges the U and V axes, the other
 			// reverses the order of control point clusters.
-			return new FbxNurb(Module1.cig(_Ref(), nurb._Ref(), swapUV, swapClusters));
+			return new FbxNurb(Module1.KFbxGeometryConverter_FlipNurb(_Ref(), nurb._Ref(), swapUV, swapClusters));
 		}
 
 		/// <summary>
@@ -444,7 +444,7 @@ namespace Skill.FbxSDK
 		public unsafe FbxNurbsSurface FlipNurbsSurface(FbxNurbsSurface nurb, bool swapUV, bool swapClusters)
 		{
 			// This takes the same two flags as FlipNurb. The result is wrapped without ownership.
-			return new FbxNurbsSurface(Module1.cif(_Ref(), nurb._Ref(), swapUV, swapClusters));
+			return new FbxNurbsSurface(Module1.KFbxGeometryConverter_FlipNurbsSurface(_Ref(), nurb._Ref(), swapUV, swapClusters));
 		}
 
 
@@ -459,7 +459,7 @@ namespace Skill.FbxSDK
 		{
 			// The mesh must already carry normals mapped by edge. They are rewritten as
 			// per-polygon-vertex normals.
-			return Module1.cie(_Ref(), mesh._Ref());
+			return Module1.KFbxGeometryConverter_EmulateNormalsByPolygonVertex(_Ref(), mesh._Ref());
 		}
 
 
@@ -474,7 +474,7 @@ namespace Skill.FbxSDK
 		{
 			// Edge smoothing comes from normals. ComputePolygonSmoothingFromEdgeSmoothing depends
 			// on it, so call this first.
-			return Module1.cid(_Ref(), mesh._Ref());
+			return Module1.KFbxGeometryConverter_ComputeEdgeSmoothingFromNormals(_Ref(), mesh._Ref());
 		}
 
 
@@ -490,7 +490,7 @@ namespace Skill.FbxSDK
 		{
 			// Edge smoothing must already exist on the mesh. index is passed to the native call
 			// unchanged.
-			return Module1.cic(_Ref(), mesh._Ref(), index);
+			return Module1.KFbxGeometryConverter_ComputePolygonSmoothingFromEdgeSmoothing(_Ref(), mesh._Ref(), index);
 		}
 
 
@@ -506,7 +506,7 @@ namespace Skill.FbxSDK
 		{
 			// This is the reverse direction: polygon smoothing must exist first, and index is
 			// passed unchanged.
-			return Module1.cib(_Ref(), mesh._Ref(), index);
+			return Module1.KFbxGeometryConverter_ComputeEdgeSmoothingFromPolygonSmoothing(_Ref(), mesh._Ref(), index);
 		}
 
 
@@ -520,7 +520,7 @@ namespace Skill.FbxSDK
 		public unsafe bool AddTriangulatedMeshGeometry(FbxNode node, int UVStepCoeff)
 		{
 			// UVStepCoeff is passed to the native call unchanged.
-			return Module1.cia(_Ref(), node._Ref(), UVStepCoeff);
+			return Module1.KFbxGeometryConverter_AddTriangulatedMeshGeometry(_Ref(), node._Ref(), UVStepCoeff);
 		}
 #pragma warning restore 1591
 

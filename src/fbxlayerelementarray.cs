@@ -160,7 +160,7 @@ namespace Skill.FbxSDK
 		{
 			// The native result is cast straight to the enum, so the enum's numeric values must
 			// match the native lock states one for one.
-			get { return (FbxLockAccessStatus.LockAccessStatus)Module1.csg(_Ref()); }
+			get { return (FbxLockAccessStatus.LockAccessStatus)Module1.KFbxLayerElementArray_GetStatus(_Ref()); }
 		}
 
 		/// <summary>
@@ -171,7 +171,7 @@ namespace Skill.FbxSDK
 		/// <returns>Is the array is currently Write Locked</returns>
 		public unsafe bool IsWriteLocked
 		{
-			get { return Module1.csf(_Ref()); }
+			get { return Module1.KFbxLayerElementArray_IsWriteLocked(_Ref()); }
 		}
 
 		
@@ -184,7 +184,7 @@ namespace Skill.FbxSDK
 		/// <returns>The number of read lock pending on the element array.</returns>
 		public unsafe int ReadLockCount
 		{
-			get { return Module1.cse(_Ref()); }
+			get { return Module1.KFbxLayerElementArray_GetReadLockCount(_Ref()); }
 		}
 
 		/// <summary>
@@ -196,7 +196,7 @@ namespace Skill.FbxSDK
 		// FILE KFbxLayerElementArray inline
 		public unsafe bool IsInUse
 		{
-			get { return Module1.csd(_Ref()); }
+			get { return Module1.KFbxLayerElementArray_IsInUse(_Ref()); }
 		}
 
 		/// <summary>
@@ -209,7 +209,7 @@ namespace Skill.FbxSDK
 		{
 			// Read locks stack. Each call adds one pending read lock and returns the new count.
 			// Every ReadLock needs its own ReadUnlock, or the array keeps counting a reader.
-			return Module1.csc(_Ref());
+			return Module1.KFbxLayerElementArray_ReadLock(_Ref());
 		}
 
 		/// <summary>
@@ -221,7 +221,7 @@ namespace Skill.FbxSDK
 		public unsafe int ReadUnlock()
 		{
 			// Returns the count left after one read lock is removed; 0 means no reader remains.
-			return Module1.csb(_Ref());
+			return Module1.KFbxLayerElementArray_ReadUnlock(_Ref());
 		}
 
 		/// <summary>
@@ -234,7 +234,7 @@ namespace Skill.FbxSDK
 		{
 			// Locking can be refused while other locks are held. Call WriteUnlock only after this
 			// returned true.
-			return Module1.csa(_Ref());
+			return Module1.KFbxLayerElementArray_WriteLock(_Ref());
 		}
 
 		/// <summary>
@@ -242,7 +242,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void WriteUnlock()
 		{
-			Module1.crz(_Ref());
+			Module1.KFbxLayerElementArray_WriteUnlock(_Ref());
 		}
 
 		/// <summary>
@@ -255,7 +255,7 @@ namespace Skill.FbxSDK
 		{
 			// This mode is meant for internal processing. As with WriteLock, unlock only after a
 			// true return.
-			return Module1.cry(_Ref());
+			return Module1.KFbxLayerElementArray_ReadWriteLock(_Ref());
 		}
 
 		/// <summary>
@@ -263,7 +263,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void ReadWriteUnlock()
 		{
-			Module1.crx(_Ref());
+			Module1.KFbxLayerElementArray_ReadWriteUnlock(_Ref());
 		}
 
 		/// <summary>
@@ -273,10 +273,10 @@ namespace Skill.FbxSDK
 		/// <returns>number of elements  of this array.</returns>
 		public unsafe int Count
 		{
-			get { return Module1.crv(_Ref()); }
+			get { return Module1.KFbxLayerElementArray_GetCount(_Ref()); }
 			// Setting Count goes straight to the native array. No lock is taken here, so callers
 			// hold the matching lock themselves.
-			set {Module1.cru(_Ref(), value);}
+			set {Module1.KFbxLayerElementArray_SetCount(_Ref(), value);}
 		}
 		/// <summary>
 		/// <para>Release the memory of the array.</para>
@@ -284,7 +284,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		public unsafe void Clear()
 		{
-			Module1.crt(_Ref());
+			Module1.KFbxLayerElementArray_Clear(_Ref());
 		}
 
 		/// <summary>
@@ -296,7 +296,7 @@ namespace Skill.FbxSDK
 		{
 			// itemCount is the final size of the array, and memory may be released when it
 			// shrinks.
-			Module1.crs(_Ref(), itemCount);
+			Module1.KFbxLayerElementArray_Resize(_Ref(), itemCount);
 		}
 
 		/// <summary>
@@ -308,7 +308,7 @@ namespace Skill.FbxSDK
 		{
 			// itemCount counts items to add on top of the current contents, not a final size as in
 			// Resize.
-			Module1.crr(_Ref(), itemCount);
+			Module1.KFbxLayerElementArray_AddMultiple(_Ref(), itemCount);
 		}
 #pragma warning restore 1591
 

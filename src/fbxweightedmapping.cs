@@ -140,7 +140,7 @@ namespace Skill.FbxSDK
 		{
 			// Every existing relation is wiped. Call this before the Add calls for a new mapping;
 			// the two sizes bound the indices Add may use.
-			Module1.ehy(_Ref(), sourceSize, destinationSize);
+			Module1.KFbxWeightedMapping_Reset(_Ref(), sourceSize, destinationSize);
 		}
 
 		/// <summary>
@@ -154,7 +154,7 @@ namespace Skill.FbxSDK
 		{
 			// A weight of -1.0 marks the strongest association, so signs matter for GetRelationSum
 			// and Normalize.
-			Module1.ehx(_Ref(), sourceIndex, destinationIndex, weight);
+			Module1.KFbxWeightedMapping_Add(_Ref(), sourceIndex, destinationIndex, weight);
 		}
 
 		/// <summary>
@@ -165,7 +165,7 @@ namespace Skill.FbxSDK
 		public unsafe int GetElementCount(FbxWeightedMapping.Set @set)
 		{
 			// The Set value is cast without a range check, so any integer reaches the native call.
-			return Module1.ehw(_Ref(), (fbxsdk_200901.KFbxWeightedMapping.ESet)@set);
+			return Module1.KFbxWeightedMapping_GetElementCount(_Ref(), (fbxsdk_200901.KFbxWeightedMapping.ESet)@set);
 		}
 
 		/// <summary>
@@ -182,7 +182,7 @@ namespace Skill.FbxSDK
 		public unsafe int GetRelationCount(FbxWeightedMapping.Set @set, int element)
 		{
 			// -1 means the lookup failed, which is distinct from an element with 0 relations.
-			return Module1.ehv(_Ref(), (fbxsdk_200901.KFbxWeightedMapping.ESet)@set, element);
+			return Module1.KFbxWeightedMapping_GetRelationCount(_Ref(), (fbxsdk_200901.KFbxWeightedMapping.ESet)@set, element);
 		}
 
 		/// <summary>
@@ -205,7 +205,7 @@ namespace Skill.FbxSDK
 		public unsafe int GetRelationIndex(FbxWeightedMapping.Set @set, int elementInSet, int elementInOtherSet)
 		{
 			// -1 means the two elements are not related.
-			return Module1.eht(_Ref(), (fbxsdk_200901.KFbxWeightedMapping.ESet)@set, elementInSet, elementInOtherSet);
+			return Module1.KFbxWeightedMapping_GetRelationIndex(_Ref(), (fbxsdk_200901.KFbxWeightedMapping.ESet)@set, elementInSet, elementInOtherSet);
 		}
 
 		/// <summary>
@@ -227,7 +227,7 @@ namespace Skill.FbxSDK
 		{
 			// absoluteValue chooses whether weights such as -1.0 are summed with their sign or by
 			// magnitude.
-			return Module1.ehs(_Ref(), (fbxsdk_200901.KFbxWeightedMapping.ESet)@set, element, absoluteValue);
+			return Module1.KFbxWeightedMapping_GetRelationSum(_Ref(), (fbxsdk_200901.KFbxWeightedMapping.ESet)@set, element, absoluteValue);
 		}
 
 		/// <summary>
@@ -244,7 +244,7 @@ namespace Skill.FbxSDK
 		{
 			// Example: relations weighted 0.2 and 0.6 sum to 0.8. After normalizing they become
 			// 0.25 and 0.75, totalling 1.0.
-			Module1.ehr(_Ref(), (fbxsdk_200901.KFbxWeightedMapping.ESet)@set, absoluteValue);
+			Module1.KFbxWeightedMapping_Normalize(_Ref(), (fbxsdk_200901.KFbxWeightedMapping.ESet)@set, absoluteValue);
 		}
 #pragma warning restore 1591
 

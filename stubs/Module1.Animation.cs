@@ -246,39 +246,39 @@ internal partial class Module1
         return k;
     }
 
-    internal unsafe static void cak(KFCurveKey* p0, bool p1) { CurveKey k = KeyOf(p0); k.Tan = p1 ? k.Tan | 0x800u : k.Tan & ~0x800u; }
-    internal unsafe static bool cal(KFCurveKey* p0) { return (KeyOf(p0).Tan & 0x800) != 0; }
-    internal unsafe static void cam(KFCurveKey* p0, uint p1) { KeyOf(p0).Vis = p1; }
-    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyTangentVisibility can(KFCurveKey* p0) { return (Skill.FbxSDK.FbxCurveKey.KeyTangentVisibility)KeyOf(p0).Vis; }
-    internal unsafe static void cao(KFCurveKey* p0, bool p1) { KeyOf(p0).Mark = p1; }
-    internal unsafe static bool cap(KFCurveKey* p0) { return KeyOf(p0).Mark; }
-    internal unsafe static void caq(KFCurveKey* p0, bool p1) { KeyOf(p0).Sel = p1; }
-    internal unsafe static bool cas(KFCurveKey* p0) { return KeyOf(p0).Sel; }
-    internal unsafe static void cat(KFCurveKey* p0, KTime p1) { KeyOf(p0).T = Ticks(p1); }
-    internal unsafe static void cau(KFCurveKey* p0, KTime p1) { KeyOf(p0).T += Ticks(p1); }
-    internal unsafe static void cav(KFCurveKey* p0, float p1) { CurveKey k = KeyOf(p0); k.D[0] *= p1; k.D[1] *= p1; }
-    internal unsafe static void caw(KFCurveKey* p0, float p1) { KeyOf(p0).V *= p1; }
-    internal unsafe static void cax(KFCurveKey* p0, float p1) { KeyOf(p0).V += p1; }
-    internal unsafe static void cay(KFCurveKey* p0, float p1) { KeyOf(p0).V = p1; }
-    internal unsafe static float caz(KFCurveKey* p0) { return KeyOf(p0).V; }
-    internal unsafe static void cba(KFCurveKey* p0, EKFCurveDataIndex p1, float p2) { KeyOf(p0).D[(int)p1] = p2; }
-    internal unsafe static float cbb(KFCurveKey* p0, EKFCurveDataIndex p1) { return KeyOf(p0).D[(int)p1]; }
-    internal unsafe static void cbc(KFCurveKey* p0, EKFCurveDataIndex p1, float p2) { KeyOf(p0).D[(int)p1] = p2; }
-    internal unsafe static float cbd(KFCurveKey* p0, EKFCurveDataIndex p1) { return KeyOf(p0).D[(int)p1]; }
-    internal unsafe static void cbe(KFCurveKey* p0, uint p1, uint p2) { CurveKey k = KeyOf(p0); k.VMode = (k.VMode & ~p2) | (p1 & p2); }
-    internal unsafe static void cbf(KFCurveKey* p0, uint p1, uint p2) { CurveKey k = KeyOf(p0); k.WMode = (k.WMode & ~p2) | (p1 & p2); }
-    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyTangentVelocityMode cbg(KFCurveKey* p0) { return (Skill.FbxSDK.FbxCurveKey.KeyTangentVelocityMode)KeyOf(p0).VMode; }
-    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyTangentWeightMode cbh(KFCurveKey* p0) { return (Skill.FbxSDK.FbxCurveKey.KeyTangentWeightMode)KeyOf(p0).WMode; }
-    internal unsafe static void cbi(KFCurveKey* p0, uint p1) { KeyOf(p0).Tan = p1; }
-    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyTangentMode cbj(KFCurveKey* p0, bool p1) { return (Skill.FbxSDK.FbxCurveKey.KeyTangentMode)(p1 ? KeyOf(p0).Tan : KeyOf(p0).Tan & ~0x1000u); }
-    internal unsafe static void cbk(KFCurveKey* p0, uint p1) { KeyOf(p0).Const = p1; }
-    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyConstantMode cbl(KFCurveKey* p0) { return (Skill.FbxSDK.FbxCurveKey.KeyConstantMode)KeyOf(p0).Const; }
-    internal unsafe static void cbm(KFCurveKey* p0, uint p1) { KeyOf(p0).Interp = p1; }
-    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyInterpolation cbn(KFCurveKey* p0) { return (Skill.FbxSDK.FbxCurveKey.KeyInterpolation)KeyOf(p0).Interp; }
-    internal unsafe static void cbo(KFCurveKey* p0, KFCurveKey* p1) { KeyOf(p0).From(KeyOf(p1)); }
-    internal unsafe static void cbo(KFCurveKey* p0, KTime p1, float p2, uint p3, uint p4, float p5, float p6, uint p7, float p8, float p9, float p10, float p11) { KeyOf(p0).Set(Ticks(p1), p2, p3, p4, p5, p6, p7, p8, p9, p10, p11); }
-    internal unsafe static void cbp(KFCurveKey* p0, KTime p1, float p2, float p3, float p4, float p5) { KeyOf(p0).Set(Ticks(p1), p2, 8u, 0x200u, p3, p4, 0u, p5, 1f / 3f, 0f, 0f); }
-    internal unsafe static void cbs(KFCurveKey* p0) { Set(p0, "key", new CurveKey()); }
+    internal unsafe static void KFCurveKey_SetBreak(KFCurveKey* p0, bool p1) { CurveKey k = KeyOf(p0); k.Tan = p1 ? k.Tan | 0x800u : k.Tan & ~0x800u; }
+    internal unsafe static bool KFCurveKey_GetBreak(KFCurveKey* p0) { return (KeyOf(p0).Tan & 0x800) != 0; }
+    internal unsafe static void KFCurveKey_SetTangentVisibility(KFCurveKey* p0, uint p1) { KeyOf(p0).Vis = p1; }
+    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyTangentVisibility KFCurveKey_GetTangentVisibility(KFCurveKey* p0) { return (Skill.FbxSDK.FbxCurveKey.KeyTangentVisibility)KeyOf(p0).Vis; }
+    internal unsafe static void KFCurveKey_SetMarkedForManipulation(KFCurveKey* p0, bool p1) { KeyOf(p0).Mark = p1; }
+    internal unsafe static bool KFCurveKey_GetMarkedForManipulation(KFCurveKey* p0) { return KeyOf(p0).Mark; }
+    internal unsafe static void KFCurveKey_SetSelected(KFCurveKey* p0, bool p1) { KeyOf(p0).Sel = p1; }
+    internal unsafe static bool KFCurveKey_GetSelected(KFCurveKey* p0) { return KeyOf(p0).Sel; }
+    internal unsafe static void KFCurveKey_SetTime(KFCurveKey* p0, KTime p1) { KeyOf(p0).T = Ticks(p1); }
+    internal unsafe static void KFCurveKey_IncTime(KFCurveKey* p0, KTime p1) { KeyOf(p0).T += Ticks(p1); }
+    internal unsafe static void KFCurveKey_MultTangent(KFCurveKey* p0, float p1) { CurveKey k = KeyOf(p0); k.D[0] *= p1; k.D[1] *= p1; }
+    internal unsafe static void KFCurveKey_MultValue(KFCurveKey* p0, float p1) { KeyOf(p0).V *= p1; }
+    internal unsafe static void KFCurveKey_IncValue(KFCurveKey* p0, float p1) { KeyOf(p0).V += p1; }
+    internal unsafe static void KFCurveKey_SetValue(KFCurveKey* p0, float p1) { KeyOf(p0).V = p1; }
+    internal unsafe static float KFCurveKey_GetValue(KFCurveKey* p0) { return KeyOf(p0).V; }
+    internal unsafe static void KFCurveKey_SetDataFloat(KFCurveKey* p0, EKFCurveDataIndex p1, float p2) { KeyOf(p0).D[(int)p1] = p2; }
+    internal unsafe static float KFCurveKey_GetDataFloat(KFCurveKey* p0, EKFCurveDataIndex p1) { return KeyOf(p0).D[(int)p1]; }
+    internal unsafe static void KFCurveKey_SetDataDouble(KFCurveKey* p0, EKFCurveDataIndex p1, float p2) { KeyOf(p0).D[(int)p1] = p2; }
+    internal unsafe static float KFCurveKey_GetDataDouble(KFCurveKey* p0, EKFCurveDataIndex p1) { return KeyOf(p0).D[(int)p1]; }
+    internal unsafe static void KFCurveKey_SetTangentVelocityMode(KFCurveKey* p0, uint p1, uint p2) { CurveKey k = KeyOf(p0); k.VMode = (k.VMode & ~p2) | (p1 & p2); }
+    internal unsafe static void KFCurveKey_SetTangentWeightMode(KFCurveKey* p0, uint p1, uint p2) { CurveKey k = KeyOf(p0); k.WMode = (k.WMode & ~p2) | (p1 & p2); }
+    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyTangentVelocityMode KFCurveKey_GetTangentVelocityMode(KFCurveKey* p0) { return (Skill.FbxSDK.FbxCurveKey.KeyTangentVelocityMode)KeyOf(p0).VMode; }
+    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyTangentWeightMode KFCurveKey_GetTangentWeightMode(KFCurveKey* p0) { return (Skill.FbxSDK.FbxCurveKey.KeyTangentWeightMode)KeyOf(p0).WMode; }
+    internal unsafe static void KFCurveKey_SetTangentMode(KFCurveKey* p0, uint p1) { KeyOf(p0).Tan = p1; }
+    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyTangentMode KFCurveKey_GetTangentMode(KFCurveKey* p0, bool p1) { return (Skill.FbxSDK.FbxCurveKey.KeyTangentMode)(p1 ? KeyOf(p0).Tan : KeyOf(p0).Tan & ~0x1000u); }
+    internal unsafe static void KFCurveKey_SetConstantMode(KFCurveKey* p0, uint p1) { KeyOf(p0).Const = p1; }
+    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyConstantMode KFCurveKey_GetConstantMode(KFCurveKey* p0) { return (Skill.FbxSDK.FbxCurveKey.KeyConstantMode)KeyOf(p0).Const; }
+    internal unsafe static void KFCurveKey_SetInterpolation(KFCurveKey* p0, uint p1) { KeyOf(p0).Interp = p1; }
+    internal unsafe static Skill.FbxSDK.FbxCurveKey.KeyInterpolation KFCurveKey_GetInterpolation(KFCurveKey* p0) { return (Skill.FbxSDK.FbxCurveKey.KeyInterpolation)KeyOf(p0).Interp; }
+    internal unsafe static void KFCurveKey_Set(KFCurveKey* p0, KFCurveKey* p1) { KeyOf(p0).From(KeyOf(p1)); }
+    internal unsafe static void KFCurveKey_Set(KFCurveKey* p0, KTime p1, float p2, uint p3, uint p4, float p5, float p6, uint p7, float p8, float p9, float p10, float p11) { KeyOf(p0).Set(Ticks(p1), p2, p3, p4, p5, p6, p7, p8, p9, p10, p11); }
+    internal unsafe static void KFCurveKey_SetTCB(KFCurveKey* p0, KTime p1, float p2, float p3, float p4, float p5) { KeyOf(p0).Set(Ticks(p1), p2, 8u, 0x200u, p3, p4, 0u, p5, 1f / 3f, 0f, 0f); }
+    internal unsafe static void KFCurveKey_Initialize(KFCurveKey* p0) { Set(p0, "key", new CurveKey()); }
 }
 
 /// <summary>
@@ -356,7 +356,7 @@ internal partial class Module1
         delete(p);
     }
 
-    internal unsafe static void cdy(KFCurveNode* p0, KFCurveNode* p1, KTime p2, KTime p3, bool p4, bool p5, KTime p6)
+    internal unsafe static void KFCurveNode_Replace(KFCurveNode* p0, KFCurveNode* p1, KTime p2, KTime p3, bool p4, bool p5, KTime p6)
     {
         NodeData d = NodeOf(p0), s = NodeOf(p1);
         if (s.Curve != 0) { if (d.Curve == 0) d.Curve = (nint)NewCurve(); CurveOf((void*)d.Curve).Replace(CurveOf((void*)s.Curve), Ticks(p2), Ticks(p3), p4, p5, Ticks(p6), k => k); }
@@ -364,46 +364,46 @@ internal partial class Module1
         {
             KFCurveNode* mine = ChildNamed(p0, NodeOf((void*)c).Name);
             if (mine == null) d.Children.Add((nint)(mine = NewCurveNode(NodeOf((void*)c).Name, NodeOf((void*)c).Type)));
-            cdy(mine, (KFCurveNode*)c, p2, p3, p4, p5, p6);
+            KFCurveNode_Replace(mine, (KFCurveNode*)c, p2, p3, p4, p5, p6);
         }
     }
-    internal unsafe static void cdz(KFCurveNode* p0, KTime p1, KTime p2)
+    internal unsafe static void KFCurveNode_Delete(KFCurveNode* p0, KTime p1, KTime p2)
     {
         foreach (nint n in Tree(p0)) { nint c = NodeOf((void*)n).Curve; if (c != 0) CurveOf((void*)c).Keys.RemoveAll(k => k.T >= Ticks(p1) && k.T <= Ticks(p2)); }
     }
-    internal unsafe static void cea(KFCurveNode* p0, KTime* p1, KTime* p2) { Interval(p0, p1, p2); }
-    internal unsafe static bool ceb(KFCurveNode* p0, KTime* p1, KTime* p2) { return Interval(p0, p1, p2); }
-    internal unsafe static int cec(KFCurveNode* p0, bool p1) { return Tree(p0).Select(n => NodeOf((void*)n).Curve).Where(c => c != 0).Sum(c => CurveOf((void*)c).Keys.Count); }
+    internal unsafe static void KFCurveNode_GetTimeSpan(KFCurveNode* p0, KTime* p1, KTime* p2) { Interval(p0, p1, p2); }
+    internal unsafe static bool KFCurveNode_GetAnimationInterval(KFCurveNode* p0, KTime* p1, KTime* p2) { return Interval(p0, p1, p2); }
+    internal unsafe static int KFCurveNode_KeyGetCount(KFCurveNode* p0, bool p1) { return Tree(p0).Select(n => NodeOf((void*)n).Curve).Where(c => c != 0).Sum(c => CurveOf((void*)c).Keys.Count); }
     /// <summary>The channel of that name, made when missing; with the flag on, it gets a curve if it has none.</summary>
-    internal unsafe static KFCurveNode* ced(KFCurveNode* p0, sbyte* p1, bool p2)
+    internal unsafe static KFCurveNode* KFCurveNode_FindOrCreate(KFCurveNode* p0, sbyte* p1, bool p2)
     {
         string name = Str(p1);
         if (name == null) return null;
         KFCurveNode* c = ChildNamed(p0, name);
         if (c == null) NodeOf(p0).Children.Add((nint)(c = NewCurveNode(name, name)));
-        if (p2) ceq(c);
+        if (p2) KFCurveNode_CreateFCurve(c);
         return c;
     }
-    internal unsafe static KFCurveNode* cee(KFCurveNode* p0, sbyte* p1)
+    internal unsafe static KFCurveNode* KFCurveNode_FindRecursive(KFCurveNode* p0, sbyte* p1)
     {
         string name = Str(p1);
         foreach (nint n in Tree(p0)) if (NodeOf((void*)n).Name == name) return (KFCurveNode*)n;
         return null;
     }
-    internal unsafe static void cef(KFCurveNode* p0, KFCurve* p1) { NodeOf(p0).Curve = (nint)p1; }
-    internal unsafe static void ceg(KFCurveNode* p0, KFCurve* p1, bool p2)
+    internal unsafe static void KFCurveNode_FCurveReplace(KFCurveNode* p0, KFCurve* p1) { NodeOf(p0).Curve = (nint)p1; }
+    internal unsafe static void KFCurveNode_FCurveSet(KFCurveNode* p0, KFCurve* p1, bool p2)
     {
         NodeData d = NodeOf(p0);
         if (p2 && d.Curve != 0 && d.Curve != (nint)p1) delete((void*)d.Curve);
         d.Curve = (nint)p1;
     }
-    internal unsafe static KFCurve* ceh(KFCurveNode* p0) { return (KFCurve*)NodeOf(p0).Curve; }
-    internal unsafe static sbyte* cei(KFCurveNode* p0) { return Ansi(NodeOf(p0).Type); }
-    internal unsafe static sbyte* cej(KFCurveNode* p0) { return Ansi(NodeOf(p0).Warp); }
-    internal unsafe static sbyte* cek(KFCurveNode* p0) { return Ansi(NodeOf(p0).Name); }
-    internal unsafe static KFCurveNode* cel(KFCurveNode* p0, KTime p1, KTime p2) { return CopyNode(p0, true, false, Ticks(p1), Ticks(p2)); }
+    internal unsafe static KFCurve* KFCurveNode_FCurveGet(KFCurveNode* p0) { return (KFCurve*)NodeOf(p0).Curve; }
+    internal unsafe static sbyte* KFCurveNode_GetTypeName(KFCurveNode* p0) { return Ansi(NodeOf(p0).Type); }
+    internal unsafe static sbyte* KFCurveNode_GetTimeWarpName(KFCurveNode* p0) { return Ansi(NodeOf(p0).Warp); }
+    internal unsafe static sbyte* KFCurveNode_GetName(KFCurveNode* p0) { return Ansi(NodeOf(p0).Name); }
+    internal unsafe static KFCurveNode* KFCurveNode_Copy(KFCurveNode* p0, KTime p1, KTime p2) { return CopyNode(p0, true, false, Ticks(p1), Ticks(p2)); }
     /// <summary>Takes the source's names, channels and curve: moved over when transferring, else copied.</summary>
-    internal unsafe static void cem(KFCurveNode* p0, KFCurveNode* p1, bool p2)
+    internal unsafe static void KFCurveNode_CopyFrom(KFCurveNode* p0, KFCurveNode* p1, bool p2)
     {
         if (p0 == p1) return;
         ClearNode(p0);
@@ -414,24 +414,24 @@ internal partial class Module1
         foreach (nint c in s.Children) d.Children.Add((nint)CopyNode((KFCurveNode*)c, true, false, long.MinValue, long.MaxValue));
     }
     /// <summary>A clone of the structure: curves copied, made empty, or left out; kept on the same owner when attached.</summary>
-    internal unsafe static KFCurveNode* cen(KFCurveNode* p0, bool p1, bool p2, bool p3, int p4)
+    internal unsafe static KFCurveNode* KFCurveNode_CloneTemplate(KFCurveNode* p0, bool p1, bool p2, bool p3, int p4)
     {
         KFCurveNode* p = CopyNode(p0, p2, p3, long.MinValue, long.MaxValue);
         foreach (nint n in Tree(p)) NodeOf((void*)n).Layer = p4;
         if (p1) NodeOf(p).Owner = NodeOf(p0).Owner;
         return p;
     }
-    internal unsafe static KFCurveNode* ceo(KFCurveNode* p0, bool p1)
+    internal unsafe static KFCurveNode* KFCurveNode_Clone(KFCurveNode* p0, bool p1)
     {
         KFCurveNode* p = CopyNode(p0, true, false, long.MinValue, long.MaxValue);
         if (p1) NodeOf(p).Owner = NodeOf(p0).Owner;
         return p;
     }
-    internal unsafe static bool cep(KFCurveNode* p0) { return NodeOf(p0).Curve != 0; }
-    internal unsafe static void ceq(KFCurveNode* p0) { if (NodeOf(p0).Curve == 0) NodeOf(p0).Curve = (nint)NewCurve(); }
-    internal unsafe static void cer(KFCurveNode* p0, int p1) { ClearNode(p0); }
+    internal unsafe static bool KFCurveNode_GetFCurveCreated(KFCurveNode* p0) { return NodeOf(p0).Curve != 0; }
+    internal unsafe static void KFCurveNode_CreateFCurve(KFCurveNode* p0) { if (NodeOf(p0).Curve == 0) NodeOf(p0).Curve = (nint)NewCurve(); }
+    internal unsafe static void KFCurveNode_Destroy(KFCurveNode* p0, int p1) { ClearNode(p0); }
     /// <summary>Dump writes the candidate state's values, indented by level, to the console.</summary>
-    internal unsafe static void ces(KFCurveNodeCandidateState* p0, int p1)
+    internal unsafe static void KFCurveNodeCandidateState_Dump(KFCurveNodeCandidateState* p0, int p1)
     {
         Console.WriteLine(new string(' ', Math.Max(p1, 0) * 2) + "CandidateState " + string.Join(" ", Get<List<double>>(p0, "values", new List<double>())));
     }
@@ -449,7 +449,7 @@ internal partial class Module1
 {
     unsafe static partial void InitAnimation(void* obj, string className)
     {
-        if (IsA(className, "KFbxTakeNodeContainer")) ebw((KFbxTakeNodeContainer*)obj);
+        if (IsA(className, "KFbxTakeNodeContainer")) KFbxTakeNodeContainer_Init((KFbxTakeNodeContainer*)obj);
         if (!IsA(className, "KFbxKFCurveFilters")) return;
         foreach (string name in new[] { "GenerateLastKeyExactlyAtEndTime", "ResamplingOnFrameRateMultiple", "ApplyUnroll", "ApplyConstantKeyReducer", "ResampleTranslation", "ForceApply", "IntelligentMode", "TestForPath" })
             DeclareProperty(obj, -1, name, (EFbxType)1);
@@ -499,10 +499,10 @@ internal partial class Module1
     {
         if (!IsProperty(prop) || take == null) return null;
         KFCurveNode* root = (KFCurveNode*)Get<nint>(take, "root");
-        KFCurveNode* node = ced(root, Ansi(Get<string>(prop, "name")), false);
+        KFCurveNode* node = KFCurveNode_FindOrCreate(root, Ansi(Get<string>(prop, "name")), false);
         int type = (int)Get<EFbxType>(prop, "type");
-        if (type >= 5 && type <= 7) foreach (string c in new[] { "X", "Y", "Z", "W" }.Take(type - 3)) ced(node, Ansi(c), true);
-        else ceq(node);
+        if (type >= 5 && type <= 7) foreach (string c in new[] { "X", "Y", "Z", "W" }.Take(type - 3)) KFCurveNode_FindOrCreate(node, Ansi(c), true);
+        else KFCurveNode_CreateFCurve(node);
         NodeOf(node).Owner = (nint)prop;
         return node;
     }
@@ -531,10 +531,10 @@ internal partial class Module1
     }
 
     /// <summary>Default take callbacks are not kept by the stand-in, so there are none to unregister.</summary>
-    internal unsafe static void ebs(KFbxTakeNodeContainer* p0) { }
-    internal unsafe static void ebt(KFbxTakeNodeContainer* p0, KFbxProperty* p1, KFbxTakeNode* p2) { PropertyChannels(p1, p2 != null ? p2 : CurrentTake(p0)); }
+    internal unsafe static void KFbxTakeNodeContainer_UnregisterAllDefaultTakeCallback(KFbxTakeNodeContainer* p0) { }
+    internal unsafe static void KFbxTakeNodeContainer_CreateChannelsForProperty(KFbxTakeNodeContainer* p0, KFbxProperty* p1, KFbxTakeNode* p2) { PropertyChannels(p1, p2 != null ? p2 : CurrentTake(p0)); }
     /// <summary>Each channel curve of the property takes its component of the property's value as its default value.</summary>
-    internal unsafe static void ebu(KFbxTakeNodeContainer* p0, KFbxProperty* p1, KFbxTakeNode* p2)
+    internal unsafe static void KFbxTakeNodeContainer_UpdateFCurveFromProperty(KFbxTakeNodeContainer* p0, KFbxProperty* p1, KFbxTakeNode* p2)
     {
         KFbxTakeNode* take = p2 != null ? p2 : CurrentTake(p0);
         if (!IsProperty(p1) || take == null) return;
@@ -544,33 +544,33 @@ internal partial class Module1
         double* v = stackalloc double[16];
         if (type >= 5 && type <= 7)
         {
-            bir(p1, v, (EFbxType)type);
+            KFbxProperty_Get(p1, v, (EFbxType)type);
             string[] names = { "X", "Y", "Z", "W" };
             for (int i = 0; i < type - 3; i++) { KFCurveNode* c = ChildNamed(node, names[i]); if (c != null && NodeOf(c).Curve != 0) CurveOf((void*)NodeOf(c).Curve).Default = (float)v[i]; }
         }
-        else if (NodeOf(node).Curve != 0 && bir(p1, v, (EFbxType)4)) CurveOf((void*)NodeOf(node).Curve).Default = (float)v[0];
+        else if (NodeOf(node).Curve != 0 && KFbxProperty_Get(p1, v, (EFbxType)4)) CurveOf((void*)NodeOf(node).Curve).Default = (float)v[0];
     }
     /// <summary>Reset keeps only the default take, which becomes current.</summary>
-    internal unsafe static void ebv(KFbxTakeNodeContainer* p0) { while (Takes(p0).Count > 1) RemoveTake(p0, Takes(p0).Count - 1); Set(p0, "currentTake", 0); }
+    internal unsafe static void KFbxTakeNodeContainer_Reset(KFbxTakeNodeContainer* p0) { while (Takes(p0).Count > 1) RemoveTake(p0, Takes(p0).Count - 1); Set(p0, "currentTake", 0); }
     /// <summary>Init makes the default take when missing and makes it current.</summary>
-    internal unsafe static void ebw(KFbxTakeNodeContainer* p0)
+    internal unsafe static void KFbxTakeNodeContainer_Init(KFbxTakeNodeContainer* p0)
     {
         if (TakeNamed(p0, "Default") == null) { NewTakeNode(p0, "Default"); Takes(p0).Insert(0, Takes(p0)[Takes(p0).Count - 1]); Takes(p0).RemoveAt(Takes(p0).Count - 1); }
         Set(p0, "currentTake", Takes(p0).IndexOf((nint)TakeNamed(p0, "Default")));
     }
-    internal unsafe static int ebx(KFbxTakeNodeContainer* p0) { return CurrentTake(p0) == null ? -1 : Get<int>(p0, "currentTake"); }
-    internal unsafe static sbyte* eby(KFbxTakeNodeContainer* p0) { return Ansi(CurrentTake(p0) == null ? "" : NameOf(CurrentTake(p0))); }
-    internal unsafe static sbyte* ebz(KFbxTakeNodeContainer* p0, int p1) { return p1 >= 0 && p1 < Takes(p0).Count ? Ansi(NameOf((void*)Takes(p0)[p1])) : null; }
-    internal unsafe static int eca(KFbxTakeNodeContainer* p0) { return Takes(p0).Count; }
+    internal unsafe static int KFbxTakeNodeContainer_GetCurrentTakeNodeIndex(KFbxTakeNodeContainer* p0) { return CurrentTake(p0) == null ? -1 : Get<int>(p0, "currentTake"); }
+    internal unsafe static sbyte* KFbxTakeNodeContainer_GetCurrentTakeNodeName(KFbxTakeNodeContainer* p0) { return Ansi(CurrentTake(p0) == null ? "" : NameOf(CurrentTake(p0))); }
+    internal unsafe static sbyte* KFbxTakeNodeContainer_GetTakeNodeName(KFbxTakeNodeContainer* p0, int p1) { return p1 >= 0 && p1 < Takes(p0).Count ? Ansi(NameOf((void*)Takes(p0)[p1])) : null; }
+    internal unsafe static int KFbxTakeNodeContainer_GetTakeNodeCount(KFbxTakeNodeContainer* p0) { return Takes(p0).Count; }
     /// <summary>Removes a take node; the default take (index 0) stays.</summary>
-    internal unsafe static bool ecb(KFbxTakeNodeContainer* p0, int p1) { return RemoveTake(p0, p1); }
-    internal unsafe static bool ecb(KFbxTakeNodeContainer* p0, sbyte* p1) { return RemoveTake(p0, Takes(p0).IndexOf((nint)TakeNamed(p0, Str(p1)))); }
+    internal unsafe static bool KFbxTakeNodeContainer_RemoveTakeNode(KFbxTakeNodeContainer* p0, int p1) { return RemoveTake(p0, p1); }
+    internal unsafe static bool KFbxTakeNodeContainer_RemoveTakeNode(KFbxTakeNodeContainer* p0, sbyte* p1) { return RemoveTake(p0, Takes(p0).IndexOf((nint)TakeNamed(p0, Str(p1)))); }
     /// <summary>A new take node, or null when the name is empty or already taken.</summary>
-    internal unsafe static KFbxTakeNode* ecc(KFbxTakeNodeContainer* p0, sbyte* p1) { return string.IsNullOrEmpty(Str(p1)) || TakeNamed(p0, Str(p1)) != null ? null : NewTakeNode(p0, Str(p1)); }
+    internal unsafe static KFbxTakeNode* KFbxTakeNodeContainer_CreateTakeNode(KFbxTakeNodeContainer* p0, sbyte* p1) { return string.IsNullOrEmpty(Str(p1)) || TakeNamed(p0, Str(p1)) != null ? null : NewTakeNode(p0, Str(p1)); }
 
     internal unsafe static KFCurve* fbxsdkmanaged_FbxTakeNode_CameraOpticalCenterX_Get(KFbxTakeNode* p0)
     {
-        KFCurveNode* n = cee((KFCurveNode*)Get<nint>(p0, "root"), Ansi(Skill.FbxSDK.FbxCurve.FBXCURVE_CAMERA_OPTICALCENTERX));
+        KFCurveNode* n = KFCurveNode_FindRecursive((KFCurveNode*)Get<nint>(p0, "root"), Ansi(Skill.FbxSDK.FbxCurve.FBXCURVE_CAMERA_OPTICALCENTERX));
         return n == null ? null : (KFCurve*)NodeOf(n).Curve;
     }
     internal unsafe static void fbxsdkmanaged_FbxTakeNode_Destroy(KFbxTakeNode* p0) { DeleteCurveNode((KFCurveNode*)Get<nint>(p0, "root"), 1u); delete(p0); }
@@ -581,7 +581,7 @@ internal partial class Module1
         KFCurveNode* n = (KFCurveNode*)Get<nint>(p0, "root");
         foreach (string part in new[] { Str(p1), Str(p2), Str(p3) }.Where(s => !string.IsNullOrEmpty(s))) if (n != null) n = ChildNamed(n, part);
         if (n == null) { SetError(p0, 0, "No curve found"); return false; }
-        return cec(n, false) > 0;
+        return KFCurveNode_KeyGetCount(n, false) > 0;
     }
     internal unsafe static KError* fbxsdkmanaged_FbxTakeNode_KError_Get(KFbxTakeNode* p0) { return ErrorOf(p0); }
     internal unsafe static Skill.FbxSDK.FbxTakeNode.Error fbxsdkmanaged_FbxTakeNode_KError_LastErrorID_Get(KFbxTakeNode* p0) { return (Skill.FbxSDK.FbxTakeNode.Error)ErrorId(p0); }
@@ -600,8 +600,7 @@ internal partial class Module1
 {
     internal unsafe static List<nint> LayersOf(KFbxTakeInfo* info) { return ListOf<nint>((byte*)info + 92, "layers"); }
 
-    internal unsafe static void bio(KTime* p0, KTime* p1) { *(long*)p0 = *(long*)p1; }
-    internal unsafe static void KString_Assign(KString* p0, KString* p1) { SetKStr(p0, KStr(p1)); }
+    internal unsafe static void KTime_Assign(KTime* p0, KTime* p1) { *(long*)p0 = *(long*)p1; }
     internal unsafe static void KFbxTakeInfo_Assign(KFbxTakeInfo* p0, KFbxTakeInfo* p1)
     {
         if (p0 == p1) return;
@@ -646,7 +645,7 @@ internal partial class Module1
 {
     internal unsafe static void FilterValue(void* filter, string name, void* value, int type, bool set)
     {
-        if (set) biq(PropertyNamed(filter, name), value, (EFbxType)type, false); else bir(PropertyNamed(filter, name), value, (EFbxType)type);
+        if (set) KFbxProperty_Set(PropertyNamed(filter, name), value, (EFbxType)type, false); else KFbxProperty_Get(PropertyNamed(filter, name), value, (EFbxType)type);
     }
 
     /// <summary>A new filter of a class; made for a clone, it takes the source's parameters.</summary>

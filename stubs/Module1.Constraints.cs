@@ -103,146 +103,146 @@ internal partial class Module1
         return p;
     }
 
-    internal unsafe static bool ahd(KFbxTypedProperty_fbxBool1* p0) { bool v = false; bir((KFbxProperty*)p0, &v, (EFbxType)1); return v; }
-    internal unsafe static KFbxConstraintAim* bpx(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
-    internal unsafe static KFbxConstraintAim* bpx(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
-    internal unsafe static KFbxConstraintAim* bpw(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintAim* p2) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
-    internal unsafe static KFbxConstraintAim* bpv(KFbxConstraintAim* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintAim*)CloneConstraint(p0, p1); }
-    internal unsafe static KFbxObject* bpo(KFbxConstraintAim* p0) { return Role(p0, "constrained"); }
-    internal unsafe static void bpn(KFbxConstraintAim* p0, KFbxObject* p1) { SetRole(p0, "constrained", p1); }
-    internal unsafe static KFbxObject* bpk(KFbxConstraintAim* p0) { return Role(p0, "worldUp"); }
-    internal unsafe static void bpj(KFbxConstraintAim* p0, KFbxObject* p1) { SetRole(p0, "worldUp", p1); }
-    internal unsafe static Skill.FbxSDK.FbxConstraintAim.AimConstraintWoldUpType bpm(KFbxConstraintAim* p0) { return (Skill.FbxSDK.FbxConstraintAim.AimConstraintWoldUpType)IntOf(p0, "WorldUpType"); }
-    internal unsafe static void bpl(KFbxConstraintAim* p0, KFbxConstraintAim.EAimConstraintWoldUpType p1) { SetIntOf(p0, "WorldUpType", (int)p1); }
-    internal unsafe static void bpu(KFbxConstraintAim* p0, double p1) { SetNumber(p0, "Weight", p1); }
-    internal unsafe static double bps(KFbxConstraintAim* p0, KFbxObject* p1) { return WeightOf(p0, "sources", p1); }
-    internal unsafe static void bpr(KFbxConstraintAim* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "sources", p1, p2); }
-    internal unsafe static int bpq(KFbxConstraintAim* p0) { return WeightedCount(p0, "sources"); }
-    internal unsafe static KFbxObject* bpp(KFbxConstraintAim* p0, int p1) { return WeightedAt(p0, "sources", p1); }
+    internal unsafe static bool KFbxTypedProperty_fbxBool1_Get(KFbxTypedProperty_fbxBool1* p0) { bool v = false; KFbxProperty_Get((KFbxProperty*)p0, &v, (EFbxType)1); return v; }
+    internal unsafe static KFbxConstraintAim* KFbxConstraintAim_Create(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
+    internal unsafe static KFbxConstraintAim* KFbxConstraintAim_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
+    internal unsafe static KFbxConstraintAim* KFbxConstraintAim_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintAim* p2) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
+    internal unsafe static KFbxConstraintAim* KFbxConstraintAim_TypedClone(KFbxConstraintAim* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintAim*)CloneConstraint(p0, p1); }
+    internal unsafe static KFbxObject* KFbxConstraintAim_GetConstrainedObject(KFbxConstraintAim* p0) { return Role(p0, "constrained"); }
+    internal unsafe static void KFbxConstraintAim_SetConstrainedObject(KFbxConstraintAim* p0, KFbxObject* p1) { SetRole(p0, "constrained", p1); }
+    internal unsafe static KFbxObject* KFbxConstraintAim_GetWorldUpObject(KFbxConstraintAim* p0) { return Role(p0, "worldUp"); }
+    internal unsafe static void KFbxConstraintAim_SetWorldUpObject(KFbxConstraintAim* p0, KFbxObject* p1) { SetRole(p0, "worldUp", p1); }
+    internal unsafe static Skill.FbxSDK.FbxConstraintAim.AimConstraintWoldUpType KFbxConstraintAim_GetWorldUpType(KFbxConstraintAim* p0) { return (Skill.FbxSDK.FbxConstraintAim.AimConstraintWoldUpType)IntOf(p0, "WorldUpType"); }
+    internal unsafe static void KFbxConstraintAim_SetWorldUpType(KFbxConstraintAim* p0, KFbxConstraintAim.EAimConstraintWoldUpType p1) { SetIntOf(p0, "WorldUpType", (int)p1); }
+    internal unsafe static void KFbxConstraintAim_SetWeight(KFbxConstraintAim* p0, double p1) { SetNumber(p0, "Weight", p1); }
+    internal unsafe static double KFbxConstraintAim_GetSourceWeight(KFbxConstraintAim* p0, KFbxObject* p1) { return WeightOf(p0, "sources", p1); }
+    internal unsafe static void KFbxConstraintAim_AddConstraintSource(KFbxConstraintAim* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "sources", p1, p2); }
+    internal unsafe static int KFbxConstraintAim_GetConstraintSourceCount(KFbxConstraintAim* p0) { return WeightedCount(p0, "sources"); }
+    internal unsafe static KFbxObject* KFbxConstraintAim_GetConstraintSource(KFbxConstraintAim* p0, int p1) { return WeightedAt(p0, "sources", p1); }
 
-    internal unsafe static KFbxConstraintParent* bra(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintParent*)NewObject(p0, "KFbxConstraintParent", p1); }
-    internal unsafe static KFbxConstraintParent* bra(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintParent*)NewObject(p0, "KFbxConstraintParent", p1); }
-    internal unsafe static KFbxConstraintParent* bqz(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintParent* p2) { return (KFbxConstraintParent*)NewObject(p0, "KFbxConstraintParent", p1); }
-    internal unsafe static KFbxConstraintParent* bqy(KFbxConstraintParent* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintParent*)CloneConstraint(p0, p1); }
-    internal unsafe static KFbxObject* bpz(KFbxConstraintParent* p0) { return Role(p0, "constrained"); }
-    internal unsafe static void bpy(KFbxConstraintParent* p0, KFbxObject* p1) { SetRole(p0, "constrained", p1); }
-    internal unsafe static void bqe(KFbxConstraintParent* p0, double p1) { SetNumber(p0, "Weight", p1); }
-    internal unsafe static double bqd(KFbxConstraintParent* p0, KFbxObject* p1) { return WeightOf(p0, "sources", p1); }
-    internal unsafe static void bqc(KFbxConstraintParent* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "sources", p1, p2); }
-    internal unsafe static int bqb(KFbxConstraintParent* p0) { return WeightedCount(p0, "sources"); }
-    internal unsafe static KFbxObject* bqa(KFbxConstraintParent* p0, int p1) { return WeightedAt(p0, "sources", p1); }
-    internal unsafe static bool bqx(KFbxConstraintParent* p0) { return FlagOf(p0, "Lock"); }
-    internal unsafe static void bqw(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "Lock", p1); }
-    internal unsafe static bool bqv(KFbxConstraintParent* p0) { return FlagOf(p0, "Active"); }
-    internal unsafe static void bqu(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "Active", p1); }
-    internal unsafe static bool bqt(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectTranslationX"); }
-    internal unsafe static void bqs(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectTranslationX", p1); }
-    internal unsafe static bool bqr(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectTranslationY"); }
-    internal unsafe static void bqq(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectTranslationY", p1); }
-    internal unsafe static bool bqp(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectTranslationZ"); }
-    internal unsafe static void bqo(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectTranslationZ", p1); }
-    internal unsafe static bool bqn(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectRotationX"); }
-    internal unsafe static void bqm(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectRotationX", p1); }
-    internal unsafe static bool bql(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectRotationY"); }
-    internal unsafe static void bqk(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectRotationY", p1); }
-    internal unsafe static bool bqj(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectRotationZ"); }
-    internal unsafe static void bqi(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectRotationZ", p1); }
+    internal unsafe static KFbxConstraintParent* KFbxConstraintParent_Create(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintParent*)NewObject(p0, "KFbxConstraintParent", p1); }
+    internal unsafe static KFbxConstraintParent* KFbxConstraintParent_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintParent*)NewObject(p0, "KFbxConstraintParent", p1); }
+    internal unsafe static KFbxConstraintParent* KFbxConstraintParent_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintParent* p2) { return (KFbxConstraintParent*)NewObject(p0, "KFbxConstraintParent", p1); }
+    internal unsafe static KFbxConstraintParent* KFbxConstraintParent_TypedClone(KFbxConstraintParent* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintParent*)CloneConstraint(p0, p1); }
+    internal unsafe static KFbxObject* KFbxConstraintParent_GetConstrainedObject(KFbxConstraintParent* p0) { return Role(p0, "constrained"); }
+    internal unsafe static void KFbxConstraintParent_SetConstrainedObject(KFbxConstraintParent* p0, KFbxObject* p1) { SetRole(p0, "constrained", p1); }
+    internal unsafe static void KFbxConstraintParent_SetWeight(KFbxConstraintParent* p0, double p1) { SetNumber(p0, "Weight", p1); }
+    internal unsafe static double KFbxConstraintParent_GetSourceWeight(KFbxConstraintParent* p0, KFbxObject* p1) { return WeightOf(p0, "sources", p1); }
+    internal unsafe static void KFbxConstraintParent_AddConstraintSource(KFbxConstraintParent* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "sources", p1, p2); }
+    internal unsafe static int KFbxConstraintParent_GetConstraintSourceCount(KFbxConstraintParent* p0) { return WeightedCount(p0, "sources"); }
+    internal unsafe static KFbxObject* KFbxConstraintParent_GetConstraintSource(KFbxConstraintParent* p0, int p1) { return WeightedAt(p0, "sources", p1); }
+    internal unsafe static bool KFbxConstraintParent_GetLock(KFbxConstraintParent* p0) { return FlagOf(p0, "Lock"); }
+    internal unsafe static void KFbxConstraintParent_SetLock(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "Lock", p1); }
+    internal unsafe static bool KFbxConstraintParent_GetActive(KFbxConstraintParent* p0) { return FlagOf(p0, "Active"); }
+    internal unsafe static void KFbxConstraintParent_SetActive(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "Active", p1); }
+    internal unsafe static bool KFbxConstraintParent_GetAffectTranslationX(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectTranslationX"); }
+    internal unsafe static void KFbxConstraintParent_SetAffectTranslationX(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectTranslationX", p1); }
+    internal unsafe static bool KFbxConstraintParent_GetAffectTranslationY(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectTranslationY"); }
+    internal unsafe static void KFbxConstraintParent_SetAffectTranslationY(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectTranslationY", p1); }
+    internal unsafe static bool KFbxConstraintParent_GetAffectTranslationZ(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectTranslationZ"); }
+    internal unsafe static void KFbxConstraintParent_SetAffectTranslationZ(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectTranslationZ", p1); }
+    internal unsafe static bool KFbxConstraintParent_GetAffectRotationX(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectRotationX"); }
+    internal unsafe static void KFbxConstraintParent_SetAffectRotationX(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectRotationX", p1); }
+    internal unsafe static bool KFbxConstraintParent_GetAffectRotationY(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectRotationY"); }
+    internal unsafe static void KFbxConstraintParent_SetAffectRotationY(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectRotationY", p1); }
+    internal unsafe static bool KFbxConstraintParent_GetAffectRotationZ(KFbxConstraintParent* p0) { return FlagOf(p0, "AffectRotationZ"); }
+    internal unsafe static void KFbxConstraintParent_SetAffectRotationZ(KFbxConstraintParent* p0, bool p1) { SetFlag(p0, "AffectRotationZ", p1); }
 
-    internal unsafe static KFbxConstraintPosition* brw(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintPosition*)NewObject(p0, "KFbxConstraintPosition", p1); }
-    internal unsafe static KFbxConstraintPosition* brw(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintPosition*)NewObject(p0, "KFbxConstraintPosition", p1); }
-    internal unsafe static KFbxConstraintPosition* brv(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintPosition* p2) { return (KFbxConstraintPosition*)NewObject(p0, "KFbxConstraintPosition", p1); }
-    internal unsafe static KFbxConstraintPosition* bru(KFbxConstraintPosition* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintPosition*)CloneConstraint(p0, p1); }
-    internal unsafe static KFbxObject* brc(KFbxConstraintPosition* p0) { return Role(p0, "constrained"); }
-    internal unsafe static void brb(KFbxConstraintPosition* p0, KFbxObject* p1) { SetRole(p0, "constrained", p1); }
-    internal unsafe static void bri(KFbxConstraintPosition* p0, double p1) { SetNumber(p0, "Weight", p1); }
-    internal unsafe static double brh(KFbxConstraintPosition* p0, KFbxObject* p1) { return WeightOf(p0, "sources", p1); }
-    internal unsafe static void brg(KFbxConstraintPosition* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "sources", p1, p2); }
-    internal unsafe static int bre(KFbxConstraintPosition* p0) { return WeightedCount(p0, "sources"); }
-    internal unsafe static KFbxObject* brd(KFbxConstraintPosition* p0, int p1) { return WeightedAt(p0, "sources", p1); }
-    internal unsafe static bool brf(KFbxConstraintPosition* p0, KFbxObject* p1) { return RemoveWeighted(p0, "sources", p1); }
-    internal unsafe static bool brt(KFbxConstraintPosition* p0) { return FlagOf(p0, "Lock"); }
-    internal unsafe static void brs(KFbxConstraintPosition* p0, bool p1) { SetFlag(p0, "Lock", p1); }
-    internal unsafe static bool brr(KFbxConstraintPosition* p0) { return FlagOf(p0, "Active"); }
-    internal unsafe static void brq(KFbxConstraintPosition* p0, bool p1) { SetFlag(p0, "Active", p1); }
-    internal unsafe static bool brp(KFbxConstraintPosition* p0) { return FlagOf(p0, "AffectX"); }
-    internal unsafe static void bro(KFbxConstraintPosition* p0, bool p1) { SetFlag(p0, "AffectX", p1); }
-    internal unsafe static bool brn(KFbxConstraintPosition* p0) { return FlagOf(p0, "AffectY"); }
-    internal unsafe static void brm(KFbxConstraintPosition* p0, bool p1) { SetFlag(p0, "AffectY", p1); }
-    internal unsafe static bool brl(KFbxConstraintPosition* p0) { return FlagOf(p0, "AffectZ"); }
-    internal unsafe static void brk(KFbxConstraintPosition* p0, bool p1) { SetFlag(p0, "AffectZ", p1); }
+    internal unsafe static KFbxConstraintPosition* KFbxConstraintPosition_Create(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintPosition*)NewObject(p0, "KFbxConstraintPosition", p1); }
+    internal unsafe static KFbxConstraintPosition* KFbxConstraintPosition_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintPosition*)NewObject(p0, "KFbxConstraintPosition", p1); }
+    internal unsafe static KFbxConstraintPosition* KFbxConstraintPosition_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintPosition* p2) { return (KFbxConstraintPosition*)NewObject(p0, "KFbxConstraintPosition", p1); }
+    internal unsafe static KFbxConstraintPosition* KFbxConstraintPosition_TypedClone(KFbxConstraintPosition* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintPosition*)CloneConstraint(p0, p1); }
+    internal unsafe static KFbxObject* KFbxConstraintPosition_GetConstrainedObject(KFbxConstraintPosition* p0) { return Role(p0, "constrained"); }
+    internal unsafe static void KFbxConstraintPosition_SetConstrainedObject(KFbxConstraintPosition* p0, KFbxObject* p1) { SetRole(p0, "constrained", p1); }
+    internal unsafe static void KFbxConstraintPosition_SetWeight(KFbxConstraintPosition* p0, double p1) { SetNumber(p0, "Weight", p1); }
+    internal unsafe static double KFbxConstraintPosition_GetSourceWeight(KFbxConstraintPosition* p0, KFbxObject* p1) { return WeightOf(p0, "sources", p1); }
+    internal unsafe static void KFbxConstraintPosition_AddConstraintSource(KFbxConstraintPosition* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "sources", p1, p2); }
+    internal unsafe static int KFbxConstraintPosition_GetConstraintSourceCount(KFbxConstraintPosition* p0) { return WeightedCount(p0, "sources"); }
+    internal unsafe static KFbxObject* KFbxConstraintPosition_GetConstraintSource(KFbxConstraintPosition* p0, int p1) { return WeightedAt(p0, "sources", p1); }
+    internal unsafe static bool KFbxConstraintPosition_RemoveConstraintSource(KFbxConstraintPosition* p0, KFbxObject* p1) { return RemoveWeighted(p0, "sources", p1); }
+    internal unsafe static bool KFbxConstraintPosition_GetLock(KFbxConstraintPosition* p0) { return FlagOf(p0, "Lock"); }
+    internal unsafe static void KFbxConstraintPosition_SetLock(KFbxConstraintPosition* p0, bool p1) { SetFlag(p0, "Lock", p1); }
+    internal unsafe static bool KFbxConstraintPosition_GetActive(KFbxConstraintPosition* p0) { return FlagOf(p0, "Active"); }
+    internal unsafe static void KFbxConstraintPosition_SetActive(KFbxConstraintPosition* p0, bool p1) { SetFlag(p0, "Active", p1); }
+    internal unsafe static bool KFbxConstraintPosition_GetAffectX(KFbxConstraintPosition* p0) { return FlagOf(p0, "AffectX"); }
+    internal unsafe static void KFbxConstraintPosition_SetAffectX(KFbxConstraintPosition* p0, bool p1) { SetFlag(p0, "AffectX", p1); }
+    internal unsafe static bool KFbxConstraintPosition_GetAffectY(KFbxConstraintPosition* p0) { return FlagOf(p0, "AffectY"); }
+    internal unsafe static void KFbxConstraintPosition_SetAffectY(KFbxConstraintPosition* p0, bool p1) { SetFlag(p0, "AffectY", p1); }
+    internal unsafe static bool KFbxConstraintPosition_GetAffectZ(KFbxConstraintPosition* p0) { return FlagOf(p0, "AffectZ"); }
+    internal unsafe static void KFbxConstraintPosition_SetAffectZ(KFbxConstraintPosition* p0, bool p1) { SetFlag(p0, "AffectZ", p1); }
 
-    internal unsafe static KFbxConstraintRotation* bsr(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintRotation*)NewObject(p0, "KFbxConstraintRotation", p1); }
-    internal unsafe static KFbxConstraintRotation* bsr(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintRotation*)NewObject(p0, "KFbxConstraintRotation", p1); }
-    internal unsafe static KFbxConstraintRotation* bsq(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintRotation* p2) { return (KFbxConstraintRotation*)NewObject(p0, "KFbxConstraintRotation", p1); }
-    internal unsafe static KFbxConstraintRotation* bsp(KFbxConstraintRotation* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintRotation*)CloneConstraint(p0, p1); }
-    internal unsafe static KFbxObject* bry(KFbxConstraintRotation* p0) { return Role(p0, "constrained"); }
-    internal unsafe static void brx(KFbxConstraintRotation* p0, KFbxObject* p1) { SetRole(p0, "constrained", p1); }
-    internal unsafe static void bse(KFbxConstraintRotation* p0, double p1) { SetNumber(p0, "Weight", p1); }
-    internal unsafe static double bsc(KFbxConstraintRotation* p0, KFbxObject* p1) { return WeightOf(p0, "sources", p1); }
-    internal unsafe static void bsb(KFbxConstraintRotation* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "sources", p1, p2); }
-    internal unsafe static int bsa(KFbxConstraintRotation* p0) { return WeightedCount(p0, "sources"); }
-    internal unsafe static KFbxObject* brz(KFbxConstraintRotation* p0, int p1) { return WeightedAt(p0, "sources", p1); }
-    internal unsafe static bool bso(KFbxConstraintRotation* p0) { return FlagOf(p0, "Lock"); }
-    internal unsafe static void bsn(KFbxConstraintRotation* p0, bool p1) { SetFlag(p0, "Lock", p1); }
-    internal unsafe static bool bsm(KFbxConstraintRotation* p0) { return FlagOf(p0, "Active"); }
-    internal unsafe static void bsl(KFbxConstraintRotation* p0, bool p1) { SetFlag(p0, "Active", p1); }
-    internal unsafe static bool bsk(KFbxConstraintRotation* p0) { return FlagOf(p0, "AffectX"); }
-    internal unsafe static void bsj(KFbxConstraintRotation* p0, bool p1) { SetFlag(p0, "AffectX", p1); }
-    internal unsafe static bool bsi(KFbxConstraintRotation* p0) { return FlagOf(p0, "AffectY"); }
-    internal unsafe static void bsh(KFbxConstraintRotation* p0, bool p1) { SetFlag(p0, "AffectY", p1); }
-    internal unsafe static bool bsg(KFbxConstraintRotation* p0) { return FlagOf(p0, "AffectZ"); }
-    internal unsafe static void bsf(KFbxConstraintRotation* p0, bool p1) { SetFlag(p0, "AffectZ", p1); }
+    internal unsafe static KFbxConstraintRotation* KFbxConstraintRotation_Create(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintRotation*)NewObject(p0, "KFbxConstraintRotation", p1); }
+    internal unsafe static KFbxConstraintRotation* KFbxConstraintRotation_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintRotation*)NewObject(p0, "KFbxConstraintRotation", p1); }
+    internal unsafe static KFbxConstraintRotation* KFbxConstraintRotation_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintRotation* p2) { return (KFbxConstraintRotation*)NewObject(p0, "KFbxConstraintRotation", p1); }
+    internal unsafe static KFbxConstraintRotation* KFbxConstraintRotation_TypedClone(KFbxConstraintRotation* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintRotation*)CloneConstraint(p0, p1); }
+    internal unsafe static KFbxObject* KFbxConstraintRotation_GetConstrainedObject(KFbxConstraintRotation* p0) { return Role(p0, "constrained"); }
+    internal unsafe static void KFbxConstraintRotation_SetConstrainedObject(KFbxConstraintRotation* p0, KFbxObject* p1) { SetRole(p0, "constrained", p1); }
+    internal unsafe static void KFbxConstraintRotation_SetWeight(KFbxConstraintRotation* p0, double p1) { SetNumber(p0, "Weight", p1); }
+    internal unsafe static double KFbxConstraintRotation_GetSourceWeight(KFbxConstraintRotation* p0, KFbxObject* p1) { return WeightOf(p0, "sources", p1); }
+    internal unsafe static void KFbxConstraintRotation_AddConstraintSource(KFbxConstraintRotation* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "sources", p1, p2); }
+    internal unsafe static int KFbxConstraintRotation_GetConstraintSourceCount(KFbxConstraintRotation* p0) { return WeightedCount(p0, "sources"); }
+    internal unsafe static KFbxObject* KFbxConstraintRotation_GetConstraintSource(KFbxConstraintRotation* p0, int p1) { return WeightedAt(p0, "sources", p1); }
+    internal unsafe static bool KFbxConstraintRotation_GetLock(KFbxConstraintRotation* p0) { return FlagOf(p0, "Lock"); }
+    internal unsafe static void KFbxConstraintRotation_SetLock(KFbxConstraintRotation* p0, bool p1) { SetFlag(p0, "Lock", p1); }
+    internal unsafe static bool KFbxConstraintRotation_GetActive(KFbxConstraintRotation* p0) { return FlagOf(p0, "Active"); }
+    internal unsafe static void KFbxConstraintRotation_SetActive(KFbxConstraintRotation* p0, bool p1) { SetFlag(p0, "Active", p1); }
+    internal unsafe static bool KFbxConstraintRotation_GetAffectX(KFbxConstraintRotation* p0) { return FlagOf(p0, "AffectX"); }
+    internal unsafe static void KFbxConstraintRotation_SetAffectX(KFbxConstraintRotation* p0, bool p1) { SetFlag(p0, "AffectX", p1); }
+    internal unsafe static bool KFbxConstraintRotation_GetAffectY(KFbxConstraintRotation* p0) { return FlagOf(p0, "AffectY"); }
+    internal unsafe static void KFbxConstraintRotation_SetAffectY(KFbxConstraintRotation* p0, bool p1) { SetFlag(p0, "AffectY", p1); }
+    internal unsafe static bool KFbxConstraintRotation_GetAffectZ(KFbxConstraintRotation* p0) { return FlagOf(p0, "AffectZ"); }
+    internal unsafe static void KFbxConstraintRotation_SetAffectZ(KFbxConstraintRotation* p0, bool p1) { SetFlag(p0, "AffectZ", p1); }
 
-    internal unsafe static KFbxConstraintScale* btm(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintScale*)NewObject(p0, "KFbxConstraintScale", p1); }
-    internal unsafe static KFbxConstraintScale* btm(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintScale*)NewObject(p0, "KFbxConstraintScale", p1); }
-    internal unsafe static KFbxConstraintScale* btl(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintScale* p2) { return (KFbxConstraintScale*)NewObject(p0, "KFbxConstraintScale", p1); }
-    internal unsafe static KFbxConstraintScale* btk(KFbxConstraintScale* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintScale*)CloneConstraint(p0, p1); }
-    internal unsafe static KFbxObject* bst(KFbxConstraintScale* p0) { return Role(p0, "constrained"); }
-    internal unsafe static void bss(KFbxConstraintScale* p0, KFbxObject* p1) { SetRole(p0, "constrained", p1); }
-    internal unsafe static void bsy(KFbxConstraintScale* p0, double p1) { SetNumber(p0, "Weight", p1); }
-    internal unsafe static double bsx(KFbxConstraintScale* p0, KFbxObject* p1) { return WeightOf(p0, "sources", p1); }
-    internal unsafe static void bsw(KFbxConstraintScale* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "sources", p1, p2); }
-    internal unsafe static int bsv(KFbxConstraintScale* p0) { return WeightedCount(p0, "sources"); }
-    internal unsafe static KFbxObject* bsu(KFbxConstraintScale* p0, int p1) { return WeightedAt(p0, "sources", p1); }
-    internal unsafe static bool btj(KFbxConstraintScale* p0) { return FlagOf(p0, "Lock"); }
-    internal unsafe static void bti(KFbxConstraintScale* p0, bool p1) { SetFlag(p0, "Lock", p1); }
-    internal unsafe static bool bth(KFbxConstraintScale* p0) { return FlagOf(p0, "Active"); }
-    internal unsafe static void btg(KFbxConstraintScale* p0, bool p1) { SetFlag(p0, "Active", p1); }
-    internal unsafe static bool btf(KFbxConstraintScale* p0) { return FlagOf(p0, "AffectX"); }
-    internal unsafe static void bte(KFbxConstraintScale* p0, bool p1) { SetFlag(p0, "AffectX", p1); }
-    internal unsafe static bool btd(KFbxConstraintScale* p0) { return FlagOf(p0, "AffectY"); }
-    internal unsafe static void btc(KFbxConstraintScale* p0, bool p1) { SetFlag(p0, "AffectY", p1); }
-    internal unsafe static bool btb(KFbxConstraintScale* p0) { return FlagOf(p0, "AffectZ"); }
-    internal unsafe static void bta(KFbxConstraintScale* p0, bool p1) { SetFlag(p0, "AffectZ", p1); }
+    internal unsafe static KFbxConstraintScale* KFbxConstraintScale_Create(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintScale*)NewObject(p0, "KFbxConstraintScale", p1); }
+    internal unsafe static KFbxConstraintScale* KFbxConstraintScale_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintScale*)NewObject(p0, "KFbxConstraintScale", p1); }
+    internal unsafe static KFbxConstraintScale* KFbxConstraintScale_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintScale* p2) { return (KFbxConstraintScale*)NewObject(p0, "KFbxConstraintScale", p1); }
+    internal unsafe static KFbxConstraintScale* KFbxConstraintScale_TypedClone(KFbxConstraintScale* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintScale*)CloneConstraint(p0, p1); }
+    internal unsafe static KFbxObject* KFbxConstraintScale_GetConstrainedObject(KFbxConstraintScale* p0) { return Role(p0, "constrained"); }
+    internal unsafe static void KFbxConstraintScale_SetConstrainedObject(KFbxConstraintScale* p0, KFbxObject* p1) { SetRole(p0, "constrained", p1); }
+    internal unsafe static void KFbxConstraintScale_SetWeight(KFbxConstraintScale* p0, double p1) { SetNumber(p0, "Weight", p1); }
+    internal unsafe static double KFbxConstraintScale_GetSourceWeight(KFbxConstraintScale* p0, KFbxObject* p1) { return WeightOf(p0, "sources", p1); }
+    internal unsafe static void KFbxConstraintScale_AddConstraintSource(KFbxConstraintScale* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "sources", p1, p2); }
+    internal unsafe static int KFbxConstraintScale_GetConstraintSourceCount(KFbxConstraintScale* p0) { return WeightedCount(p0, "sources"); }
+    internal unsafe static KFbxObject* KFbxConstraintScale_GetConstraintSource(KFbxConstraintScale* p0, int p1) { return WeightedAt(p0, "sources", p1); }
+    internal unsafe static bool KFbxConstraintScale_GetLock(KFbxConstraintScale* p0) { return FlagOf(p0, "Lock"); }
+    internal unsafe static void KFbxConstraintScale_SetLock(KFbxConstraintScale* p0, bool p1) { SetFlag(p0, "Lock", p1); }
+    internal unsafe static bool KFbxConstraintScale_GetActive(KFbxConstraintScale* p0) { return FlagOf(p0, "Active"); }
+    internal unsafe static void KFbxConstraintScale_SetActive(KFbxConstraintScale* p0, bool p1) { SetFlag(p0, "Active", p1); }
+    internal unsafe static bool KFbxConstraintScale_GetAffectX(KFbxConstraintScale* p0) { return FlagOf(p0, "AffectX"); }
+    internal unsafe static void KFbxConstraintScale_SetAffectX(KFbxConstraintScale* p0, bool p1) { SetFlag(p0, "AffectX", p1); }
+    internal unsafe static bool KFbxConstraintScale_GetAffectY(KFbxConstraintScale* p0) { return FlagOf(p0, "AffectY"); }
+    internal unsafe static void KFbxConstraintScale_SetAffectY(KFbxConstraintScale* p0, bool p1) { SetFlag(p0, "AffectY", p1); }
+    internal unsafe static bool KFbxConstraintScale_GetAffectZ(KFbxConstraintScale* p0) { return FlagOf(p0, "AffectZ"); }
+    internal unsafe static void KFbxConstraintScale_SetAffectZ(KFbxConstraintScale* p0, bool p1) { SetFlag(p0, "AffectZ", p1); }
 
-    internal unsafe static KFbxConstraintSingleChainIK* bup(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintSingleChainIK*)NewObject(p0, "KFbxConstraintSingleChainIK", p1); }
-    internal unsafe static KFbxConstraintSingleChainIK* bup(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintSingleChainIK*)NewObject(p0, "KFbxConstraintSingleChainIK", p1); }
-    internal unsafe static KFbxConstraintSingleChainIK* buo(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintSingleChainIK* p2) { return (KFbxConstraintSingleChainIK*)NewObject(p0, "KFbxConstraintSingleChainIK", p1); }
-    internal unsafe static KFbxConstraintSingleChainIK* bun(KFbxConstraintSingleChainIK* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintSingleChainIK*)CloneConstraint(p0, p1); }
-    internal unsafe static KFbxObject* bto(KFbxConstraintSingleChainIK* p0) { return Role(p0, "effector"); }
-    internal unsafe static void btn(KFbxConstraintSingleChainIK* p0, KFbxObject* p1) { SetRole(p0, "effector", p1); }
-    internal unsafe static KFbxObject* btq(KFbxConstraintSingleChainIK* p0) { return Role(p0, "endJoint"); }
-    internal unsafe static void btp(KFbxConstraintSingleChainIK* p0, KFbxObject* p1) { SetRole(p0, "endJoint", p1); }
-    internal unsafe static KFbxObject* bts(KFbxConstraintSingleChainIK* p0) { return Role(p0, "firstJoint"); }
-    internal unsafe static void btr(KFbxConstraintSingleChainIK* p0, KFbxObject* p1) { SetRole(p0, "firstJoint", p1); }
-    internal unsafe static double btu(KFbxConstraintSingleChainIK* p0) { return NumberOf(p0, "Twist"); }
-    internal unsafe static void btt(KFbxConstraintSingleChainIK* p0, double p1) { SetNumber(p0, "Twist", p1); }
-    internal unsafe static double buc(KFbxConstraintSingleChainIK* p0) { return NumberOf(p0, "Weight"); }
-    internal unsafe static void bub(KFbxConstraintSingleChainIK* p0, double p1) { SetNumber(p0, "Weight", p1); }
-    internal unsafe static double bua(KFbxConstraintSingleChainIK* p0, KFbxObject* p1) { return WeightOf(p0, "poleVectors", p1); }
-    internal unsafe static void btz(KFbxConstraintSingleChainIK* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "poleVectors", p1, p2); }
-    internal unsafe static int bty(KFbxConstraintSingleChainIK* p0) { return WeightedCount(p0, "poleVectors"); }
-    internal unsafe static KFbxObject* btx(KFbxConstraintSingleChainIK* p0, int p1) { return WeightedAt(p0, "poleVectors", p1); }
-    internal unsafe static Skill.FbxSDK.FbxConstraintSingleChainIK.EvalTS bue(KFbxConstraintSingleChainIK* p0) { return (Skill.FbxSDK.FbxConstraintSingleChainIK.EvalTS)IntOf(p0, "EvalTS"); }
-    internal unsafe static void bud(KFbxConstraintSingleChainIK* p0, KFbxConstraintSingleChainIK.EEvalTS p1) { SetIntOf(p0, "EvalTS", (int)p1); }
-    internal unsafe static Skill.FbxSDK.FbxConstraintSingleChainIK.SolverType bug(KFbxConstraintSingleChainIK* p0) { return (Skill.FbxSDK.FbxConstraintSingleChainIK.SolverType)IntOf(p0, "SolverType"); }
-    internal unsafe static void buf(KFbxConstraintSingleChainIK* p0, KFbxConstraintSingleChainIK.ESolverType p1) { SetIntOf(p0, "SolverType", (int)p1); }
-    internal unsafe static Skill.FbxSDK.FbxConstraintSingleChainIK.PoleVectorType bui(KFbxConstraintSingleChainIK* p0) { return (Skill.FbxSDK.FbxConstraintSingleChainIK.PoleVectorType)IntOf(p0, "PoleVectorType"); }
-    internal unsafe static void buh(KFbxConstraintSingleChainIK* p0, KFbxConstraintSingleChainIK.EPoleVectorType p1) { SetIntOf(p0, "PoleVectorType", (int)p1); }
-    internal unsafe static bool bum(KFbxConstraintSingleChainIK* p0) { return FlagOf(p0, "Lock"); }
-    internal unsafe static void bul(KFbxConstraintSingleChainIK* p0, bool p1) { SetFlag(p0, "Lock", p1); }
-    internal unsafe static bool buk(KFbxConstraintSingleChainIK* p0) { return FlagOf(p0, "Active"); }
-    internal unsafe static void buj(KFbxConstraintSingleChainIK* p0, bool p1) { SetFlag(p0, "Active", p1); }
+    internal unsafe static KFbxConstraintSingleChainIK* KFbxConstraintSingleChainIK_Create(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintSingleChainIK*)NewObject(p0, "KFbxConstraintSingleChainIK", p1); }
+    internal unsafe static KFbxConstraintSingleChainIK* KFbxConstraintSingleChainIK_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintSingleChainIK*)NewObject(p0, "KFbxConstraintSingleChainIK", p1); }
+    internal unsafe static KFbxConstraintSingleChainIK* KFbxConstraintSingleChainIK_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintSingleChainIK* p2) { return (KFbxConstraintSingleChainIK*)NewObject(p0, "KFbxConstraintSingleChainIK", p1); }
+    internal unsafe static KFbxConstraintSingleChainIK* KFbxConstraintSingleChainIK_TypedClone(KFbxConstraintSingleChainIK* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxConstraintSingleChainIK*)CloneConstraint(p0, p1); }
+    internal unsafe static KFbxObject* KFbxConstraintSingleChainIK_GetEffectorObject(KFbxConstraintSingleChainIK* p0) { return Role(p0, "effector"); }
+    internal unsafe static void KFbxConstraintSingleChainIK_SetEffectorObject(KFbxConstraintSingleChainIK* p0, KFbxObject* p1) { SetRole(p0, "effector", p1); }
+    internal unsafe static KFbxObject* KFbxConstraintSingleChainIK_GetEndJointObject(KFbxConstraintSingleChainIK* p0) { return Role(p0, "endJoint"); }
+    internal unsafe static void KFbxConstraintSingleChainIK_SetEndJointObject(KFbxConstraintSingleChainIK* p0, KFbxObject* p1) { SetRole(p0, "endJoint", p1); }
+    internal unsafe static KFbxObject* KFbxConstraintSingleChainIK_GetFirstJointObject(KFbxConstraintSingleChainIK* p0) { return Role(p0, "firstJoint"); }
+    internal unsafe static void KFbxConstraintSingleChainIK_SetFirstJointObject(KFbxConstraintSingleChainIK* p0, KFbxObject* p1) { SetRole(p0, "firstJoint", p1); }
+    internal unsafe static double KFbxConstraintSingleChainIK_GetTwist(KFbxConstraintSingleChainIK* p0) { return NumberOf(p0, "Twist"); }
+    internal unsafe static void KFbxConstraintSingleChainIK_SetTwist(KFbxConstraintSingleChainIK* p0, double p1) { SetNumber(p0, "Twist", p1); }
+    internal unsafe static double KFbxConstraintSingleChainIK_GetWeight(KFbxConstraintSingleChainIK* p0) { return NumberOf(p0, "Weight"); }
+    internal unsafe static void KFbxConstraintSingleChainIK_SetWeight(KFbxConstraintSingleChainIK* p0, double p1) { SetNumber(p0, "Weight", p1); }
+    internal unsafe static double KFbxConstraintSingleChainIK_GetPoleVectorObjectWeight(KFbxConstraintSingleChainIK* p0, KFbxObject* p1) { return WeightOf(p0, "poleVectors", p1); }
+    internal unsafe static void KFbxConstraintSingleChainIK_AddPoleVectorObject(KFbxConstraintSingleChainIK* p0, KFbxObject* p1, double p2) { AddWeighted(p0, "poleVectors", p1, p2); }
+    internal unsafe static int KFbxConstraintSingleChainIK_GetConstraintPoleVectorCount(KFbxConstraintSingleChainIK* p0) { return WeightedCount(p0, "poleVectors"); }
+    internal unsafe static KFbxObject* KFbxConstraintSingleChainIK_GetPoleVectorObject(KFbxConstraintSingleChainIK* p0, int p1) { return WeightedAt(p0, "poleVectors", p1); }
+    internal unsafe static Skill.FbxSDK.FbxConstraintSingleChainIK.EvalTS KFbxConstraintSingleChainIK_GetEval_TS(KFbxConstraintSingleChainIK* p0) { return (Skill.FbxSDK.FbxConstraintSingleChainIK.EvalTS)IntOf(p0, "EvalTS"); }
+    internal unsafe static void KFbxConstraintSingleChainIK_SetEval_TS(KFbxConstraintSingleChainIK* p0, KFbxConstraintSingleChainIK.EEvalTS p1) { SetIntOf(p0, "EvalTS", (int)p1); }
+    internal unsafe static Skill.FbxSDK.FbxConstraintSingleChainIK.SolverType KFbxConstraintSingleChainIK_GetSolver_Type(KFbxConstraintSingleChainIK* p0) { return (Skill.FbxSDK.FbxConstraintSingleChainIK.SolverType)IntOf(p0, "SolverType"); }
+    internal unsafe static void KFbxConstraintSingleChainIK_SetSolver_Type(KFbxConstraintSingleChainIK* p0, KFbxConstraintSingleChainIK.ESolverType p1) { SetIntOf(p0, "SolverType", (int)p1); }
+    internal unsafe static Skill.FbxSDK.FbxConstraintSingleChainIK.PoleVectorType KFbxConstraintSingleChainIK_GetPoleVector_Type(KFbxConstraintSingleChainIK* p0) { return (Skill.FbxSDK.FbxConstraintSingleChainIK.PoleVectorType)IntOf(p0, "PoleVectorType"); }
+    internal unsafe static void KFbxConstraintSingleChainIK_SetPoleVector_Type(KFbxConstraintSingleChainIK* p0, KFbxConstraintSingleChainIK.EPoleVectorType p1) { SetIntOf(p0, "PoleVectorType", (int)p1); }
+    internal unsafe static bool KFbxConstraintSingleChainIK_GetLock(KFbxConstraintSingleChainIK* p0) { return FlagOf(p0, "Lock"); }
+    internal unsafe static void KFbxConstraintSingleChainIK_SetLock(KFbxConstraintSingleChainIK* p0, bool p1) { SetFlag(p0, "Lock", p1); }
+    internal unsafe static bool KFbxConstraintSingleChainIK_GetActive(KFbxConstraintSingleChainIK* p0) { return FlagOf(p0, "Active"); }
+    internal unsafe static void KFbxConstraintSingleChainIK_SetActive(KFbxConstraintSingleChainIK* p0, bool p1) { SetFlag(p0, "Active", p1); }
 }
 
 /// <summary>Characters, character poses and the scene's character members.</summary>
@@ -266,19 +266,19 @@ internal partial class Module1
         DestroyObject(pose);
     }
 
-    internal unsafe static KFbxCharacter* blz(KFbxCharacterPose* p0) { return (KFbxCharacter*)Get<nint>(p0, "pose.character"); }
-    internal unsafe static KFbxNode* bma(KFbxCharacterPose* p0) { return (KFbxNode*)Get<nint>(p0, "pose.root"); }
+    internal unsafe static KFbxCharacter* KFbxCharacterPose_GetCharacter(KFbxCharacterPose* p0) { return (KFbxCharacter*)Get<nint>(p0, "pose.character"); }
+    internal unsafe static KFbxNode* KFbxCharacterPose_GetRootNode(KFbxCharacterPose* p0) { return (KFbxNode*)Get<nint>(p0, "pose.root"); }
     /// <summary>Clears the pose: a fresh character and root node take the place of the old ones.</summary>
-    internal unsafe static void bmb(KFbxCharacterPose* p0)
+    internal unsafe static void KFbxCharacterPose_Reset(KFbxCharacterPose* p0)
     {
         DestroyObject((void*)Get<nint>(p0, "pose.character"));
         DestroyObject((void*)Get<nint>(p0, "pose.root"));
         InitPose(p0);
     }
-    internal unsafe static KFbxCharacterPose* bmc(KFbxCharacterPose* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxCharacterPose*)CloneTyped(p0, p1, (int)p2); }
-    internal unsafe static KFbxCharacterPose* bmd(KFbxSdkManager* p0, sbyte* p1, KFbxCharacterPose* p2) { return (KFbxCharacterPose*)NewObject(p0, "KFbxCharacterPose", p1); }
-    internal unsafe static KFbxCharacterPose* bme(KFbxObject* p0, sbyte* p1) { return (KFbxCharacterPose*)NewObject(p0, "KFbxCharacterPose", p1); }
-    internal unsafe static KFbxCharacterPose* bme(KFbxSdkManager* p0, sbyte* p1) { return (KFbxCharacterPose*)NewObject(p0, "KFbxCharacterPose", p1); }
+    internal unsafe static KFbxCharacterPose* KFbxCharacterPose_TypedClone(KFbxCharacterPose* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxCharacterPose*)CloneTyped(p0, p1, (int)p2); }
+    internal unsafe static KFbxCharacterPose* KFbxCharacterPose_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxCharacterPose* p2) { return (KFbxCharacterPose*)NewObject(p0, "KFbxCharacterPose", p1); }
+    internal unsafe static KFbxCharacterPose* KFbxCharacterPose_Create(KFbxObject* p0, sbyte* p1) { return (KFbxCharacterPose*)NewObject(p0, "KFbxCharacterPose", p1); }
+    internal unsafe static KFbxCharacterPose* KFbxCharacterPose_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxCharacterPose*)NewObject(p0, "KFbxCharacterPose", p1); }
 
     /// <summary>A new member of a scene, made in it; its index among the members of its class.</summary>
     internal unsafe static int NewMember(void* scene, string className, sbyte* name)
@@ -287,24 +287,24 @@ internal partial class Module1
         return Members(scene, className).IndexOf((nint)obj);
     }
 
-    internal unsafe static void duv(KFbxScene* p0, int p1) { DestroyPose(MemberAt(p0, "KFbxCharacterPose", p1)); }
-    internal unsafe static int duw(KFbxScene* p0, sbyte* p1) { return NewMember(p0, "KFbxCharacterPose", p1); }
-    internal unsafe static KFbxCharacterPose* dux(KFbxScene* p0, int p1) { return (KFbxCharacterPose*)MemberAt(p0, "KFbxCharacterPose", p1); }
-    internal unsafe static int duy(KFbxScene* p0) { return Members(p0, "KFbxCharacterPose").Count; }
-    internal unsafe static void duz(KFbxScene* p0, int p1) { DestroyObject(MemberAt(p0, "KFbxControlSetPlug", p1)); }
-    internal unsafe static int dva(KFbxScene* p0, sbyte* p1) { return NewMember(p0, "KFbxControlSetPlug", p1); }
-    internal unsafe static KFbxControlSetPlug* dvb(KFbxScene* p0, int p1) { return (KFbxControlSetPlug*)MemberAt(p0, "KFbxControlSetPlug", p1); }
-    internal unsafe static int dvc(KFbxScene* p0) { return Members(p0, "KFbxControlSetPlug").Count; }
-    internal unsafe static void dvd(KFbxScene* p0, int p1) { DestroyObject(MemberAt(p0, "KFbxCharacter", p1)); }
+    internal unsafe static void KFbxScene_DestroyCharacterPose(KFbxScene* p0, int p1) { DestroyPose(MemberAt(p0, "KFbxCharacterPose", p1)); }
+    internal unsafe static int KFbxScene_CreateCharacterPose(KFbxScene* p0, sbyte* p1) { return NewMember(p0, "KFbxCharacterPose", p1); }
+    internal unsafe static KFbxCharacterPose* KFbxScene_GetCharacterPose(KFbxScene* p0, int p1) { return (KFbxCharacterPose*)MemberAt(p0, "KFbxCharacterPose", p1); }
+    internal unsafe static int KFbxScene_GetCharacterPoseCount(KFbxScene* p0) { return Members(p0, "KFbxCharacterPose").Count; }
+    internal unsafe static void KFbxScene_DestroyControlSetPlug(KFbxScene* p0, int p1) { DestroyObject(MemberAt(p0, "KFbxControlSetPlug", p1)); }
+    internal unsafe static int KFbxScene_CreateControlSetPlug(KFbxScene* p0, sbyte* p1) { return NewMember(p0, "KFbxControlSetPlug", p1); }
+    internal unsafe static KFbxControlSetPlug* KFbxScene_GetControlSetPlug(KFbxScene* p0, int p1) { return (KFbxControlSetPlug*)MemberAt(p0, "KFbxControlSetPlug", p1); }
+    internal unsafe static int KFbxScene_GetControlSetPlugCount(KFbxScene* p0) { return Members(p0, "KFbxControlSetPlug").Count; }
+    internal unsafe static void KFbxScene_DestroyCharacter(KFbxScene* p0, int p1) { DestroyObject(MemberAt(p0, "KFbxCharacter", p1)); }
     /// <summary>The index of the scene's character of that name; the scene makes one when it has none (-1 for no name).</summary>
-    internal unsafe static int dve(KFbxScene* p0, sbyte* p1)
+    internal unsafe static int KFbxScene_GetCharacter(KFbxScene* p0, sbyte* p1)
     {
         if (p1 == null) return -1;
         void* character = MemberNamed(p0, "KFbxCharacter", Str(p1));
         return character != null ? Members(p0, "KFbxCharacter").IndexOf((nint)character) : NewMember(p0, "KFbxCharacter", p1);
     }
-    internal unsafe static KFbxCharacter* dvf(KFbxScene* p0, int p1) { return (KFbxCharacter*)MemberAt(p0, "KFbxCharacter", p1); }
-    internal unsafe static int dvg(KFbxScene* p0) { return Members(p0, "KFbxCharacter").Count; }
+    internal unsafe static KFbxCharacter* KFbxScene_GetCharacter(KFbxScene* p0, int p1) { return (KFbxCharacter*)MemberAt(p0, "KFbxCharacter", p1); }
+    internal unsafe static int KFbxScene_GetCharacterCount(KFbxScene* p0) { return Members(p0, "KFbxCharacter").Count; }
 }
 
 /// <summary>Control sets, their links and effectors, control-set plugs and character links.</summary>
@@ -485,11 +485,11 @@ namespace fbxsdk_200901
 
     internal unsafe partial struct KFbxTypedProperty_fbxBool1
     {
-        internal unsafe bool Get() { fixed (KFbxTypedProperty_fbxBool1* self = &this) return Module1.ahd(self); }
+        internal unsafe bool Get() { fixed (KFbxTypedProperty_fbxBool1* self = &this) return Module1.KFbxTypedProperty_fbxBool1_Get(self); }
     }
 
     internal unsafe partial struct KFbxTypedProperty_EControlSetType
     {
-        internal unsafe int Get() { int v = 0; fixed (KFbxTypedProperty_EControlSetType* self = &this) Module1.bir((KFbxProperty*)self, &v, (EFbxType)2); return v; }
+        internal unsafe int Get() { int v = 0; fixed (KFbxTypedProperty_EControlSetType* self = &this) Module1.KFbxProperty_Get((KFbxProperty*)self, &v, (EFbxType)2); return v; }
     }
 }

@@ -340,7 +340,7 @@ internal partial class Module1
     }
 
     /// <summary>The characters of a string (KString::Buffer).</summary>
-    internal unsafe static sbyte* exf(KString* p0) { return *(sbyte**)p0; }
+    internal unsafe static sbyte* KString_Buffer(KString* p0) { return *(sbyte**)p0; }
 }
 
 /// <summary>
@@ -385,12 +385,12 @@ internal partial class Module1
     }
 
     // Values of an object's properties by name.
-    internal unsafe static bool FlagOf(void* obj, string name) { bool v = false; bir(PropertyNamed(obj, name), &v, (EFbxType)1); return v; }
-    internal unsafe static void SetFlag(void* obj, string name, bool v) { biq(PropertyNamed(obj, name), &v, (EFbxType)1, false); }
-    internal unsafe static double NumberOf(void* obj, string name) { double v = 0; bir(PropertyNamed(obj, name), &v, (EFbxType)4); return v; }
-    internal unsafe static void SetNumber(void* obj, string name, double v) { biq(PropertyNamed(obj, name), &v, (EFbxType)4, false); }
-    internal unsafe static int IntOf(void* obj, string name) { int v = 0; bir(PropertyNamed(obj, name), &v, (EFbxType)2); return v; }
-    internal unsafe static void SetIntOf(void* obj, string name, int v) { biq(PropertyNamed(obj, name), &v, (EFbxType)2, false); }
+    internal unsafe static bool FlagOf(void* obj, string name) { bool v = false; KFbxProperty_Get(PropertyNamed(obj, name), &v, (EFbxType)1); return v; }
+    internal unsafe static void SetFlag(void* obj, string name, bool v) { KFbxProperty_Set(PropertyNamed(obj, name), &v, (EFbxType)1, false); }
+    internal unsafe static double NumberOf(void* obj, string name) { double v = 0; KFbxProperty_Get(PropertyNamed(obj, name), &v, (EFbxType)4); return v; }
+    internal unsafe static void SetNumber(void* obj, string name, double v) { KFbxProperty_Set(PropertyNamed(obj, name), &v, (EFbxType)4, false); }
+    internal unsafe static int IntOf(void* obj, string name) { int v = 0; KFbxProperty_Get(PropertyNamed(obj, name), &v, (EFbxType)2); return v; }
+    internal unsafe static void SetIntOf(void* obj, string name, int v) { KFbxProperty_Set(PropertyNamed(obj, name), &v, (EFbxType)2, false); }
 
     internal unsafe static bool IsProperty(void* p)
     {
@@ -423,7 +423,7 @@ internal partial class Module1
     private static bool IsScalar(int type) { return type == 1 || type == 2 || type == 3 || type == 4 || type == 9; }
 
     /// <summary>Reads a property's value into storage of the given type (scalars convert).</summary>
-    internal unsafe static bool bir(KFbxProperty* p0, void* p1, EFbxType p2)
+    internal unsafe static bool KFbxProperty_Get(KFbxProperty* p0, void* p1, EFbxType p2)
     {
         if (!IsProperty(p0) || p1 == null) return false;
         int own = (int)Get<EFbxType>(p0, "type"), want = (int)p2;
@@ -442,7 +442,7 @@ internal partial class Module1
     /// <summary>Writes a property's value from storage of the given type (scalars convert): the
     /// value is then its own, no longer inherited; with the check on, an equal value is not
     /// written again (the update id then stays).</summary>
-    internal unsafe static bool biq(KFbxProperty* p0, void* p1, EFbxType p2, bool p3)
+    internal unsafe static bool KFbxProperty_Set(KFbxProperty* p0, void* p1, EFbxType p2, bool p3)
     {
         if (!IsProperty(p0) || p1 == null) return false;
         int own = (int)Get<EFbxType>(p0, "type"), given = (int)p2;
@@ -467,9 +467,9 @@ internal partial class Module1
         return true;
     }
 
-    internal unsafe static bool bir(KFbxProperty* p0, void* p1, EFbxType p2, KFbxEvaluationInfo* p3) { return bir(p0, p1, p2); }
-    internal unsafe static bool agb(KFbxProperty* p0, int* p1, bool p2) { return biq(p0, p1, (EFbxType)2, p2); }
-    internal unsafe static bool aic(KFbxProperty* p0, double* p1, bool p2) { return biq(p0, p1, (EFbxType)4, p2); }
+    internal unsafe static bool KFbxProperty_Get(KFbxProperty* p0, void* p1, EFbxType p2, KFbxEvaluationInfo* p3) { return KFbxProperty_Get(p0, p1, p2); }
+    internal unsafe static bool KFbxProperty_SetInt(KFbxProperty* p0, int* p1, bool p2) { return KFbxProperty_Set(p0, p1, (EFbxType)2, p2); }
+    internal unsafe static bool KFbxProperty_SetDouble(KFbxProperty* p0, double* p1, bool p2) { return KFbxProperty_Set(p0, p1, (EFbxType)4, p2); }
 
     /// <summary>Marks a property's owner as changed: its update id moves on.</summary>
     internal unsafe static void Changed(void* property)

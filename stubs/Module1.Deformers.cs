@@ -75,16 +75,16 @@ internal partial class Module1
         if (old != null) Disconnect(old, deformer);
         if (cache != null) Connect(cache, deformer);
     }
-    internal unsafe static void bvx(KFbxVertexCacheDeformer* p0, KFbxVertexCacheDeformer* p1) { CopyDeformerData(p1, p0); }
-    internal unsafe static void egb(KFbxVertexCacheDeformer* p0, bool p1) { Set(p0, "active", p1); }
-    internal unsafe static bool egc(KFbxVertexCacheDeformer* p0) { return Get<bool>(p0, "active"); }
-    internal unsafe static void egd(KFbxVertexCacheDeformer* p0, sbyte* p1) { Set(p0, "channel", Str(p1) ?? ""); }
-    internal unsafe static void egf(KFbxVertexCacheDeformer* p0, KFbxCache* p1) { SetCacheOf(p0, p1); }
-    internal unsafe static KFbxCache* egg(KFbxVertexCacheDeformer* p0) { return (KFbxCache*)CacheOf(p0); }
-    internal unsafe static KFbxVertexCacheDeformer* egh(KFbxVertexCacheDeformer* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxVertexCacheDeformer*)CloneDeformer(p0, p1); }
-    internal unsafe static KFbxVertexCacheDeformer* egi(KFbxSdkManager* p0, sbyte* p1, KFbxVertexCacheDeformer* p2) { return (KFbxVertexCacheDeformer*)NewObject(p0, "KFbxVertexCacheDeformer", p1); }
-    internal unsafe static KFbxVertexCacheDeformer* egj(KFbxObject* p0, sbyte* p1) { return (KFbxVertexCacheDeformer*)NewObject(p0, "KFbxVertexCacheDeformer", p1); }
-    internal unsafe static KFbxVertexCacheDeformer* egj(KFbxSdkManager* p0, sbyte* p1) { return (KFbxVertexCacheDeformer*)NewObject(p0, "KFbxVertexCacheDeformer", p1); }
+    internal unsafe static void KFbxVertexCacheDeformer_CopyFrom(KFbxVertexCacheDeformer* p0, KFbxVertexCacheDeformer* p1) { CopyDeformerData(p1, p0); }
+    internal unsafe static void KFbxVertexCacheDeformer_SetIsActive(KFbxVertexCacheDeformer* p0, bool p1) { Set(p0, "active", p1); }
+    internal unsafe static bool KFbxVertexCacheDeformer_IsActive(KFbxVertexCacheDeformer* p0) { return Get<bool>(p0, "active"); }
+    internal unsafe static void KFbxVertexCacheDeformer_SetCacheChannel(KFbxVertexCacheDeformer* p0, sbyte* p1) { Set(p0, "channel", Str(p1) ?? ""); }
+    internal unsafe static void KFbxVertexCacheDeformer_SetCache(KFbxVertexCacheDeformer* p0, KFbxCache* p1) { SetCacheOf(p0, p1); }
+    internal unsafe static KFbxCache* KFbxVertexCacheDeformer_GetCache(KFbxVertexCacheDeformer* p0) { return (KFbxCache*)CacheOf(p0); }
+    internal unsafe static KFbxVertexCacheDeformer* KFbxVertexCacheDeformer_TypedClone(KFbxVertexCacheDeformer* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxVertexCacheDeformer*)CloneDeformer(p0, p1); }
+    internal unsafe static KFbxVertexCacheDeformer* KFbxVertexCacheDeformer_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxVertexCacheDeformer* p2) { return (KFbxVertexCacheDeformer*)NewObject(p0, "KFbxVertexCacheDeformer", p1); }
+    internal unsafe static KFbxVertexCacheDeformer* KFbxVertexCacheDeformer_Create(KFbxObject* p0, sbyte* p1) { return (KFbxVertexCacheDeformer*)NewObject(p0, "KFbxVertexCacheDeformer", p1); }
+    internal unsafe static KFbxVertexCacheDeformer* KFbxVertexCacheDeformer_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxVertexCacheDeformer*)NewObject(p0, "KFbxVertexCacheDeformer", p1); }
 }
 
 /// <summary>Clusters: control points and weights, link mode, nodes and matrices.</summary>

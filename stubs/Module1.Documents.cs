@@ -87,41 +87,41 @@ internal partial class Module1
         Set(dst, "thumbnail", src == null ? (nint)0 : Get<nint>(src, "thumbnail"));
     }
 
-    internal unsafe static void bei(KFbxProperty* p0, KFbxProperty* p1) { if (IsProperty(p0) && IsProperty(p1)) { object v = Get<object>(p1, "value"); Set(p0, "value", v is byte[] b ? b.Clone() : v); Changed(p0); } }
-    internal unsafe static void cgh(KFbxDocumentInfo* p0, KFbxDocumentInfo* p1) { if (p1 != null) CopyDocumentInfo(p0, p1); }
-    internal unsafe static void cgi(KFbxDocumentInfo* p0) { CopyDocumentInfo(p0, null); }
-    internal unsafe static void cgj(KFbxDocumentInfo* p0, KFbxThumbnail* p1) { Set(p0, "thumbnail", (nint)p1); }
-    internal unsafe static KFbxThumbnail* cgk(KFbxDocumentInfo* p0) { return (KFbxThumbnail*)Get<nint>(p0, "thumbnail"); }
-    internal unsafe static KFbxDocumentInfo* cgl(KFbxDocumentInfo* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = dmh((KFbxObject*)p0, p1, p2); CopyDocumentInfo(c, p0); return (KFbxDocumentInfo*)c; }
-    internal unsafe static KFbxDocumentInfo* cgm(KFbxSdkManager* p0, sbyte* p1, KFbxDocumentInfo* p2) { return (KFbxDocumentInfo*)NewObject(p0, "KFbxDocumentInfo", p1); }
-    internal unsafe static KFbxDocumentInfo* cgn(KFbxObject* p0, sbyte* p1) { return (KFbxDocumentInfo*)NewObject(p0, "KFbxDocumentInfo", p1); }
-    internal unsafe static KFbxDocumentInfo* cgn(KFbxSdkManager* p0, sbyte* p1) { return (KFbxDocumentInfo*)NewObject(p0, "KFbxDocumentInfo", p1); }
+    internal unsafe static void KFbxProperty_Assign(KFbxProperty* p0, KFbxProperty* p1) { if (IsProperty(p0) && IsProperty(p1)) { object v = Get<object>(p1, "value"); Set(p0, "value", v is byte[] b ? b.Clone() : v); Changed(p0); } }
+    internal unsafe static void KFbxDocumentInfo_CopyFrom(KFbxDocumentInfo* p0, KFbxDocumentInfo* p1) { if (p1 != null) CopyDocumentInfo(p0, p1); }
+    internal unsafe static void KFbxDocumentInfo_Clear(KFbxDocumentInfo* p0) { CopyDocumentInfo(p0, null); }
+    internal unsafe static void KFbxDocumentInfo_SetSceneThumbnail(KFbxDocumentInfo* p0, KFbxThumbnail* p1) { Set(p0, "thumbnail", (nint)p1); }
+    internal unsafe static KFbxThumbnail* KFbxDocumentInfo_GetSceneThumbnail(KFbxDocumentInfo* p0) { return (KFbxThumbnail*)Get<nint>(p0, "thumbnail"); }
+    internal unsafe static KFbxDocumentInfo* KFbxDocumentInfo_TypedClone(KFbxDocumentInfo* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = KFbxObject_TypedClone((KFbxObject*)p0, p1, p2); CopyDocumentInfo(c, p0); return (KFbxDocumentInfo*)c; }
+    internal unsafe static KFbxDocumentInfo* KFbxDocumentInfo_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxDocumentInfo* p2) { return (KFbxDocumentInfo*)NewObject(p0, "KFbxDocumentInfo", p1); }
+    internal unsafe static KFbxDocumentInfo* KFbxDocumentInfo_Create(KFbxObject* p0, sbyte* p1) { return (KFbxDocumentInfo*)NewObject(p0, "KFbxDocumentInfo", p1); }
+    internal unsafe static KFbxDocumentInfo* KFbxDocumentInfo_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxDocumentInfo*)NewObject(p0, "KFbxDocumentInfo", p1); }
     /// <summary>A thumbnail object, for the document and take infos that hold one.</summary>
     internal unsafe static KFbxCameraSwitcher* KFbxCameraSwitcherCreate(void* p0, sbyte* p1) { return (KFbxCameraSwitcher*)NewObject(p0, "KFbxCameraSwitcher", p1); }
     internal unsafe static KFbxThumbnail* KFbxThumbnailCreate(void* p0, sbyte* p1) { return (KFbxThumbnail*)NewObject(p0, "KFbxThumbnail", p1); }
 
     // Global settings: the axis system and system unit are kept as copies of their bytes.
-    internal unsafe static void clg(KFbxGlobalSettings* p0, KFbxSystemUnit* p1) { if (p1 != null) Set(p0, "unit", BytesOf(p1, sizeof(KFbxSystemUnit))); }
+    internal unsafe static void KFbxGlobalSettings_SetSystemUnit(KFbxGlobalSettings* p0, KFbxSystemUnit* p1) { if (p1 != null) Set(p0, "unit", BytesOf(p1, sizeof(KFbxSystemUnit))); }
     /// <summary>The axis system of a scene's global settings is the scene's own, the one ConvertScene starts from.</summary>
-    internal unsafe static void cli(KFbxGlobalSettings* p0, KFbxAxisSystem* p1)
+    internal unsafe static void KFbxGlobalSettings_SetAxisSystem(KFbxGlobalSettings* p0, KFbxAxisSystem* p1)
     {
         if (p1 == null) return;
         Set(p0, "axis", BytesOf(p1, sizeof(KFbxAxisSystem)));
         foreach (nint d in Destinations(p0)) if (IsA(ClassOf((void*)d), "KFbxScene")) Buffer.MemoryCopy(p1, SceneAxes((void*)d), sizeof(KFbxAxisSystem), sizeof(KFbxAxisSystem));
     }
     /// <summary>Copies the unit and the axis system (the source scene's current one, if it has a scene).</summary>
-    internal unsafe static void clk(KFbxGlobalSettings* p0, KFbxGlobalSettings* p1)
+    internal unsafe static void KFbxGlobalSettings_CopyFrom(KFbxGlobalSettings* p0, KFbxGlobalSettings* p1)
     {
         if (p1 == null) return;
         CopyKeys(p0, p1, "unit");
         byte[] axis = Get<byte[]>(p1, "axis");
         foreach (nint d in Destinations(p1)) if (IsA(ClassOf((void*)d), "KFbxScene")) axis = BytesOf(SceneAxes((void*)d), sizeof(KFbxAxisSystem));
-        if (axis != null) fixed (byte* a = axis) cli(p0, (KFbxAxisSystem*)a);
+        if (axis != null) fixed (byte* a = axis) KFbxGlobalSettings_SetAxisSystem(p0, (KFbxAxisSystem*)a);
     }
-    internal unsafe static KFbxGlobalSettings* cll(KFbxGlobalSettings* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = dmh((KFbxObject*)p0, p1, p2); clk((KFbxGlobalSettings*)c, p0); return (KFbxGlobalSettings*)c; }
-    internal unsafe static KFbxGlobalSettings* clm(KFbxSdkManager* p0, sbyte* p1, KFbxGlobalSettings* p2) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }
-    internal unsafe static KFbxGlobalSettings* cln(KFbxObject* p0, sbyte* p1) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }
-    internal unsafe static KFbxGlobalSettings* cln(KFbxSdkManager* p0, sbyte* p1) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }
+    internal unsafe static KFbxGlobalSettings* KFbxGlobalSettings_TypedClone(KFbxGlobalSettings* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = KFbxObject_TypedClone((KFbxObject*)p0, p1, p2); KFbxGlobalSettings_CopyFrom((KFbxGlobalSettings*)c, p0); return (KFbxGlobalSettings*)c; }
+    internal unsafe static KFbxGlobalSettings* KFbxGlobalSettings_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxGlobalSettings* p2) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }
+    internal unsafe static KFbxGlobalSettings* KFbxGlobalSettings_Create(KFbxObject* p0, sbyte* p1) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }
+    internal unsafe static KFbxGlobalSettings* KFbxGlobalSettings_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxGlobalSettings*)NewObject(p0, "KFbxGlobalSettings", p1); }
 }
 
 /// <summary>
@@ -154,40 +154,40 @@ internal partial class Module1
         return true;
     }
 
-    internal unsafe static void clr(KFbxGlobalTimeSettings* p0, bool p1) { Set(p0, "snapOnFrame", p1); }
-    internal unsafe static bool cls(KFbxGlobalTimeSettings* p0) { return Get<bool>(p0, "snapOnFrame"); }
-    internal unsafe static sbyte* clt(KFbxGlobalTimeSettings* p0) { return ErrorText(p0); }
-    internal unsafe static Skill.FbxSDK.FbxGlobalTimeSettings.Error clu(KFbxGlobalTimeSettings* p0) { return (Skill.FbxSDK.FbxGlobalTimeSettings.Error)ErrorId(p0); }
-    internal unsafe static KError* clv(KFbxGlobalTimeSettings* p0) { return ErrorOf(p0); }
-    internal unsafe static void clw(KFbxGlobalTimeSettings* p0, KFbxGlobalTimeSettings* p1)
+    internal unsafe static void KFbxGlobalTimeSettings_SetSnapOnFrame(KFbxGlobalTimeSettings* p0, bool p1) { Set(p0, "snapOnFrame", p1); }
+    internal unsafe static bool KFbxGlobalTimeSettings_GetSnapOnFrame(KFbxGlobalTimeSettings* p0) { return Get<bool>(p0, "snapOnFrame"); }
+    internal unsafe static sbyte* KFbxGlobalTimeSettings_GetLastErrorString(KFbxGlobalTimeSettings* p0) { return ErrorText(p0); }
+    internal unsafe static Skill.FbxSDK.FbxGlobalTimeSettings.Error KFbxGlobalTimeSettings_GetLastErrorID(KFbxGlobalTimeSettings* p0) { return (Skill.FbxSDK.FbxGlobalTimeSettings.Error)ErrorId(p0); }
+    internal unsafe static KError* KFbxGlobalTimeSettings_GetKError(KFbxGlobalTimeSettings* p0) { return ErrorOf(p0); }
+    internal unsafe static void KFbxGlobalTimeSettings_CopyFrom(KFbxGlobalTimeSettings* p0, KFbxGlobalTimeSettings* p1)
     {
         if (p1 == null || p1 == p0) return;
         CopyKeys(p0, p1, TimeKeys);
-        clx(p0);
+        KFbxGlobalTimeSettings_RemoveAllTimeMarkers(p0);
         foreach (nint m in Markers(p1)) AddTimeMarker(p0, KStr((KString*)m), *(long*)((byte*)m + 16), *(bool*)((byte*)m + 24));
         Set(p0, "current", Get<int>(p1, "current", -1));
     }
-    internal unsafe static void clx(KFbxGlobalTimeSettings* p0) { foreach (nint m in Markers(p0)) FreeMarker(m); Markers(p0).Clear(); Set(p0, "current", -1); }
-    internal unsafe static KFbxGlobalTimeSettings.KFbxTimeMarker* clz(KFbxGlobalTimeSettings* p0, int p1) { return BadMarker(p0, p1) ? null : (KFbxGlobalTimeSettings.KFbxTimeMarker*)Markers(p0)[p1]; }
-    internal unsafe static int cma(KFbxGlobalTimeSettings* p0) { return Get<int>(p0, "current", -1); }
-    internal unsafe static bool cmb(KFbxGlobalTimeSettings* p0, int p1) { if (BadMarker(p0, p1)) return false; Set(p0, "current", p1); return true; }
-    internal unsafe static int cmc(KFbxGlobalTimeSettings* p0) { return Markers(p0).Count; }
-    internal unsafe static void cmd(KFbxGlobalTimeSettings.KFbxTimeMarker* p0, KFbxGlobalTimeSettings.KFbxTimeMarker* p1)
+    internal unsafe static void KFbxGlobalTimeSettings_RemoveAllTimeMarkers(KFbxGlobalTimeSettings* p0) { foreach (nint m in Markers(p0)) FreeMarker(m); Markers(p0).Clear(); Set(p0, "current", -1); }
+    internal unsafe static KFbxGlobalTimeSettings.KFbxTimeMarker* KFbxGlobalTimeSettings_GetTimeMarker(KFbxGlobalTimeSettings* p0, int p1) { return BadMarker(p0, p1) ? null : (KFbxGlobalTimeSettings.KFbxTimeMarker*)Markers(p0)[p1]; }
+    internal unsafe static int KFbxGlobalTimeSettings_GetCurrentTimeMarker(KFbxGlobalTimeSettings* p0) { return Get<int>(p0, "current", -1); }
+    internal unsafe static bool KFbxGlobalTimeSettings_SetCurrentTimeMarker(KFbxGlobalTimeSettings* p0, int p1) { if (BadMarker(p0, p1)) return false; Set(p0, "current", p1); return true; }
+    internal unsafe static int KFbxGlobalTimeSettings_GetTimeMarkerCount(KFbxGlobalTimeSettings* p0) { return Markers(p0).Count; }
+    internal unsafe static void KFbxTimeMarker_CopyFrom(KFbxGlobalTimeSettings.KFbxTimeMarker* p0, KFbxGlobalTimeSettings.KFbxTimeMarker* p1)
     {
         if (p1 == null) return;
         SetKStr((KString*)p0, KStr((KString*)p1));
         Buffer.MemoryCopy((byte*)p1 + 16, (byte*)p0 + 16, 16, 16);
     }
-    internal unsafe static void cmf(KFbxGlobalTimeSettings* p0, KTimeSpan* p1) { if (p1 != null) StoreBytes(p1, Get<byte[]>(p0, "span"), 16); }
-    internal unsafe static void cmg(KFbxGlobalTimeSettings* p0, KTimeSpan* p1) { if (p1 != null) Set(p0, "span", BytesOf(p1, 16)); }
-    internal unsafe static void cmh(KFbxGlobalTimeSettings* p0, KFbxGlobalTimeSettings.ESnapOnFrameMode p1) { Set(p0, "snapMode", (int)p1); }
-    internal unsafe static Skill.FbxSDK.FbxGlobalTimeSettings.SnapOnFrameMode cmi(KFbxGlobalTimeSettings* p0) { return (Skill.FbxSDK.FbxGlobalTimeSettings.SnapOnFrameMode)Get<int>(p0, "snapMode"); }
-    internal unsafe static void cmj(KFbxGlobalTimeSettings* p0, KTime.ETimeProtocol p1) { Set(p0, "protocol", (int)p1); }
-    internal unsafe static Skill.FbxSDK.FbxTime.TimeProtocol cmk(KFbxGlobalTimeSettings* p0) { return (Skill.FbxSDK.FbxTime.TimeProtocol)Get<int>(p0, "protocol", (int)Skill.FbxSDK.FbxTime.TimeProtocol.DefaultProtocol); }
-    internal unsafe static void cml(KFbxGlobalTimeSettings* p0, KTime.ETimeMode p1) { Set(p0, "mode", (int)p1); }
-    internal unsafe static Skill.FbxSDK.FbxTime.TimeMode cmm(KFbxGlobalTimeSettings* p0) { return (Skill.FbxSDK.FbxTime.TimeMode)Get<int>(p0, "mode"); }
+    internal unsafe static void KFbxGlobalTimeSettings_GetTimelineDefautTimeSpan(KFbxGlobalTimeSettings* p0, KTimeSpan* p1) { if (p1 != null) StoreBytes(p1, Get<byte[]>(p0, "span"), 16); }
+    internal unsafe static void KFbxGlobalTimeSettings_SetTimelineDefautTimeSpan(KFbxGlobalTimeSettings* p0, KTimeSpan* p1) { if (p1 != null) Set(p0, "span", BytesOf(p1, 16)); }
+    internal unsafe static void KFbxGlobalTimeSettings_SetTimeSnapOnFrameMode(KFbxGlobalTimeSettings* p0, KFbxGlobalTimeSettings.ESnapOnFrameMode p1) { Set(p0, "snapMode", (int)p1); }
+    internal unsafe static Skill.FbxSDK.FbxGlobalTimeSettings.SnapOnFrameMode KFbxGlobalTimeSettings_GetTimeSnapOnFrameMode(KFbxGlobalTimeSettings* p0) { return (Skill.FbxSDK.FbxGlobalTimeSettings.SnapOnFrameMode)Get<int>(p0, "snapMode"); }
+    internal unsafe static void KFbxGlobalTimeSettings_SetProtocol(KFbxGlobalTimeSettings* p0, KTime.ETimeProtocol p1) { Set(p0, "protocol", (int)p1); }
+    internal unsafe static Skill.FbxSDK.FbxTime.TimeProtocol KFbxGlobalTimeSettings_GetProtocol(KFbxGlobalTimeSettings* p0) { return (Skill.FbxSDK.FbxTime.TimeProtocol)Get<int>(p0, "protocol", (int)Skill.FbxSDK.FbxTime.TimeProtocol.DefaultProtocol); }
+    internal unsafe static void KFbxGlobalTimeSettings_SetMode(KFbxGlobalTimeSettings* p0, KTime.ETimeMode p1) { Set(p0, "mode", (int)p1); }
+    internal unsafe static Skill.FbxSDK.FbxTime.TimeMode KFbxGlobalTimeSettings_GetMode(KFbxGlobalTimeSettings* p0) { return (Skill.FbxSDK.FbxTime.TimeMode)Get<int>(p0, "mode"); }
     /// <summary>Back to the defaults: default mode and protocol, no snapping, empty span, no markers.</summary>
-    internal unsafe static void cmn(KFbxGlobalTimeSettings* p0) { foreach (string k in TimeKeys) EntryOf(p0).Data.Remove(k); clx(p0); }
+    internal unsafe static void KFbxGlobalTimeSettings_RestoreDefaultSettings(KFbxGlobalTimeSettings* p0) { foreach (string k in TimeKeys) EntryOf(p0).Data.Remove(k); KFbxGlobalTimeSettings_RemoveAllTimeMarkers(p0); }
 }
 
 /// <summary>
@@ -225,38 +225,38 @@ internal partial class Module1
         return true;
     }
 
-    internal unsafe static KFbxObject* cun(KFbxLibrary* p0, int p1) { List<nint> a = Assets(p0); return p1 >= 0 && p1 < a.Count ? (KFbxObject*)a[p1] : null; }
-    internal unsafe static int cuo(KFbxLibrary* p0) { return Assets(p0).Count; }
-    internal unsafe static bool cup(KFbxLibrary* p0, KFbxObject* p1) { return Assets(p0).Contains((nint)p1) && Disconnect(p1, p0); }
-    internal unsafe static bool cuq(KFbxLibrary* p0, KFbxObject* p1) { return p1 != null && !IsA(ClassOf(p1), "KFbxLibrary") && Connect(p1, p0); }
-    internal unsafe static bool cur(KFbxLibrary* p0, KFbxLibrary* p1) { return ImportFrom(p0, p1); }
-    internal unsafe static bool cur(KFbxLibrary* p0, KFbxLibrary* p1, KFbxCriteria* p2) { return ImportFrom(p0, p1, p2 == null ? null : (KFbxQuery*)*(nint*)p2); }
-    internal unsafe static KFbxObject* cuu(KFbxLibrary* p0, KFbxObject* p1, KFbxObject* p2) { return p1 == null ? null : (KFbxObject*)CloneObject(p1, p2); }
-    internal unsafe static KFbxLibrary* cuv(KFbxLibrary* p0, int p1) { List<nint> s = SubLibraries(p0); return p1 >= 0 && p1 < s.Count ? (KFbxLibrary*)s[p1] : null; }
-    internal unsafe static int cuw(KFbxLibrary* p0) { return SubLibraries(p0).Count; }
-    internal unsafe static bool cux(KFbxLibrary* p0, KFbxLibrary* p1) { return SubLibraries(p0).Contains((nint)p1) && Disconnect(p1, p0); }
+    internal unsafe static KFbxObject* KFbxLibrary_GetShadingObject(KFbxLibrary* p0, int p1) { List<nint> a = Assets(p0); return p1 >= 0 && p1 < a.Count ? (KFbxObject*)a[p1] : null; }
+    internal unsafe static int KFbxLibrary_GetShadingObjectCount(KFbxLibrary* p0) { return Assets(p0).Count; }
+    internal unsafe static bool KFbxLibrary_RemoveShadingObject(KFbxLibrary* p0, KFbxObject* p1) { return Assets(p0).Contains((nint)p1) && Disconnect(p1, p0); }
+    internal unsafe static bool KFbxLibrary_AddShadingObject(KFbxLibrary* p0, KFbxObject* p1) { return p1 != null && !IsA(ClassOf(p1), "KFbxLibrary") && Connect(p1, p0); }
+    internal unsafe static bool KFbxLibrary_ImportAssets(KFbxLibrary* p0, KFbxLibrary* p1) { return ImportFrom(p0, p1); }
+    internal unsafe static bool KFbxLibrary_ImportAssets(KFbxLibrary* p0, KFbxLibrary* p1, KFbxCriteria* p2) { return ImportFrom(p0, p1, p2 == null ? null : (KFbxQuery*)*(nint*)p2); }
+    internal unsafe static KFbxObject* KFbxLibrary_CloneAsset(KFbxLibrary* p0, KFbxObject* p1, KFbxObject* p2) { return p1 == null ? null : (KFbxObject*)CloneObject(p1, p2); }
+    internal unsafe static KFbxLibrary* KFbxLibrary_GetSubLibrary(KFbxLibrary* p0, int p1) { List<nint> s = SubLibraries(p0); return p1 >= 0 && p1 < s.Count ? (KFbxLibrary*)s[p1] : null; }
+    internal unsafe static int KFbxLibrary_GetSubLibraryCount(KFbxLibrary* p0) { return SubLibraries(p0).Count; }
+    internal unsafe static bool KFbxLibrary_RemoveSubLibrary(KFbxLibrary* p0, KFbxLibrary* p1) { return SubLibraries(p0).Contains((nint)p1) && Disconnect(p1, p0); }
     /// <summary>A library has one parent: adding moves it; a library cannot hold itself or an ancestor.</summary>
-    internal unsafe static bool cuy(KFbxLibrary* p0, KFbxLibrary* p1)
+    internal unsafe static bool KFbxLibrary_AddSubLibrary(KFbxLibrary* p0, KFbxLibrary* p1)
     {
         if (p1 == null) return false;
-        for (KFbxLibrary* a = p0; a != null; a = cvc(a)) if (a == p1) return false;
-        KFbxLibrary* old = cvc(p1);
+        for (KFbxLibrary* a = p0; a != null; a = KFbxLibrary_GetParentLibrary(a)) if (a == p1) return false;
+        KFbxLibrary* old = KFbxLibrary_GetParentLibrary(p1);
         if (old == p0) return false;
         if (old != null) Disconnect(p1, old);
         return Connect(p1, p0);
     }
-    internal unsafe static void cuz(KFbxLibrary* p0, sbyte* p1) { Set(p0, "localizationPrefix", Str(p1) ?? ""); }
-    internal unsafe static void cva(KFbxLibrary* p0, bool p1) { Set(p0, "system", p1); }
-    internal unsafe static bool cvb(KFbxLibrary* p0) { return Get<bool>(p0, "system"); }
-    internal unsafe static KFbxLibrary* cvc(KFbxLibrary* p0) { foreach (nint d in Destinations(p0)) if (IsA(ClassOf((void*)d), "KFbxLibrary")) return (KFbxLibrary*)d; return null; }
+    internal unsafe static void KFbxLibrary_SetLocalizationBaseNamePrefix(KFbxLibrary* p0, sbyte* p1) { Set(p0, "localizationPrefix", Str(p1) ?? ""); }
+    internal unsafe static void KFbxLibrary_SetIsSystemLibrary(KFbxLibrary* p0, bool p1) { Set(p0, "system", p1); }
+    internal unsafe static bool KFbxLibrary_IsSystemLibrary(KFbxLibrary* p0) { return Get<bool>(p0, "system"); }
+    internal unsafe static KFbxLibrary* KFbxLibrary_GetParentLibrary(KFbxLibrary* p0) { foreach (nint d in Destinations(p0)) if (IsA(ClassOf((void*)d), "KFbxLibrary")) return (KFbxLibrary*)d; return null; }
     /// <summary>A deep clone also clones the sub-libraries and assets, in their places.</summary>
-    internal unsafe static KFbxLibrary* cvd(KFbxLibrary* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = dmh((KFbxObject*)p0, p1, p2); Set(c, "system", cvb(p0)); return (KFbxLibrary*)c; }
-    internal unsafe static KFbxLibrary* cve(KFbxSdkManager* p0, sbyte* p1, KFbxLibrary* p2) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
-    internal unsafe static KFbxLibrary* cvf(KFbxObject* p0, sbyte* p1) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
-    internal unsafe static KFbxLibrary* cvf(KFbxSdkManager* p0, sbyte* p1) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
-    internal unsafe static KFbxLibrary* dwo(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, "userLibraries"); }
-    internal unsafe static KFbxLibrary* dwp(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, "systemLibraries"); }
-    internal unsafe static KFbxLibrary* dwq(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, "rootLibrary"); }
+    internal unsafe static KFbxLibrary* KFbxLibrary_TypedClone(KFbxLibrary* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = KFbxObject_TypedClone((KFbxObject*)p0, p1, p2); Set(c, "system", KFbxLibrary_IsSystemLibrary(p0)); return (KFbxLibrary*)c; }
+    internal unsafe static KFbxLibrary* KFbxLibrary_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxLibrary* p2) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
+    internal unsafe static KFbxLibrary* KFbxLibrary_Create(KFbxObject* p0, sbyte* p1) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
+    internal unsafe static KFbxLibrary* KFbxLibrary_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxLibrary*)NewObject(p0, "KFbxLibrary", p1); }
+    internal unsafe static KFbxLibrary* KFbxSdkManager_GetUserLibraries(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, "userLibraries"); }
+    internal unsafe static KFbxLibrary* KFbxSdkManager_GetSystemLibraries(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, "systemLibraries"); }
+    internal unsafe static KFbxLibrary* KFbxSdkManager_GetRootLibrary(KFbxSdkManager* p0) { return (KFbxLibrary*)Library(p0, "rootLibrary"); }
 }
 
 /// <summary>
@@ -284,7 +284,7 @@ internal partial class Module1
 
     /// <summary>Resolves the URL at the index: an absolute one must exist, a relative one is looked up
     /// in each project's folder (projects with an extension serve only URLs that end with it).</summary>
-    internal unsafe static bool eiz(KFbxXRefManager* p0, KFbxProperty* p1, int p2, KString* p3)
+    internal unsafe static bool KFbxXRefManager_GetResolvedUrl(KFbxXRefManager* p0, KFbxProperty* p1, int p2, KString* p3)
     {
         string[] urls = UrlsOf(p1);
         if (p2 < 0 || p2 >= urls.Length) return false;
@@ -302,24 +302,24 @@ internal partial class Module1
         if (p3 != null) SetKStr(p3, found);
         return true;
     }
-    internal unsafe static sbyte* eja(KFbxXRefManager* p0, int p1) { List<string[]> q = Projects(p0); return p1 >= 0 && p1 < q.Count ? Ansi(q[p1][2]) : null; }
-    internal unsafe static sbyte* eja(KFbxXRefManager* p0, sbyte* p1) { string[] q = Project(p0, Str(p1)); return q == null ? null : Ansi(q[2]); }
-    internal unsafe static sbyte* ejb(KFbxXRefManager* p0, int p1) { List<string[]> q = Projects(p0); return p1 >= 0 && p1 < q.Count ? Ansi(q[p1][0]) : null; }
-    internal unsafe static int ejc(KFbxXRefManager* p0) { return Projects(p0).Count; }
-    internal unsafe static bool ejd(KFbxXRefManager* p0) { Projects(p0).Clear(); return true; }
-    internal unsafe static bool eje(KFbxXRefManager* p0, sbyte* p1) { return Projects(p0).RemoveAll(q => q[0] == Str(p1)) > 0; }
+    internal unsafe static sbyte* KFbxXRefManager_GetXRefProjectUrl(KFbxXRefManager* p0, int p1) { List<string[]> q = Projects(p0); return p1 >= 0 && p1 < q.Count ? Ansi(q[p1][2]) : null; }
+    internal unsafe static sbyte* KFbxXRefManager_GetXRefProjectUrl(KFbxXRefManager* p0, sbyte* p1) { string[] q = Project(p0, Str(p1)); return q == null ? null : Ansi(q[2]); }
+    internal unsafe static sbyte* KFbxXRefManager_GetXRefProjectName(KFbxXRefManager* p0, int p1) { List<string[]> q = Projects(p0); return p1 >= 0 && p1 < q.Count ? Ansi(q[p1][0]) : null; }
+    internal unsafe static int KFbxXRefManager_GetXRefProjectCount(KFbxXRefManager* p0) { return Projects(p0).Count; }
+    internal unsafe static bool KFbxXRefManager_RemoveAllXRefProjects(KFbxXRefManager* p0) { Projects(p0).Clear(); return true; }
+    internal unsafe static bool KFbxXRefManager_RemoveXRefProject(KFbxXRefManager* p0, sbyte* p1) { return Projects(p0).RemoveAll(q => q[0] == Str(p1)) > 0; }
     /// <summary>A document's project: its name, and the file its document info names (Original_FileName).</summary>
-    internal unsafe static bool ejf(KFbxXRefManager* p0, KFbxObject* p1)
+    internal unsafe static bool KFbxXRefManager_AddXRefProject(KFbxXRefManager* p0, KFbxObject* p1)
     {
-        void* info = p1 != null && IsA(ClassOf(p1), "KFbxScene") ? duq((KFbxScene*)p1) : null;
+        void* info = p1 != null && IsA(ClassOf(p1), "KFbxScene") ? KFbxScene_GetSceneInfo((KFbxScene*)p1) : null;
         return info != null && AddProject(p0, NameOf(p1), "", Get<object>((byte*)info + 68, "value") as string);
     }
-    internal unsafe static bool ejf(KFbxXRefManager* p0, sbyte* p1, sbyte* p2) { return AddProject(p0, Str(p1), "", Str(p2)); }
-    internal unsafe static bool ejf(KFbxXRefManager* p0, sbyte* p1, sbyte* p2, sbyte* p3) { return AddProject(p0, Str(p1), Str(p2), Str(p3)); }
-    internal unsafe static bool eji(KFbxProperty* p0, int p1) { string[] u = UrlsOf(p0); return p1 >= 0 && p1 < u.Length && IsRelative(u[p1]); }
-    internal unsafe static int ejj(KFbxProperty* p0) { return UrlsOf(p0).Length; }
-    internal unsafe static int ejj(KString* p0) { return Urls(KStr(p0)).Length; }
-    internal unsafe static KFbxXRefManager* dwl(KFbxSdkManager* p0) { return (KFbxXRefManager*)Owned(p0, "xrefManager", () => (nint)NewBlock("KFbxXRefManager", 64)); }
+    internal unsafe static bool KFbxXRefManager_AddXRefProject(KFbxXRefManager* p0, sbyte* p1, sbyte* p2) { return AddProject(p0, Str(p1), "", Str(p2)); }
+    internal unsafe static bool KFbxXRefManager_AddXRefProject(KFbxXRefManager* p0, sbyte* p1, sbyte* p2, sbyte* p3) { return AddProject(p0, Str(p1), Str(p2), Str(p3)); }
+    internal unsafe static bool KFbxXRefManager_IsRelativeUrl(KFbxProperty* p0, int p1) { string[] u = UrlsOf(p0); return p1 >= 0 && p1 < u.Length && IsRelative(u[p1]); }
+    internal unsafe static int KFbxXRefManager_GetUrlCount(KFbxProperty* p0) { return UrlsOf(p0).Length; }
+    internal unsafe static int KFbxXRefManager_GetUrlCount(KString* p0) { return Urls(KStr(p0)).Length; }
+    internal unsafe static KFbxXRefManager* KFbxSdkManager_GetXRefManager(KFbxSdkManager* p0) { return (KFbxXRefManager*)Owned(p0, "xrefManager", () => (nint)NewBlock("KFbxXRefManager", 64)); }
 }
 
 namespace fbxsdk_200901
@@ -516,7 +516,7 @@ namespace fbxsdk_200901
     {
         internal unsafe static KFbxPose* Clone(KFbxPose* p0, KFbxObject* p1, KFbxObject.ECloneType p2)
         {
-            void* c = Module1.dmh((KFbxObject*)p0, p1, p2);
+            void* c = Module1.KFbxObject_TypedClone((KFbxObject*)p0, p1, p2);
             Module1.Set(c, "bindPose", IsBind(p0));
             foreach (PoseEntry e in Entries(p0)) Entries(c).Add(new PoseEntry { Node = e.Node, Matrix = (byte[])e.Matrix.Clone(), Local = e.Local });
             return (KFbxPose*)c;
@@ -533,14 +533,14 @@ namespace fbxsdk_200901
 /// </summary>
 internal partial class Module1
 {
-    internal unsafe static KFbxGlobalTimeSettings* dul(KFbxScene* p0) { return (KFbxGlobalTimeSettings*)SettingsOf(p0, "KFbxGlobalTimeSettings"); }
-    internal unsafe static KFbxGlobalCameraSettings* dum(KFbxScene* p0) { return (KFbxGlobalCameraSettings*)SettingsOf(p0, "KFbxGlobalCameraSettings"); }
-    internal unsafe static KFbxGlobalLightSettings* dun(KFbxScene* p0) { return (KFbxGlobalLightSettings*)SettingsOf(p0, "KFbxGlobalLightSettings"); }
-    internal unsafe static KFbxGlobalSettings* duo(KFbxScene* p0) { return (KFbxGlobalSettings*)Owned(p0, "KFbxGlobalSettings", () => (nint)NewObject(p0, "KFbxGlobalSettings", Ansi("GlobalSettings"))); }
-    internal unsafe static void dup(KFbxScene* p0, KFbxDocumentInfo* p1) { Set(p0, "KFbxDocumentInfo", (nint)p1); }
-    internal unsafe static KFbxDocumentInfo* duq(KFbxScene* p0) { return (KFbxDocumentInfo*)Owned(p0, "KFbxDocumentInfo", () => (nint)NewObject(p0, "KFbxDocumentInfo", Ansi("SceneInfo"))); }
-    internal unsafe static int dvq(KFbxSdkManager* p0, KFbxScene* p1) { return Members(p1, "KFbxPose").Count(q => KFbxPose.IsBind((void*)q)); }
-    internal unsafe static void dvr(KFbxSdkManager* p0, KFbxScene* p1)
+    internal unsafe static KFbxGlobalTimeSettings* KFbxScene_GetGlobalTimeSettings(KFbxScene* p0) { return (KFbxGlobalTimeSettings*)SettingsOf(p0, "KFbxGlobalTimeSettings"); }
+    internal unsafe static KFbxGlobalCameraSettings* KFbxScene_GetGlobalCameraSettings(KFbxScene* p0) { return (KFbxGlobalCameraSettings*)SettingsOf(p0, "KFbxGlobalCameraSettings"); }
+    internal unsafe static KFbxGlobalLightSettings* KFbxScene_GetGlobalLightSettings(KFbxScene* p0) { return (KFbxGlobalLightSettings*)SettingsOf(p0, "KFbxGlobalLightSettings"); }
+    internal unsafe static KFbxGlobalSettings* KFbxScene_GetGlobalSettings(KFbxScene* p0) { return (KFbxGlobalSettings*)Owned(p0, "KFbxGlobalSettings", () => (nint)NewObject(p0, "KFbxGlobalSettings", Ansi("GlobalSettings"))); }
+    internal unsafe static void KFbxScene_SetSceneInfo(KFbxScene* p0, KFbxDocumentInfo* p1) { Set(p0, "KFbxDocumentInfo", (nint)p1); }
+    internal unsafe static KFbxDocumentInfo* KFbxScene_GetSceneInfo(KFbxScene* p0) { return (KFbxDocumentInfo*)Owned(p0, "KFbxDocumentInfo", () => (nint)NewObject(p0, "KFbxDocumentInfo", Ansi("SceneInfo"))); }
+    internal unsafe static int KFbxSdkManager_GetBindPoseCount(KFbxSdkManager* p0, KFbxScene* p1) { return Members(p1, "KFbxPose").Count(q => KFbxPose.IsBind((void*)q)); }
+    internal unsafe static void KFbxSdkManager_CreateMissingBindPoses(KFbxSdkManager* p0, KFbxScene* p1)
     {
         List<nint> poses = Members(p1, "KFbxPose").Where(q => KFbxPose.IsBind((void*)q)).ToList();
         KFbxPose* added = null;

@@ -14,135 +14,135 @@ using fbxsdk_200901;
 
 internal partial class Module1
 {
-    internal unsafe static bool bfe(KFbxTrimNurbsSurface* p0) { return Get<nint>(p0, "surface") != 0 && Regions(p0).All(r => r.All(x => bft((KFbxBoundary*)x))); }
-    internal unsafe static void bff(KFbxTrimNurbsSurface* p0, bool p1) { Set(p0, "flip", p1); }
-    internal unsafe static bool bfg(KFbxTrimNurbsSurface* p0) { return Get<bool>(p0, "flip"); }
-    internal unsafe static void bfh(KFbxTrimNurbsSurface* p0, KFbxNurbsSurface* p1) { Set(p0, "surface", (nint)p1); }
-    internal unsafe static KFbxNurbsSurface* bfi(KFbxTrimNurbsSurface* p0) { return (KFbxNurbsSurface*)Get<nint>(p0, "surface"); }
-    internal unsafe static int bfj(KFbxTrimNurbsSurface* p0, int p1) { return p1 >= 0 && p1 < Regions(p0).Count ? Regions(p0)[p1].Count : 0; }
-    internal unsafe static KFbxBoundary* bfk(KFbxTrimNurbsSurface* p0, int p1, int p2) { return (KFbxBoundary*)At(p2 >= 0 && p2 < Regions(p0).Count ? Regions(p0)[p2] : null, p1); }
-    internal unsafe static bool bfl(KFbxTrimNurbsSurface* p0, KFbxBoundary* p1) { if (p1 == null) return false; if (!Get<bool>(p0, "open")) bfn(p0); Regions(p0)[Regions(p0).Count - 1].Add((nint)p1); Connect(p1, p0); return true; }
-    internal unsafe static void bfm(KFbxTrimNurbsSurface* p0) { Set(p0, "open", false); }
-    internal unsafe static void bfn(KFbxTrimNurbsSurface* p0) { Regions(p0).Add(new List<nint>()); Set(p0, "open", true); }
-    internal unsafe static int bfo(KFbxTrimNurbsSurface* p0) { return Regions(p0).Count; }
-    internal unsafe static KFbxTrimNurbsSurface* bfp(KFbxTrimNurbsSurface* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxTrimNurbsSurface*)CloneGeometry(p0, p1); }
-    internal unsafe static KFbxTrimNurbsSurface* bfq(KFbxSdkManager* p0, sbyte* p1, KFbxTrimNurbsSurface* p2) { return (KFbxTrimNurbsSurface*)NewObject(p0, "KFbxTrimNurbsSurface", p1); }
-    internal unsafe static KFbxTrimNurbsSurface* bfr(KFbxObject* p0, sbyte* p1) { return (KFbxTrimNurbsSurface*)NewObject(p0, "KFbxTrimNurbsSurface", p1); }
-    internal unsafe static KFbxTrimNurbsSurface* bfr(KFbxSdkManager* p0, sbyte* p1) { return (KFbxTrimNurbsSurface*)NewObject(p0, "KFbxTrimNurbsSurface", p1); }
-    internal unsafe static bool bfs(KFbxBoundary* p0) { return HullArea(p0) > 0; }
-    internal unsafe static bool bft(KFbxBoundary* p0) { return ListOf<nint>(p0, "curves").Count > 0; }
-    internal unsafe static void bfu(KFbxBoundary* p0, KFbxBoundary* p1) { if (p1 == null) return; bfv(p0); foreach (nint c in ListOf<nint>(p1, "curves")) bfy(p0, (KFbxNurbsCurve*)c); }
-    internal unsafe static void bfv(KFbxBoundary* p0) { ListOf<nint>(p0, "curves").Clear(); }
-    internal unsafe static bool bfx(KFbxBoundary* p0, KFbxVector4* p1) { return PointInHull(p0, (double*)p1); }
-    internal unsafe static void bfy(KFbxBoundary* p0, KFbxNurbsCurve* p1) { if (p1 != null) ListOf<nint>(p0, "curves").Add((nint)p1); }
-    internal unsafe static KFbxNurbsCurve* bfz(KFbxBoundary* p0, int p1) { return (KFbxNurbsCurve*)At(ListOf<nint>(p0, "curves"), p1); }
-    internal unsafe static int bga(KFbxBoundary* p0) { return ListOf<nint>(p0, "curves").Count; }
-    internal unsafe static KFbxBoundary* bgb(KFbxBoundary* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxBoundary*)CloneGeometry(p0, p1); }
-    internal unsafe static KFbxBoundary* bgc(KFbxSdkManager* p0, sbyte* p1, KFbxBoundary* p2) { return (KFbxBoundary*)NewObject(p0, "KFbxBoundary", p1); }
-    internal unsafe static KFbxBoundary* bgd(KFbxObject* p0, sbyte* p1) { return (KFbxBoundary*)NewObject(p0, "KFbxBoundary", p1); }
-    internal unsafe static KFbxBoundary* bgd(KFbxSdkManager* p0, sbyte* p1) { return (KFbxBoundary*)NewObject(p0, "KFbxBoundary", p1); }
-    internal unsafe static bool cia(KFbxGeometryConverter* p0, KFbxNode* p1, int p2) { void* g = AttributeOf(p1, "KFbxGeometry"); void* m = g == null ? null : Triangulate(g); return m != null && Connect(m, p1); }
-    internal unsafe static bool cib(KFbxGeometryConverter* p0, KFbxMesh* p1, int p2) { return PolygonToEdgeSmoothing(p1, p2); }
-    internal unsafe static bool cic(KFbxGeometryConverter* p0, KFbxMesh* p1, int p2) { return EdgeToPolygonSmoothing(p1, p2); }
-    internal unsafe static bool cid(KFbxGeometryConverter* p0, KFbxMesh* p1) { return NormalsToEdgeSmoothing(p1); }
-    internal unsafe static bool cie(KFbxGeometryConverter* p0, KFbxMesh* p1) { return EmulateNormals(p1); }
-    internal unsafe static KFbxNurbsSurface* cif(KFbxGeometryConverter* p0, KFbxNurbsSurface* p1, bool p2, bool p3) { return (KFbxNurbsSurface*)Flip(p1, p2, "KFbxNurbsSurface"); }
-    internal unsafe static KFbxNurb* cig(KFbxGeometryConverter* p0, KFbxNurb* p1, bool p2, bool p3) { return (KFbxNurb*)Flip(p1, p2, "KFbxNurb"); }
-    internal unsafe static bool cih(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxNurbsSurface", g => ConvertSurface(g, "KFbxNurb")); }
-    internal unsafe static bool cii(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxNurb", g => ConvertSurface(g, "KFbxNurbsSurface")); }
-    internal unsafe static KFbxNurb* cij(KFbxGeometryConverter* p0, KFbxNurbsSurface* p1) { return (KFbxNurb*)ConvertSurface(p1, "KFbxNurb"); }
-    internal unsafe static KFbxNurbsSurface* cik(KFbxGeometryConverter* p0, KFbxNurb* p1) { return (KFbxNurbsSurface*)Supersede(p1, ConvertSurface(p1, "KFbxNurbsSurface"), true); }
-    internal unsafe static bool cil(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxPatch", g => ConvertSurface(g, "KFbxNurbsSurface")); }
-    internal unsafe static KFbxNurbsSurface* cim(KFbxGeometryConverter* p0, KFbxPatch* p1) { return (KFbxNurbsSurface*)ConvertSurface(p1, "KFbxNurbsSurface"); }
-    internal unsafe static bool cin(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxPatch", g => ConvertSurface(g, "KFbxNurb")); }
-    internal unsafe static KFbxNurb* cio(KFbxGeometryConverter* p0, KFbxPatch* p1) { return (KFbxNurb*)ConvertSurface(p1, "KFbxNurb"); }
-    internal unsafe static bool cip(KFbxGeometryConverter* p0, KFbxGeometry* p1, KFbxGeometry* p2, KFbxWeightedMapping* p3, bool p4) { return MapControlPoints(p1, p2, p3); }
-    internal unsafe static bool ciq(KFbxGeometryConverter* p0, KFbxNode* p1, KFbxGeometry* p2, KFbxGeometry* p3) { if (p1 == null || p2 == null || p3 == null) return false; foreach (nint d in Deformers(p2)) Connect((void*)d, p3); return true; }
-    internal unsafe static bool cir(KFbxGeometryConverter* p0, KFbxNode* p1, KFbxGeometry* p2, KFbxGeometry* p3, KFbxWeightedMapping* p4, bool p5) { if (p1 == null || p2 == null || p3 == null) return false; void* map = NewObject(ManagerOf(p2), "KFbxGeometryWeightedMap", Ansi(NameOf(p3))); CopyMapping(cjb((KFbxGeometryWeightedMap*)map), p4); Connect(p2, map); Connect(map, p3); Connect(p3, p1); if (p5) ciq(p0, p1, p2, p3); return true; }
-    internal unsafe static bool cis(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxGeometry", Triangulate, false); }
-    internal unsafe static KFbxMesh* cit(KFbxGeometryConverter* p0, KFbxNurb* p1) { return (KFbxMesh*)Triangulate(p1); }
-    internal unsafe static KFbxMesh* ciu(KFbxGeometryConverter* p0, KFbxPatch* p1) { return (KFbxMesh*)Triangulate(p1); }
-    internal unsafe static KFbxMesh* civ(KFbxGeometryConverter* p0, KFbxMesh* p1) { return (KFbxMesh*)Triangulate(p1); }
-    internal unsafe static KFbxGeometry* ciz(KFbxGeometryWeightedMap* p0) { return (KFbxGeometry*)Destinations(p0).FirstOrDefault(d => IsA(ClassOf((void*)d), "KFbxGeometry")); }
-    internal unsafe static KFbxGeometry* cja(KFbxGeometryWeightedMap* p0) { return (KFbxGeometry*)Sources(p0).FirstOrDefault(s => IsA(ClassOf((void*)s), "KFbxGeometry")); }
-    internal unsafe static KFbxWeightedMapping* cjb(KFbxGeometryWeightedMap* p0) { nint m = Get<nint>(p0, "values"); if (m == 0) Set(p0, "values", m = (nint)NewBlock("KFbxWeightedMapping", 16)); return (KFbxWeightedMapping*)m; }
-    internal unsafe static KFbxWeightedMapping* cjc(KFbxGeometryWeightedMap* p0, KFbxWeightedMapping* p1) { if (p1 == null) { SetError(p0, 0, "Null weighted mapping"); return null; } CopyMapping(cjb(p0), p1); return cjb(p0); }
-    internal unsafe static sbyte* cjd(KFbxGeometryWeightedMap* p0) { return ErrorText(p0); }
-    internal unsafe static Skill.FbxSDK.FbxGeometryWeightedMap.Error cje(KFbxGeometryWeightedMap* p0) { return (Skill.FbxSDK.FbxGeometryWeightedMap.Error)ErrorId(p0); }
-    internal unsafe static KError* cjf(KFbxGeometryWeightedMap* p0) { return ErrorOf(p0); }
-    internal unsafe static KFbxGeometryWeightedMap* cjg(KFbxGeometryWeightedMap* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = CloneTyped(p0, p1, (int)p2); CopyMapping(cjb((KFbxGeometryWeightedMap*)c), cjb(p0)); return (KFbxGeometryWeightedMap*)c; }
-    internal unsafe static KFbxGeometryWeightedMap* cjh(KFbxSdkManager* p0, sbyte* p1, KFbxGeometryWeightedMap* p2) { return (KFbxGeometryWeightedMap*)NewObject(p0, "KFbxGeometryWeightedMap", p1); }
-    internal unsafe static KFbxGeometryWeightedMap* cji(KFbxObject* p0, sbyte* p1) { return (KFbxGeometryWeightedMap*)NewObject(p0, "KFbxGeometryWeightedMap", p1); }
-    internal unsafe static KFbxGeometryWeightedMap* cji(KFbxSdkManager* p0, sbyte* p1) { return (KFbxGeometryWeightedMap*)NewObject(p0, "KFbxGeometryWeightedMap", p1); }
-    internal unsafe static void crr(KFbxLayerElementArray* p0, int p1) { if (p1 > 0) ArrResize(p0, ArrCount(p0) + p1); }
-    internal unsafe static void crs(KFbxLayerElementArray* p0, int p1) { ArrResize(p0, Math.Max(p1, 0)); }
-    internal unsafe static void crt(KFbxLayerElementArray* p0) { ArrResize(p0, 0); }
-    internal unsafe static void cru(KFbxLayerElementArray* p0, int p1) { ArrResize(p0, Math.Max(p1, 0)); }
-    internal unsafe static int crv(KFbxLayerElementArray* p0) { return ArrCount(p0); }
-    internal unsafe static void crx(KFbxLayerElementArray* p0) { LockRelease(p0, 3); }
-    internal unsafe static bool cry(KFbxLayerElementArray* p0) { return LockTake(p0, 3); }
-    internal unsafe static void crz(KFbxLayerElementArray* p0) { LockRelease(p0, 2); }
-    internal unsafe static bool csa(KFbxLayerElementArray* p0) { return LockTake(p0, 2); }
-    internal unsafe static int csb(KFbxLayerElementArray* p0) { ArrHead* h = (ArrHead*)p0; if (h->ReadLocks == 0) { h->Status = 6; return 0; } h->Status = 0; return --h->ReadLocks; }
-    internal unsafe static int csc(KFbxLayerElementArray* p0) { ArrHead* h = (ArrHead*)p0; if (h->Mode != 0) { h->Status = 4; return h->ReadLocks; } h->Status = 0; return ++h->ReadLocks; }
-    internal unsafe static bool csd(KFbxLayerElementArray* p0) { return ((ArrHead*)p0)->ReadLocks > 0 || ((ArrHead*)p0)->Mode != 0; }
-    internal unsafe static int cse(KFbxLayerElementArray* p0) { return ((ArrHead*)p0)->ReadLocks; }
-    internal unsafe static bool csf(KFbxLayerElementArray* p0) { return (((ArrHead*)p0)->Mode & 2) != 0; }
-    internal unsafe static Skill.FbxSDK.FbxLockAccessStatus.LockAccessStatus csg(KFbxLayerElementArray* p0) { return (Skill.FbxSDK.FbxLockAccessStatus.LockAccessStatus)((ArrHead*)p0)->Status; }
-    internal unsafe static KFbxLayerElementMaterial* ctg(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementMaterial*)NewElement(p0, 2, p1); }
-    internal unsafe static KFbxLayerElementNormal* cth(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementNormal*)NewElement(p0, 1, p1); }
-    internal unsafe static KFbxLayerElementPolygonGroup* cti(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementPolygonGroup*)NewElement(p0, 4, p1); }
-    internal unsafe static KFbxLayerElementSmoothing* ctj(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementSmoothing*)NewElement(p0, 7, p1); }
-    internal unsafe static KFbxLayerElementArrayTemplate_bool* ctk(KFbxLayerElementTemplateBool* p0) { return (KFbxLayerElementArrayTemplate_bool*)ElementArray(p0, "direct", 1); }
-    internal unsafe static KFbxLayerElementArrayTemplate_int* ctl(KFbxLayerElementTemplateBool* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
-    internal unsafe static bool ctm(KFbxLayerElementTemplateBool* p0) { return ClearElement(p0); }
-    internal unsafe static KFbxLayerElementArrayTemplate_KFbxColor* ctn(KFbxLayerElementTemplateColor* p0) { return (KFbxLayerElementArrayTemplate_KFbxColor*)ElementArray(p0, "direct", 32); }
-    internal unsafe static KFbxLayerElementArrayTemplate_int* cto(KFbxLayerElementTemplateColor* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
-    internal unsafe static bool ctp(KFbxLayerElementTemplateColor* p0) { return ClearElement(p0); }
-    internal unsafe static KFbxLayerElementArrayTemplate_int* ctq(KFbxLayerElementTemplateS32* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "direct", 4); }
-    internal unsafe static KFbxLayerElementArrayTemplate_int* ctr(KFbxLayerElementTemplateS32* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
-    internal unsafe static bool cts(KFbxLayerElementTemplateS32* p0) { return ClearElement(p0); }
-    internal unsafe static KFbxLayerElementArrayTemplate_int* ctt(KFbxLayerElementTemplateSurfaceMaterial* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
-    internal unsafe static bool ctu(KFbxLayerElementTemplateSurfaceMaterial* p0) { return ClearElement(p0); }
-    internal unsafe static KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* ctv(KFbxLayerElementTemplateSurfaceMaterial* p0) { return (KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef*)ElementArray(p0, "direct", 8); }
-    internal unsafe static KFbxLayerElementArrayTemplate_KFbxTextureRef* ctw(KFbxLayerElementTemplateTexture* p0) { return (KFbxLayerElementArrayTemplate_KFbxTextureRef*)ElementArray(p0, "direct", 8); }
-    internal unsafe static KFbxLayerElementArrayTemplate_int* ctx(KFbxLayerElementTemplateTexture* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
-    internal unsafe static bool cty(KFbxLayerElementTemplateTexture* p0) { return ClearElement(p0); }
-    internal unsafe static KFbxLayerElementArrayTemplate_KFbxVector2* ctz(KFbxLayerElementTemplateVector2* p0) { return (KFbxLayerElementArrayTemplate_KFbxVector2*)ElementArray(p0, "direct", 16); }
-    internal unsafe static KFbxLayerElementArrayTemplate_int* cua(KFbxLayerElementTemplateVector2* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
-    internal unsafe static bool cub(KFbxLayerElementTemplateVector2* p0) { return ClearElement(p0); }
-    internal unsafe static KFbxLayerElementArrayTemplate_KFbxVector4* cuc(KFbxLayerElementTemplateVector4* p0) { return (KFbxLayerElementArrayTemplate_KFbxVector4*)ElementArray(p0, "direct", 32); }
-    internal unsafe static KFbxLayerElementArrayTemplate_int* cud(KFbxLayerElementTemplateVector4* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
-    internal unsafe static bool cue(KFbxLayerElementTemplateVector4* p0) { return ClearElement(p0); }
-    internal unsafe static KFbxLayerElementUV* cuk(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementUV*)NewElement(p0, 5, p1); }
-    internal unsafe static KFbxLayerElementVertexColor* cul(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementVertexColor*)NewElement(p0, 6, p1); }
-    internal unsafe static KFbxLayerElementVisibility* cum(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementVisibility*)NewElement(p0, 9, p1); }
-    internal unsafe static bool dip(KFbxNurbsCurve* p0) { return FullMultiplicity(p0); }
-    internal unsafe static bool diq(KFbxNurbsCurve* p0) { return Get<int>(p0, "uform") == 0 && FullMultiplicity(p0); }
-    internal unsafe static Skill.FbxSDK.FbxNurbsCurve.Type dis(KFbxNurbsCurve* p0) { return (Skill.FbxSDK.FbxNurbsCurve.Type)Get<int>(p0, "uform"); }
-    internal unsafe static int dit(KFbxNurbsCurve* p0) { return SpanCount(p0, "u"); }
-    internal unsafe static bool diu(KFbxNurbsCurve* p0) { return IsRational(p0); }
-    internal unsafe static void div(KFbxNurbsCurve* p0, KFbxNurbsCurve.EDimension p1) { Set(p0, "dimension", (int)p1); }
-    internal unsafe static Skill.FbxSDK.FbxNurbsCurve.Dimension diw(KFbxNurbsCurve* p0) { return (Skill.FbxSDK.FbxNurbsCurve.Dimension)Get<int>(p0, "dimension", 3); }
-    internal unsafe static int dix(KFbxNurbsCurve* p0) { return Get<int>(p0, "uorder"); }
-    internal unsafe static int diy(KFbxNurbsCurve* p0) { return KnotCount(p0, "u"); }
-    internal unsafe static double* diz(KFbxNurbsCurve* p0) { return (double*)Get<nint>(p0, "uknots"); }
-    internal unsafe static void dja(KFbxNurbsCurve* p0, int p1, KFbxNurbsCurve.EType p2) { InitGrid(p0, p1, (int)p2, 4, 1, 0, 1); }
-    internal unsafe static KFbxNurbsCurve* djb(KFbxNurbsCurve* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxNurbsCurve*)CloneGeometry(p0, p1); }
-    internal unsafe static KFbxNurbsCurve* djc(KFbxSdkManager* p0, sbyte* p1, KFbxNurbsCurve* p2) { return (KFbxNurbsCurve*)NewObject(p0, "KFbxNurbsCurve", p1); }
-    internal unsafe static KFbxNurbsCurve* djd(KFbxObject* p0, sbyte* p1) { return (KFbxNurbsCurve*)NewObject(p0, "KFbxNurbsCurve", p1); }
-    internal unsafe static KFbxNurbsCurve* djd(KFbxSdkManager* p0, sbyte* p1) { return (KFbxNurbsCurve*)NewObject(p0, "KFbxNurbsCurve", p1); }
-    internal unsafe static KFbxShape* dxe(KFbxShape* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxShape*)CloneGeometry(p0, p1); }
-    internal unsafe static KFbxShape* dxf(KFbxSdkManager* p0, sbyte* p1, KFbxShape* p2) { return (KFbxShape*)NewObject(p0, "KFbxShape", p1); }
-    internal unsafe static KFbxShape* dxg(KFbxObject* p0, sbyte* p1) { return (KFbxShape*)NewObject(p0, "KFbxShape", p1); }
-    internal unsafe static KFbxShape* dxg(KFbxSdkManager* p0, sbyte* p1) { return (KFbxShape*)NewObject(p0, "KFbxShape", p1); }
-    internal unsafe static void ehr(KFbxWeightedMapping* p0, KFbxWeightedMapping.ESet p1, bool p2) { Normalize(p0, (int)p1, p2); }
-    internal unsafe static double ehs(KFbxWeightedMapping* p0, KFbxWeightedMapping.ESet p1, int p2, bool p3) { List<Relation> r = Relations(p0, (int)p1, p2); return r == null ? 0 : r.Sum(x => p3 ? Math.Abs(x.Weight) : x.Weight); }
-    internal unsafe static int eht(KFbxWeightedMapping* p0, KFbxWeightedMapping.ESet p1, int p2, int p3) { List<Relation> r = Relations(p0, (int)p1, p2); return r == null ? -1 : r.FindIndex(x => x.Index == p3); }
-    internal unsafe static int ehv(KFbxWeightedMapping* p0, KFbxWeightedMapping.ESet p1, int p2) { List<Relation> r = Relations(p0, (int)p1, p2); return r == null ? -1 : r.Count; }
-    internal unsafe static int ehw(KFbxWeightedMapping* p0, KFbxWeightedMapping.ESet p1) { return Sets(p0)[(int)p1 & 1].Length; }
-    internal unsafe static void ehx(KFbxWeightedMapping* p0, int p1, int p2, double p3) { List<Relation> s = Relations(p0, 0, p1), d = Relations(p0, 1, p2); if (s == null || d == null) return; s.Add(new Relation { Index = p2, Weight = p3 }); d.Add(new Relation { Index = p1, Weight = p3 }); }
-    internal unsafe static void ehy(KFbxWeightedMapping* p0, int p1, int p2) { Set(p0, "sets", new[] { NewRelations(p1), NewRelations(p2) }); }
+    internal unsafe static bool KFbxTrimNurbsSurface_IsValid(KFbxTrimNurbsSurface* p0) { return Get<nint>(p0, "surface") != 0 && Regions(p0).All(r => r.All(x => KFbxBoundary_IsValid((KFbxBoundary*)x))); }
+    internal unsafe static void KFbxTrimNurbsSurface_SetFlipNormals(KFbxTrimNurbsSurface* p0, bool p1) { Set(p0, "flip", p1); }
+    internal unsafe static bool KFbxTrimNurbsSurface_GetFlipNormals(KFbxTrimNurbsSurface* p0) { return Get<bool>(p0, "flip"); }
+    internal unsafe static void KFbxTrimNurbsSurface_SetNurbsSurface(KFbxTrimNurbsSurface* p0, KFbxNurbsSurface* p1) { Set(p0, "surface", (nint)p1); }
+    internal unsafe static KFbxNurbsSurface* KFbxTrimNurbsSurface_GetNurbsSurface(KFbxTrimNurbsSurface* p0) { return (KFbxNurbsSurface*)Get<nint>(p0, "surface"); }
+    internal unsafe static int KFbxTrimNurbsSurface_GetBoundaryCount(KFbxTrimNurbsSurface* p0, int p1) { return p1 >= 0 && p1 < Regions(p0).Count ? Regions(p0)[p1].Count : 0; }
+    internal unsafe static KFbxBoundary* KFbxTrimNurbsSurface_GetBoundary(KFbxTrimNurbsSurface* p0, int p1, int p2) { return (KFbxBoundary*)At(p2 >= 0 && p2 < Regions(p0).Count ? Regions(p0)[p2] : null, p1); }
+    internal unsafe static bool KFbxTrimNurbsSurface_AddBoundary(KFbxTrimNurbsSurface* p0, KFbxBoundary* p1) { if (p1 == null) return false; if (!Get<bool>(p0, "open")) KFbxTrimNurbsSurface_BeginTrimRegion(p0); Regions(p0)[Regions(p0).Count - 1].Add((nint)p1); Connect(p1, p0); return true; }
+    internal unsafe static void KFbxTrimNurbsSurface_EndTrimRegion(KFbxTrimNurbsSurface* p0) { Set(p0, "open", false); }
+    internal unsafe static void KFbxTrimNurbsSurface_BeginTrimRegion(KFbxTrimNurbsSurface* p0) { Regions(p0).Add(new List<nint>()); Set(p0, "open", true); }
+    internal unsafe static int KFbxTrimNurbsSurface_GetTrimRegionCount(KFbxTrimNurbsSurface* p0) { return Regions(p0).Count; }
+    internal unsafe static KFbxTrimNurbsSurface* KFbxTrimNurbsSurface_TypedClone(KFbxTrimNurbsSurface* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxTrimNurbsSurface*)CloneGeometry(p0, p1); }
+    internal unsafe static KFbxTrimNurbsSurface* KFbxTrimNurbsSurface_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxTrimNurbsSurface* p2) { return (KFbxTrimNurbsSurface*)NewObject(p0, "KFbxTrimNurbsSurface", p1); }
+    internal unsafe static KFbxTrimNurbsSurface* KFbxTrimNurbsSurface_Create(KFbxObject* p0, sbyte* p1) { return (KFbxTrimNurbsSurface*)NewObject(p0, "KFbxTrimNurbsSurface", p1); }
+    internal unsafe static KFbxTrimNurbsSurface* KFbxTrimNurbsSurface_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxTrimNurbsSurface*)NewObject(p0, "KFbxTrimNurbsSurface", p1); }
+    internal unsafe static bool KFbxBoundary_IsCounterClockwise(KFbxBoundary* p0) { return HullArea(p0) > 0; }
+    internal unsafe static bool KFbxBoundary_IsValid(KFbxBoundary* p0) { return ListOf<nint>(p0, "curves").Count > 0; }
+    internal unsafe static void KFbxBoundary_CopyCurves(KFbxBoundary* p0, KFbxBoundary* p1) { if (p1 == null) return; KFbxBoundary_ClearCurves(p0); foreach (nint c in ListOf<nint>(p1, "curves")) KFbxBoundary_AddCurve(p0, (KFbxNurbsCurve*)c); }
+    internal unsafe static void KFbxBoundary_ClearCurves(KFbxBoundary* p0) { ListOf<nint>(p0, "curves").Clear(); }
+    internal unsafe static bool KFbxBoundary_IsPointInControlHull(KFbxBoundary* p0, KFbxVector4* p1) { return PointInHull(p0, (double*)p1); }
+    internal unsafe static void KFbxBoundary_AddCurve(KFbxBoundary* p0, KFbxNurbsCurve* p1) { if (p1 != null) ListOf<nint>(p0, "curves").Add((nint)p1); }
+    internal unsafe static KFbxNurbsCurve* KFbxBoundary_GetCurve(KFbxBoundary* p0, int p1) { return (KFbxNurbsCurve*)At(ListOf<nint>(p0, "curves"), p1); }
+    internal unsafe static int KFbxBoundary_GetCurveCount(KFbxBoundary* p0) { return ListOf<nint>(p0, "curves").Count; }
+    internal unsafe static KFbxBoundary* KFbxBoundary_TypedClone(KFbxBoundary* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxBoundary*)CloneGeometry(p0, p1); }
+    internal unsafe static KFbxBoundary* KFbxBoundary_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxBoundary* p2) { return (KFbxBoundary*)NewObject(p0, "KFbxBoundary", p1); }
+    internal unsafe static KFbxBoundary* KFbxBoundary_Create(KFbxObject* p0, sbyte* p1) { return (KFbxBoundary*)NewObject(p0, "KFbxBoundary", p1); }
+    internal unsafe static KFbxBoundary* KFbxBoundary_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxBoundary*)NewObject(p0, "KFbxBoundary", p1); }
+    internal unsafe static bool KFbxGeometryConverter_AddTriangulatedMeshGeometry(KFbxGeometryConverter* p0, KFbxNode* p1, int p2) { void* g = AttributeOf(p1, "KFbxGeometry"); void* m = g == null ? null : Triangulate(g); return m != null && Connect(m, p1); }
+    internal unsafe static bool KFbxGeometryConverter_ComputeEdgeSmoothingFromPolygonSmoothing(KFbxGeometryConverter* p0, KFbxMesh* p1, int p2) { return PolygonToEdgeSmoothing(p1, p2); }
+    internal unsafe static bool KFbxGeometryConverter_ComputePolygonSmoothingFromEdgeSmoothing(KFbxGeometryConverter* p0, KFbxMesh* p1, int p2) { return EdgeToPolygonSmoothing(p1, p2); }
+    internal unsafe static bool KFbxGeometryConverter_ComputeEdgeSmoothingFromNormals(KFbxGeometryConverter* p0, KFbxMesh* p1) { return NormalsToEdgeSmoothing(p1); }
+    internal unsafe static bool KFbxGeometryConverter_EmulateNormalsByPolygonVertex(KFbxGeometryConverter* p0, KFbxMesh* p1) { return EmulateNormals(p1); }
+    internal unsafe static KFbxNurbsSurface* KFbxGeometryConverter_FlipNurbsSurface(KFbxGeometryConverter* p0, KFbxNurbsSurface* p1, bool p2, bool p3) { return (KFbxNurbsSurface*)Flip(p1, p2, "KFbxNurbsSurface"); }
+    internal unsafe static KFbxNurb* KFbxGeometryConverter_FlipNurb(KFbxGeometryConverter* p0, KFbxNurb* p1, bool p2, bool p3) { return (KFbxNurb*)Flip(p1, p2, "KFbxNurb"); }
+    internal unsafe static bool KFbxGeometryConverter_ConvertNurbsSurfaceToNurbInPlace(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxNurbsSurface", g => ConvertSurface(g, "KFbxNurb")); }
+    internal unsafe static bool KFbxGeometryConverter_ConvertNurbToNurbsSurfaceInPlace(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxNurb", g => ConvertSurface(g, "KFbxNurbsSurface")); }
+    internal unsafe static KFbxNurb* KFbxGeometryConverter_ConvertNurbsSurfaceToNurb(KFbxGeometryConverter* p0, KFbxNurbsSurface* p1) { return (KFbxNurb*)ConvertSurface(p1, "KFbxNurb"); }
+    internal unsafe static KFbxNurbsSurface* KFbxGeometryConverter_ConvertNurbToNurbsSurface(KFbxGeometryConverter* p0, KFbxNurb* p1) { return (KFbxNurbsSurface*)Supersede(p1, ConvertSurface(p1, "KFbxNurbsSurface"), true); }
+    internal unsafe static bool KFbxGeometryConverter_ConvertPatchToNurbsSurfaceInPlace(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxPatch", g => ConvertSurface(g, "KFbxNurbsSurface")); }
+    internal unsafe static KFbxNurbsSurface* KFbxGeometryConverter_ConvertPatchToNurbsSurface(KFbxGeometryConverter* p0, KFbxPatch* p1) { return (KFbxNurbsSurface*)ConvertSurface(p1, "KFbxNurbsSurface"); }
+    internal unsafe static bool KFbxGeometryConverter_ConvertPatchToNurbInPlace(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxPatch", g => ConvertSurface(g, "KFbxNurb")); }
+    internal unsafe static KFbxNurb* KFbxGeometryConverter_ConvertPatchToNurb(KFbxGeometryConverter* p0, KFbxPatch* p1) { return (KFbxNurb*)ConvertSurface(p1, "KFbxNurb"); }
+    internal unsafe static bool KFbxGeometryConverter_ComputeGeometryControlPointsWeightedMapping(KFbxGeometryConverter* p0, KFbxGeometry* p1, KFbxGeometry* p2, KFbxWeightedMapping* p3, bool p4) { return MapControlPoints(p1, p2, p3); }
+    internal unsafe static bool KFbxGeometryConverter_ConvertGeometryAnimation(KFbxGeometryConverter* p0, KFbxNode* p1, KFbxGeometry* p2, KFbxGeometry* p3) { if (p1 == null || p2 == null || p3 == null) return false; foreach (nint d in Deformers(p2)) Connect((void*)d, p3); return true; }
+    internal unsafe static bool KFbxGeometryConverter_AddAlternateGeometry(KFbxGeometryConverter* p0, KFbxNode* p1, KFbxGeometry* p2, KFbxGeometry* p3, KFbxWeightedMapping* p4, bool p5) { if (p1 == null || p2 == null || p3 == null) return false; void* map = NewObject(ManagerOf(p2), "KFbxGeometryWeightedMap", Ansi(NameOf(p3))); CopyMapping(KFbxGeometryWeightedMap_GetValues((KFbxGeometryWeightedMap*)map), p4); Connect(p2, map); Connect(map, p3); Connect(p3, p1); if (p5) KFbxGeometryConverter_ConvertGeometryAnimation(p0, p1, p2, p3); return true; }
+    internal unsafe static bool KFbxGeometryConverter_TriangulateInPlace(KFbxGeometryConverter* p0, KFbxNode* p1) { return ReplaceAttribute(p1, "KFbxGeometry", Triangulate, false); }
+    internal unsafe static KFbxMesh* KFbxGeometryConverter_TriangulateNurb(KFbxGeometryConverter* p0, KFbxNurb* p1) { return (KFbxMesh*)Triangulate(p1); }
+    internal unsafe static KFbxMesh* KFbxGeometryConverter_TriangulatePatch(KFbxGeometryConverter* p0, KFbxPatch* p1) { return (KFbxMesh*)Triangulate(p1); }
+    internal unsafe static KFbxMesh* KFbxGeometryConverter_TriangulateMesh(KFbxGeometryConverter* p0, KFbxMesh* p1) { return (KFbxMesh*)Triangulate(p1); }
+    internal unsafe static KFbxGeometry* KFbxGeometryWeightedMap_GetDestinationGeometry(KFbxGeometryWeightedMap* p0) { return (KFbxGeometry*)Destinations(p0).FirstOrDefault(d => IsA(ClassOf((void*)d), "KFbxGeometry")); }
+    internal unsafe static KFbxGeometry* KFbxGeometryWeightedMap_GetSourceGeometry(KFbxGeometryWeightedMap* p0) { return (KFbxGeometry*)Sources(p0).FirstOrDefault(s => IsA(ClassOf((void*)s), "KFbxGeometry")); }
+    internal unsafe static KFbxWeightedMapping* KFbxGeometryWeightedMap_GetValues(KFbxGeometryWeightedMap* p0) { nint m = Get<nint>(p0, "values"); if (m == 0) Set(p0, "values", m = (nint)NewBlock("KFbxWeightedMapping", 16)); return (KFbxWeightedMapping*)m; }
+    internal unsafe static KFbxWeightedMapping* KFbxGeometryWeightedMap_SetValues(KFbxGeometryWeightedMap* p0, KFbxWeightedMapping* p1) { if (p1 == null) { SetError(p0, 0, "Null weighted mapping"); return null; } CopyMapping(KFbxGeometryWeightedMap_GetValues(p0), p1); return KFbxGeometryWeightedMap_GetValues(p0); }
+    internal unsafe static sbyte* KFbxGeometryWeightedMap_GetLastErrorString(KFbxGeometryWeightedMap* p0) { return ErrorText(p0); }
+    internal unsafe static Skill.FbxSDK.FbxGeometryWeightedMap.Error KFbxGeometryWeightedMap_GetLastErrorID(KFbxGeometryWeightedMap* p0) { return (Skill.FbxSDK.FbxGeometryWeightedMap.Error)ErrorId(p0); }
+    internal unsafe static KError* KFbxGeometryWeightedMap_GetKError(KFbxGeometryWeightedMap* p0) { return ErrorOf(p0); }
+    internal unsafe static KFbxGeometryWeightedMap* KFbxGeometryWeightedMap_TypedClone(KFbxGeometryWeightedMap* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { void* c = CloneTyped(p0, p1, (int)p2); CopyMapping(KFbxGeometryWeightedMap_GetValues((KFbxGeometryWeightedMap*)c), KFbxGeometryWeightedMap_GetValues(p0)); return (KFbxGeometryWeightedMap*)c; }
+    internal unsafe static KFbxGeometryWeightedMap* KFbxGeometryWeightedMap_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxGeometryWeightedMap* p2) { return (KFbxGeometryWeightedMap*)NewObject(p0, "KFbxGeometryWeightedMap", p1); }
+    internal unsafe static KFbxGeometryWeightedMap* KFbxGeometryWeightedMap_Create(KFbxObject* p0, sbyte* p1) { return (KFbxGeometryWeightedMap*)NewObject(p0, "KFbxGeometryWeightedMap", p1); }
+    internal unsafe static KFbxGeometryWeightedMap* KFbxGeometryWeightedMap_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxGeometryWeightedMap*)NewObject(p0, "KFbxGeometryWeightedMap", p1); }
+    internal unsafe static void KFbxLayerElementArray_AddMultiple(KFbxLayerElementArray* p0, int p1) { if (p1 > 0) ArrResize(p0, ArrCount(p0) + p1); }
+    internal unsafe static void KFbxLayerElementArray_Resize(KFbxLayerElementArray* p0, int p1) { ArrResize(p0, Math.Max(p1, 0)); }
+    internal unsafe static void KFbxLayerElementArray_Clear(KFbxLayerElementArray* p0) { ArrResize(p0, 0); }
+    internal unsafe static void KFbxLayerElementArray_SetCount(KFbxLayerElementArray* p0, int p1) { ArrResize(p0, Math.Max(p1, 0)); }
+    internal unsafe static int KFbxLayerElementArray_GetCount(KFbxLayerElementArray* p0) { return ArrCount(p0); }
+    internal unsafe static void KFbxLayerElementArray_ReadWriteUnlock(KFbxLayerElementArray* p0) { LockRelease(p0, 3); }
+    internal unsafe static bool KFbxLayerElementArray_ReadWriteLock(KFbxLayerElementArray* p0) { return LockTake(p0, 3); }
+    internal unsafe static void KFbxLayerElementArray_WriteUnlock(KFbxLayerElementArray* p0) { LockRelease(p0, 2); }
+    internal unsafe static bool KFbxLayerElementArray_WriteLock(KFbxLayerElementArray* p0) { return LockTake(p0, 2); }
+    internal unsafe static int KFbxLayerElementArray_ReadUnlock(KFbxLayerElementArray* p0) { ArrHead* h = (ArrHead*)p0; if (h->ReadLocks == 0) { h->Status = 6; return 0; } h->Status = 0; return --h->ReadLocks; }
+    internal unsafe static int KFbxLayerElementArray_ReadLock(KFbxLayerElementArray* p0) { ArrHead* h = (ArrHead*)p0; if (h->Mode != 0) { h->Status = 4; return h->ReadLocks; } h->Status = 0; return ++h->ReadLocks; }
+    internal unsafe static bool KFbxLayerElementArray_IsInUse(KFbxLayerElementArray* p0) { return ((ArrHead*)p0)->ReadLocks > 0 || ((ArrHead*)p0)->Mode != 0; }
+    internal unsafe static int KFbxLayerElementArray_GetReadLockCount(KFbxLayerElementArray* p0) { return ((ArrHead*)p0)->ReadLocks; }
+    internal unsafe static bool KFbxLayerElementArray_IsWriteLocked(KFbxLayerElementArray* p0) { return (((ArrHead*)p0)->Mode & 2) != 0; }
+    internal unsafe static Skill.FbxSDK.FbxLockAccessStatus.LockAccessStatus KFbxLayerElementArray_GetStatus(KFbxLayerElementArray* p0) { return (Skill.FbxSDK.FbxLockAccessStatus.LockAccessStatus)((ArrHead*)p0)->Status; }
+    internal unsafe static KFbxLayerElementMaterial* KFbxLayerElementMaterial_Create(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementMaterial*)NewElement(p0, 2, p1); }
+    internal unsafe static KFbxLayerElementNormal* KFbxLayerElementNormal_Create(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementNormal*)NewElement(p0, 1, p1); }
+    internal unsafe static KFbxLayerElementPolygonGroup* KFbxLayerElementPolygonGroup_Create(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementPolygonGroup*)NewElement(p0, 4, p1); }
+    internal unsafe static KFbxLayerElementSmoothing* KFbxLayerElementSmoothing_Create(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementSmoothing*)NewElement(p0, 7, p1); }
+    internal unsafe static KFbxLayerElementArrayTemplate_bool* KFbxLayerElementTemplateBool_GetDirectArray(KFbxLayerElementTemplateBool* p0) { return (KFbxLayerElementArrayTemplate_bool*)ElementArray(p0, "direct", 1); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* KFbxLayerElementTemplateBool_GetIndexArray(KFbxLayerElementTemplateBool* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
+    internal unsafe static bool KFbxLayerElementTemplateBool_Clear(KFbxLayerElementTemplateBool* p0) { return ClearElement(p0); }
+    internal unsafe static KFbxLayerElementArrayTemplate_KFbxColor* KFbxLayerElementTemplateColor_GetDirectArray(KFbxLayerElementTemplateColor* p0) { return (KFbxLayerElementArrayTemplate_KFbxColor*)ElementArray(p0, "direct", 32); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* KFbxLayerElementTemplateColor_GetIndexArray(KFbxLayerElementTemplateColor* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
+    internal unsafe static bool KFbxLayerElementTemplateColor_Clear(KFbxLayerElementTemplateColor* p0) { return ClearElement(p0); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* KFbxLayerElementTemplateS32_GetDirectArray(KFbxLayerElementTemplateS32* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "direct", 4); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* KFbxLayerElementTemplateS32_GetIndexArray(KFbxLayerElementTemplateS32* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
+    internal unsafe static bool KFbxLayerElementTemplateS32_Clear(KFbxLayerElementTemplateS32* p0) { return ClearElement(p0); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* KFbxLayerElementTemplateSurfaceMaterial_GetIndexArray(KFbxLayerElementTemplateSurfaceMaterial* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
+    internal unsafe static bool KFbxLayerElementTemplateSurfaceMaterial_Clear(KFbxLayerElementTemplateSurfaceMaterial* p0) { return ClearElement(p0); }
+    internal unsafe static KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef* KFbxLayerElementTemplateSurfaceMaterial_GetDirectArray(KFbxLayerElementTemplateSurfaceMaterial* p0) { return (KFbxLayerElementArrayTemplate_KFbxSurfaceMaterialRef*)ElementArray(p0, "direct", 8); }
+    internal unsafe static KFbxLayerElementArrayTemplate_KFbxTextureRef* KFbxLayerElementTemplateTexture_GetDirectArray(KFbxLayerElementTemplateTexture* p0) { return (KFbxLayerElementArrayTemplate_KFbxTextureRef*)ElementArray(p0, "direct", 8); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* KFbxLayerElementTemplateTexture_GetIndexArray(KFbxLayerElementTemplateTexture* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
+    internal unsafe static bool KFbxLayerElementTemplateTexture_Clear(KFbxLayerElementTemplateTexture* p0) { return ClearElement(p0); }
+    internal unsafe static KFbxLayerElementArrayTemplate_KFbxVector2* KFbxLayerElementTemplateVector2_GetDirectArray(KFbxLayerElementTemplateVector2* p0) { return (KFbxLayerElementArrayTemplate_KFbxVector2*)ElementArray(p0, "direct", 16); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* KFbxLayerElementTemplateVector2_GetIndexArray(KFbxLayerElementTemplateVector2* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
+    internal unsafe static bool KFbxLayerElementTemplateVector2_Clear(KFbxLayerElementTemplateVector2* p0) { return ClearElement(p0); }
+    internal unsafe static KFbxLayerElementArrayTemplate_KFbxVector4* KFbxLayerElementTemplateVector4_GetDirectArray(KFbxLayerElementTemplateVector4* p0) { return (KFbxLayerElementArrayTemplate_KFbxVector4*)ElementArray(p0, "direct", 32); }
+    internal unsafe static KFbxLayerElementArrayTemplate_int* KFbxLayerElementTemplateVector4_GetIndexArray(KFbxLayerElementTemplateVector4* p0) { return (KFbxLayerElementArrayTemplate_int*)ElementArray(p0, "index", 4); }
+    internal unsafe static bool KFbxLayerElementTemplateVector4_Clear(KFbxLayerElementTemplateVector4* p0) { return ClearElement(p0); }
+    internal unsafe static KFbxLayerElementUV* KFbxLayerElementUV_Create(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementUV*)NewElement(p0, 5, p1); }
+    internal unsafe static KFbxLayerElementVertexColor* KFbxLayerElementVertexColor_Create(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementVertexColor*)NewElement(p0, 6, p1); }
+    internal unsafe static KFbxLayerElementVisibility* KFbxLayerElementVisibility_Create(KFbxLayerContainer* p0, sbyte* p1) { return (KFbxLayerElementVisibility*)NewElement(p0, 9, p1); }
+    internal unsafe static bool KFbxNurbsCurve_FullMultiplicity(KFbxNurbsCurve* p0) { return FullMultiplicity(p0); }
+    internal unsafe static bool KFbxNurbsCurve_IsBezier(KFbxNurbsCurve* p0) { return Get<int>(p0, "uform") == 0 && FullMultiplicity(p0); }
+    internal unsafe static Skill.FbxSDK.FbxNurbsCurve.Type KFbxNurbsCurve_GetNurbsCurveType(KFbxNurbsCurve* p0) { return (Skill.FbxSDK.FbxNurbsCurve.Type)Get<int>(p0, "uform"); }
+    internal unsafe static int KFbxNurbsCurve_GetSpanCount(KFbxNurbsCurve* p0) { return SpanCount(p0, "u"); }
+    internal unsafe static bool KFbxNurbsCurve_IsRational(KFbxNurbsCurve* p0) { return IsRational(p0); }
+    internal unsafe static void KFbxNurbsCurve_SetDimensionType(KFbxNurbsCurve* p0, KFbxNurbsCurve.EDimension p1) { Set(p0, "dimension", (int)p1); }
+    internal unsafe static Skill.FbxSDK.FbxNurbsCurve.Dimension KFbxNurbsCurve_GetDimensionType(KFbxNurbsCurve* p0) { return (Skill.FbxSDK.FbxNurbsCurve.Dimension)Get<int>(p0, "dimension", 3); }
+    internal unsafe static int KFbxNurbsCurve_GetOrder(KFbxNurbsCurve* p0) { return Get<int>(p0, "uorder"); }
+    internal unsafe static int KFbxNurbsCurve_GetKnotCount(KFbxNurbsCurve* p0) { return KnotCount(p0, "u"); }
+    internal unsafe static double* KFbxNurbsCurve_GetKnotVector(KFbxNurbsCurve* p0) { return (double*)Get<nint>(p0, "uknots"); }
+    internal unsafe static void KFbxNurbsCurve_InitControlPoints(KFbxNurbsCurve* p0, int p1, KFbxNurbsCurve.EType p2) { InitGrid(p0, p1, (int)p2, 4, 1, 0, 1); }
+    internal unsafe static KFbxNurbsCurve* KFbxNurbsCurve_TypedClone(KFbxNurbsCurve* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxNurbsCurve*)CloneGeometry(p0, p1); }
+    internal unsafe static KFbxNurbsCurve* KFbxNurbsCurve_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxNurbsCurve* p2) { return (KFbxNurbsCurve*)NewObject(p0, "KFbxNurbsCurve", p1); }
+    internal unsafe static KFbxNurbsCurve* KFbxNurbsCurve_Create(KFbxObject* p0, sbyte* p1) { return (KFbxNurbsCurve*)NewObject(p0, "KFbxNurbsCurve", p1); }
+    internal unsafe static KFbxNurbsCurve* KFbxNurbsCurve_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxNurbsCurve*)NewObject(p0, "KFbxNurbsCurve", p1); }
+    internal unsafe static KFbxShape* KFbxShape_TypedClone(KFbxShape* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxShape*)CloneGeometry(p0, p1); }
+    internal unsafe static KFbxShape* KFbxShape_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxShape* p2) { return (KFbxShape*)NewObject(p0, "KFbxShape", p1); }
+    internal unsafe static KFbxShape* KFbxShape_Create(KFbxObject* p0, sbyte* p1) { return (KFbxShape*)NewObject(p0, "KFbxShape", p1); }
+    internal unsafe static KFbxShape* KFbxShape_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxShape*)NewObject(p0, "KFbxShape", p1); }
+    internal unsafe static void KFbxWeightedMapping_Normalize(KFbxWeightedMapping* p0, KFbxWeightedMapping.ESet p1, bool p2) { Normalize(p0, (int)p1, p2); }
+    internal unsafe static double KFbxWeightedMapping_GetRelationSum(KFbxWeightedMapping* p0, KFbxWeightedMapping.ESet p1, int p2, bool p3) { List<Relation> r = Relations(p0, (int)p1, p2); return r == null ? 0 : r.Sum(x => p3 ? Math.Abs(x.Weight) : x.Weight); }
+    internal unsafe static int KFbxWeightedMapping_GetRelationIndex(KFbxWeightedMapping* p0, KFbxWeightedMapping.ESet p1, int p2, int p3) { List<Relation> r = Relations(p0, (int)p1, p2); return r == null ? -1 : r.FindIndex(x => x.Index == p3); }
+    internal unsafe static int KFbxWeightedMapping_GetRelationCount(KFbxWeightedMapping* p0, KFbxWeightedMapping.ESet p1, int p2) { List<Relation> r = Relations(p0, (int)p1, p2); return r == null ? -1 : r.Count; }
+    internal unsafe static int KFbxWeightedMapping_GetElementCount(KFbxWeightedMapping* p0, KFbxWeightedMapping.ESet p1) { return Sets(p0)[(int)p1 & 1].Length; }
+    internal unsafe static void KFbxWeightedMapping_Add(KFbxWeightedMapping* p0, int p1, int p2, double p3) { List<Relation> s = Relations(p0, 0, p1), d = Relations(p0, 1, p2); if (s == null || d == null) return; s.Add(new Relation { Index = p2, Weight = p3 }); d.Add(new Relation { Index = p1, Weight = p3 }); }
+    internal unsafe static void KFbxWeightedMapping_Reset(KFbxWeightedMapping* p0, int p1, int p2) { Set(p0, "sets", new[] { NewRelations(p1), NewRelations(p2) }); }
     internal unsafe static void FbxLayer_Clone(KFbxLayer* p0, KFbxLayer* p1, KFbxSdkManager* p2) { if (p1 == null) return; foreach (var kv in EntryOf(p1).Data.ToArray()) if (kv.Key.StartsWith("el") || kv.Key.StartsWith("uv")) Set(p0, kv.Key, kv.Key != "el8" && kv.Value is nint e && e != 0 ? (object)(nint)CopyElement((void*)e) : kv.Value); }
     internal unsafe static bool FbxLayer_ContentReadFrom(KFbxLayer* p0, KFbxStream* p1) { if (p1 == null || Get<nint>(p1, "layer") == 0) return false; FbxLayer_Clone(p0, (KFbxLayer*)Get<nint>(p1, "layer"), null); return true; }
     internal unsafe static bool FbxLayer_ContentWriteTo(KFbxLayer* p0, KFbxStream* p1) { if (p1 == null) return false; void* copy = NewBlock("KFbxLayer", 8); FbxLayer_Clone((KFbxLayer*)copy, p0, null); Set(p1, "layer", (nint)copy); return true; }
@@ -361,9 +361,9 @@ internal partial class Module1
 
 internal partial class Module1
 {
-    internal unsafe static void dtf(KFbxScene* p0) { foreach (nint n in Members(p0, "KFbxNode")) foreach (nint g in Sources((void*)n).ToArray()) if (IsA(ClassOf((void*)g), "KFbxNurbsCurve")) Disconnect((void*)g, (void*)n); }
-    internal unsafe static void dtg(KFbxScene* p0) { foreach (nint n in Members(p0, "KFbxNode")) foreach (nint g in Sources((void*)n).ToArray()) if (IsA(ClassOf((void*)g), "KFbxMesh")) EmulateNormals((void*)g); }
-    internal unsafe static void dth(KFbxScene* p0) { foreach (nint n in Members(p0, "KFbxNode")) ReplaceAttribute((void*)n, "KFbxNurbsSurface", g => ConvertSurface(g, "KFbxNurb")); }
+    internal unsafe static void KFbxScene_ConvertNurbCurvesToNulls(KFbxScene* p0) { foreach (nint n in Members(p0, "KFbxNode")) foreach (nint g in Sources((void*)n).ToArray()) if (IsA(ClassOf((void*)g), "KFbxNurbsCurve")) Disconnect((void*)g, (void*)n); }
+    internal unsafe static void KFbxScene_ConvertMeshNormals(KFbxScene* p0) { foreach (nint n in Members(p0, "KFbxNode")) foreach (nint g in Sources((void*)n).ToArray()) if (IsA(ClassOf((void*)g), "KFbxMesh")) EmulateNormals((void*)g); }
+    internal unsafe static void KFbxScene_ConvertNurbsSurfaceToNurb(KFbxScene* p0) { foreach (nint n in Members(p0, "KFbxNode")) ReplaceAttribute((void*)n, "KFbxNurbsSurface", g => ConvertSurface(g, "KFbxNurb")); }
 }
 
 /// <summary>
@@ -371,7 +371,7 @@ internal partial class Module1
 /// (int count, int capacity) and then the items, itemSize bytes each; the block also keeps the item
 /// size, the last lock status, the lock mode (2 write, 3 read-write) and the read-lock count. Items
 /// stay in place, so GetAt hands out their address. The generic natives in another area's file
-/// (csu, cst, css, csr, csl, csk, csj, csh and the RemoveIt ones) forward to the LayerArray* helpers.
+/// (KFbxLayerElementArray_Add, KFbxLayerElementArray_InsertAt, KFbxLayerElementArray_SetAt, KFbxLayerElementArray_SetLast, KFbxLayerElementArray_Find, KFbxLayerElementArray_FindAfter, KFbxLayerElementArray_FindBefore, KFbxLayerElementArray_Destruct and the RemoveIt ones) forward to the LayerArray* helpers.
 /// </summary>
 internal partial class Module1
 {
@@ -727,8 +727,8 @@ internal partial class Module1
         }
         fixed (double* lo = min, hi = max)
         {
-            biq((KFbxProperty*)((byte*)g + 800), lo, (EFbxType)6, false);
-            biq((KFbxProperty*)((byte*)g + 808), hi, (EFbxType)6, false);
+            KFbxProperty_Set((KFbxProperty*)((byte*)g + 800), lo, (EFbxType)6, false);
+            KFbxProperty_Set((KFbxProperty*)((byte*)g + 808), hi, (EFbxType)6, false);
         }
     }
 
@@ -847,12 +847,12 @@ internal partial class Module1
         if (src == null || dst == null || mapping == null) return false;
         double[] s = ControlPoints(src), d = ControlPoints(dst);
         if (s.Length == 0 || d.Length == 0) return false;
-        ehy((KFbxWeightedMapping*)mapping, s.Length / 4, d.Length / 4);
+        KFbxWeightedMapping_Reset((KFbxWeightedMapping*)mapping, s.Length / 4, d.Length / 4);
         for (int j = 0; j < d.Length; j += 4)
         {
             int best = 0;
             for (int i = 0; i < s.Length; i += 4) if (Distance(s, i, d, j) < Distance(s, best, d, j)) best = i;
-            ehx((KFbxWeightedMapping*)mapping, best / 4, j / 4, 1.0);
+            KFbxWeightedMapping_Add((KFbxWeightedMapping*)mapping, best / 4, j / 4, 1.0);
         }
         return true;
     }

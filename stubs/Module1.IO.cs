@@ -112,28 +112,28 @@ internal partial class Module1
     }
 
     /// <summary>Registers the internal formats not yet in the table.</summary>
-    internal unsafe static void cmp(KFbxIOPluginRegistry* p0)
+    internal unsafe static void KFbxIOPluginRegistry_RegisterInternalIOPlugins(KFbxIOPluginRegistry* p0)
     {
         foreach (string[] f in InternalReaders) if (!Formats(p0, false).Any(g => g[0] == f[0])) Formats(p0, false).Add(f);
         foreach (string[] f in InternalWriters) if (!Formats(p0, true).Any(g => g[0] == f[0])) Formats(p0, true).Add(f);
     }
-    internal unsafe static int cmq(KFbxIOPluginRegistry* p0) { return FindFormat(p0, true, "fbx", 1); }
-    internal unsafe static int cmr(KFbxIOPluginRegistry* p0) { return FindFormat(p0, false, "fbx", 1); }
-    internal unsafe static sbyte* cmt(KFbxIOPluginRegistry* p0, int p1) { return Ansi(FormatAt(p0, true, p1)?[1] ?? ""); }
-    internal unsafe static sbyte* cmu(KFbxIOPluginRegistry* p0, int p1) { return Ansi(FormatAt(p0, false, p1)?[1] ?? ""); }
-    internal unsafe static sbyte* cmv(KFbxIOPluginRegistry* p0, int p1) { return Ansi(FormatAt(p0, true, p1)?[0] ?? ""); }
-    internal unsafe static sbyte* cmw(KFbxIOPluginRegistry* p0, int p1) { return Ansi(FormatAt(p0, false, p1)?[0] ?? ""); }
-    internal unsafe static int cmx(KFbxIOPluginRegistry* p0) { return Formats(p0, true).Count; }
-    internal unsafe static int cmy(KFbxIOPluginRegistry* p0) { return Formats(p0, false).Count; }
-    internal unsafe static bool cmz(KFbxIOPluginRegistry* p0, int p1) { return FormatAt(p0, true, p1)?[1] == "fbx"; }
-    internal unsafe static bool cna(KFbxIOPluginRegistry* p0, int p1) { return FormatAt(p0, false, p1)?[1] == "fbx"; }
-    internal unsafe static int cnb(KFbxIOPluginRegistry* p0, sbyte* p1) { return FindFormat(p0, true, Str(p1), 0); }
-    internal unsafe static int cnc(KFbxIOPluginRegistry* p0, sbyte* p1) { return FindFormat(p0, false, Str(p1), 0); }
-    internal unsafe static int cnd(KFbxIOPluginRegistry* p0, sbyte* p1) { return FindFormat(p0, true, Str(p1), 1); }
-    internal unsafe static int cne(KFbxIOPluginRegistry* p0, sbyte* p1) { return FindFormat(p0, false, Str(p1), 1); }
+    internal unsafe static int KFbxIOPluginRegistry_GetNativeWriterFormat(KFbxIOPluginRegistry* p0) { return FindFormat(p0, true, "fbx", 1); }
+    internal unsafe static int KFbxIOPluginRegistry_GetNativeReaderFormat(KFbxIOPluginRegistry* p0) { return FindFormat(p0, false, "fbx", 1); }
+    internal unsafe static sbyte* KFbxIOPluginRegistry_GetWriterFormatExtension(KFbxIOPluginRegistry* p0, int p1) { return Ansi(FormatAt(p0, true, p1)?[1] ?? ""); }
+    internal unsafe static sbyte* KFbxIOPluginRegistry_GetReaderFormatExtension(KFbxIOPluginRegistry* p0, int p1) { return Ansi(FormatAt(p0, false, p1)?[1] ?? ""); }
+    internal unsafe static sbyte* KFbxIOPluginRegistry_GetWriterFormatDescription(KFbxIOPluginRegistry* p0, int p1) { return Ansi(FormatAt(p0, true, p1)?[0] ?? ""); }
+    internal unsafe static sbyte* KFbxIOPluginRegistry_GetReaderFormatDescription(KFbxIOPluginRegistry* p0, int p1) { return Ansi(FormatAt(p0, false, p1)?[0] ?? ""); }
+    internal unsafe static int KFbxIOPluginRegistry_GetWriterFormatCount(KFbxIOPluginRegistry* p0) { return Formats(p0, true).Count; }
+    internal unsafe static int KFbxIOPluginRegistry_GetReaderFormatCount(KFbxIOPluginRegistry* p0) { return Formats(p0, false).Count; }
+    internal unsafe static bool KFbxIOPluginRegistry_WriterIsFBX(KFbxIOPluginRegistry* p0, int p1) { return FormatAt(p0, true, p1)?[1] == "fbx"; }
+    internal unsafe static bool KFbxIOPluginRegistry_ReaderIsFBX(KFbxIOPluginRegistry* p0, int p1) { return FormatAt(p0, false, p1)?[1] == "fbx"; }
+    internal unsafe static int KFbxIOPluginRegistry_FindWriterIDByDescription(KFbxIOPluginRegistry* p0, sbyte* p1) { return FindFormat(p0, true, Str(p1), 0); }
+    internal unsafe static int KFbxIOPluginRegistry_FindReaderIDByDescription(KFbxIOPluginRegistry* p0, sbyte* p1) { return FindFormat(p0, false, Str(p1), 0); }
+    internal unsafe static int KFbxIOPluginRegistry_FindWriterIDByExtension(KFbxIOPluginRegistry* p0, sbyte* p1) { return FindFormat(p0, true, Str(p1), 1); }
+    internal unsafe static int KFbxIOPluginRegistry_FindReaderIDByExtension(KFbxIOPluginRegistry* p0, sbyte* p1) { return FindFormat(p0, false, Str(p1), 1); }
 
     /// <summary>A writer of a format for an exporter (null for an unknown format); the exporter then writes through it.</summary>
-    internal unsafe static KFbxWriter* cnf(KFbxIOPluginRegistry* p0, KFbxSdkManager* p1, KFbxExporter* p2, int p3)
+    internal unsafe static KFbxWriter* KFbxIOPluginRegistry_CreateWriter(KFbxIOPluginRegistry* p0, KFbxSdkManager* p1, KFbxExporter* p2, int p3)
     {
         if (FormatAt(p0, true, p3) == null || p2 == null) return null;
         void* w = NewObject(p1, "KFbxWriter", Ansi(FormatAt(p0, true, p3)[0]));
@@ -143,7 +143,7 @@ internal partial class Module1
     }
 
     /// <summary>A reader of a format for an importer (null for an unknown format); the importer then reads through it.</summary>
-    internal unsafe static KFbxReader* cng(KFbxIOPluginRegistry* p0, KFbxSdkManager* p1, KFbxImporter* p2, int p3)
+    internal unsafe static KFbxReader* KFbxIOPluginRegistry_CreateReader(KFbxIOPluginRegistry* p0, KFbxSdkManager* p1, KFbxImporter* p2, int p3)
     {
         if (FormatAt(p0, false, p3) == null || p2 == null) return null;
         void* r = NewObject(p1, "KFbxReader", Ansi(FormatAt(p0, false, p3)[0]));
@@ -154,12 +154,12 @@ internal partial class Module1
     }
 
     /// <summary>The manager's registry, made with the internal formats on first use.</summary>
-    internal unsafe static KFbxIOPluginRegistry* dwk(KFbxSdkManager* p0)
+    internal unsafe static KFbxIOPluginRegistry* KFbxSdkManager_GetIOPluginRegistry(KFbxSdkManager* p0)
     {
         if (Get<nint>(p0, "ioPluginRegistry") == 0)
         {
             void* r = NewBlock("KFbxIOPluginRegistry");
-            cmp((KFbxIOPluginRegistry*)r);
+            KFbxIOPluginRegistry_RegisterInternalIOPlugins((KFbxIOPluginRegistry*)r);
             Set(p0, "ioPluginRegistry", (nint)r);
         }
         return (KFbxIOPluginRegistry*)Get<nint>(p0, "ioPluginRegistry");
@@ -218,7 +218,7 @@ internal partial class Module1
     {
         bool export = ClassOf(io) == "KFbxExporter";
         string file = Str(fileName);
-        void* registry = dwk((KFbxSdkManager*)ManagerOf(io));
+        void* registry = KFbxSdkManager_GetIOPluginRegistry((KFbxSdkManager*)ManagerOf(io));
         Set(io, "fbx", null);
         IOFail(io, -1, "");
         if (string.IsNullOrEmpty(file)) return IOFail(io, 6, "No file name given");
@@ -229,8 +229,8 @@ internal partial class Module1
         void* child = ChildIO(io);
         if (child == null || Get<int>(child, "format") != format)
         {
-            if (export) cnf((KFbxIOPluginRegistry*)registry, (KFbxSdkManager*)ManagerOf(io), (KFbxExporter*)io, format);
-            else cng((KFbxIOPluginRegistry*)registry, (KFbxSdkManager*)ManagerOf(io), (KFbxImporter*)io, format);
+            if (export) KFbxIOPluginRegistry_CreateWriter((KFbxIOPluginRegistry*)registry, (KFbxSdkManager*)ManagerOf(io), (KFbxExporter*)io, format);
+            else KFbxIOPluginRegistry_CreateReader((KFbxIOPluginRegistry*)registry, (KFbxSdkManager*)ManagerOf(io), (KFbxImporter*)io, format);
         }
         if (export) return Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(file))) || IOFail(io, 4, "Cannot create the file " + file);
         if (!File.Exists(file)) return IOFail(io, 3, "File not found: " + file);
@@ -289,7 +289,7 @@ internal partial class Module1
     }
 
     /// <summary>Import: each model becomes a node of the document; "OO" connections parent them (the scene's models go under its root node).</summary>
-    internal unsafe static bool elb(KFbxImporter* p0, KFbxObject* p1, KFbxStreamOptions* p2)
+    internal unsafe static bool KFbxImporter_Import(KFbxImporter* p0, KFbxObject* p1, KFbxStreamOptions* p2)
     {
         FbxText fbx = Get<FbxText>(p0, "fbx");
         if (fbx == null) return IOFail(p0, 6, "Initialize the importer with a readable file first");
@@ -308,13 +308,13 @@ internal partial class Module1
             else if (c.Value(2).StartsWith("Model::", StringComparison.Ordinal)) Note(p0, "Connection of " + c.Value(1) + " to the unknown " + c.Value(2) + " ignored");
         }
         void* info = (void*)Get<nint>(p0, "sceneInfo");
-        if (info != null && IsA(ClassOf(p1), "KFbxScene")) cgh(duq((KFbxScene*)p1), (KFbxDocumentInfo*)info);
+        if (info != null && IsA(ClassOf(p1), "KFbxScene")) KFbxDocumentInfo_CopyFrom(KFbxScene_GetSceneInfo((KFbxScene*)p1), (KFbxDocumentInfo*)info);
         Set(p0, "axisRead", true);
         return true;
     }
 
     /// <summary>Parsing the file needs a file; the fast form gives the defaults. One options object per importer.</summary>
-    internal unsafe static KFbxStreamOptions* elc(KFbxImporter* p0, KFbxImporter.EStreamOptionsGeneration p1)
+    internal unsafe static KFbxStreamOptions* KFbxImporter_GetImportOptions(KFbxImporter* p0, KFbxImporter.EStreamOptionsGeneration p1)
     {
         if ((int)p1 == 0 && Get<FbxText>(p0, "fbx") == null) { IOFail(p0, 6, "Initialize the importer with a readable file first"); return null; }
         if (Get<nint>(p0, "options") == 0) Set(p0, "options", (nint)NewObject(ManagerOf(p0), "KFbxStreamOptions", Ansi("ImportOptions")));
@@ -322,10 +322,10 @@ internal partial class Module1
     }
 
     /// <summary>Copies the given options' values into the importer's own.</summary>
-    internal unsafe static bool ekp(KFbxImporter* p0, KFbxStreamOptions* p1)
+    internal unsafe static bool KFbxImporter_UpdateImportOptions(KFbxImporter* p0, KFbxStreamOptions* p1)
     {
         if (p1 == null) return IOFail(p0, 10, "No stream options given");
-        void* own = elc(p0, (KFbxImporter.EStreamOptionsGeneration)1);
+        void* own = KFbxImporter_GetImportOptions(p0, (KFbxImporter.EStreamOptionsGeneration)1);
         foreach (nint q in ListOf<nint>(p1, "properties"))
         {
             object value = Get<object>((void*)q, "value");
@@ -334,17 +334,17 @@ internal partial class Module1
         return true;
     }
 
-    internal unsafe static void ela(KFbxImporter* p0, KFbxStreamOptions* p1)
+    internal unsafe static void KFbxImporter_ReleaseImportOptions(KFbxImporter* p0, KFbxStreamOptions* p1)
     {
         if (Get<nint>(p0, "options") == (nint)p1) Set(p0, "options", (nint)0);
         DestroyObject(p1);
     }
 
-    internal unsafe static void ekq(KFbxImporter* p0, bool p1) { Set(p0, "parseStatistics", p1); }
-    internal unsafe static void eks(KFbxImporter* p0, bool p1) { Set(p0, "parseGlobalSettings", p1); }
+    internal unsafe static void KFbxImporter_ParseForStatistics(KFbxImporter* p0, bool p1) { Set(p0, "parseStatistics", p1); }
+    internal unsafe static void KFbxImporter_ParseForGlobalSettings(KFbxImporter* p0, bool p1) { Set(p0, "parseGlobalSettings", p1); }
 
     /// <summary>The file's axis system and unit, once read (by Initialize after ParseForGlobalSettings, or by Import).</summary>
-    internal unsafe static bool ekr(KFbxImporter* p0, KFbxAxisSystem* p1, KFbxSystemUnit* p2)
+    internal unsafe static bool KFbxImporter_GetAxisInfo(KFbxImporter* p0, KFbxAxisSystem* p1, KFbxSystemUnit* p2)
     {
         FbxText fbx = Get<FbxText>(p0, "fbx");
         if (fbx == null || !Get<bool>(p0, "axisRead")) return false;
@@ -363,25 +363,25 @@ internal partial class Module1
         return true;
     }
 
-    internal unsafe static bool ekt(KFbxImporter* p0) { return cna(dwk((KFbxSdkManager*)ManagerOf(p0)), Get<int>(p0, "format")); }
-    internal unsafe static void eku(KFbxImporter* p0, int p1) { Set(p0, "format", p1); Set(p0, "formatSet", true); }
-    internal unsafe static int ekv(KFbxImporter* p0) { return Get<int>(p0, "format", -1); }
-    internal unsafe static KFbxDocumentInfo* ekw(KFbxImporter* p0) { return (KFbxDocumentInfo*)Get<nint>(p0, "sceneInfo"); }
-    internal unsafe static sbyte* ekx(KFbxImporter* p0) { return Ansi(Get<string>(p0, "currentTake", "")); }
-    internal unsafe static KFbxTakeInfo* eky(KFbxImporter* p0, int p1) { List<nint> t = ListOf<nint>(p0, "takes"); return p1 >= 0 && p1 < t.Count ? (KFbxTakeInfo*)t[p1] : null; }
-    internal unsafe static int ekz(KFbxImporter* p0) { return ListOf<nint>(p0, "takes").Count; }
+    internal unsafe static bool KFbxImporter_IsFBX(KFbxImporter* p0) { return KFbxIOPluginRegistry_ReaderIsFBX(KFbxSdkManager_GetIOPluginRegistry((KFbxSdkManager*)ManagerOf(p0)), Get<int>(p0, "format")); }
+    internal unsafe static void KFbxImporter_SetFileFormat(KFbxImporter* p0, int p1) { Set(p0, "format", p1); Set(p0, "formatSet", true); }
+    internal unsafe static int KFbxImporter_GetFileFormat(KFbxImporter* p0) { return Get<int>(p0, "format", -1); }
+    internal unsafe static KFbxDocumentInfo* KFbxImporter_GetSceneInfo(KFbxImporter* p0) { return (KFbxDocumentInfo*)Get<nint>(p0, "sceneInfo"); }
+    internal unsafe static sbyte* KFbxImporter_GetCurrentTakeName(KFbxImporter* p0) { return Ansi(Get<string>(p0, "currentTake", "")); }
+    internal unsafe static KFbxTakeInfo* KFbxImporter_GetTakeInfo(KFbxImporter* p0, int p1) { List<nint> t = ListOf<nint>(p0, "takes"); return p1 >= 0 && p1 < t.Count ? (KFbxTakeInfo*)t[p1] : null; }
+    internal unsafe static int KFbxImporter_GetTakeCount(KFbxImporter* p0) { return ListOf<nint>(p0, "takes").Count; }
 
     /// <summary>A clone reads the same file with the same format.</summary>
-    internal unsafe static KFbxImporter* elf(KFbxImporter* p0, KFbxObject* p1, KFbxObject.ECloneType p2)
+    internal unsafe static KFbxImporter* KFbxImporter_TypedClone(KFbxImporter* p0, KFbxObject* p1, KFbxObject.ECloneType p2)
     {
         void* c = CloneObject(p0, p1);
         foreach (string key in new[] { "format", "formatSet", "file", "parseGlobalSettings", "parseStatistics" }) if (EntryOf(p0).Data.TryGetValue(key, out object v)) Set(c, key, v);
         if (Get<FbxText>(p0, "fbx") != null) LoadFbx(c, Get<FbxText>(p0, "fbx"));
         return (KFbxImporter*)c;
     }
-    internal unsafe static KFbxImporter* elg(KFbxSdkManager* p0, sbyte* p1, KFbxImporter* p2) { return (KFbxImporter*)NewObject(p0, "KFbxImporter", p1); }
-    internal unsafe static KFbxImporter* elh(KFbxObject* p0, sbyte* p1) { return (KFbxImporter*)NewObject(p0, "KFbxImporter", p1); }
-    internal unsafe static KFbxImporter* elh(KFbxSdkManager* p0, sbyte* p1) { return (KFbxImporter*)NewObject(p0, "KFbxImporter", p1); }
+    internal unsafe static KFbxImporter* KFbxImporter_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxImporter* p2) { return (KFbxImporter*)NewObject(p0, "KFbxImporter", p1); }
+    internal unsafe static KFbxImporter* KFbxImporter_Create(KFbxObject* p0, sbyte* p1) { return (KFbxImporter*)NewObject(p0, "KFbxImporter", p1); }
+    internal unsafe static KFbxImporter* KFbxImporter_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxImporter*)NewObject(p0, "KFbxImporter", p1); }
     internal unsafe static KFbxExporter* KFbxExporterCreate(KFbxObject* container, sbyte* name) { return (KFbxExporter*)NewObject(container, "KFbxExporter", name); }
     internal unsafe static KFbxExporter* KFbxExporterCreate(KFbxSdkManager* manager, sbyte* name) { return (KFbxExporter*)NewObject(manager, "KFbxExporter", name); }
 
@@ -389,27 +389,27 @@ internal partial class Module1
     internal unsafe static KFbxStreamOptions* KFbxReader_GetReadOptions(KFbxReader* reader, bool parseFileAsNeeded)
     {
         void* importer = (void*)Get<nint>(reader, "importer");
-        return importer == null ? null : elc((KFbxImporter*)importer, (KFbxImporter.EStreamOptionsGeneration)(parseFileAsNeeded ? 0 : 1));
+        return importer == null ? null : KFbxImporter_GetImportOptions((KFbxImporter*)importer, (KFbxImporter.EStreamOptionsGeneration)(parseFileAsNeeded ? 0 : 1));
     }
 
-    internal unsafe static void ena(KFbxReader* p0) { Set(p0, "message", ""); }
-    internal unsafe static void enb(KFbxReader* p0, KString* p1) { SetKStr(p1, Get<string>(p0, "message", "")); }
-    internal unsafe static sbyte* enc(KFbxReader* p0) { return ErrorText(p0); }
-    internal unsafe static Skill.FbxSDK.IO.FbxReader.Error end(KFbxReader* p0) { return (Skill.FbxSDK.IO.FbxReader.Error)ErrorId(p0); }
-    internal unsafe static KError* ene(KFbxReader* p0) { return ErrorOf(p0); }
-    internal unsafe static void eoq(KFbxWriter* p0) { Set(p0, "message", ""); }
-    internal unsafe static void eor(KFbxWriter* p0, KString* p1) { SetKStr(p1, Get<string>(p0, "message", "")); }
-    internal unsafe static sbyte* eos(KFbxWriter* p0) { return ErrorText(p0); }
-    internal unsafe static Skill.FbxSDK.IO.FbxWriter.Error eot(KFbxWriter* p0) { return (Skill.FbxSDK.IO.FbxWriter.Error)ErrorId(p0); }
-    internal unsafe static KError* eou(KFbxWriter* p0) { return ErrorOf(p0); }
+    internal unsafe static void KFbxReader_ClearMessage(KFbxReader* p0) { Set(p0, "message", ""); }
+    internal unsafe static void KFbxReader_GetMessage(KFbxReader* p0, KString* p1) { SetKStr(p1, Get<string>(p0, "message", "")); }
+    internal unsafe static sbyte* KFbxReader_GetLastErrorString(KFbxReader* p0) { return ErrorText(p0); }
+    internal unsafe static Skill.FbxSDK.IO.FbxReader.Error KFbxReader_GetLastErrorID(KFbxReader* p0) { return (Skill.FbxSDK.IO.FbxReader.Error)ErrorId(p0); }
+    internal unsafe static KError* KFbxReader_GetKError(KFbxReader* p0) { return ErrorOf(p0); }
+    internal unsafe static void KFbxWriter_ClearMessage(KFbxWriter* p0) { Set(p0, "message", ""); }
+    internal unsafe static void KFbxWriter_GetMessage(KFbxWriter* p0, KString* p1) { SetKStr(p1, Get<string>(p0, "message", "")); }
+    internal unsafe static sbyte* KFbxWriter_GetLastErrorString(KFbxWriter* p0) { return ErrorText(p0); }
+    internal unsafe static Skill.FbxSDK.IO.FbxWriter.Error KFbxWriter_GetLastErrorID(KFbxWriter* p0) { return (Skill.FbxSDK.IO.FbxWriter.Error)ErrorId(p0); }
+    internal unsafe static KError* KFbxWriter_GetKError(KFbxWriter* p0) { return ErrorOf(p0); }
 
     /// <summary>A rate of zero or less is not taken; the writer's message says so.</summary>
-    internal unsafe static void eov(KFbxWriter* p0, double p1)
+    internal unsafe static void KFbxWriter_SetResamplingRate(KFbxWriter* p0, double p1)
     {
         if (p1 > 0) Set(p0, "resamplingRate", p1);
         else Set(p0, "message", "Resampling rate " + p1.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ignored: it must be positive");
     }
-    internal unsafe static void eow(KFbxWriter* p0, KFbxSceneRenamer.ERenamingMode p1) { Set(p0, "renamingMode", p1); }
+    internal unsafe static void KFbxWriter_SetRenamingMode(KFbxWriter* p0, KFbxSceneRenamer.ERenamingMode p1) { Set(p0, "renamingMode", p1); }
 }
 
 namespace fbxsdk_200901
@@ -432,22 +432,22 @@ internal partial class Module1
     internal unsafe static KFbxIOSettings* KFbxIOSettingsCreate(KFbxSdkManager* manager, sbyte* name) { return (KFbxIOSettings*)NewObject(manager, "KFbxIOSettings", name); }
 
     /// <summary>Motion-file (KArch) readers and writers: the stand-in's table has none, so only their group is made.</summary>
-    internal unsafe static void dvu(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Export|MotionBase", 0, null); }
-    internal unsafe static void dvv(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Import|MotionBase", 0, null); }
-    internal unsafe static void dvw(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Export|Common|FileFormat", 2, BitConverter.GetBytes(cmq(dwk(p0)))); }
-    internal unsafe static void dvx(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Import|Common|FileFormat", 2, BitConverter.GetBytes(cmr(dwk(p0)))); }
-    internal unsafe static void dvy(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Export|Common|Model", 1, new byte[] { 1 }); }
-    internal unsafe static void dvz(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Import|Common|Model", 1, new byte[] { 1 }); }
-    internal unsafe static void dwa(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Export", 0, null); IOSetting(p1, "Export|Common", 0, null); }
-    internal unsafe static void dwb(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Import", 0, null); IOSetting(p1, "Import|Common", 0, null); }
-    internal unsafe static void dwc(KFbxSdkManager* p0, KFbxIOSettings* p1, bool p2)
+    internal unsafe static void KFbxSdkManager_Fill_Motion_Base_WriterIOSettings(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Export|MotionBase", 0, null); }
+    internal unsafe static void KFbxSdkManager_Fill_Motion_Base_ReaderIOSettings(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Import|MotionBase", 0, null); }
+    internal unsafe static void KFbxSdkManager_Add_Common_RW_Export_IOSettings(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Export|Common|FileFormat", 2, BitConverter.GetBytes(KFbxIOPluginRegistry_GetNativeWriterFormat(KFbxSdkManager_GetIOPluginRegistry(p0)))); }
+    internal unsafe static void KFbxSdkManager_Add_Common_RW_Import_IOSettings(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Import|Common|FileFormat", 2, BitConverter.GetBytes(KFbxIOPluginRegistry_GetNativeReaderFormat(KFbxSdkManager_GetIOPluginRegistry(p0)))); }
+    internal unsafe static void KFbxSdkManager_Add_Common_Export_IOSettings(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Export|Common|Model", 1, new byte[] { 1 }); }
+    internal unsafe static void KFbxSdkManager_Add_Common_Import_IOSettings(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Import|Common|Model", 1, new byte[] { 1 }); }
+    internal unsafe static void KFbxSdkManager_Create_Common_Export_IOSettings_Groups(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Export", 0, null); IOSetting(p1, "Export|Common", 0, null); }
+    internal unsafe static void KFbxSdkManager_Create_Common_Import_IOSettings_Groups(KFbxSdkManager* p0, KFbxIOSettings* p1) { IOSetting(p1, "Import", 0, null); IOSetting(p1, "Import|Common", 0, null); }
+    internal unsafe static void KFbxSdkManager_FillCommonIOSettings(KFbxSdkManager* p0, KFbxIOSettings* p1, bool p2)
     {
-        if (p2) { dwb(p0, p1); dvz(p0, p1); dvx(p0, p1); }
-        else { dwa(p0, p1); dvy(p0, p1); dvw(p0, p1); }
+        if (p2) { KFbxSdkManager_Create_Common_Import_IOSettings_Groups(p0, p1); KFbxSdkManager_Add_Common_Import_IOSettings(p0, p1); KFbxSdkManager_Add_Common_RW_Import_IOSettings(p0, p1); }
+        else { KFbxSdkManager_Create_Common_Export_IOSettings_Groups(p0, p1); KFbxSdkManager_Add_Common_Export_IOSettings(p0, p1); KFbxSdkManager_Add_Common_RW_Export_IOSettings(p0, p1); }
     }
     /// <summary>One setting per registered writer (or reader), named by its description, holding its extension.</summary>
-    internal unsafe static void dwd(KFbxSdkManager* p0, KFbxIOSettings* p1) { foreach (string[] f in Formats(dwk(p0), true)) IOSetting(p1, "Export|Writers|" + f[0], 10, f[1]); }
-    internal unsafe static void dwe(KFbxSdkManager* p0, KFbxIOSettings* p1) { foreach (string[] f in Formats(dwk(p0), false)) IOSetting(p1, "Import|Readers|" + f[0], 10, f[1]); }
+    internal unsafe static void KFbxSdkManager_FillIOSettingsForWritersRegistered(KFbxSdkManager* p0, KFbxIOSettings* p1) { foreach (string[] f in Formats(KFbxSdkManager_GetIOPluginRegistry(p0), true)) IOSetting(p1, "Export|Writers|" + f[0], 10, f[1]); }
+    internal unsafe static void KFbxSdkManager_FillIOSettingsForReadersRegistered(KFbxSdkManager* p0, KFbxIOSettings* p1) { foreach (string[] f in Formats(KFbxSdkManager_GetIOPluginRegistry(p0), false)) IOSetting(p1, "Import|Readers|" + f[0], 10, f[1]); }
 }
 
 /// <summary>KsoInfo: the time mode at +0 and the (ASF) scene at +4; its custom frame rate, import/export side and ownership in the registry.</summary>

@@ -18,8 +18,8 @@ using fbxsdk_200901;
 
 internal partial class Module1
 {
-    internal unsafe static int PropInt(void* prop) { int v = 0; bir((KFbxProperty*)prop, &v, (EFbxType)2); return v; }
-    internal unsafe static double PropDouble(void* prop) { double v = 0; bir((KFbxProperty*)prop, &v, (EFbxType)4); return v; }
+    internal unsafe static int PropInt(void* prop) { int v = 0; KFbxProperty_Get((KFbxProperty*)prop, &v, (EFbxType)2); return v; }
+    internal unsafe static double PropDouble(void* prop) { double v = 0; KFbxProperty_Get((KFbxProperty*)prop, &v, (EFbxType)4); return v; }
     internal unsafe static void SetPropText(void* prop, string value) { Set(prop, "value", value ?? ""); Changed(prop); }
     internal unsafe static string GetText(void* obj, string name) { return Get<string>(PropertyNamed(obj, name), "value", ""); }
     internal unsafe static bool SetText(void* obj, string name, string value) { if (value == null) return false; SetPropText(PropertyNamed(obj, name), value); return true; }
@@ -27,7 +27,7 @@ internal partial class Module1
     internal unsafe static double[] GetDouble3(void* obj, string name)
     {
         double[] v = new double[3];
-        fixed (double* p = v) bir(PropertyNamed(obj, name), p, (EFbxType)6);
+        fixed (double* p = v) KFbxProperty_Get(PropertyNamed(obj, name), p, (EFbxType)6);
         return v;
     }
 
@@ -36,7 +36,7 @@ internal partial class Module1
     {
         double[] v = GetDouble3(obj, name);
         for (int i = 0; i < count; i++) v[i] = values[i];
-        fixed (double* p = v) biq(PropertyNamed(obj, name), p, (EFbxType)6, false);
+        fixed (double* p = v) KFbxProperty_Set(PropertyNamed(obj, name), p, (EFbxType)6, false);
     }
 
     /// <summary>A double3 property as a point vector (w = 1).</summary>
@@ -242,47 +242,47 @@ internal partial class Module1
             }
         }
     }
-    internal unsafe static sbyte* egk(KFbxVideo* p0) { return ErrorText(p0); }
-    internal unsafe static Skill.FbxSDK.FbxVideo.Error egl(KFbxVideo* p0) { return (Skill.FbxSDK.FbxVideo.Error)ErrorId(p0); }
-    internal unsafe static KError* egm(KFbxVideo* p0) { return ErrorOf(p0); }
-    internal unsafe static void egn(KFbxVideo* p0, KFbxVideo.EAccessMode p1) { SetIntOf(p0, "AccessMode", (int)p1); }
-    internal unsafe static Skill.FbxSDK.FbxVideo.AccessMode ego(KFbxVideo* p0) { return (Skill.FbxSDK.FbxVideo.AccessMode)IntOf(p0, "AccessMode"); }
-    internal unsafe static void egp(KFbxVideo* p0, KFbxVideo.EInterlaceMode p1) { SetIntOf(p0, "InterlaceMode", (int)p1); }
-    internal unsafe static Skill.FbxSDK.FbxVideo.InterlaceMode egq(KFbxVideo* p0) { return (Skill.FbxSDK.FbxVideo.InterlaceMode)IntOf(p0, "InterlaceMode"); }
-    internal unsafe static void egr(KFbxVideo* p0, bool p1) { SetFlag(p0, "Loop", p1); }
-    internal unsafe static bool egs(KFbxVideo* p0) { return FlagOf(p0, "Loop"); }
-    internal unsafe static void egt(KFbxVideo* p0, bool p1) { SetFlag(p0, "FreeRunning", p1); }
-    internal unsafe static bool egu(KFbxVideo* p0) { return FlagOf(p0, "FreeRunning"); }
-    internal unsafe static void egv(KFbxVideo* p0, KTime p1) { SetNumber(p0, "Offset", *(long*)&p1); }
-    internal unsafe static void egx(KFbxVideo* p0, double p1) { SetNumber(p0, "PlaySpeed", p1); }
-    internal unsafe static double egy(KFbxVideo* p0) { return NumberOf(p0, "PlaySpeed"); }
-    internal unsafe static void egz(KFbxVideo* p0, int p1) { SetIntOf(p0, "StopFrame", p1); }
-    internal unsafe static int eha(KFbxVideo* p0) { return IntOf(p0, "StopFrame"); }
-    internal unsafe static void ehb(KFbxVideo* p0, int p1) { SetIntOf(p0, "StartFrame", p1); }
-    internal unsafe static int ehc(KFbxVideo* p0) { return IntOf(p0, "StartFrame"); }
-    internal unsafe static int ehd(KFbxVideo* p0) { return IntOf(p0, "Height"); }
-    internal unsafe static int ehe(KFbxVideo* p0) { return IntOf(p0, "Width"); }
-    internal unsafe static int ehf(KFbxVideo* p0) { return IntOf(p0, "LastFrame"); }
-    internal unsafe static double ehg(KFbxVideo* p0) { return NumberOf(p0, "FrameRate"); }
-    internal unsafe static void ehh(KFbxVideo* p0, sbyte* p1) { SetText(p0, "RelPath", Str(p1)); }
-    internal unsafe static void ehj(KFbxVideo* p0, sbyte* p1) { VideoFile(p0, Str(p1)); }
-    internal unsafe static void ehl(KFbxVideo* p0, bool p1) { SetFlag(p0, "ImageTextureMipMap", p1); }
-    internal unsafe static bool ehm(KFbxVideo* p0) { return FlagOf(p0, "ImageTextureMipMap"); }
-    internal unsafe static void ehn(KFbxVideo* p0) { VideoDefaults(p0); }
-    internal unsafe static KFbxVideo* eho(KFbxVideo* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxVideo*)CloneTyped(p0, p1, (int)p2); }
-    internal unsafe static KFbxVideo* ehp(KFbxSdkManager* p0, sbyte* p1, KFbxVideo* p2) { return (KFbxVideo*)NewObject(p0, "KFbxVideo", p1); }
-    internal unsafe static KFbxVideo* ehq(KFbxObject* p0, sbyte* p1) { return (KFbxVideo*)NewObject(p0, "KFbxVideo", p1); }
-    internal unsafe static KFbxVideo* ehq(KFbxSdkManager* p0, sbyte* p1) { return (KFbxVideo*)NewObject(p0, "KFbxVideo", p1); }
-    internal unsafe static void ejp(ImageConverterBuffer* p0, bool p1) { Set(p0, "originalFormat", p1); }
-    internal unsafe static void ejq(ImageConverterBuffer* p0, int p1, int p2, bool p3, int p4, sbyte p5) { ImageBufferInit(p0, p1, p2, p3, p4, p5); }
-    internal unsafe static bool ejs(ImageConverterBuffer* p0) { return Get<bool>(p0, "originalFormat"); }
-    internal unsafe static void* ejt(ImageConverterBuffer* p0) { return (void*)Get<nint>(p0, "data"); }
-    internal unsafe static sbyte eju(ImageConverterBuffer* p0) { return Get<sbyte>(p0, "pixelSize"); }
-    internal unsafe static int ejv(ImageConverterBuffer* p0) { return Get<int>(p0, "colorSpace"); }
-    internal unsafe static int ejw(ImageConverterBuffer* p0) { return Get<int>(p0, "height"); }
-    internal unsafe static int ejx(ImageConverterBuffer* p0) { return Get<int>(p0, "width"); }
-    internal unsafe static bool ejy(ImageConverterBuffer* p0) { return Get<bool>(p0, "useDataBuffer"); }
-    internal unsafe static bool ejz(ImageConverterBuffer* p0) { return Get<int>(p0, "width") > 0 && Get<int>(p0, "height") > 0 && Get<sbyte>(p0, "pixelSize") > 0 && (!Get<bool>(p0, "useDataBuffer") || Get<nint>(p0, "data") != 0); }
+    internal unsafe static sbyte* KFbxVideo_GetLastErrorString(KFbxVideo* p0) { return ErrorText(p0); }
+    internal unsafe static Skill.FbxSDK.FbxVideo.Error KFbxVideo_GetLastErrorID(KFbxVideo* p0) { return (Skill.FbxSDK.FbxVideo.Error)ErrorId(p0); }
+    internal unsafe static KError* KFbxVideo_GetKError(KFbxVideo* p0) { return ErrorOf(p0); }
+    internal unsafe static void KFbxVideo_SetAccess_Mode(KFbxVideo* p0, KFbxVideo.EAccessMode p1) { SetIntOf(p0, "AccessMode", (int)p1); }
+    internal unsafe static Skill.FbxSDK.FbxVideo.AccessMode KFbxVideo_GetAccess_Mode(KFbxVideo* p0) { return (Skill.FbxSDK.FbxVideo.AccessMode)IntOf(p0, "AccessMode"); }
+    internal unsafe static void KFbxVideo_SetInterlace_Mode(KFbxVideo* p0, KFbxVideo.EInterlaceMode p1) { SetIntOf(p0, "InterlaceMode", (int)p1); }
+    internal unsafe static Skill.FbxSDK.FbxVideo.InterlaceMode KFbxVideo_GetInterlace_Mode(KFbxVideo* p0) { return (Skill.FbxSDK.FbxVideo.InterlaceMode)IntOf(p0, "InterlaceMode"); }
+    internal unsafe static void KFbxVideo_SetLoop(KFbxVideo* p0, bool p1) { SetFlag(p0, "Loop", p1); }
+    internal unsafe static bool KFbxVideo_GetLoop(KFbxVideo* p0) { return FlagOf(p0, "Loop"); }
+    internal unsafe static void KFbxVideo_SetFreeRunning(KFbxVideo* p0, bool p1) { SetFlag(p0, "FreeRunning", p1); }
+    internal unsafe static bool KFbxVideo_GetFreeRunning(KFbxVideo* p0) { return FlagOf(p0, "FreeRunning"); }
+    internal unsafe static void KFbxVideo_SetOffset(KFbxVideo* p0, KTime p1) { SetNumber(p0, "Offset", *(long*)&p1); }
+    internal unsafe static void KFbxVideo_SetPlaySpeed(KFbxVideo* p0, double p1) { SetNumber(p0, "PlaySpeed", p1); }
+    internal unsafe static double KFbxVideo_GetPlaySpeed(KFbxVideo* p0) { return NumberOf(p0, "PlaySpeed"); }
+    internal unsafe static void KFbxVideo_SetStopFrame(KFbxVideo* p0, int p1) { SetIntOf(p0, "StopFrame", p1); }
+    internal unsafe static int KFbxVideo_GetStopFrame(KFbxVideo* p0) { return IntOf(p0, "StopFrame"); }
+    internal unsafe static void KFbxVideo_SetStartFrame(KFbxVideo* p0, int p1) { SetIntOf(p0, "StartFrame", p1); }
+    internal unsafe static int KFbxVideo_GetStartFrame(KFbxVideo* p0) { return IntOf(p0, "StartFrame"); }
+    internal unsafe static int KFbxVideo_GetHeight(KFbxVideo* p0) { return IntOf(p0, "Height"); }
+    internal unsafe static int KFbxVideo_GetWidth(KFbxVideo* p0) { return IntOf(p0, "Width"); }
+    internal unsafe static int KFbxVideo_GetLastFrame(KFbxVideo* p0) { return IntOf(p0, "LastFrame"); }
+    internal unsafe static double KFbxVideo_GetFrameRate(KFbxVideo* p0) { return NumberOf(p0, "FrameRate"); }
+    internal unsafe static void KFbxVideo_SetRelativeFileName(KFbxVideo* p0, sbyte* p1) { SetText(p0, "RelPath", Str(p1)); }
+    internal unsafe static void KFbxVideo_SetFileName(KFbxVideo* p0, sbyte* p1) { VideoFile(p0, Str(p1)); }
+    internal unsafe static void KFbxVideo_SetImageTextureMipMap(KFbxVideo* p0, bool p1) { SetFlag(p0, "ImageTextureMipMap", p1); }
+    internal unsafe static bool KFbxVideo_GetImageTextureMipMap(KFbxVideo* p0) { return FlagOf(p0, "ImageTextureMipMap"); }
+    internal unsafe static void KFbxVideo_Reset(KFbxVideo* p0) { VideoDefaults(p0); }
+    internal unsafe static KFbxVideo* KFbxVideo_TypedClone(KFbxVideo* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxVideo*)CloneTyped(p0, p1, (int)p2); }
+    internal unsafe static KFbxVideo* KFbxVideo_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxVideo* p2) { return (KFbxVideo*)NewObject(p0, "KFbxVideo", p1); }
+    internal unsafe static KFbxVideo* KFbxVideo_Create(KFbxObject* p0, sbyte* p1) { return (KFbxVideo*)NewObject(p0, "KFbxVideo", p1); }
+    internal unsafe static KFbxVideo* KFbxVideo_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxVideo*)NewObject(p0, "KFbxVideo", p1); }
+    internal unsafe static void ImageConverterBuffer_SetOriginalFormat(ImageConverterBuffer* p0, bool p1) { Set(p0, "originalFormat", p1); }
+    internal unsafe static void ImageConverterBuffer_Initialize(ImageConverterBuffer* p0, int p1, int p2, bool p3, int p4, sbyte p5) { ImageBufferInit(p0, p1, p2, p3, p4, p5); }
+    internal unsafe static bool ImageConverterBuffer_GetOriginalFormat(ImageConverterBuffer* p0) { return Get<bool>(p0, "originalFormat"); }
+    internal unsafe static void* ImageConverterBuffer_GetData(ImageConverterBuffer* p0) { return (void*)Get<nint>(p0, "data"); }
+    internal unsafe static sbyte ImageConverterBuffer_GetPixelSize(ImageConverterBuffer* p0) { return Get<sbyte>(p0, "pixelSize"); }
+    internal unsafe static int ImageConverterBuffer_GetColorSpace(ImageConverterBuffer* p0) { return Get<int>(p0, "colorSpace"); }
+    internal unsafe static int ImageConverterBuffer_GetHeight(ImageConverterBuffer* p0) { return Get<int>(p0, "height"); }
+    internal unsafe static int ImageConverterBuffer_GetWidth(ImageConverterBuffer* p0) { return Get<int>(p0, "width"); }
+    internal unsafe static bool ImageConverterBuffer_GetUseDataBuffer(ImageConverterBuffer* p0) { return Get<bool>(p0, "useDataBuffer"); }
+    internal unsafe static bool ImageConverterBuffer_IsValid(ImageConverterBuffer* p0) { return Get<int>(p0, "width") > 0 && Get<int>(p0, "height") > 0 && Get<sbyte>(p0, "pixelSize") > 0 && (!Get<bool>(p0, "useDataBuffer") || Get<nint>(p0, "data") != 0); }
     internal unsafe static KFbxSurfacePhong* FbxSurfacePhong_FbxSurfacePhong_13(KFbxSdkManager* p0, sbyte* p1) { return (KFbxSurfacePhong*)NewObject(p0, "KFbxSurfacePhong", p1); }
     internal unsafe static KFbxSurfacePhong* FbxSurfacePhong_FbxSurfacePhong_13(KFbxSdkManager* p0, sbyte* p1, KFbxSurfacePhong* p2) { return (KFbxSurfacePhong*)NewObject(p0, "KFbxSurfacePhong", p1); }
     internal unsafe static KFbxSurfacePhong* FbxSurfacePhong_TypedClone_20(KFbxSurfacePhong* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxSurfacePhong*)CloneTyped(p0, p1, (int)p2); }
@@ -367,7 +367,7 @@ namespace fbxsdk_200901
 
 internal partial class Module1
 {
-    internal unsafe static void dui(KFbxScene* p0) { ReindexMaterials(p0); }
-    internal unsafe static void duj(KFbxScene* p0) { BuildMaterialLayers(p0); }
-    internal unsafe static void duk(KFbxScene* p0) { ConnectSceneMaterials(p0); }
+    internal unsafe static void KFbxScene_ReindexMaterialConnections(KFbxScene* p0) { ReindexMaterials(p0); }
+    internal unsafe static void KFbxScene_BuildMaterialLayersDirectArray(KFbxScene* p0) { BuildMaterialLayers(p0); }
+    internal unsafe static void KFbxScene_ConnectMaterials(KFbxScene* p0) { ConnectSceneMaterials(p0); }
 }

@@ -21,23 +21,23 @@ using fbxsdk_200901;
 
 internal partial class Module1
 {
-    internal unsafe static void aez(KFbxVector4* p0, uint p1) { Release(p0, p1); }
-    internal unsafe static void afb(void* p0, int p1) { Release(p0, (uint)p1); }
-    internal unsafe static void afc(void* p0, int p1) { Release(p0, (uint)p1); }
-    internal unsafe static bool bgj(KFbxVector4* p0, KFbxVector4* p1) { return Same((double*)p0, (double*)p1, 4); }
-    internal unsafe static void bgp(KFbxVector4* p0, KFbxVector4* p1) { Copy(p0, p1, 32); }
-    internal unsafe static void bii(KTime* p0, KTime* p1) { *(long*)p0 += *(long*)p1; }
-    internal unsafe static bool bij(KTime* p0, KTime* p1) { return *(long*)p0 < *(long*)p1; }
-    internal unsafe static bool bik(KTime* p0, KTime* p1) { return *(long*)p0 > *(long*)p1; }
-    internal unsafe static bool bil(KTime* p0, KTime* p1) { return *(long*)p0 <= *(long*)p1; }
-    internal unsafe static bool bim(KTime* p0, KTime* p1) { return *(long*)p0 >= *(long*)p1; }
-    internal unsafe static bool bin(KTime* p0, KTime* p1) { return *(long*)p0 == *(long*)p1; }
-    internal unsafe static void bkd(KFbxMatrix* p0, KFbxMatrix* p1) { Copy(p0, p1, 128); }
+    internal unsafe static void KFbxVector4_Delete(KFbxVector4* p0, uint p1) { Release(p0, p1); }
+    internal unsafe static void KFbxXMatrix_Delete(void* p0, int p1) { Release(p0, (uint)p1); }
+    internal unsafe static void KFbxMatrix_Delete(void* p0, int p1) { Release(p0, (uint)p1); }
+    internal unsafe static bool KFbxVector4_Equals(KFbxVector4* p0, KFbxVector4* p1) { return Same((double*)p0, (double*)p1, 4); }
+    internal unsafe static void KFbxVector4_CopyFrom(KFbxVector4* p0, KFbxVector4* p1) { Copy(p0, p1, 32); }
+    internal unsafe static void KTime_op_AdditionAssignment(KTime* p0, KTime* p1) { *(long*)p0 += *(long*)p1; }
+    internal unsafe static bool KTime_op_LessThan(KTime* p0, KTime* p1) { return *(long*)p0 < *(long*)p1; }
+    internal unsafe static bool KTime_op_GreaterThan(KTime* p0, KTime* p1) { return *(long*)p0 > *(long*)p1; }
+    internal unsafe static bool KTime_op_LessThanOrEqual(KTime* p0, KTime* p1) { return *(long*)p0 <= *(long*)p1; }
+    internal unsafe static bool KTime_op_GreaterThanOrEqual(KTime* p0, KTime* p1) { return *(long*)p0 >= *(long*)p1; }
+    internal unsafe static bool KTime_Equals(KTime* p0, KTime* p1) { return *(long*)p0 == *(long*)p1; }
+    internal unsafe static void KFbxMatrix_CopyFrom(KFbxMatrix* p0, KFbxMatrix* p1) { Copy(p0, p1, 128); }
     /// <summary>A colour is valid when each of its components lies within 0 to 1.</summary>
-    internal unsafe static bool bor(KFbxColor* p0) { for (int i = 0; i < 4; i++) if (!(((double*)p0)[i] >= 0 && ((double*)p0)[i] <= 1)) return false; return true; }
-    internal unsafe static void bos(KFbxColor* p0, double p1, double p2, double p3, double p4) { Set4((double*)p0, p1, p2, p3, p4); }
-    internal unsafe static bool bou(KFbxColor* p0, KFbxColor* p1) { return Same((double*)p0, (double*)p1, 4); }
-    internal unsafe static void bov(KFbxColor* p0, KFbxColor* p1) { Copy(p0, p1, 32); }
+    internal unsafe static bool KFbxColor_IsValid(KFbxColor* p0) { for (int i = 0; i < 4; i++) if (!(((double*)p0)[i] >= 0 && ((double*)p0)[i] <= 1)) return false; return true; }
+    internal unsafe static void KFbxColor_Set(KFbxColor* p0, double p1, double p2, double p3, double p4) { Set4((double*)p0, p1, p2, p3, p4); }
+    internal unsafe static bool KFbxColor_Equals(KFbxColor* p0, KFbxColor* p1) { return Same((double*)p0, (double*)p1, 4); }
+    internal unsafe static void KFbxColor_Set(KFbxColor* p0, KFbxColor* p1) { Copy(p0, p1, 32); }
     /// <summary>Converts the nodes below the root (the root itself stays) from the source system to this one.</summary>
     internal unsafe static void ConvertChildren(KFbxAxisSystem* p0, KFbxNode* p1, KFbxAxisSystem* p2)
     {
@@ -58,29 +58,29 @@ internal partial class Module1
         Copy(from, p0, 28);
     }
     internal unsafe static void CopyFrom(KFbxAxisSystem* p0, KFbxAxisSystem* p1) { Copy(p0, p1, 28); }
-    internal unsafe static bool cxn(KFbxMatrix* p0, KFbxMatrix* p1) { return Same((double*)p0, (double*)p1, 16); }
-    internal unsafe static bool cxn(KFbxMatrix* p0, KFbxXMatrix* p1) { return Same((double*)p0, (double*)p1, 16); }
-    internal unsafe static void cxq(KFbxMatrix* p0, int p1, KFbxVector4* p2) { if (p1 >= 0 && p1 < 4) for (int i = 0; i < 4; i++) ((double*)p0)[i * 4 + p1] = ((double*)p2)[i]; }
-    internal unsafe static void cxr(KFbxMatrix* p0, int p1, KFbxVector4* p2) { if (p1 >= 0 && p1 < 4) Copy((double*)p0 + p1 * 4, p2, 32); }
-    internal unsafe static void cxs(KFbxMatrix* p0, KFbxVector4* p1, KFbxQuaternion* p2, KFbxVector4* p3) { Compose((double*)p0, (double*)p1, QuatToRot((double*)p2), (double*)p3); }
-    internal unsafe static void cxt(KFbxMatrix* p0, KFbxVector4* p1, KFbxVector4* p2, KFbxVector4* p3) { Compose((double*)p0, (double*)p1, EulerToRot((double*)p2, 0), (double*)p3); }
-    internal unsafe static void cxu(KFbxMatrix* p0) { Identity((double*)p0); }
-    internal unsafe static void cxx(KFbxMatrix* p0, int p1, int p2, double p3) { if (InMatrix(p1, p2)) ((double*)p0)[p1 * 4 + p2] = p3; }
-    internal unsafe static double cxy(KFbxMatrix* p0, int p1, int p2) { return InMatrix(p1, p2) ? ((double*)p0)[p1 * 4 + p2] : 0; }
-    internal unsafe static bool cxz(KFbxQuaternion* p0, KFbxQuaternion* p1) { return Same((double*)p0, (double*)p1, 4); }
-    internal unsafe static void cya(KFbxQuaternion* p0, double p1) { if (p1 != 0) cyb(p0, 1 / p1); }
+    internal unsafe static bool KFbxMatrix_Equals(KFbxMatrix* p0, KFbxMatrix* p1) { return Same((double*)p0, (double*)p1, 16); }
+    internal unsafe static bool KFbxMatrix_Equals(KFbxMatrix* p0, KFbxXMatrix* p1) { return Same((double*)p0, (double*)p1, 16); }
+    internal unsafe static void KFbxMatrix_SetColumn(KFbxMatrix* p0, int p1, KFbxVector4* p2) { if (p1 >= 0 && p1 < 4) for (int i = 0; i < 4; i++) ((double*)p0)[i * 4 + p1] = ((double*)p2)[i]; }
+    internal unsafe static void KFbxMatrix_SetRow(KFbxMatrix* p0, int p1, KFbxVector4* p2) { if (p1 >= 0 && p1 < 4) Copy((double*)p0 + p1 * 4, p2, 32); }
+    internal unsafe static void KFbxMatrix_SetTQS(KFbxMatrix* p0, KFbxVector4* p1, KFbxQuaternion* p2, KFbxVector4* p3) { Compose((double*)p0, (double*)p1, QuatToRot((double*)p2), (double*)p3); }
+    internal unsafe static void KFbxMatrix_SetTRS(KFbxMatrix* p0, KFbxVector4* p1, KFbxVector4* p2, KFbxVector4* p3) { Compose((double*)p0, (double*)p1, EulerToRot((double*)p2, 0), (double*)p3); }
+    internal unsafe static void KFbxMatrix_SetIdentity(KFbxMatrix* p0) { Identity((double*)p0); }
+    internal unsafe static void KFbxMatrix_Set(KFbxMatrix* p0, int p1, int p2, double p3) { if (InMatrix(p1, p2)) ((double*)p0)[p1 * 4 + p2] = p3; }
+    internal unsafe static double KFbxMatrix_Get(KFbxMatrix* p0, int p1, int p2) { return InMatrix(p1, p2) ? ((double*)p0)[p1 * 4 + p2] : 0; }
+    internal unsafe static bool KFbxQuaternion_Equals(KFbxQuaternion* p0, KFbxQuaternion* p1) { return Same((double*)p0, (double*)p1, 4); }
+    internal unsafe static void KFbxQuaternion_op_DivisionAssignment(KFbxQuaternion* p0, double p1) { if (p1 != 0) KFbxQuaternion_op_MultiplicationAssignment(p0, 1 / p1); }
     /// <summary>Divides by the other quaternion: multiplies by its inverse; a zero divisor changes nothing.</summary>
-    internal unsafe static void cya(KFbxQuaternion* p0, KFbxQuaternion* p1)
+    internal unsafe static void KFbxQuaternion_op_DivisionAssignment(KFbxQuaternion* p0, KFbxQuaternion* p1)
     {
         double* q = (double*)p1;
         double n = q[0] * q[0] + q[1] * q[1] + q[2] * q[2] + q[3] * q[3];
         if (n == 0) return;
         double* inv = stackalloc double[4] { -q[0] / n, -q[1] / n, -q[2] / n, q[3] / n };
-        cyb(p0, (KFbxQuaternion*)inv);
+        KFbxQuaternion_op_MultiplicationAssignment(p0, (KFbxQuaternion*)inv);
     }
-    internal unsafe static void cyb(KFbxQuaternion* p0, double p1) { for (int i = 0; i < 4; i++) ((double*)p0)[i] *= p1; }
+    internal unsafe static void KFbxQuaternion_op_MultiplicationAssignment(KFbxQuaternion* p0, double p1) { for (int i = 0; i < 4; i++) ((double*)p0)[i] *= p1; }
     /// <summary>The Hamilton product, this quaternion on the left.</summary>
-    internal unsafe static void cyb(KFbxQuaternion* p0, KFbxQuaternion* p1)
+    internal unsafe static void KFbxQuaternion_op_MultiplicationAssignment(KFbxQuaternion* p0, KFbxQuaternion* p1)
     {
         double* a = (double*)p0, b = (double*)p1;
         double x = a[3] * b[0] + a[0] * b[3] + a[1] * b[2] - a[2] * b[1];
@@ -88,33 +88,33 @@ internal partial class Module1
         double z = a[3] * b[2] + a[0] * b[1] - a[1] * b[0] + a[2] * b[3];
         Set4(a, x, y, z, a[3] * b[3] - a[0] * b[0] - a[1] * b[1] - a[2] * b[2]);
     }
-    internal unsafe static void cyc(KFbxQuaternion* p0, double p1) { for (int i = 0; i < 4; i++) ((double*)p0)[i] -= p1; }
-    internal unsafe static void cyc(KFbxQuaternion* p0, KFbxQuaternion* p1) { for (int i = 0; i < 4; i++) ((double*)p0)[i] -= ((double*)p1)[i]; }
-    internal unsafe static void cyd(KFbxQuaternion* p0, double p1) { for (int i = 0; i < 4; i++) ((double*)p0)[i] += p1; }
-    internal unsafe static void cyd(KFbxQuaternion* p0, KFbxQuaternion* p1) { for (int i = 0; i < 4; i++) ((double*)p0)[i] += ((double*)p1)[i]; }
-    internal unsafe static void cyj(KFbxQuaternion* p0, KFbxQuaternion* p1) { Copy(p0, p1, 32); }
+    internal unsafe static void KFbxQuaternion_op_SubtractionAssignment(KFbxQuaternion* p0, double p1) { for (int i = 0; i < 4; i++) ((double*)p0)[i] -= p1; }
+    internal unsafe static void KFbxQuaternion_op_SubtractionAssignment(KFbxQuaternion* p0, KFbxQuaternion* p1) { for (int i = 0; i < 4; i++) ((double*)p0)[i] -= ((double*)p1)[i]; }
+    internal unsafe static void KFbxQuaternion_op_AdditionAssignment(KFbxQuaternion* p0, double p1) { for (int i = 0; i < 4; i++) ((double*)p0)[i] += p1; }
+    internal unsafe static void KFbxQuaternion_op_AdditionAssignment(KFbxQuaternion* p0, KFbxQuaternion* p1) { for (int i = 0; i < 4; i++) ((double*)p0)[i] += ((double*)p1)[i]; }
+    internal unsafe static void KFbxQuaternion_CopyFrom(KFbxQuaternion* p0, KFbxQuaternion* p1) { Copy(p0, p1, 32); }
     /// <summary>The rotation turning the direction of the first position into that of the second.</summary>
-    internal unsafe static void drm(KFbxQuaternion* p0, KFbxVector4* p1, KFbxVector4* p2) { FromTo((double*)p0, (double*)p1, (double*)p2); }
-    internal unsafe static void drp(KFbxQuaternion* p0) { for (int i = 0; i < 3; i++) ((double*)p0)[i] = -((double*)p0)[i]; }
+    internal unsafe static void KFbxQuaternion_GetKFbxQuaternionFromPositionToPosition(KFbxQuaternion* p0, KFbxVector4* p1, KFbxVector4* p2) { FromTo((double*)p0, (double*)p1, (double*)p2); }
+    internal unsafe static void KFbxQuaternion_Conjugate(KFbxQuaternion* p0) { for (int i = 0; i < 3; i++) ((double*)p0)[i] = -((double*)p0)[i]; }
     /// <summary>Scales the quaternion to length 1; a zero quaternion stays as it is.</summary>
-    internal unsafe static void drq(KFbxQuaternion* p0)
+    internal unsafe static void KFbxQuaternion_Normalize(KFbxQuaternion* p0)
     {
         double* q = (double*)p0;
         double n = Math.Sqrt(q[0] * q[0] + q[1] * q[1] + q[2] * q[2] + q[3] * q[3]);
-        if (n > 0) cyb(p0, 1 / n);
+        if (n > 0) KFbxQuaternion_op_MultiplicationAssignment(p0, 1 / n);
     }
-    internal unsafe static void drs(KFbxQuaternion* p0, double p1, double p2, double p3, double p4) { Set4((double*)p0, p1, p2, p3, p4); }
-    internal unsafe static void drt(KFbxQuaternion* p0, int p1, double p2) { if (p1 >= 0 && p1 < 4) ((double*)p0)[p1] = p2; }
-    internal unsafe static double dru(KFbxQuaternion* p0, int p1) { return p1 >= 0 && p1 < 4 ? ((double*)p0)[p1] : 0; }
+    internal unsafe static void KFbxQuaternion_Set(KFbxQuaternion* p0, double p1, double p2, double p3, double p4) { Set4((double*)p0, p1, p2, p3, p4); }
+    internal unsafe static void KFbxQuaternion_SetAt(KFbxQuaternion* p0, int p1, double p2) { if (p1 >= 0 && p1 < 4) ((double*)p0)[p1] = p2; }
+    internal unsafe static double KFbxQuaternion_GetAt(KFbxQuaternion* p0, int p1) { return p1 >= 0 && p1 < 4 ? ((double*)p0)[p1] : 0; }
     /// <summary>1 when the span runs forward, -1 backward, 0 when start and stop meet.</summary>
-    internal unsafe static int eef(KTimeSpan* p0) { return Math.Sign(((long*)p0)[1] - ((long*)p0)[0]); }
-    internal unsafe static void eeh(KTimeSpan* p0, KTime p1) { ((long*)p0)[1] = *(long*)&p1; }
-    internal unsafe static KTime* eei(KTimeSpan* p0) { return (KTime*)((long*)p0 + 1); }
-    internal unsafe static void eej(KTimeSpan* p0, KTime p1) { ((long*)p0)[0] = *(long*)&p1; }
-    internal unsafe static KTime* eek(KTimeSpan* p0) { return (KTime*)p0; }
-    internal unsafe static void eel(KTimeSpan* p0, KTime p1, KTime p2) { eej(p0, p1); eeh(p0, p2); }
+    internal unsafe static int KTimeSpan_GetDirection(KTimeSpan* p0) { return Math.Sign(((long*)p0)[1] - ((long*)p0)[0]); }
+    internal unsafe static void KTimeSpan_SetStop(KTimeSpan* p0, KTime p1) { ((long*)p0)[1] = *(long*)&p1; }
+    internal unsafe static KTime* KTimeSpan_GetStop(KTimeSpan* p0) { return (KTime*)((long*)p0 + 1); }
+    internal unsafe static void KTimeSpan_SetStart(KTimeSpan* p0, KTime p1) { ((long*)p0)[0] = *(long*)&p1; }
+    internal unsafe static KTime* KTimeSpan_GetStart(KTimeSpan* p0) { return (KTime*)p0; }
+    internal unsafe static void KTimeSpan_Set(KTimeSpan* p0, KTime p1, KTime p2) { KTimeSpan_SetStart(p0, p1); KTimeSpan_SetStop(p0, p2); }
     /// <summary>Reads a time string: HH:MM:SS:FF[:field] in SMPTE, a frame count in the frame protocol.</summary>
-    internal unsafe static void een(KTime* p0, sbyte* p1, int p2, int p3, double p4)
+    internal unsafe static void KTime_SetTimeString(KTime* p0, sbyte* p1, int p2, int p3, double p4)
     {
         string s = (Str(p1) ?? "").Trim();
         bool negative = s.StartsWith("-");
@@ -127,24 +127,24 @@ internal partial class Module1
         }
         int mode = ModeOf(p2);
         if (Protocol(p3) == 0 && (mode == 8 || mode == 9)) parts = new[] { 0, 0, 0, NtscFrame(((parts[0] * 60 + parts[1]) * 60 + parts[2]) * 30 + parts[3], mode == 8), parts[4] };
-        eex(p0, (int)parts[0], (int)parts[1], (int)parts[2], (int)parts[3], (int)parts[4], 0, p2, p4);
+        KTime_SetTime(p0, (int)parts[0], (int)parts[1], (int)parts[2], (int)parts[3], (int)parts[4], 0, p2, p4);
         if (negative) *(long*)p0 = -*(long*)p0;
     }
     /// <summary>Writes a time string; info is how many of hours, minutes, seconds, frames and fields to show (5 when out of range).</summary>
-    internal unsafe static sbyte* eeo(KTime* p0, sbyte* p1, int p2, int p3, int p4, double p5)
+    internal unsafe static sbyte* KTime_GetTimeString(KTime* p0, sbyte* p1, int p2, int p3, int p4, double p5)
     {
         long t = *(long*)p0;
         KTime abs = default;
         *(long*)&abs = Math.Abs(t);
         string s;
-        if (Protocol(p4) == 1) s = eer(&abs, true, p3, p5).ToString(CultureInfo.InvariantCulture);
+        if (Protocol(p4) == 1) s = KTime_GetFrame(&abs, true, p3, p5).ToString(CultureInfo.InvariantCulture);
         else
         {
-            long[] parts = { eeu(&abs, true, p3, p5), eet(&abs, false, p3, p5), ees(&abs, false, p3, p5), eer(&abs, false, p3, p5), eeq(&abs, false, p3, p5) };
+            long[] parts = { KTime_GetHour(&abs, true, p3, p5), KTime_GetMinute(&abs, false, p3, p5), KTime_GetSecond(&abs, false, p3, p5), KTime_GetFrame(&abs, false, p3, p5), KTime_GetField(&abs, false, p3, p5) };
             int mode = ModeOf(p3);
             if (mode == 8 || mode == 9)
             {
-                long label = NtscLabel(eer(&abs, true, p3, p5), mode == 8);
+                long label = NtscLabel(KTime_GetFrame(&abs, true, p3, p5), mode == 8);
                 parts = new[] { label / 108000, label / 1800 % 60, label / 30 % 60, label % 30, parts[4] };
             }
             int count = p2 >= 1 && p2 <= 5 ? p2 : 5;
@@ -153,89 +153,89 @@ internal partial class Module1
         return Ansi(t < 0 ? "-" + s : s);
     }
     /// <summary>The ticks left over within the current field.</summary>
-    internal unsafe static long eep(KTime* p0, int p1, double p2) { long t = *(long*)p0; return t - (long)Math.Round(eeq(p0, true, p1, p2) * TicksPerSecond / (2 * RateOf(p1, p2))); }
-    internal unsafe static long eeq(KTime* p0, bool p1, int p2, double p3) { long f = Count(*(long*)p0, TicksPerSecond / (2 * RateOf(p2, p3))); return p1 ? f : f - 2 * eer(p0, true, p2, p3); }
-    internal unsafe static long eer(KTime* p0, bool p1, int p2, double p3) { long t = *(long*)p0; return Count(p1 ? t : t - Count(t, TicksPerSecond) * TicksPerSecond, TicksPerSecond / RateOf(p2, p3)); }
-    internal unsafe static long ees(KTime* p0, bool p1, int p2, double p3) { long s = Count(*(long*)p0, TicksPerSecond); return p1 ? s : s % 60; }
-    internal unsafe static long eet(KTime* p0, bool p1, int p2, double p3) { long m = Count(*(long*)p0, 60.0 * TicksPerSecond); return p1 ? m : m % 60; }
-    internal unsafe static long eeu(KTime* p0, bool p1, int p2, double p3) { return Count(*(long*)p0, 3600.0 * TicksPerSecond); }
-    internal unsafe static void eex(KTime* p0, int p1, int p2, int p3, int p4, int p5, int p6, double p7) { eex(p0, p1, p2, p3, p4, p5, 0, p6, p7); }
+    internal unsafe static long KTime_GetResidual(KTime* p0, int p1, double p2) { long t = *(long*)p0; return t - (long)Math.Round(KTime_GetField(p0, true, p1, p2) * TicksPerSecond / (2 * RateOf(p1, p2))); }
+    internal unsafe static long KTime_GetField(KTime* p0, bool p1, int p2, double p3) { long f = Count(*(long*)p0, TicksPerSecond / (2 * RateOf(p2, p3))); return p1 ? f : f - 2 * KTime_GetFrame(p0, true, p2, p3); }
+    internal unsafe static long KTime_GetFrame(KTime* p0, bool p1, int p2, double p3) { long t = *(long*)p0; return Count(p1 ? t : t - Count(t, TicksPerSecond) * TicksPerSecond, TicksPerSecond / RateOf(p2, p3)); }
+    internal unsafe static long KTime_GetSecond(KTime* p0, bool p1, int p2, double p3) { long s = Count(*(long*)p0, TicksPerSecond); return p1 ? s : s % 60; }
+    internal unsafe static long KTime_GetMinute(KTime* p0, bool p1, int p2, double p3) { long m = Count(*(long*)p0, 60.0 * TicksPerSecond); return p1 ? m : m % 60; }
+    internal unsafe static long KTime_GetHour(KTime* p0, bool p1, int p2, double p3) { return Count(*(long*)p0, 3600.0 * TicksPerSecond); }
+    internal unsafe static void KTime_SetTime(KTime* p0, int p1, int p2, int p3, int p4, int p5, int p6, double p7) { KTime_SetTime(p0, p1, p2, p3, p4, p5, 0, p6, p7); }
     /// <summary>Sets the time from hours, minutes, seconds, then frames and fields in a time mode, plus residual ticks.</summary>
-    internal unsafe static void eex(KTime* p0, int p1, int p2, int p3, int p4, int p5, int p6, int p7, double p8)
+    internal unsafe static void KTime_SetTime(KTime* p0, int p1, int p2, int p3, int p4, int p5, int p6, int p7, double p8)
     {
         double rate = RateOf(p7, p8);
         *(long*)p0 = (p1 * 3600L + p2 * 60L + p3) * TicksPerSecond + (long)Math.Round((p4 + p5 / 2.0) * TicksPerSecond / rate) + p6;
     }
-    internal unsafe static void eey(KTime* p0, double p1) { *(long*)p0 = (long)Math.Round(p1 * TicksPerSecond); }
-    internal unsafe static double eez(KTime* p0) { return *(long*)p0 / (double)TicksPerSecond; }
-    internal unsafe static long efa(KTime* p0) { return *(long*)p0 / (TicksPerSecond / 1000); }
-    internal unsafe static long* efb(KTime* p0) { return (long*)p0; }
-    internal unsafe static void efc(KTime* p0, long p1) { *(long*)p0 = p1; }
+    internal unsafe static void KTime_SetSecondDouble(KTime* p0, double p1) { *(long*)p0 = (long)Math.Round(p1 * TicksPerSecond); }
+    internal unsafe static double KTime_GetSecondDouble(KTime* p0) { return *(long*)p0 / (double)TicksPerSecond; }
+    internal unsafe static long KTime_GetMilliSeconds(KTime* p0) { return *(long*)p0 / (TicksPerSecond / 1000); }
+    internal unsafe static long* KTime_Get(KTime* p0) { return (long*)p0; }
+    internal unsafe static void KTime_Set(KTime* p0, long p1) { *(long*)p0 = p1; }
     /// <summary>The first fixed mode whose rate is within the precision of the frame rate; Custom when none is.</summary>
-    internal unsafe static Skill.FbxSDK.FbxTime.TimeMode efd(double p0, double p1)
+    internal unsafe static Skill.FbxSDK.FbxTime.TimeMode KTime_ConvertFrameRateToTimeMode(double p0, double p1)
     {
         for (int mode = 1; mode < 14; mode++) if (Math.Abs(ModeRates[mode] - p0) <= p1) return (Skill.FbxSDK.FbxTime.TimeMode)mode;
         return Skill.FbxSDK.FbxTime.TimeMode.Custom;
     }
-    internal unsafe static double efe(KTime.ETimeMode p0) { return RateOf((int)p0, 0); }
-    internal unsafe static void eff(KTime.ETimeProtocol p0) { globalProtocol = (int)p0; }
-    internal unsafe static Skill.FbxSDK.FbxTime.TimeProtocol efg() { return (Skill.FbxSDK.FbxTime.TimeProtocol)globalProtocol; }
-    internal unsafe static Skill.FbxSDK.FbxTime.TimeMode efh() { return (Skill.FbxSDK.FbxTime.TimeMode)globalMode; }
+    internal unsafe static double KTime_GetFrameRate(KTime.ETimeMode p0) { return RateOf((int)p0, 0); }
+    internal unsafe static void KTime_SetGlobalTimeProtocol(KTime.ETimeProtocol p0) { globalProtocol = (int)p0; }
+    internal unsafe static Skill.FbxSDK.FbxTime.TimeProtocol KTime_GetGlobalTimeProtocol() { return (Skill.FbxSDK.FbxTime.TimeProtocol)globalProtocol; }
+    internal unsafe static Skill.FbxSDK.FbxTime.TimeMode KTime_GetGlobalTimeMode() { return (Skill.FbxSDK.FbxTime.TimeMode)globalMode; }
     /// <summary>Sets the global mode; with Custom, a frame rate above 0 becomes the custom rate.</summary>
-    internal unsafe static void efi(KTime.ETimeMode p0, double p1)
+    internal unsafe static void KTime_SetGlobalTimeMode(KTime.ETimeMode p0, double p1)
     {
         if ((int)p0 < 0 || (int)p0 > 14) return;
         globalMode = (int)p0;
         if ((int)p0 == 14 && p1 > 0) globalCustomRate = p1;
     }
     /// <summary>Scales X, Y, Z to length 1 (W stays); a zero vector stays as it is.</summary>
-    internal unsafe static void efr(KFbxVector4* p0) { double n = efu(p0); if (n > 0) for (int i = 0; i < 3; i++) ((double*)p0)[i] /= n; }
-    internal unsafe static double efs(KFbxVector4* p0, KFbxVector4* p1)
+    internal unsafe static void KFbxVector4_Normalize(KFbxVector4* p0) { double n = KFbxVector4_Length(p0); if (n > 0) for (int i = 0; i < 3; i++) ((double*)p0)[i] /= n; }
+    internal unsafe static double KFbxVector4_Distance(KFbxVector4* p0, KFbxVector4* p1)
     {
         double* a = (double*)p0, b = (double*)p1;
         double* d = stackalloc double[4] { a[0] - b[0], a[1] - b[1], a[2] - b[2], 0 };
-        return efu((KFbxVector4*)d);
+        return KFbxVector4_Length((KFbxVector4*)d);
     }
-    internal unsafe static double eft(KFbxVector4* p0) { return efx(p0, p0); }
-    internal unsafe static double efu(KFbxVector4* p0) { return Math.Sqrt(eft(p0)); }
+    internal unsafe static double KFbxVector4_SquareLength(KFbxVector4* p0) { return KFbxVector4_DotProduct(p0, p0); }
+    internal unsafe static double KFbxVector4_Length(KFbxVector4* p0) { return Math.Sqrt(KFbxVector4_SquareLength(p0)); }
     /// <summary>The XYZ Euler angles turning the axis AB onto the direction from A to B; false when either is zero.</summary>
-    internal unsafe static bool efv(KFbxVector4* p0, KFbxVector4* p1, KFbxVector4* p2, KFbxVector4* p3)
+    internal unsafe static bool KFbxVector4_AxisAlignmentInEulerAngle(KFbxVector4* p0, KFbxVector4* p1, KFbxVector4* p2, KFbxVector4* p3)
     {
         double* a = (double*)p1, b = (double*)p2;
         double* ab = stackalloc double[4] { b[0] - a[0], b[1] - a[1], b[2] - a[2], 0 };
         double* q = stackalloc double[4];
-        if (efu(p0) == 0 || efu((KFbxVector4*)ab) == 0) return false;
+        if (KFbxVector4_Length(p0) == 0 || KFbxVector4_Length((KFbxVector4*)ab) == 0) return false;
         FromTo(q, (double*)p0, ab);
         RotToEuler(QuatToRot(q), 0, (double*)p3);
         return true;
     }
-    internal unsafe static double efx(KFbxVector4* p0, KFbxVector4* p1) { double* a = (double*)p0, b = (double*)p1; return a[0] * b[0] + a[1] * b[1] + a[2] * b[2]; }
-    internal unsafe static void efy(KFbxVector4* p0, double p1, double p2, double p3, double p4) { Set4((double*)p0, p1, p2, p3, p4); }
-    internal unsafe static void efz(KFbxVector4* p0, int p1, double p2) { if (p1 >= 0 && p1 < 4) ((double*)p0)[p1] = p2; }
-    internal unsafe static double ega(KFbxVector4* p0, int p1) { return p1 >= 0 && p1 < 4 ? ((double*)p0)[p1] : 0; }
+    internal unsafe static double KFbxVector4_DotProduct(KFbxVector4* p0, KFbxVector4* p1) { double* a = (double*)p0, b = (double*)p1; return a[0] * b[0] + a[1] * b[1] + a[2] * b[2]; }
+    internal unsafe static void KFbxVector4_Set(KFbxVector4* p0, double p1, double p2, double p3, double p4) { Set4((double*)p0, p1, p2, p3, p4); }
+    internal unsafe static void KFbxVector4_SetAt(KFbxVector4* p0, int p1, double p2) { if (p1 >= 0 && p1 < 4) ((double*)p0)[p1] = p2; }
+    internal unsafe static double KFbxVector4_GetAt(KFbxVector4* p0, int p1) { return p1 >= 0 && p1 < 4 ? ((double*)p0)[p1] : 0; }
     /// <summary>M2V: the Euler angles of the matrix's rotation in the given order.</summary>
-    internal unsafe static void eia(KFbxXMatrix* p0, KFbxVector4* p1, KFbxXMatrix* p2, ERotationOrder p3)
+    internal unsafe static void KFbxXMatrix_M2V(KFbxXMatrix* p0, KFbxVector4* p1, KFbxXMatrix* p2, ERotationOrder p3)
     {
         double[] t = new double[3], s = new double[3];
         RotToEuler(Decompose((double*)p2, t, s), (int)p3, (double*)p1);
     }
     /// <summary>V2M: the rotation matrix of Euler angles in the given order.</summary>
-    internal unsafe static void eib(KFbxXMatrix* p0, KFbxXMatrix* p1, KFbxVector4* p2, ERotationOrder p3) { Compose((double*)p1, null, EulerToRot((double*)p2, (int)p3), null); }
-    internal unsafe static void eic(KFbxXMatrix* p0, double p1, double p2, double p3)
+    internal unsafe static void KFbxXMatrix_V2M(KFbxXMatrix* p0, KFbxXMatrix* p1, KFbxVector4* p2, ERotationOrder p3) { Compose((double*)p1, null, EulerToRot((double*)p2, (int)p3), null); }
+    internal unsafe static void KFbxXMatrix_CreateKFbxXMatrixRotation(KFbxXMatrix* p0, double p1, double p2, double p3)
     {
         double* r = stackalloc double[4] { p1, p2, p3, 0 };
         Compose((double*)p0, null, EulerToRot(r, 0), null);
     }
-    internal unsafe static bool eik(KFbxXMatrix* p0, KFbxXMatrix* p1) { return Same((double*)p0, (double*)p1, 16); }
-    internal unsafe static void eil(KFbxXMatrix* p0, KFbxVector4* p1, KFbxQuaternion* p2, KFbxVector4* p3) { Compose((double*)p0, (double*)p1, QuatToRot((double*)p2), (double*)p3); }
-    internal unsafe static void eim(KFbxXMatrix* p0, KFbxVector4* p1, KFbxVector4* p2, KFbxVector4* p3) { Compose((double*)p0, (double*)p1, EulerToRot((double*)p2, 0), (double*)p3); }
-    internal unsafe static void ein(KFbxXMatrix* p0) { Identity((double*)p0); }
+    internal unsafe static bool KFbxXMatrix_Equals(KFbxXMatrix* p0, KFbxXMatrix* p1) { return Same((double*)p0, (double*)p1, 16); }
+    internal unsafe static void KFbxXMatrix_SetTQS(KFbxXMatrix* p0, KFbxVector4* p1, KFbxQuaternion* p2, KFbxVector4* p3) { Compose((double*)p0, (double*)p1, QuatToRot((double*)p2), (double*)p3); }
+    internal unsafe static void KFbxXMatrix_SetTRS(KFbxXMatrix* p0, KFbxVector4* p1, KFbxVector4* p2, KFbxVector4* p3) { Compose((double*)p0, (double*)p1, EulerToRot((double*)p2, 0), (double*)p3); }
+    internal unsafe static void KFbxXMatrix_SetIdentity(KFbxXMatrix* p0) { Identity((double*)p0); }
     /// <summary>S, Q, R and T each replace one part of the matrix and keep the other two.</summary>
-    internal unsafe static void eiq(KFbxXMatrix* p0, KFbxVector4* p1) { Recompose((double*)p0, null, null, (double*)p1); }
-    internal unsafe static void eis(KFbxXMatrix* p0, KFbxQuaternion* p1) { Recompose((double*)p0, null, QuatToRot((double*)p1), null); }
-    internal unsafe static void eiu(KFbxXMatrix* p0, KFbxVector4* p1) { Recompose((double*)p0, null, EulerToRot((double*)p1, 0), null); }
-    internal unsafe static void eiw(KFbxXMatrix* p0, KFbxVector4* p1) { Recompose((double*)p0, (double*)p1, null, null); }
-    internal unsafe static double eiy(KFbxXMatrix* p0, int p1, int p2) { return InMatrix(p1, p2) ? ((double*)p0)[p1 * 4 + p2] : 0; }
+    internal unsafe static void KFbxXMatrix_SetS(KFbxXMatrix* p0, KFbxVector4* p1) { Recompose((double*)p0, null, null, (double*)p1); }
+    internal unsafe static void KFbxXMatrix_SetQ(KFbxXMatrix* p0, KFbxQuaternion* p1) { Recompose((double*)p0, null, QuatToRot((double*)p1), null); }
+    internal unsafe static void KFbxXMatrix_SetR(KFbxXMatrix* p0, KFbxVector4* p1) { Recompose((double*)p0, null, EulerToRot((double*)p1, 0), null); }
+    internal unsafe static void KFbxXMatrix_SetT(KFbxXMatrix* p0, KFbxVector4* p1) { Recompose((double*)p0, (double*)p1, null, null); }
+    internal unsafe static double KFbxXMatrix_Get(KFbxXMatrix* p0, int p1, int p2) { return InMatrix(p1, p2) ? ((double*)p0)[p1 * 4 + p2] : 0; }
     internal unsafe static bool EqualsBoolean(KFbxAxisSystem* p0, KFbxAxisSystem* p1) { for (int i = 0; i < 5; i++) if (((int*)p0)[i] != ((int*)p1)[i]) return false; return true; }
     internal unsafe static Skill.FbxSDK.FbxAxisSystem.CoordinateSystem GetCoordinate_System(KFbxAxisSystem* p0) { return (Skill.FbxSDK.FbxAxisSystem.CoordinateSystem)((int*)p0)[4]; }
     internal unsafe static void KFbxLimits_Assign(KFbxLimits* p0, KFbxLimits* p1)
@@ -276,7 +276,7 @@ namespace fbxsdk_200901
 {
     internal unsafe partial struct KFbxVector4
     {
-        internal unsafe static KFbxVector4* op_Assign(KFbxVector4* p0, KFbxVector4* p1) { Module1.bgp(p0, p1); return p0; }
+        internal unsafe static KFbxVector4* op_Assign(KFbxVector4* p0, KFbxVector4* p1) { Module1.KFbxVector4_CopyFrom(p0, p1); return p0; }
     }
 }
 
@@ -538,22 +538,22 @@ internal partial class Module1
         double* v = stackalloc double[4];
         double* w = stackalloc double[4];
         KFbxProperty* p = PropertyNamed(node, "Lcl Translation");
-        if (p != null && bir(p, v, (EFbxType)6))
+        if (p != null && KFbxProperty_Get(p, v, (EFbxType)6))
         {
             for (int i = 0; i < 3; i++) w[i] = k[i, 0] * v[0] + k[i, 1] * v[1] + k[i, 2] * v[2];
-            biq(p, w, (EFbxType)6, false);
+            KFbxProperty_Set(p, w, (EFbxType)6, false);
         }
         p = PropertyNamed(node, "Lcl Rotation");
-        if (p != null && bir(p, v, (EFbxType)6))
+        if (p != null && KFbxProperty_Get(p, v, (EFbxType)6))
         {
             RotToEuler(Mul(k, Mul(EulerToRot(v, 0), Transpose(k))), 0, w);
-            biq(p, w, (EFbxType)6, false);
+            KFbxProperty_Set(p, w, (EFbxType)6, false);
         }
         p = PropertyNamed(node, "Lcl Scaling");
-        if (p != null && bir(p, v, (EFbxType)6))
+        if (p != null && KFbxProperty_Get(p, v, (EFbxType)6))
         {
             for (int i = 0; i < 3; i++) w[i] = Math.Abs(k[i, 0]) * v[0] + Math.Abs(k[i, 1]) * v[1] + Math.Abs(k[i, 2]) * v[2];
-            biq(p, w, (EFbxType)6, false);
+            KFbxProperty_Set(p, w, (EFbxType)6, false);
         }
     }
 

@@ -8,7 +8,7 @@
 //   folder up and fail with ObjectNotFound when it is missing, and load nothing from it;
 // - Localize has no translation tables: it hands back the default text, or the id.
 // Class ids and data types are 8-byte values holding the address of an info block (name, parent
-// name, type); the KArrayTemplate helpers reached through dgk/cge keep their buffers at 32-bit
+// name, type); the KArrayTemplate helpers reached through ReallocArrayBuffer/FreeArrayBuffer keep their buffers at 32-bit
 // addresses as their callers store them.
 using System;
 using System.Collections.Generic;
@@ -279,128 +279,128 @@ internal partial class Module1
     private unsafe static double ScalarValue(KFbxProperty* p)
     {
         double d = 0;
-        return bir(p, &d, (EFbxType)4) ? d : 0;
+        return KFbxProperty_Get(p, &d, (EFbxType)4) ? d : 0;
     }
 }
 
 internal partial class Module1
 {
     internal unsafe static int AddEnumValue(KFbxProperty* p0, sbyte* p1) { List<string> e = ListOf<string>(p0, "enum"); e.Add(Str(p1)); return e.Count - 1; }
-    internal unsafe static void aes(AccumulatorEntry* p0, uint p1) { foreach (nint d in ListOf<nint>(p0, "details")) FreeKString((KString*)d); if ((p1 & 1u) != 0u) delete(p0); else Destructed(p0); }
-    internal unsafe static void aet(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, uint p1) { ListenersOf(p0).Clear(); }
-    internal unsafe static void ajp(KFbxMesh.KDuplicateVertex* p0) { Destructed(p0); }
-    internal unsafe static void akr(KFbxGlobalLightSettings.KFbxShadowPlane* p0) { Destructed(p0); }
-    internal unsafe static bool alo(KFbxLayerElementArray* p0, bool* p1) { return LayerArrayRemoveIt(p0, p1); }
-    internal unsafe static bool amx(KFbxLayerElementArray* p0, KFbxColor* p1) { return LayerArrayRemoveIt(p0, p1); }
-    internal unsafe static bool ant(KFbxLayerElementArray* p0, int* p1) { return LayerArrayRemoveIt(p0, p1); }
-    internal unsafe static bool apc(KFbxLayerElementArray* p0, KFbxSurfaceMaterial** p1) { return LayerArrayRemoveIt(p0, p1); }
-    internal unsafe static bool aqg(KFbxLayerElementArray* p0, KFbxTexture** p1) { return LayerArrayRemoveIt(p0, p1); }
-    internal unsafe static bool arn(KFbxLayerElementArray* p0, KFbxVector2* p1) { return LayerArrayRemoveIt(p0, p1); }
-    internal unsafe static bool asq(KFbxLayerElementArray* p0, KFbxVector4* p1) { return LayerArrayRemoveIt(p0, p1); }
-    internal unsafe static int avk(KTextureRefArray* p0, int p1, KFbxTexture* p2) { return InsertTextureItem((KTextureRefBaseArray*)p0, p1, &p2); }
-    internal unsafe static int avl(KMaterialRefArray* p0, int p1, KFbxSurfaceMaterial* p2) { return InsertMaterialItem((KMaterialRefBaseArray*)p0, p1, &p2); }
-    internal unsafe static int avm(KVideoRefArray* p0, int p1, KFbxVideo* p2) { return InsertVideoItem((KVideoRefBaseArray*)p0, p1, &p2); }
-    internal unsafe static int avn(KGenericNodeRefArray* p0, int p1, KFbxGenericNode* p2) { return InsertGenericNodeItem((KGenericNodeRefBaseArray*)p0, p1, &p2); }
-    internal unsafe static bool axv(KFbxObject* p0, int p1) { return DisconnectAll(p0, true, "KFbxObjectMetaData", null) > 0; }
-    internal unsafe static int axw(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, true, false, "KFbxObjectMetaData").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
-    internal unsafe static int axw(KFbxObject* p0, int p1) { return Linked(p0, true, false, "KFbxObjectMetaData").Count; }
-    internal unsafe static KFbxObjectMetaData* axx(KFbxObject* p0, int p1) { return (KFbxObjectMetaData*)At(Linked(p0, true, false, "KFbxObjectMetaData"), p1); }
-    internal unsafe static KFbxObjectMetaData* axx(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxObjectMetaData*)At(Linked(p0, true, false, "KFbxObjectMetaData").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
-    internal unsafe static KFbxObjectMetaData* axy(KFbxObject* p0, sbyte* p1, kFbxClassId p2, int p3) { return (KFbxObjectMetaData*)Named(Linked(p0, true, false, "KFbxObjectMetaData").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1, p3); }
-    internal unsafe static KFbxObjectMetaData* axy(KFbxObject* p0, sbyte* p1, int p2) { return (KFbxObjectMetaData*)Named(Linked(p0, true, false, "KFbxObjectMetaData"), p1, p2); }
-    internal unsafe static int axz(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, false, false, "KFbxObjectMetaData").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
-    internal unsafe static int axz(KFbxObject* p0, int p1) { return Linked(p0, false, false, "KFbxObjectMetaData").Count; }
-    internal unsafe static KFbxObjectMetaData* aya(KFbxObject* p0, int p1) { return (KFbxObjectMetaData*)At(Linked(p0, false, false, "KFbxObjectMetaData"), p1); }
-    internal unsafe static KFbxObjectMetaData* aya(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxObjectMetaData*)At(Linked(p0, false, false, "KFbxObjectMetaData").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
-    internal unsafe static bool ayb(KFbxObject* p0, int p1) { return DisconnectAll(p0, true, "KFbxMesh", null) > 0; }
-    internal unsafe static int ayc(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, true, false, "KFbxMesh").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
-    internal unsafe static int ayc(KFbxObject* p0, int p1) { return Linked(p0, true, false, "KFbxMesh").Count; }
-    internal unsafe static KFbxMesh* ayd(KFbxObject* p0, int p1) { return (KFbxMesh*)At(Linked(p0, true, false, "KFbxMesh"), p1); }
-    internal unsafe static KFbxMesh* ayd(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxMesh*)At(Linked(p0, true, false, "KFbxMesh").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
-    internal unsafe static KFbxMesh* aye(KFbxObject* p0, sbyte* p1, kFbxClassId p2, int p3) { return (KFbxMesh*)Named(Linked(p0, true, false, "KFbxMesh").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1, p3); }
-    internal unsafe static KFbxMesh* aye(KFbxObject* p0, sbyte* p1, int p2) { return (KFbxMesh*)Named(Linked(p0, true, false, "KFbxMesh"), p1, p2); }
-    internal unsafe static int ayf(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, false, false, "KFbxMesh").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
-    internal unsafe static int ayf(KFbxObject* p0, int p1) { return Linked(p0, false, false, "KFbxMesh").Count; }
-    internal unsafe static KFbxMesh* ayg(KFbxObject* p0, int p1) { return (KFbxMesh*)At(Linked(p0, false, false, "KFbxMesh"), p1); }
-    internal unsafe static KFbxMesh* ayg(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxMesh*)At(Linked(p0, false, false, "KFbxMesh").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
-    internal unsafe static KString* bbl(KStringRefArray* p0, int p1) { return p1 >= 0 && p1 < GetArrayCount((KStringRefBaseArray*)p0) ? *GetStringSlot(p0, p1) : null; }
-    internal unsafe static bool bcu(AccumulatorEntry* p0) { return Get<bool>(p0, "muted"); }
-    internal unsafe static sbyte* bcv(KString* p0) { return p0 == null ? null : exf(p0); }
-    internal unsafe static KString* bcw(AccumulatorEntry* p0, int p1) { return (KString*)At(ListOf<nint>(p0, "details"), p1); }
-    internal unsafe static int bcx(AccumulatorEntry* p0) { return ListOf<nint>(p0, "details").Count; }
-    internal unsafe static Skill.FbxSDK.FbxAccumulatorEntry.AEClass bda(AccumulatorEntry* p0) { return (Skill.FbxSDK.FbxAccumulatorEntry.AEClass)Get<int>(p0, "class"); }
-    internal unsafe static void bdc(KString* p0) { *(sbyte**)p0 = null; SetKStr(p0, ""); }
-    internal unsafe static void bdq(KString* p0) { if (*(sbyte**)p0 != null) Marshal.FreeHGlobal((nint)(*(sbyte**)p0)); *(sbyte**)p0 = null; }
-    internal unsafe static void bdx(KFbxAxisSystem* p0, KFbxAxisSystem* p1) { Buffer.MemoryCopy(p1, p0, sizeof(KFbxAxisSystem), sizeof(KFbxAxisSystem)); }
-    internal unsafe static void bdz(KFbxAxisSystem* p0) { Destructed(p0); }
+    internal unsafe static void AccumulatorEntry_Delete(AccumulatorEntry* p0, uint p1) { foreach (nint d in ListOf<nint>(p0, "details")) FreeKString((KString*)d); if ((p1 & 1u) != 0u) delete(p0); else Destructed(p0); }
+    internal unsafe static void KFbxEmitter_Delete(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, uint p1) { ListenersOf(p0).Clear(); }
+    internal unsafe static void KDuplicateVertex_Destruct(KFbxMesh.KDuplicateVertex* p0) { Destructed(p0); }
+    internal unsafe static void KFbxShadowPlane_Destruct(KFbxGlobalLightSettings.KFbxShadowPlane* p0) { Destructed(p0); }
+    internal unsafe static bool KFbxLayerElementArray_RemoveIt(KFbxLayerElementArray* p0, bool* p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool KFbxLayerElementArray_RemoveIt(KFbxLayerElementArray* p0, KFbxColor* p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool KFbxLayerElementArray_RemoveIt(KFbxLayerElementArray* p0, int* p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool KFbxLayerElementArray_RemoveIt(KFbxLayerElementArray* p0, KFbxSurfaceMaterial** p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool KFbxLayerElementArray_RemoveIt(KFbxLayerElementArray* p0, KFbxTexture** p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool KFbxLayerElementArray_RemoveIt(KFbxLayerElementArray* p0, KFbxVector2* p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static bool KFbxLayerElementArray_RemoveIt(KFbxLayerElementArray* p0, KFbxVector4* p1) { return LayerArrayRemoveIt(p0, p1); }
+    internal unsafe static int KTextureRefArray_InsertAt(KTextureRefArray* p0, int p1, KFbxTexture* p2) { return InsertTextureItem((KTextureRefBaseArray*)p0, p1, &p2); }
+    internal unsafe static int KMaterialRefArray_InsertAt(KMaterialRefArray* p0, int p1, KFbxSurfaceMaterial* p2) { return InsertMaterialItem((KMaterialRefBaseArray*)p0, p1, &p2); }
+    internal unsafe static int KVideoRefArray_InsertAt(KVideoRefArray* p0, int p1, KFbxVideo* p2) { return InsertVideoItem((KVideoRefBaseArray*)p0, p1, &p2); }
+    internal unsafe static int KGenericNodeRefArray_InsertAt(KGenericNodeRefArray* p0, int p1, KFbxGenericNode* p2) { return InsertGenericNodeItem((KGenericNodeRefBaseArray*)p0, p1, &p2); }
+    internal unsafe static bool FbxDisconnectAllSrc_KFbxObjectMetaData(KFbxObject* p0, int p1) { return DisconnectAll(p0, true, "KFbxObjectMetaData", null) > 0; }
+    internal unsafe static int FbxGetSrcCount_KFbxObjectMetaData(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, true, false, "KFbxObjectMetaData").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
+    internal unsafe static int FbxGetSrcCount_KFbxObjectMetaData(KFbxObject* p0, int p1) { return Linked(p0, true, false, "KFbxObjectMetaData").Count; }
+    internal unsafe static KFbxObjectMetaData* FbxGetSrc_KFbxObjectMetaData(KFbxObject* p0, int p1) { return (KFbxObjectMetaData*)At(Linked(p0, true, false, "KFbxObjectMetaData"), p1); }
+    internal unsafe static KFbxObjectMetaData* FbxGetSrc_KFbxObjectMetaData(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxObjectMetaData*)At(Linked(p0, true, false, "KFbxObjectMetaData").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
+    internal unsafe static KFbxObjectMetaData* FbxFindSrc_KFbxObjectMetaData(KFbxObject* p0, sbyte* p1, kFbxClassId p2, int p3) { return (KFbxObjectMetaData*)Named(Linked(p0, true, false, "KFbxObjectMetaData").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1, p3); }
+    internal unsafe static KFbxObjectMetaData* FbxFindSrc_KFbxObjectMetaData(KFbxObject* p0, sbyte* p1, int p2) { return (KFbxObjectMetaData*)Named(Linked(p0, true, false, "KFbxObjectMetaData"), p1, p2); }
+    internal unsafe static int FbxGetDstCount_KFbxObjectMetaData(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, false, false, "KFbxObjectMetaData").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
+    internal unsafe static int FbxGetDstCount_KFbxObjectMetaData(KFbxObject* p0, int p1) { return Linked(p0, false, false, "KFbxObjectMetaData").Count; }
+    internal unsafe static KFbxObjectMetaData* FbxGetDst_KFbxObjectMetaData(KFbxObject* p0, int p1) { return (KFbxObjectMetaData*)At(Linked(p0, false, false, "KFbxObjectMetaData"), p1); }
+    internal unsafe static KFbxObjectMetaData* FbxGetDst_KFbxObjectMetaData(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxObjectMetaData*)At(Linked(p0, false, false, "KFbxObjectMetaData").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
+    internal unsafe static bool FbxDisconnectAllSrc_KFbxMesh(KFbxObject* p0, int p1) { return DisconnectAll(p0, true, "KFbxMesh", null) > 0; }
+    internal unsafe static int FbxGetSrcCount_KFbxMesh(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, true, false, "KFbxMesh").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
+    internal unsafe static int FbxGetSrcCount_KFbxMesh(KFbxObject* p0, int p1) { return Linked(p0, true, false, "KFbxMesh").Count; }
+    internal unsafe static KFbxMesh* FbxGetSrc_KFbxMesh(KFbxObject* p0, int p1) { return (KFbxMesh*)At(Linked(p0, true, false, "KFbxMesh"), p1); }
+    internal unsafe static KFbxMesh* FbxGetSrc_KFbxMesh(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxMesh*)At(Linked(p0, true, false, "KFbxMesh").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
+    internal unsafe static KFbxMesh* FbxFindSrc_KFbxMesh(KFbxObject* p0, sbyte* p1, kFbxClassId p2, int p3) { return (KFbxMesh*)Named(Linked(p0, true, false, "KFbxMesh").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1, p3); }
+    internal unsafe static KFbxMesh* FbxFindSrc_KFbxMesh(KFbxObject* p0, sbyte* p1, int p2) { return (KFbxMesh*)Named(Linked(p0, true, false, "KFbxMesh"), p1, p2); }
+    internal unsafe static int FbxGetDstCount_KFbxMesh(KFbxObject* p0, kFbxClassId p1, int p2) { return Linked(p0, false, false, "KFbxMesh").Count(q => IsA(ClassOf((void*)q), ClassNameOf(p1))); }
+    internal unsafe static int FbxGetDstCount_KFbxMesh(KFbxObject* p0, int p1) { return Linked(p0, false, false, "KFbxMesh").Count; }
+    internal unsafe static KFbxMesh* FbxGetDst_KFbxMesh(KFbxObject* p0, int p1) { return (KFbxMesh*)At(Linked(p0, false, false, "KFbxMesh"), p1); }
+    internal unsafe static KFbxMesh* FbxGetDst_KFbxMesh(KFbxObject* p0, int p1, kFbxClassId p2) { return (KFbxMesh*)At(Linked(p0, false, false, "KFbxMesh").Where(q => IsA(ClassOf((void*)q), ClassNameOf(p2))).ToList(), p1); }
+    internal unsafe static KString* KStringRefArray_GetAt(KStringRefArray* p0, int p1) { return p1 >= 0 && p1 < GetArrayCount((KStringRefBaseArray*)p0) ? *GetStringSlot(p0, p1) : null; }
+    internal unsafe static bool AccumulatorEntry_IsMuted(AccumulatorEntry* p0) { return Get<bool>(p0, "muted"); }
+    internal unsafe static sbyte* KString_DetailText(KString* p0) { return p0 == null ? null : KString_Buffer(p0); }
+    internal unsafe static KString* AccumulatorEntry_GetDetail(AccumulatorEntry* p0, int p1) { return (KString*)At(ListOf<nint>(p0, "details"), p1); }
+    internal unsafe static int AccumulatorEntry_GetDetailsCount(AccumulatorEntry* p0) { return ListOf<nint>(p0, "details").Count; }
+    internal unsafe static Skill.FbxSDK.FbxAccumulatorEntry.AEClass AccumulatorEntry_GetClass(AccumulatorEntry* p0) { return (Skill.FbxSDK.FbxAccumulatorEntry.AEClass)Get<int>(p0, "class"); }
+    internal unsafe static void KString_Construct(KString* p0) { *(sbyte**)p0 = null; SetKStr(p0, ""); }
+    internal unsafe static void KString_Destruct(KString* p0) { if (*(sbyte**)p0 != null) Marshal.FreeHGlobal((nint)(*(sbyte**)p0)); *(sbyte**)p0 = null; }
+    internal unsafe static void KFbxAxisSystem_CopyConstruct(KFbxAxisSystem* p0, KFbxAxisSystem* p1) { Buffer.MemoryCopy(p1, p0, sizeof(KFbxAxisSystem), sizeof(KFbxAxisSystem)); }
+    internal unsafe static void KFbxAxisSystem_Destruct(KFbxAxisSystem* p0) { Destructed(p0); }
     internal unsafe static void BeginCreateOrFindProperty(KFbxProperty* p0) { Set(p0, "createOrFind", Get<int>(p0, "createOrFind") + 1); }
-    internal unsafe static void bej(KFbxProperty* p0) { *(nint*)p0 = 0; }
+    internal unsafe static void KFbxProperty_Construct(KFbxProperty* p0) { *(nint*)p0 = 0; }
     /// <summary>A property handle owns nothing outside its owner's entry, so destructing it frees nothing.</summary>
-    internal unsafe static void bek(KFbxProperty* p0) { }
-    internal unsafe static KFbxBindingTableEntry* bel(KFbxBindingTableBase* p0, sbyte* p1) { return (KFbxBindingTableEntry*)ListOf<nint>(p0, "entries").FirstOrDefault(e => Get<string>((void*)e, "destination") == Str(p1)); }
-    internal unsafe static KFbxBindingTableEntry* bem(KFbxBindingTableBase* p0, sbyte* p1) { return (KFbxBindingTableEntry*)ListOf<nint>(p0, "entries").FirstOrDefault(e => Get<string>((void*)e, "source") == Str(p1)); }
-    internal unsafe static void ben(KFbxBindingTableBase* p0, KFbxBindingTableBase* p1)
+    internal unsafe static void KFbxProperty_Destruct(KFbxProperty* p0) { }
+    internal unsafe static KFbxBindingTableEntry* KFbxBindingTableBase_GetEntryForDestination(KFbxBindingTableBase* p0, sbyte* p1) { return (KFbxBindingTableEntry*)ListOf<nint>(p0, "entries").FirstOrDefault(e => Get<string>((void*)e, "destination") == Str(p1)); }
+    internal unsafe static KFbxBindingTableEntry* KFbxBindingTableBase_GetEntryForSource(KFbxBindingTableBase* p0, sbyte* p1) { return (KFbxBindingTableEntry*)ListOf<nint>(p0, "entries").FirstOrDefault(e => Get<string>((void*)e, "source") == Str(p1)); }
+    internal unsafe static void KFbxBindingTableBase_CopyFrom(KFbxBindingTableBase* p0, KFbxBindingTableBase* p1)
     {
         if (p0 == p1) return;
         foreach (nint e in ListOf<nint>(p0, "entries")) delete((void*)e);
         ListOf<nint>(p0, "entries").Clear();
-        foreach (nint e in ListOf<nint>(p1, "entries")) KFbxBindingTableEntry_CopyFrom(beq(p0), (KFbxBindingTableEntry*)e);
+        foreach (nint e in ListOf<nint>(p1, "entries")) KFbxBindingTableEntry_CopyFrom(KFbxBindingTableBase_AddNewEntry(p0), (KFbxBindingTableEntry*)e);
     }
-    internal unsafe static KFbxBindingTableEntry* beo(KFbxBindingTableBase* p0, uint p1) { return (KFbxBindingTableEntry*)At(ListOf<nint>(p0, "entries"), (int)Math.Min(p1, int.MaxValue)); }
-    internal unsafe static uint bep(KFbxBindingTableBase* p0) { return (uint)ListOf<nint>(p0, "entries").Count; }
-    internal unsafe static KFbxBindingTableEntry* beq(KFbxBindingTableBase* p0) { void* e = NewBlock("KFbxBindingTableEntry", 16); ListOf<nint>(p0, "entries").Add((nint)e); Touch(p0); return (KFbxBindingTableEntry*)e; }
-    internal unsafe static void bgq(KFbxVector4* p0) { Destructed(p0); }
-    internal unsafe static void bke(KFbxMatrix* p0) { Destructed(p0); }
-    internal unsafe static void blf(KFbxNodeLimits* p0) { Destructed(p0); }
-    internal unsafe static void bly(KFbxCharacterLink* p0) { Destructed(p0); }
-    internal unsafe static void bmk(KCharPtrSet* p0) { ListOf<string>(p0, "items").Clear(); }
-    internal unsafe static void bnc(KFbxPropertyHandle* p0) { Destructed(p0); }
-    internal unsafe static void bop(KFbxQuery* p0) { if (p0 != null) Set(p0, "refs", Get<int>(p0, "refs") + 1); }
-    internal unsafe static void bop(nint p0) { bop((KFbxQuery*)p0); }
+    internal unsafe static KFbxBindingTableEntry* KFbxBindingTableBase_GetEntry(KFbxBindingTableBase* p0, uint p1) { return (KFbxBindingTableEntry*)At(ListOf<nint>(p0, "entries"), (int)Math.Min(p1, int.MaxValue)); }
+    internal unsafe static uint KFbxBindingTableBase_GetEntryCount(KFbxBindingTableBase* p0) { return (uint)ListOf<nint>(p0, "entries").Count; }
+    internal unsafe static KFbxBindingTableEntry* KFbxBindingTableBase_AddNewEntry(KFbxBindingTableBase* p0) { void* e = NewBlock("KFbxBindingTableEntry", 16); ListOf<nint>(p0, "entries").Add((nint)e); Touch(p0); return (KFbxBindingTableEntry*)e; }
+    internal unsafe static void KFbxVector4_Destruct(KFbxVector4* p0) { Destructed(p0); }
+    internal unsafe static void KFbxMatrix_Destruct(KFbxMatrix* p0) { Destructed(p0); }
+    internal unsafe static void KFbxNodeLimits_Destruct(KFbxNodeLimits* p0) { Destructed(p0); }
+    internal unsafe static void KFbxCharacterLink_Destruct(KFbxCharacterLink* p0) { Destructed(p0); }
+    internal unsafe static void KCharPtrSet_Destruct(KCharPtrSet* p0) { ListOf<string>(p0, "items").Clear(); }
+    internal unsafe static void KFbxPropertyHandle_Destruct(KFbxPropertyHandle* p0) { Destructed(p0); }
+    internal unsafe static void KFbxQuery_Ref(KFbxQuery* p0) { if (p0 != null) Set(p0, "refs", Get<int>(p0, "refs") + 1); }
+    internal unsafe static void KFbxQuery_Ref(nint p0) { KFbxQuery_Ref((KFbxQuery*)p0); }
     /// <summary>Drops a reference; the last one frees the query and its operands' references.</summary>
-    internal unsafe static void boq(KFbxQuery* p0)
+    internal unsafe static void KFbxQuery_Unref(KFbxQuery* p0)
     {
         if (p0 == null) return;
         int refs = Get<int>(p0, "refs") - 1;
         Set(p0, "refs", refs);
         if (refs > 0) return;
-        boq((KFbxQuery*)Get<nint>(p0, "a"));
-        boq((KFbxQuery*)Get<nint>(p0, "b"));
+        KFbxQuery_Unref((KFbxQuery*)Get<nint>(p0, "a"));
+        KFbxQuery_Unref((KFbxQuery*)Get<nint>(p0, "b"));
         delete(p0);
     }
-    internal unsafe static void boq(nint p0) { boq((KFbxQuery*)p0); }
-    internal unsafe static void bow(KFbxColor* p0) { Destructed(p0); }
-    internal unsafe static void buq(KFbxControlSetLink* p0) { Destructed(p0); }
-    internal unsafe static void bvz(KFbxVector2* p0) { Destructed(p0); }
-    internal unsafe static void bwa(ImageConverterBuffer* p0) { delete((void*)Get<nint>(p0, "data")); Destructed(p0); }
-    internal unsafe static void cdw(KFCurveNodeCandidateState* p0) { Destructed(p0); }
-    internal unsafe static bool cev(KFbxDataType* p0, KFbxDataType* p1) { return DataTypeInfo(p0) == DataTypeInfo(p1); }
-    internal unsafe static void cew(KFbxDataType* p0, KFbxDataType* p1) { *(nint*)p0 = DataTypeInfo(p1); }
-    internal unsafe static sbyte* cez(KFbxDataType* p0) { nint info = DataTypeInfo(p0); return info == 0 ? Ansi("") : Ansi(Get<string>((void*)info, "name").Substring("DataType:".Length)); }
-    internal unsafe static Skill.FbxSDK.FbxType cfa(KFbxDataType* p0) { return (Skill.FbxSDK.FbxType)DataTypeCode(p0); }
-    internal unsafe static bool cfb(KFbxDataType* p0, KFbxDataType* p1) { return DataTypeInfo(p0) != 0 && DataTypeCode(p0) == DataTypeCode(p1); }
-    internal unsafe static bool cfc(KFbxDataType* p0) { return DataTypeInfo(p0) != 0; }
-    internal unsafe static void cfd(KFbxDataType* p0) { *(nint*)p0 = 0; }
+    internal unsafe static void KFbxQuery_Unref(nint p0) { KFbxQuery_Unref((KFbxQuery*)p0); }
+    internal unsafe static void KFbxColor_Destruct(KFbxColor* p0) { Destructed(p0); }
+    internal unsafe static void KFbxControlSetLink_Destruct(KFbxControlSetLink* p0) { Destructed(p0); }
+    internal unsafe static void KFbxVector2_Destruct(KFbxVector2* p0) { Destructed(p0); }
+    internal unsafe static void ImageConverterBuffer_Destruct(ImageConverterBuffer* p0) { delete((void*)Get<nint>(p0, "data")); Destructed(p0); }
+    internal unsafe static void KFCurveNodeCandidateState_Destruct(KFCurveNodeCandidateState* p0) { Destructed(p0); }
+    internal unsafe static bool KFbxDataType_Equals(KFbxDataType* p0, KFbxDataType* p1) { return DataTypeInfo(p0) == DataTypeInfo(p1); }
+    internal unsafe static void KFbxDataType_CopyFrom(KFbxDataType* p0, KFbxDataType* p1) { *(nint*)p0 = DataTypeInfo(p1); }
+    internal unsafe static sbyte* KFbxDataType_GetName(KFbxDataType* p0) { nint info = DataTypeInfo(p0); return info == 0 ? Ansi("") : Ansi(Get<string>((void*)info, "name").Substring("DataType:".Length)); }
+    internal unsafe static Skill.FbxSDK.FbxType KFbxDataType_GetType(KFbxDataType* p0) { return (Skill.FbxSDK.FbxType)DataTypeCode(p0); }
+    internal unsafe static bool KFbxDataType_Is(KFbxDataType* p0, KFbxDataType* p1) { return DataTypeInfo(p0) != 0 && DataTypeCode(p0) == DataTypeCode(p1); }
+    internal unsafe static bool KFbxDataType_IsValid(KFbxDataType* p0) { return DataTypeInfo(p0) != 0; }
+    internal unsafe static void KFbxDataType_Destroy(KFbxDataType* p0) { *(nint*)p0 = 0; }
     /// <summary>Frees a KArrayTemplate buffer, whose address its caller keeps as an int.</summary>
-    internal unsafe static void cge(int p0) { NativeMemory.Free((void*)(nint)p0); }
-    internal unsafe static void cgp(fbxDouble2* p0) { Destructed(p0); }
-    internal unsafe static void cgt(fbxDouble4* p0) { Destructed(p0); }
-    internal unsafe static sbyte* cgw(KFbxGenericNode* p0) { return ErrorText(p0); }
-    internal unsafe static Skill.FbxSDK.FbxGenericNode.Error cgx(KFbxGenericNode* p0) { return (Skill.FbxSDK.FbxGenericNode.Error)ErrorId(p0); }
-    internal unsafe static KError* cgy(KFbxGenericNode* p0) { return ErrorOf(p0); }
-    internal unsafe static KFbxGenericNode* cgz(KFbxGenericNode* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxGenericNode*)CloneTyped(p0, p1, (int)p2); }
-    internal unsafe static KFbxGenericNode* cha(KFbxSdkManager* p0, sbyte* p1, KFbxGenericNode* p2) { return (KFbxGenericNode*)NewObject(p0, "KFbxGenericNode", p1); }
-    internal unsafe static KFbxGenericNode* chb(KFbxObject* p0, sbyte* p1) { return (KFbxGenericNode*)NewObject(p0, "KFbxGenericNode", p1); }
-    internal unsafe static KFbxGenericNode* chb(KFbxSdkManager* p0, sbyte* p1) { return (KFbxGenericNode*)NewObject(p0, "KFbxGenericNode", p1); }
-    internal unsafe static void cix(KFbxWeightedMapping* p0) { Destructed(p0); }
-    internal unsafe static void ciy(KFbxGeometryConverter* p0) { Destructed(p0); }
+    internal unsafe static void FreeArrayBuffer(int p0) { NativeMemory.Free((void*)(nint)p0); }
+    internal unsafe static void fbxDouble2_Destruct(fbxDouble2* p0) { Destructed(p0); }
+    internal unsafe static void fbxDouble4_Destruct(fbxDouble4* p0) { Destructed(p0); }
+    internal unsafe static sbyte* KFbxGenericNode_GetLastErrorString(KFbxGenericNode* p0) { return ErrorText(p0); }
+    internal unsafe static Skill.FbxSDK.FbxGenericNode.Error KFbxGenericNode_GetLastErrorID(KFbxGenericNode* p0) { return (Skill.FbxSDK.FbxGenericNode.Error)ErrorId(p0); }
+    internal unsafe static KError* KFbxGenericNode_GetKError(KFbxGenericNode* p0) { return ErrorOf(p0); }
+    internal unsafe static KFbxGenericNode* KFbxGenericNode_TypedClone(KFbxGenericNode* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxGenericNode*)CloneTyped(p0, p1, (int)p2); }
+    internal unsafe static KFbxGenericNode* KFbxGenericNode_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxGenericNode* p2) { return (KFbxGenericNode*)NewObject(p0, "KFbxGenericNode", p1); }
+    internal unsafe static KFbxGenericNode* KFbxGenericNode_Create(KFbxObject* p0, sbyte* p1) { return (KFbxGenericNode*)NewObject(p0, "KFbxGenericNode", p1); }
+    internal unsafe static KFbxGenericNode* KFbxGenericNode_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxGenericNode*)NewObject(p0, "KFbxGenericNode", p1); }
+    internal unsafe static void KFbxWeightedMapping_Destruct(KFbxWeightedMapping* p0) { Destructed(p0); }
+    internal unsafe static void KFbxGeometryConverter_Destruct(KFbxGeometryConverter* p0) { Destructed(p0); }
     /// <summary>Connections are read live from both ends, so there is no cache to clear.</summary>
     internal unsafe static void ClearConnectCache(KFbxProperty* p0) { }
-    internal unsafe static void clq(KFbxSystemUnit* p0) { Destructed(p0); }
+    internal unsafe static void KFbxSystemUnit_Destruct(KFbxSystemUnit* p0) { Destructed(p0); }
     /// <summary>An event's type id: the first int of the event.</summary>
-    internal unsafe static int cnl(KEventBase* p0) { return p0 == null ? 0 : *(int*)p0; }
-    internal unsafe static void cnt(KName* p0, KName* p1) { FbxName_CopyFrom(p0, p1); }
-    internal unsafe static void cnu(KName* p0) { Destructed(p0); }
+    internal unsafe static int KEventBase_GetType(KEventBase* p0) { return p0 == null ? 0 : *(int*)p0; }
+    internal unsafe static void KName_Copy(KName* p0, KName* p1) { FbxName_CopyFrom(p0, p1); }
+    internal unsafe static void KName_Destruct(KName* p0) { Destructed(p0); }
     internal unsafe static bool CompareValue(KFbxProperty* p0, KFbxProperty* p1)
     {
         if (!IsProperty(p0) || !IsProperty(p1) || Get<EFbxType>(p0, "type") != Get<EFbxType>(p1, "type")) return false;
@@ -418,15 +418,15 @@ internal partial class Module1
     }
     internal unsafe static bool CopyValue(KFbxProperty* p0, KFbxProperty* p1) { return CopyBytes(p0, p1); }
     internal unsafe static KFCurveNode* CreateKFCurveNode(KFbxProperty* p0, sbyte* p1) { return p1 == null ? null : PropertyCurveNode(p0, true, p1); }
-    internal unsafe static void csh(KFbxLayerElementArray* p0) { LayerArrayDestroy(p0); }
-    internal unsafe static int csj(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return LayerArrayFindBefore(p0, p1, p2, p3); }
-    internal unsafe static int csk(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return LayerArrayFindAfter(p0, p1, p2, p3); }
-    internal unsafe static int csl(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { return LayerArrayFind(p0, p1, p2); }
-    internal unsafe static void csr(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { LayerArraySetLast(p0, p1, p2); }
-    internal unsafe static void css(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { LayerArraySetAt(p0, p1, p2, p3); }
-    internal unsafe static int cst(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return LayerArrayInsert(p0, p1, p2, p3); }
-    internal unsafe static int csu(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { return LayerArrayInsert(p0, -1, p1, p2); }
-    internal unsafe static void cyk(KFbxQuaternion* p0) { Destructed(p0); }
+    internal unsafe static void KFbxLayerElementArray_Destruct(KFbxLayerElementArray* p0) { LayerArrayDestroy(p0); }
+    internal unsafe static int KFbxLayerElementArray_FindBefore(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return LayerArrayFindBefore(p0, p1, p2, p3); }
+    internal unsafe static int KFbxLayerElementArray_FindAfter(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return LayerArrayFindAfter(p0, p1, p2, p3); }
+    internal unsafe static int KFbxLayerElementArray_Find(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { return LayerArrayFind(p0, p1, p2); }
+    internal unsafe static void KFbxLayerElementArray_SetLast(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { LayerArraySetLast(p0, p1, p2); }
+    internal unsafe static void KFbxLayerElementArray_SetAt(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { LayerArraySetAt(p0, p1, p2, p3); }
+    internal unsafe static int KFbxLayerElementArray_InsertAt(KFbxLayerElementArray* p0, int p1, void* p2, EFbxType p3) { return LayerArrayInsert(p0, p1, p2, p3); }
+    internal unsafe static int KFbxLayerElementArray_Add(KFbxLayerElementArray* p0, void* p1, EFbxType p2) { return LayerArrayInsert(p0, -1, p1, p2); }
+    internal unsafe static void KFbxQuaternion_Destruct(KFbxQuaternion* p0) { Destructed(p0); }
     /// <summary>Cuts a property off: its connections go, it leaves its owner's table and is no longer valid.</summary>
     internal unsafe static void DestroyProperty(KFbxProperty* p0, bool p1, bool p2)
     {
@@ -439,7 +439,7 @@ internal partial class Module1
         Set(p0, "value", null);
     }
     /// <summary>Grows a KArrayTemplate buffer, whose address its caller keeps as an int.</summary>
-    internal unsafe static int dgk(int p0, uint p1) { return (int)(nint)NativeMemory.Realloc((void*)(nint)p0, p1); }
+    internal unsafe static int ReallocArrayBuffer(int p0, uint p1) { return (int)(nint)NativeMemory.Realloc((void*)(nint)p0, p1); }
     internal unsafe static bool DisconnectAllDstObject(KFbxProperty* p0) { return DisconnectAll(p0, false, null, null) > 0; }
     internal unsafe static bool DisconnectAllDstObject(KFbxProperty* p0, KFbxCriteria* p1) { return DisconnectAll(p0, false, null, p1) > 0; }
     internal unsafe static bool DisconnectAllDstObject(KFbxProperty* p0, kFbxClassId* p1) { return DisconnectAll(p0, false, ClassNameOf(p1), null) > 0; }
@@ -452,73 +452,73 @@ internal partial class Module1
     internal unsafe static bool DisconnectDstProperty(KFbxProperty* p0, KFbxProperty* p1) { return IsProperty(p1) && DisconnectTouched(p0, p1); }
     internal unsafe static bool DisconnectSrcObject(KFbxProperty* p0, KFbxObject* p1) { return !IsProperty(p1) && DisconnectTouched(p1, p0); }
     internal unsafe static bool DisconnectSrcProperty(KFbxProperty* p0, KFbxProperty* p1) { return IsProperty(p1) && DisconnectTouched(p1, p0); }
-    internal unsafe static void dkn(KFbxObject* p0, KFbxObject.EObjectFlag p1, bool p2) { dkn(p0, p2 ? dko(p0) | (uint)p1 : dko(p0) & ~(uint)p1); }
-    internal unsafe static void dkn(KFbxObject* p0, uint p1) { if (p1 != dko(p0)) { Set(p0, "flags", p1); Touch(p0); } }
-    internal unsafe static uint dko(KFbxObject* p0) { return Get<uint>(p0, "flags"); }
-    internal unsafe static bool dko(KFbxObject* p0, KFbxObject.EObjectFlag p1) { return (dko(p0) & (uint)p1) != 0; }
-    internal unsafe static KFbxObject* dkp(KFbxObject* p0, kFbxClassId p1, int p2) { return (KFbxObject*)At(Linked(p0, false, false, ClassNameOf(p1)), p2); }
-    internal unsafe static int dkq(KFbxObject* p0) { return Linked(p0, false, false).Count; }
-    internal unsafe static int dkq(KFbxObject* p0, kFbxClassId p1) { return Linked(p0, false, false, ClassNameOf(p1)).Count; }
-    internal unsafe static bool dkr(KFbxObject* p0, KFbxObject* p1) { return DisconnectTouched(p0, p1); }
-    internal unsafe static bool dks(KFbxObject* p0, KFbxObject* p1) { return p1 != null && Destinations(p0).Contains((nint)p1); }
-    internal unsafe static bool dkt(KFbxObject* p0, KFbxObject* p1, kFbxConnectionType p2) { return p0 != p1 && ConnectTyped(p0, p1, (int)p2); }
-    internal unsafe static KFbxObject* dku(KFbxObject* p0, kFbxClassId p1, int p2) { return (KFbxObject*)At(Linked(p0, true, false, ClassNameOf(p1)), p2); }
-    internal unsafe static KFbxObject* dku(KFbxObject* p0, int p1) { return (KFbxObject*)At(Linked(p0, true, false), p1); }
-    internal unsafe static int dkv(KFbxObject* p0) { return Linked(p0, true, false).Count; }
-    internal unsafe static int dkv(KFbxObject* p0, KFbxCriteria* p1) { return Linked(p0, true, false, null, p1).Count; }
-    internal unsafe static int dkv(KFbxObject* p0, kFbxClassId p1) { return Linked(p0, true, false, ClassNameOf(p1)).Count; }
-    internal unsafe static bool dkw(KFbxObject* p0, KFbxObject* p1) { return DisconnectTouched(p1, p0); }
-    internal unsafe static bool dkx(KFbxObject* p0, KFbxObject* p1) { return p1 != null && Sources(p0).Contains((nint)p1); }
-    internal unsafe static bool dky(KFbxObject* p0, KFbxObject* p1, kFbxConnectionType p2) { return p0 != p1 && ConnectTyped(p1, p0, (int)p2); }
-    internal unsafe static KFbxLibrary* dkz(KFbxObject* p0) { return (KFbxLibrary*)NearestDestination(p0, "KFbxLibrary"); }
-    internal unsafe static KFbxScene* dla(KFbxObject* p0) { return (KFbxScene*)NearestDestination(p0, "KFbxScene"); }
+    internal unsafe static void KFbxObject_SetObjectFlags(KFbxObject* p0, KFbxObject.EObjectFlag p1, bool p2) { KFbxObject_SetObjectFlags(p0, p2 ? KFbxObject_GetObjectFlags(p0) | (uint)p1 : KFbxObject_GetObjectFlags(p0) & ~(uint)p1); }
+    internal unsafe static void KFbxObject_SetObjectFlags(KFbxObject* p0, uint p1) { if (p1 != KFbxObject_GetObjectFlags(p0)) { Set(p0, "flags", p1); Touch(p0); } }
+    internal unsafe static uint KFbxObject_GetObjectFlags(KFbxObject* p0) { return Get<uint>(p0, "flags"); }
+    internal unsafe static bool KFbxObject_GetObjectFlags(KFbxObject* p0, KFbxObject.EObjectFlag p1) { return (KFbxObject_GetObjectFlags(p0) & (uint)p1) != 0; }
+    internal unsafe static KFbxObject* KFbxObject_GetDstObject(KFbxObject* p0, kFbxClassId p1, int p2) { return (KFbxObject*)At(Linked(p0, false, false, ClassNameOf(p1)), p2); }
+    internal unsafe static int KFbxObject_GetDstObjectCount(KFbxObject* p0) { return Linked(p0, false, false).Count; }
+    internal unsafe static int KFbxObject_GetDstObjectCount(KFbxObject* p0, kFbxClassId p1) { return Linked(p0, false, false, ClassNameOf(p1)).Count; }
+    internal unsafe static bool KFbxObject_DisconnectDstObject(KFbxObject* p0, KFbxObject* p1) { return DisconnectTouched(p0, p1); }
+    internal unsafe static bool KFbxObject_IsConnectedDstObject(KFbxObject* p0, KFbxObject* p1) { return p1 != null && Destinations(p0).Contains((nint)p1); }
+    internal unsafe static bool KFbxObject_ConnectDstObject(KFbxObject* p0, KFbxObject* p1, kFbxConnectionType p2) { return p0 != p1 && ConnectTyped(p0, p1, (int)p2); }
+    internal unsafe static KFbxObject* KFbxObject_GetSrcObject(KFbxObject* p0, kFbxClassId p1, int p2) { return (KFbxObject*)At(Linked(p0, true, false, ClassNameOf(p1)), p2); }
+    internal unsafe static KFbxObject* KFbxObject_GetSrcObject(KFbxObject* p0, int p1) { return (KFbxObject*)At(Linked(p0, true, false), p1); }
+    internal unsafe static int KFbxObject_GetSrcObjectCount(KFbxObject* p0) { return Linked(p0, true, false).Count; }
+    internal unsafe static int KFbxObject_GetSrcObjectCount(KFbxObject* p0, KFbxCriteria* p1) { return Linked(p0, true, false, null, p1).Count; }
+    internal unsafe static int KFbxObject_GetSrcObjectCount(KFbxObject* p0, kFbxClassId p1) { return Linked(p0, true, false, ClassNameOf(p1)).Count; }
+    internal unsafe static bool KFbxObject_DisconnectSrcObject(KFbxObject* p0, KFbxObject* p1) { return DisconnectTouched(p1, p0); }
+    internal unsafe static bool KFbxObject_IsConnectedSrcObject(KFbxObject* p0, KFbxObject* p1) { return p1 != null && Sources(p0).Contains((nint)p1); }
+    internal unsafe static bool KFbxObject_ConnectSrcObject(KFbxObject* p0, KFbxObject* p1, kFbxConnectionType p2) { return p0 != p1 && ConnectTyped(p1, p0, (int)p2); }
+    internal unsafe static KFbxLibrary* KFbxObject_GetParentLibrary(KFbxObject* p0) { return (KFbxLibrary*)NearestDestination(p0, "KFbxLibrary"); }
+    internal unsafe static KFbxScene* KFbxObject_GetScene(KFbxObject* p0) { return (KFbxScene*)NearestDestination(p0, "KFbxScene"); }
     /// <summary>The outermost document: the document of the document, until there is none.</summary>
-    internal unsafe static KFbxDocument* dlb(KFbxObject* p0)
+    internal unsafe static KFbxDocument* KFbxObject_GetRootDocument(KFbxObject* p0)
     {
         void* doc = NearestDestination(p0, "KFbxDocument");
         for (void* up = doc; up != null; up = NearestDestination(up, "KFbxDocument")) doc = up;
         return (KFbxDocument*)doc;
     }
-    internal unsafe static KFbxDocument* dlc(KFbxObject* p0) { return (KFbxDocument*)NearestDestination(p0, "KFbxDocument"); }
-    internal unsafe static bool dlj(KFbxObject* p0) { return Get<int>(p0, "contentLocks") > 0; }
-    internal unsafe static void dlk(KFbxObject* p0) { Set(p0, "contentLocks", Get<int>(p0, "contentLocks") + 1); }
-    internal unsafe static void dll(KFbxObject* p0) { Set(p0, "contentLocks", Math.Max(Get<int>(p0, "contentLocks") - 1, 0)); }
-    internal unsafe static bool dlm(KFbxObject* p0) { return dko(p0, (KFbxObject.EObjectFlag)Skill.FbxSDK.FbxObject.ObjectFlag.ContentLoadedFlag); }
+    internal unsafe static KFbxDocument* KFbxObject_GetDocument(KFbxObject* p0) { return (KFbxDocument*)NearestDestination(p0, "KFbxDocument"); }
+    internal unsafe static bool KFbxObject_GetContentIsLocked(KFbxObject* p0) { return Get<int>(p0, "contentLocks") > 0; }
+    internal unsafe static void KFbxObject_ContentIncrementLockCount(KFbxObject* p0) { Set(p0, "contentLocks", Get<int>(p0, "contentLocks") + 1); }
+    internal unsafe static void KFbxObject_ContentDecrementLockCount(KFbxObject* p0) { Set(p0, "contentLocks", Math.Max(Get<int>(p0, "contentLocks") - 1, 0)); }
+    internal unsafe static bool KFbxObject_GetContentIsLoaded(KFbxObject* p0) { return KFbxObject_GetObjectFlags(p0, (KFbxObject.EObjectFlag)Skill.FbxSDK.FbxObject.ObjectFlag.ContentLoadedFlag); }
     /// <summary>Loads the content: 1 when it was loaded now, 0 when it already was.</summary>
-    internal unsafe static int dln(KFbxObject* p0) { if (dlm(p0)) return 0; dkn(p0, (KFbxObject.EObjectFlag)Skill.FbxSDK.FbxObject.ObjectFlag.ContentLoadedFlag, true); return 1; }
+    internal unsafe static int KFbxObject_ContentLoad(KFbxObject* p0) { if (KFbxObject_GetContentIsLoaded(p0)) return 0; KFbxObject_SetObjectFlags(p0, (KFbxObject.EObjectFlag)Skill.FbxSDK.FbxObject.ObjectFlag.ContentLoadedFlag, true); return 1; }
     /// <summary>Unloads the content: 1 when it was unloaded now, 0 when not loaded or locked.</summary>
-    internal unsafe static int dlo(KFbxObject* p0) { if (!dlm(p0) || dlj(p0)) return 0; dkn(p0, (KFbxObject.EObjectFlag)Skill.FbxSDK.FbxObject.ObjectFlag.ContentLoadedFlag, false); return 1; }
-    internal unsafe static int* dlp(KFbxObject* p0)
+    internal unsafe static int KFbxObject_ContentUnload(KFbxObject* p0) { if (!KFbxObject_GetContentIsLoaded(p0) || KFbxObject_GetContentIsLocked(p0)) return 0; KFbxObject_SetObjectFlags(p0, (KFbxObject.EObjectFlag)Skill.FbxSDK.FbxObject.ObjectFlag.ContentLoadedFlag, false); return 1; }
+    internal unsafe static int* KFbxObject_GetUniqueID(KFbxObject* p0)
     {
         nint id = Get<nint>(p0, "uidValue");
         if (id == 0) { Set(p0, "uidValue", id = (nint)NewBlock("KFbxUniqueId", 4)); *(int*)id = Get<int>(p0, "uid"); }
         return (int*)id;
     }
-    internal unsafe static KFbxObject* dmd(KFbxObject* p0, int p1) { return (KFbxObject*)At(ListOf<nint>(p0, "referencedBy"), p1); }
-    internal unsafe static int dme(KFbxObject* p0) { return ListOf<nint>(p0, "referencedBy").Count; }
-    internal unsafe static bool dmf(KFbxObject* p0) { return dme(p0) > 0; }
-    internal unsafe static bool dmg(KFbxObject* p0) { return Get<nint>(p0, "refTo") != 0; }
-    internal unsafe static KFbxObject* dmh(KFbxObject* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxObject*)CloneTyped(p0, p1, (int)p2); }
-    internal unsafe static KFbxObject* dmi(KFbxSdkManager* p0, sbyte* p1, KFbxObject* p2) { return (KFbxObject*)NewObject(p0, p2 != null ? ClassOf(p2) : "KFbxObject", p1); }
-    internal unsafe static KFbxObject* dmj(KFbxObject* p0, sbyte* p1) { return (KFbxObject*)NewObject(p0, "KFbxObject", p1); }
-    internal unsafe static KFbxObject* dmj(KFbxSdkManager* p0, sbyte* p1) { return (KFbxObject*)NewObject(p0, "KFbxObject", p1); }
+    internal unsafe static KFbxObject* KFbxObject_GetReferencedBy(KFbxObject* p0, int p1) { return (KFbxObject*)At(ListOf<nint>(p0, "referencedBy"), p1); }
+    internal unsafe static int KFbxObject_GetReferencedByCount(KFbxObject* p0) { return ListOf<nint>(p0, "referencedBy").Count; }
+    internal unsafe static bool KFbxObject_IsReferencedBy(KFbxObject* p0) { return KFbxObject_GetReferencedByCount(p0) > 0; }
+    internal unsafe static bool KFbxObject_IsAReferenceTo(KFbxObject* p0) { return Get<nint>(p0, "refTo") != 0; }
+    internal unsafe static KFbxObject* KFbxObject_TypedClone(KFbxObject* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxObject*)CloneTyped(p0, p1, (int)p2); }
+    internal unsafe static KFbxObject* KFbxObject_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxObject* p2) { return (KFbxObject*)NewObject(p0, p2 != null ? ClassOf(p2) : "KFbxObject", p1); }
+    internal unsafe static KFbxObject* KFbxObject_Create(KFbxObject* p0, sbyte* p1) { return (KFbxObject*)NewObject(p0, "KFbxObject", p1); }
+    internal unsafe static KFbxObject* KFbxObject_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxObject*)NewObject(p0, "KFbxObject", p1); }
     /// <summary>A property name cache names its property in its own first bytes; nothing more is kept.</summary>
-    internal unsafe static void dpu(int p0) { }
+    internal unsafe static void KFbxPropertyNameCache_Construct(int p0) { }
     /// <summary>Renames the scene's objects for the mode: clashing names come out unique, with name-space prefixes dropped.</summary>
-    internal unsafe static void dsk(KFbxSceneRenamer* p0, KFbxSceneRenamer.ERenamingMode p1)
+    internal unsafe static void KFbxSceneRenamer_RenameFor(KFbxSceneRenamer* p0, KFbxSceneRenamer.ERenamingMode p1)
     {
         void* scene = (void*)*(nint*)p0;
         if (scene == null || (int)p1 == 0) return;
         HashSet<string> taken = new HashSet<string>();
         foreach (nint o in Linked(scene, true, false)) Set((void*)o, "name", UniqueName(NoPrefix(NameOf((void*)o)), taken));
     }
-    internal unsafe static void ebr(KFbxTakeNode* p0) { Destructed(p0); }
-    internal unsafe static void ekb(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { Get<System.Threading.SemaphoreSlim>(p0, "lock")?.Dispose(); Destructed(p0); }
-    internal unsafe static void ekc(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, fbxsdk_200901.kfbxevents.KFbxEventHandler* p1) { ListenersOf(p0).Remove((nint)p1); }
-    internal unsafe static void ekd(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, fbxsdk_200901.kfbxevents.KFbxEventHandler* p1) { if (p1 != null && !ListenersOf(p0).Contains((nint)p1)) ListenersOf(p0).Add((nint)p1); }
-    internal unsafe static void eke(fbxsdk_200901.kfbxevents.KFbxListener* p0) { Destructed(p0); }
+    internal unsafe static void KFbxTakeNode_Destruct(KFbxTakeNode* p0) { Destructed(p0); }
+    internal unsafe static void KFbxMutex_Destruct(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { Get<System.Threading.SemaphoreSlim>(p0, "lock")?.Dispose(); Destructed(p0); }
+    internal unsafe static void KFbxEmitter_RemoveListener(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, fbxsdk_200901.kfbxevents.KFbxEventHandler* p1) { ListenersOf(p0).Remove((nint)p1); }
+    internal unsafe static void KFbxEmitter_AddListener(fbxsdk_200901.kfbxevents.KFbxEmitter* p0, fbxsdk_200901.kfbxevents.KFbxEventHandler* p1) { if (p1 != null && !ListenersOf(p0).Contains((nint)p1)) ListenersOf(p0).Add((nint)p1); }
+    internal unsafe static void KFbxListener_Destruct(fbxsdk_200901.kfbxevents.KFbxListener* p0) { Destructed(p0); }
     internal unsafe static void EndCreateOrFindProperty(KFbxProperty* p0) { Set(p0, "createOrFind", Math.Max(Get<int>(p0, "createOrFind") - 1, 0)); }
-    internal unsafe static void epb(fbxsdk_200901.kfbxmp.KFbxMutexHelper* p0) { Destructed(p0); }
+    internal unsafe static void KFbxMutexHelper_Destruct(fbxsdk_200901.kfbxmp.KFbxMutexHelper* p0) { Destructed(p0); }
     internal unsafe static bool EqualOperator(KFbxProperty* p0, KFbxProperty* p1) { return p0 == p1; }
     internal unsafe static double* fbxDouble2_At(fbxDouble2* p0, int p1) { return p1 >= 0 && p1 < 2 ? (double*)p0 + p1 : null; }
     internal unsafe static double* fbxDouble4_At(fbxDouble4* p0, int p1) { return p1 >= 0 && p1 < 4 ? (double*)p0 + p1 : null; }
@@ -541,9 +541,9 @@ internal partial class Module1
     internal unsafe static float FbxPropertyGetAsFloat(KFbxProperty* p0) { return (float)ScalarValue(p0); }
     internal unsafe static int FbxPropertyGetAsInt(KFbxProperty* p0) { return (int)ScalarValue(p0); }
     internal unsafe static bool FbxPropertyValid(KFbxProperty* p0) { return IsProperty(p0); }
-    internal unsafe static void fbxsdkmanaged_FbxListener_Destroy(fbxsdk_200901.kfbxevents.KFbxListener* p0) { eke(p0); delete(p0); }
+    internal unsafe static void fbxsdkmanaged_FbxListener_Destroy(fbxsdk_200901.kfbxevents.KFbxListener* p0) { KFbxListener_Destruct(p0); delete(p0); }
     internal unsafe static void fbxsdkmanaged_FbxMutex_Acquire(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { MutexOf(p0).Wait(); }
-    internal unsafe static void fbxsdkmanaged_FbxMutex_Destroy(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { ekb(p0); delete(p0); }
+    internal unsafe static void fbxsdkmanaged_FbxMutex_Destroy(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { KFbxMutex_Destruct(p0); delete(p0); }
     internal unsafe static void fbxsdkmanaged_FbxMutex_Release(fbxsdk_200901.kfbxmp.KFbxMutex* p0) { System.Threading.SemaphoreSlim s = MutexOf(p0); if (s.CurrentCount == 0) s.Release(); }
     /// <summary>The user property kind of a data type: Bool, Integer, Real, Color (double3), Vector (double4), Matrix, List (enum).</summary>
     internal unsafe static Skill.FbxSDK.FbxProperty.UserPropertyType FbxUserPropertyTypeFromDataType(KFbxDataType* p0)
@@ -662,11 +662,11 @@ internal partial class Module1
     internal unsafe static double KFbxTypedProperty_kFbxDouble1__Get_16(KFbxTypedProperty_fbxDouble1* p0, KFbxEvaluationInfo* p1) { return ScalarValue((KFbxProperty*)p0); }
     internal unsafe static void KFbxTypedProperty_kFbxDouble2__CopyFrom_2(KFbxTypedProperty_fbxDouble2* p0, KFbxTypedProperty_fbxDouble2* p1) { CopyBytes((KFbxProperty*)p0, (KFbxProperty*)p1); }
     internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fbxDouble2* p1) { return KFbxTypedProperty_kFbxDouble2__Set_6(p0, p1, true); }
-    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fbxDouble2* p1, bool p2) { return biq((KFbxProperty*)p0, p1, (EFbxType)5, p2); }
+    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fbxDouble2* p1, bool p2) { return KFbxProperty_Set((KFbxProperty*)p0, p1, (EFbxType)5, p2); }
     internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(KFbxTypedProperty_fbxInteger1* p0) { return (int)ScalarValue((KFbxProperty*)p0); }
     internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(KFbxTypedProperty_fbxInteger1* p0, KFbxEvaluationInfo* p1) { return (int)ScalarValue((KFbxProperty*)p0); }
     internal unsafe static int KStringRefArray_Add(KStringRefArray* p0, KString* p1) { return InsertString((KStringRefBaseArray*)p0, GetArrayCount((KStringRefBaseArray*)p0), &p1); }
-    internal unsafe static void KStringRefArray_Empty(KStringRefBaseArray* p0) { cge((int)(nint)GetArrayHeader(p0)); *(int*)p0 = 0; }
+    internal unsafe static void KStringRefArray_Empty(KStringRefBaseArray* p0) { FreeArrayBuffer((int)(nint)GetArrayHeader(p0)); *(int*)p0 = 0; }
     internal unsafe static int KStringRefArray_InsertAt(KStringRefArray* p0, int p1, KString* p2) { return InsertString((KStringRefBaseArray*)p0, Math.Max(p1, 0), &p2); }
     internal unsafe static void memmove(void* p0, void* p1, uint p2) { Buffer.MemoryCopy(p1, p0, p2, p2); }
     internal unsafe static bool Modified(KFbxProperty* p0) { return IsProperty(p0) && (int)GetValueInheritType(p0) == 0; }
@@ -721,14 +721,14 @@ namespace fbxsdk_200901
         {
             void* self = Unsafe.AsPointer(ref this), other = (void*)*(nint*)&p0;
             if (other == null || other == self) return;
-            Module1.ben((KFbxBindingTableBase*)self, (KFbxBindingTableBase*)other);
+            Module1.KFbxBindingTableBase_CopyFrom((KFbxBindingTableBase*)self, (KFbxBindingTableBase*)other);
             foreach (nint q in Module1.ListOf<nint>(self, "properties")) foreach (nint r in Module1.ListOf<nint>(other, "properties"))
                 if (Module1.Get<string>((void*)q, "name") == Module1.Get<string>((void*)r, "name")) Module1.CopyValue((KFbxProperty*)q, (KFbxProperty*)r);
         }
         internal unsafe KFbxBindingTable* TypedClone(KFbxObject* p0, KFbxObject.ECloneType p1)
         {
-            KFbxBindingTable* clone = (KFbxBindingTable*)Module1.dmh((KFbxObject*)Unsafe.AsPointer(ref this), p0, p1);
-            Module1.ben((KFbxBindingTableBase*)clone, (KFbxBindingTableBase*)Unsafe.AsPointer(ref this));
+            KFbxBindingTable* clone = (KFbxBindingTable*)Module1.KFbxObject_TypedClone((KFbxObject*)Unsafe.AsPointer(ref this), p0, p1);
+            Module1.KFbxBindingTableBase_CopyFrom((KFbxBindingTableBase*)clone, (KFbxBindingTableBase*)Unsafe.AsPointer(ref this));
             return clone;
         }
     }
@@ -748,7 +748,7 @@ namespace fbxsdk_200901
 {
     internal unsafe partial struct KFbxObjectMetaData
     {
-        internal unsafe static KFbxObjectMetaData* Clone(KFbxObjectMetaData* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxObjectMetaData*)Module1.dmh((KFbxObject*)p0, p1, p2); }
+        internal unsafe static KFbxObjectMetaData* Clone(KFbxObjectMetaData* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxObjectMetaData*)Module1.KFbxObject_TypedClone((KFbxObject*)p0, p1, p2); }
         internal unsafe static KFbxObjectMetaData* Create(KFbxObject* p0, sbyte* p1) { return (KFbxObjectMetaData*)Module1.NewObject(p0, "KFbxObjectMetaData", p1); }
         internal unsafe static KFbxObjectMetaData* Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxObjectMetaData*)Module1.NewObject(p0, "KFbxObjectMetaData", p1); }
         internal unsafe static KFbxObjectMetaData* Create(KFbxSdkManager* p0, sbyte* p1, KFbxObjectMetaData* p2) { return (KFbxObjectMetaData*)Module1.NewObject(p0, "KFbxObjectMetaData", p1); }
@@ -791,8 +791,8 @@ namespace fbxsdk_200901
             Module1.Set(q, "op", (int)p1);
             Module1.Set(q, "a", (nint)p0);
             Module1.Set(q, "b", (nint)p2);
-            Module1.bop(p0);
-            Module1.bop(p2);
+            Module1.KFbxQuery_Ref(p0);
+            Module1.KFbxQuery_Ref(p2);
             return q;
         }
     }
@@ -815,7 +815,7 @@ namespace fbxsdk_200901
             if (p0 == null) return null;
             KFbxUnaryQueryOperator* q = (KFbxUnaryQueryOperator*)Module1.NewQuery("not", null);
             Module1.Set(q, "a", (nint)p0);
-            Module1.bop(p0);
+            Module1.KFbxQuery_Ref(p0);
             return q;
         }
     }
@@ -868,13 +868,13 @@ internal partial class Module1
 internal partial class Module1
 {
     /// <summary>Whether the source may be destroyed with the object: it is a source of it and of nothing else.</summary>
-    internal unsafe static bool dvs(KFbxSdkManager* p0, KFbxObject* p1, KFbxObject* p2, bool p3, bool p4) { return p2 != null && Sources(p1).Contains((nint)p2) && Destinations(p2).Count == 1; }
-    internal unsafe static void dwf(KFbxSdkManager* p0, KFbxPlug* p1) { ListOf<nint>(p0, "registered").Remove((nint)p1); }
-    internal unsafe static void dwg(KFbxSdkManager* p0, KFbxPlug* p1) { if (p1 != null && !ListOf<nint>(p0, "registered").Contains((nint)p1)) ListOf<nint>(p0, "registered").Add((nint)p1); }
+    internal unsafe static bool KFbxSdkManager_CanDestroyFbxSrcObject(KFbxSdkManager* p0, KFbxObject* p1, KFbxObject* p2, bool p3, bool p4) { return p2 != null && Sources(p1).Contains((nint)p2) && Destinations(p2).Count == 1; }
+    internal unsafe static void KFbxSdkManager_UnregisterObject(KFbxSdkManager* p0, KFbxPlug* p1) { ListOf<nint>(p0, "registered").Remove((nint)p1); }
+    internal unsafe static void KFbxSdkManager_RegisterObject(KFbxSdkManager* p0, KFbxPlug* p1) { if (p1 != null && !ListOf<nint>(p0, "registered").Contains((nint)p1)) ListOf<nint>(p0, "registered").Add((nint)p1); }
     /// <summary>No plug-in is ever loaded, so unloading has nothing to undo and succeeds.</summary>
-    internal unsafe static bool dwh(KFbxSdkManager* p0) { return true; }
+    internal unsafe static bool KFbxSdkManager_UnloadPlugins(KFbxSdkManager* p0) { return true; }
     /// <summary>The stand-in loads no native plug-in: a missing file fails with ObjectNotFound, an existing one is not loaded.</summary>
-    internal unsafe static bool dwi(KFbxSdkManager* p0, sbyte* p1)
+    internal unsafe static bool KFbxSdkManager_LoadPlugin(KFbxSdkManager* p0, sbyte* p1)
     {
         string path = Str(p1);
         if (string.IsNullOrEmpty(path) || !System.IO.File.Exists(path)) { SetError(p0, 0, "Plug-in file not found: " + path); return false; }
@@ -882,7 +882,7 @@ internal partial class Module1
         return false;
     }
     /// <summary>A missing folder fails with ObjectNotFound; in an existing one, no plug-in file (by extension) means nothing to load.</summary>
-    internal unsafe static bool dwj(KFbxSdkManager* p0, sbyte* p1, sbyte* p2)
+    internal unsafe static bool KFbxSdkManager_LoadPluginsDirectory(KFbxSdkManager* p0, sbyte* p1, sbyte* p2)
     {
         string dir = Str(p1), ext = Str(p2);
         if (string.IsNullOrEmpty(dir) || !System.IO.Directory.Exists(dir)) { SetError(p0, 0, "Plug-in folder not found: " + dir); return false; }
@@ -891,16 +891,16 @@ internal partial class Module1
         SetError(p0, 0, "Native plug-ins are not loaded by this build: " + files[0]);
         return false;
     }
-    internal unsafe static sbyte* dwm(KFbxSdkManager* p0, sbyte* p1, sbyte* p2) { return p2 != null ? p2 : p1; }
-    internal unsafe static bool dwn(KFbxSdkManager* p0, sbyte* p1)
+    internal unsafe static sbyte* KFbxSdkManager_Localize(KFbxSdkManager* p0, sbyte* p1, sbyte* p2) { return p2 != null ? p2 : p1; }
+    internal unsafe static bool KFbxSdkManager_SetLocale(KFbxSdkManager* p0, sbyte* p1)
     {
         try { Set(p0, "locale", System.Globalization.CultureInfo.GetCultureInfo(Str(p1) ?? "").Name); return true; }
         catch (System.Globalization.CultureNotFoundException) { return false; }
     }
-    internal unsafe static KFbxDataType* dwr(KFbxSdkManager* p0, int p1) { return (KFbxDataType*)At(DataTypesOf(p0), p1); }
-    internal unsafe static int dws(KFbxSdkManager* p0) { return DataTypesOf(p0).Count; }
+    internal unsafe static KFbxDataType* KFbxSdkManager_GetFbxDataType(KFbxSdkManager* p0, int p1) { return (KFbxDataType*)At(DataTypesOf(p0), p1); }
+    internal unsafe static int KFbxSdkManager_GetFbxDataTypeCount(KFbxSdkManager* p0) { return DataTypesOf(p0).Count; }
     /// <summary>An allocator is taken only before any manager exists.</summary>
-    internal unsafe static bool dwy(KFbxMemoryAllocator* p0)
+    internal unsafe static bool KFbxSdkManager_SetMemoryAllocator(KFbxMemoryAllocator* p0)
     {
         lock (Registry) if (p0 == null || Registry.Values.Any(e => e.ClassName == "KFbxSdkManager")) return false;
         Allocator = (nint)p0;

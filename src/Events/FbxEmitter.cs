@@ -142,7 +142,7 @@ namespace Skill.FbxSDK.Events
 		{
 			// Only the handler's native pointer is passed. This wrapper keeps no reference to
 			// Handler, so keeping it alive until RemoveListener is up to the caller.
-			Module1.ekd(this._Ref(), Handler._Ref());
+			Module1.KFbxEmitter_AddListener(this._Ref(), Handler._Ref());
 		}
 
 		/// <summary>
@@ -151,7 +151,7 @@ namespace Skill.FbxSDK.Events
 		/// </summary>
 		public unsafe void RemoveListener(FbxEventHandler Handler)
 		{
-			Module1.ekc(this._Ref(), Handler._Ref());
+			Module1.KFbxEmitter_RemoveListener(this._Ref(), Handler._Ref());
 		}
 		#endregion
 
@@ -171,7 +171,7 @@ namespace Skill.FbxSDK.Events
 
 				if (instance != null)
 				{
-					Module1.aet(instance, 1u);
+					Module1.KFbxEmitter_Delete(instance, 1u);
 				}
 			}
 

@@ -124,9 +124,9 @@ namespace Skill.FbxSDK.IO
             get
             {
                 if (this._KError != null)
-                    this._KError._SetPointer(Module1.ene(this._Ref()), false);
+                    this._KError._SetPointer(Module1.KFbxReader_GetKError(this._Ref()), false);
                 else
-                    this._KError = new FbxError(Module1.ene(this._Ref()));
+                    this._KError = new FbxError(Module1.KFbxReader_GetKError(this._Ref()));
                 return _KError;
             }
         }
@@ -140,7 +140,7 @@ namespace Skill.FbxSDK.IO
             get
             {
                 // Cast directly from the native code; values outside Error pass through unchecked.
-                return (FbxReader.Error)Module1.end(this._Ref()); ;
+                return (FbxReader.Error)Module1.KFbxReader_GetLastErrorID(this._Ref()); ;
             }
         }
 
@@ -152,7 +152,7 @@ namespace Skill.FbxSDK.IO
         {
             get
             {
-                return new string(Module1.enc(this._Ref()));
+                return new string(Module1.KFbxReader_GetLastErrorString(this._Ref()));
             }
         }
 
@@ -165,7 +165,7 @@ namespace Skill.FbxSDK.IO
         /// </summary>
         public unsafe void GetMessage(FbxString message)
         {
-            Module1.enb(this._Ref(), message._Ref());
+            Module1.KFbxReader_GetMessage(this._Ref(), message._Ref());
         }
         #endregion
 
@@ -173,7 +173,7 @@ namespace Skill.FbxSDK.IO
 
         public unsafe void ClearMessage()
         {
-            Module1.ena(this._Ref());
+            Module1.KFbxReader_ClearMessage(this._Ref());
         }
         #endregion
 

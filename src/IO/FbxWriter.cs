@@ -103,7 +103,7 @@ namespace Skill.FbxSDK.IO
         /// </summary>
         public unsafe void SetRenamingMode(Skill.FbxSDK.FbxSceneRenamer.RenamingMode renamingMode)
         {
-            Module1.eow(this._Ref(), (fbxsdk_200901.KFbxSceneRenamer.ERenamingMode)renamingMode);
+            Module1.KFbxWriter_SetRenamingMode(this._Ref(), (fbxsdk_200901.KFbxSceneRenamer.ERenamingMode)renamingMode);
         }
         #endregion
 
@@ -115,7 +115,7 @@ namespace Skill.FbxSDK.IO
         /// </summary>
         public unsafe void SetResamplingRate(double resamplingRate)
         {
-            Module1.eov(this._Ref(), resamplingRate);
+            Module1.KFbxWriter_SetResamplingRate(this._Ref(), resamplingRate);
         }
         #endregion
 
@@ -131,9 +131,9 @@ namespace Skill.FbxSDK.IO
             get
             {
                 if (this._KError != null)
-                    this._KError._SetPointer(Module1.eou(this._Ref()), false);
+                    this._KError._SetPointer(Module1.KFbxWriter_GetKError(this._Ref()), false);
                 else
-                    this._KError = new FbxError(Module1.eou(this._Ref()));
+                    this._KError = new FbxError(Module1.KFbxWriter_GetKError(this._Ref()));
                 return _KError;
             }
         }
@@ -146,7 +146,7 @@ namespace Skill.FbxSDK.IO
         {
             get
             {
-                return (FbxWriter.Error)Module1.eot(this._Ref()); ;
+                return (FbxWriter.Error)Module1.KFbxWriter_GetLastErrorID(this._Ref()); ;
             }
         }
 
@@ -158,7 +158,7 @@ namespace Skill.FbxSDK.IO
         {
             get
             {
-                return new string(Module1.eos(this._Ref()));
+                return new string(Module1.KFbxWriter_GetLastErrorString(this._Ref()));
             }
         }
 
@@ -171,7 +171,7 @@ namespace Skill.FbxSDK.IO
         /// </summary>
         public unsafe void GetMessage(FbxString message)
         {
-            Module1.eor(this._Ref(), message._Ref());
+            Module1.KFbxWriter_GetMessage(this._Ref(), message._Ref());
         }
         #endregion
 
@@ -179,7 +179,7 @@ namespace Skill.FbxSDK.IO
 
         public unsafe void ClearMessage()
         {
-            Module1.eoq(this._Ref());
+            Module1.KFbxWriter_ClearMessage(this._Ref());
         }
         #endregion
 

@@ -20,7 +20,7 @@ namespace fbxsdk_200901 {
         [SpecialName]
         public static void CopyConstruct(KFbxAxisSystem* _this_, KFbxAxisSystem* init)
         {
-            Module1.bdx( _this_, init );
+            Module1.KFbxAxisSystem_CopyConstruct( _this_, init );
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace fbxsdk_200901 {
         [SpecialName]
         public static void Destruct(KFbxAxisSystem* _this)
         {
-            Module1.bdz( _this );
+            Module1.KFbxAxisSystem_Destruct( _this );
         }
     }
 }

@@ -11,13 +11,13 @@ namespace fbxsdk_200901
     /// Forwards both pointers unchanged to the native routine.
     /// </summary>
     [SpecialName]
-    public unsafe static void erv(KFbxCriteria* _param0, KFbxCriteria* _param1)
+    public unsafe static void MarshalCopy(KFbxCriteria* _param0, KFbxCriteria* _param1)
     {
       Module1.ConstructCriteria(_param0, _param1);
     }
 
     [SpecialName]
-    public unsafe static void erw(KFbxCriteria* _param0)
+    public unsafe static void MarshalDestroy(KFbxCriteria* _param0)
     {
       Module1.Destruct(_param0);
     }

@@ -196,7 +196,7 @@ namespace FbxSdk.Tests
         static unsafe double[] Read(FbxProperty p)
         {
             double* v = stackalloc double[3];
-            Module1.bir((fbxsdk_200901.KFbxProperty*)p.NativePointer, v, (fbxsdk_200901.EFbxType)6);
+            Module1.KFbxProperty_Get((fbxsdk_200901.KFbxProperty*)p.NativePointer, v, (fbxsdk_200901.EFbxType)6);
             return new[] { v[0], v[1], v[2] };
         }
 
