@@ -41,7 +41,7 @@ namespace Skill.FbxSDK {
             // replaced. A null name yields a zero pointer, which is passed on to the native call.
             var namePtr = Marshal.StringToHGlobalAnsi(name);
             KFbxBindingTable* ptr = KFbxBindingTable.Create(container._Ref(), (sbyte*)namePtr.ToPointer());
-            result = (FbxBindingTable)null;
+            result = null;
             if (ptr != null)
                 result = new FbxBindingTable(ptr);
             
@@ -57,7 +57,7 @@ namespace Skill.FbxSDK {
             FbxBindingTable result = null;
             var namePtr = Marshal.StringToHGlobalAnsi(name);
             KFbxBindingTable* ptr = KFbxBindingTable.Create(manager._Ref(), (sbyte*)namePtr.ToPointer());
-            result = (FbxBindingTable)null;
+            result = null;
             if (ptr != null)
                 result = new FbxBindingTable(ptr);
             
@@ -74,7 +74,7 @@ namespace Skill.FbxSDK {
             var namePtr = Marshal.StringToHGlobalAnsi(name);
             // A null from throws here, because from._Ref() is dereferenced before the native call.
             KFbxBindingTable* ptr = KFbxBindingTable.CreateForClone(manager._Ref(), (sbyte*)namePtr.ToPointer(), from._Ref());
-            result = (FbxBindingTable)null;
+            result = null;
             if (ptr != null)
                 result = new FbxBindingTable(ptr);
             
@@ -98,7 +98,7 @@ namespace Skill.FbxSDK {
                 ptr = _Ref()->TypedClone(null, (KFbxObject.ECloneType)cloneType);
 
             FbxBindingTable result = null;
-            result = (FbxBindingTable)null;
+            result = null;
             if (ptr != null)
                 result = new FbxBindingTable(ptr);
             

@@ -227,8 +227,7 @@ namespace Skill.FbxSDK
 			tmp = this._Ref()->OpenFileForWrite((fbxsdk_200901.KFbxCache.EMCFileCount)fileCount, samplingFrameRate, ptr_channelName, (fbxsdk_200901.KFbxCache.EMCDataType)FbxCache.MCDataType.DoubleVectorArray);
 			IntPtr unmanaged_ptr_channelName_0 = new IntPtr((void*)ptr_channelName);
 			Marshal.FreeHGlobal(unmanaged_ptr_channelName_0);
-			bool result = tmp;
-			return result;
+			return tmp;
 		}
 
 		/// <summary>
@@ -243,8 +242,7 @@ namespace Skill.FbxSDK
 			tmp = this._Ref()->OpenFileForWrite((fbxsdk_200901.KFbxCache.EMCFileCount)fileCount, samplingFrameRate, ptr_channelName, (fbxsdk_200901.KFbxCache.EMCDataType)CDataType);
 			IntPtr unmanaged_ptr_channelName_0 = new IntPtr((void*)ptr_channelName);
 			Marshal.FreeHGlobal(unmanaged_ptr_channelName_0);
-			bool result = tmp;
-			return result;
+			return tmp;
 		}
 
 		/// <summary>
@@ -271,8 +269,7 @@ namespace Skill.FbxSDK
 			tmp = this._Ref()->GetChannelIndex(ptr_channelName);
 			IntPtr unmanaged_ptr_channelName_0 = new IntPtr((void*)ptr_channelName);
 			Marshal.FreeHGlobal(unmanaged_ptr_channelName_0);
-			int result = tmp;
-			return result;
+			return tmp;
 		}
 
 		/// <summary>

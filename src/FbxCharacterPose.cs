@@ -45,58 +45,55 @@ namespace Skill.FbxSDK
     /// </summary>
     protected override void CollectManagedMemory()
     {
-      this._RootNode = (FbxNode) null;
-      this._Character = (FbxCharacter) null;
+      this._RootNode = null;
+      this._Character = null;
       base.CollectManagedMemory();
     }
 
     public static FbxCharacterPose Create(FbxObject container, string name)
     {
-      FbxCharacterPose fbxCharacterPose = (FbxCharacterPose) null;
+      FbxCharacterPose fbxCharacterPose = null;
       IntPtr ptr = Marshal.StringToHGlobalAnsi(name);
       sbyte* sbytePtr = (sbyte*) ptr.ToPointer();
       KFbxCharacterPose* kfbxCharacterPosePtr = Module1.KFbxCharacterPose_Create(container._Ref(), sbytePtr);
-      fbxCharacterPose = (FbxCharacterPose) null;
+      fbxCharacterPose = null;
       if (kfbxCharacterPosePtr != null)
         fbxCharacterPose = new FbxCharacterPose(kfbxCharacterPosePtr);
       IntPtr hglobal = new IntPtr((void*) sbytePtr);
       // The ANSI copy of the name is freed only after the native call returns, and this runs
       // whether or not a pose was created.
       Marshal.FreeHGlobal(hglobal);
-      FbxCharacterPose characterPose = fbxCharacterPose;
-      return characterPose;
+      return fbxCharacterPose;
     }
 
     public static FbxCharacterPose Create(FbxSdkManager manager, string name)
     {
-      FbxCharacterPose fbxCharacterPose = (FbxCharacterPose) null;
+      FbxCharacterPose fbxCharacterPose = null;
       IntPtr ptr = Marshal.StringToHGlobalAnsi(name);
       sbyte* sbytePtr = (sbyte*) ptr.ToPointer();
       KFbxCharacterPose* kfbxCharacterPosePtr = Module1.KFbxCharacterPose_Create(manager._Ref(), sbytePtr);
-      fbxCharacterPose = (FbxCharacterPose) null;
+      fbxCharacterPose = null;
       if (kfbxCharacterPosePtr != null)
         fbxCharacterPose = new FbxCharacterPose(kfbxCharacterPosePtr);
       IntPtr hglobal = new IntPtr((void*) sbytePtr);
       Marshal.FreeHGlobal(hglobal);
       // When the native create returns null, so does this.
       if (fbxCharacterPose != null) fbxCharacterPose.sdkManager = manager;
-      FbxCharacterPose characterPose = fbxCharacterPose;
-      return characterPose;
+      return fbxCharacterPose;
     }
 
     public static FbxCharacterPose CreateForClone(FbxSdkManager manager, string name, FbxCharacterPose from)
     {
-      FbxCharacterPose fbxCharacterPose = (FbxCharacterPose) null;
+      FbxCharacterPose fbxCharacterPose = null;
       IntPtr ptr = Marshal.StringToHGlobalAnsi(name);
       sbyte* sbytePtr = (sbyte*) ptr.ToPointer();
       KFbxCharacterPose* kfbxCharacterPosePtr = Module1.KFbxCharacterPose_CreateForClone(manager._Ref(), sbytePtr, from._Ref());
-      fbxCharacterPose = (FbxCharacterPose) null;
+      fbxCharacterPose = null;
       if (kfbxCharacterPosePtr != null)
         fbxCharacterPose = new FbxCharacterPose(kfbxCharacterPosePtr);
       IntPtr hglobal = new IntPtr((void*) sbytePtr);
       Marshal.FreeHGlobal(hglobal);
-      FbxCharacterPose characterPose = fbxCharacterPose;
-      return characterPose;
+      return fbxCharacterPose;
     }
 
     /// <summary>
@@ -109,7 +106,7 @@ namespace Skill.FbxSDK
 
     public FbxCharacterPose TypedClone(FbxObject container, FbxObject.CloneType cloneType)
     {
-      FbxCharacterPose fbxCharacterPose = (FbxCharacterPose) null;
+      FbxCharacterPose fbxCharacterPose = null;
       KFbxCharacterPose* kfbxCharacterPosePtr = (KFbxCharacterPose*) null;
       // A null container is passed through as a null native pointer, so the clone has no
       // container.
@@ -117,7 +114,7 @@ namespace Skill.FbxSDK
         kfbxCharacterPosePtr = Module1.KFbxCharacterPose_TypedClone(this._Ref(), container._Ref(), (KFbxObject.ECloneType) cloneType);
       else
         kfbxCharacterPosePtr = Module1.KFbxCharacterPose_TypedClone(this._Ref(), (KFbxObject*) null, (KFbxObject.ECloneType) cloneType);
-      fbxCharacterPose = (FbxCharacterPose) null;
+      fbxCharacterPose = null;
       if (kfbxCharacterPosePtr != null)
         fbxCharacterPose = new FbxCharacterPose(kfbxCharacterPosePtr);
       return fbxCharacterPose;
@@ -155,7 +152,7 @@ namespace Skill.FbxSDK
           fbxNode = this._RootNode;
         }
         else
-          fbxNode = (FbxNode) null;
+          fbxNode = null;
         return fbxNode;
       }
     }
@@ -187,7 +184,7 @@ namespace Skill.FbxSDK
           fbxCharacter = this._Character;
         }
         else
-          fbxCharacter = (FbxCharacter) null;
+          fbxCharacter = null;
         return fbxCharacter;
       }
     }

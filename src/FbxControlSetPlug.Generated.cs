@@ -54,8 +54,7 @@ namespace Skill.FbxSDK
             System.IntPtr __unmarshalName_ptr__ = new System.IntPtr(__unmarshalName__);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(__unmarshalName_ptr__);
 
-            FbxControlSetPlug retVal = (FbxControlSetPlug)__retval__;
-            return retVal;
+            return (FbxControlSetPlug)__retval__;
         }
 
         public unsafe static FbxControlSetPlug Create(FbxSdkManager manager, string name)
@@ -73,8 +72,7 @@ namespace Skill.FbxSDK
             System.IntPtr __unmarshalName_ptr__ = new System.IntPtr(__unmarshalName__);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(__unmarshalName_ptr__);
             if (__retval__ != null) ((FbxControlSetPlug)__retval__).sdkManager = manager;
-            FbxControlSetPlug retVal = (FbxControlSetPlug)__retval__;
-            return retVal;
+            return (FbxControlSetPlug)__retval__;
         }
 
         public unsafe static FbxControlSetPlug CreateForClone(FbxSdkManager manager, string name, FbxControlSetPlug from)
@@ -92,8 +90,7 @@ namespace Skill.FbxSDK
 
             System.IntPtr __unmarshalName_ptr__ = new System.IntPtr(__unmarshalName__);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(__unmarshalName_ptr__);
-            FbxControlSetPlug retVal = (FbxControlSetPlug)__retval__;
-            return retVal;
+            return (FbxControlSetPlug)__retval__;
         }
 		/// <summary>
 		/// Defaults to a deep clone.
@@ -118,8 +115,7 @@ namespace Skill.FbxSDK
 				__retval__ = new FbxControlSetPlug(__ret__);
 			}
 
-			FbxControlSetPlug retVal = (FbxControlSetPlug)__retval__;
-			return retVal;
+			return (FbxControlSetPlug)__retval__;
 		}
 
         protected override void CollectManagedMemory()

@@ -258,8 +258,7 @@ namespace Skill.FbxSDK {
             if (destroyOldCurve) {
                 oldCurve = null;
             }
-            FbxCurve result = oldCurve;
-            return result;
+            return oldCurve;
         }
         
         /// <summary>

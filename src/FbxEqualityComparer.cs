@@ -39,7 +39,7 @@ namespace Skill.FbxSDK
         {
             // The hash comes from the pointer value, so wrappers over one native object
             // share a hash code.
-            int result = ((IntPtr)obj.NativePointer).GetHashCode();
+            int result = obj.NativePointer.GetHashCode();
             return result;
         }
     }

@@ -462,8 +462,7 @@ namespace Skill.FbxSDK
             {
                 string result0 = null;
                 result0 = new string(Module1.KString_Buffer(((fbxsdk_200901.KString*)(this._Ref()))));
-                string __result = result0;
-                return __result;
+                return result0;
             }
         }
         #endregion

@@ -31,8 +31,7 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool bRet = _disposed;
-				return bRet;
+				return _disposed;
 			}
 		}
 

@@ -12,8 +12,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		internal unsafe fbxsdk_200901.KFbxLayerElementArrayTemplate_int* _Ref()
 		{
-			fbxsdk_200901.KFbxLayerElementArrayTemplate_int* a = (fbxsdk_200901.KFbxLayerElementArrayTemplate_int*)_FbxLayerElementArray;
-			return a;
+			return (fbxsdk_200901.KFbxLayerElementArrayTemplate_int*)_FbxLayerElementArray;
 		}
 		internal unsafe FbxLayerElementArrayTemplateInt32(fbxsdk_200901.KFbxLayerElementArrayTemplate_int* instance) : 
                 base((fbxsdk_200901.KFbxLayerElementArray*)instance)

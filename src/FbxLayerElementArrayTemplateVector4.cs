@@ -13,8 +13,7 @@ namespace Skill.FbxSDK
 		/// </summary>
 		internal unsafe fbxsdk_200901.KFbxLayerElementArrayTemplate_KFbxVector4* _Ref()
 		{
-			fbxsdk_200901.KFbxLayerElementArrayTemplate_KFbxVector4* a = (fbxsdk_200901.KFbxLayerElementArrayTemplate_KFbxVector4*)_FbxLayerElementArray;
-			return a;
+			return (fbxsdk_200901.KFbxLayerElementArrayTemplate_KFbxVector4*)_FbxLayerElementArray;
 		}
 		/// <summary>
 		/// The wrapper does not own the native array, since the layer element that exposes it keeps

@@ -91,8 +91,7 @@ namespace Skill.FbxSDK
                     _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateVector4_GetDirectArray((KFbxLayerElementTemplateVector4*) _Ref()), false);
                 else
                     _DirectArray = new FbxLayerElementArrayTemplateVector4(Module1.KFbxLayerElementTemplateVector4_GetDirectArray((KFbxLayerElementTemplateVector4*) _Ref()));
-                FbxLayerElementArrayTemplateVector4 value__ = _DirectArray;
-                return value__;
+                return _DirectArray;
             }
         }
 
@@ -107,8 +106,7 @@ namespace Skill.FbxSDK
                     _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateVector4_GetIndexArray((KFbxLayerElementTemplateVector4*) _Ref()), false);
                 else
                     _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateVector4_GetIndexArray((KFbxLayerElementTemplateVector4*) _Ref()));
-                FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
-                return value__;
+                return _IndexArray;
             }
         }
     }
@@ -202,8 +200,7 @@ namespace Skill.FbxSDK
                     _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateSurfaceMaterial_GetDirectArray((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()), false);
                 else
                     _DirectArray = new FbxLayerElementArrayTemplateSurfaceMaterial(Module1.KFbxLayerElementTemplateSurfaceMaterial_GetDirectArray((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()));
-                FbxLayerElementArrayTemplateSurfaceMaterial value__ = _DirectArray;
-                return value__;
+                return _DirectArray;
             }
         }
 
@@ -215,8 +212,7 @@ namespace Skill.FbxSDK
                     _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateSurfaceMaterial_GetIndexArray((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()), false);
                 else
                     _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateSurfaceMaterial_GetIndexArray((KFbxLayerElementTemplateSurfaceMaterial*) _Ref()));
-                FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
-                return value__;
+                return _IndexArray;
             }
         }
     }
@@ -303,8 +299,7 @@ namespace Skill.FbxSDK
                     _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateS32_GetDirectArray((KFbxLayerElementTemplateS32*) _Ref()), false);
                 else
                     _DirectArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateS32_GetDirectArray((KFbxLayerElementTemplateS32*) _Ref()));
-                FbxLayerElementArrayTemplateInt32 value__ = _DirectArray;
-                return value__;
+                return _DirectArray;
             }
         }
 
@@ -316,8 +311,7 @@ namespace Skill.FbxSDK
                     _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateS32_GetIndexArray((KFbxLayerElementTemplateS32*) _Ref()), false);
                 else
                     _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateS32_GetIndexArray((KFbxLayerElementTemplateS32*) _Ref()));
-                FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
-                return value__;
+                return _IndexArray;
             }
         }
     }
@@ -403,8 +397,7 @@ namespace Skill.FbxSDK
                     _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateVector2_GetDirectArray((KFbxLayerElementTemplateVector2*) _Ref()), false);
                 else
                     _DirectArray = new FbxLayerElementArrayTemplateVector2(Module1.KFbxLayerElementTemplateVector2_GetDirectArray((KFbxLayerElementTemplateVector2*) _Ref()));
-                FbxLayerElementArrayTemplateVector2 value__ = _DirectArray;
-                return value__;
+                return _DirectArray;
             }
         }
 
@@ -416,8 +409,7 @@ namespace Skill.FbxSDK
                     _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateVector2_GetIndexArray((KFbxLayerElementTemplateVector2*) _Ref()), false);
                 else
                     _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateVector2_GetIndexArray((KFbxLayerElementTemplateVector2*) _Ref()));
-                FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
-                return value__;
+                return _IndexArray;
             }
         }
     }
@@ -502,8 +494,7 @@ namespace Skill.FbxSDK
                     _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateColor_GetDirectArray((KFbxLayerElementTemplateColor*) _Ref()), false);
                 else
                     _DirectArray = new FbxLayerElementArrayTemplateColor(Module1.KFbxLayerElementTemplateColor_GetDirectArray((KFbxLayerElementTemplateColor*) _Ref()));
-                FbxLayerElementArrayTemplateColor value__ = _DirectArray;
-                return value__;
+                return _DirectArray;
             }
         }
 
@@ -515,8 +506,7 @@ namespace Skill.FbxSDK
                     _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateColor_GetIndexArray((KFbxLayerElementTemplateColor*) _Ref()), false);
                 else
                     _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateColor_GetIndexArray((KFbxLayerElementTemplateColor*) _Ref()));
-                FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
-                return value__;
+                return _IndexArray;
             }
         }
     }
@@ -641,8 +631,7 @@ namespace Skill.FbxSDK
                     _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateBool_GetDirectArray((KFbxLayerElementTemplateBool*) _Ref()), false);
                 else
                     _DirectArray = new FbxLayerElementArrayTemplateBool(Module1.KFbxLayerElementTemplateBool_GetDirectArray((KFbxLayerElementTemplateBool*) _Ref()));
-                FbxLayerElementArrayTemplateBool value__ = _DirectArray;
-                return value__;
+                return _DirectArray;
             }
         }
 
@@ -654,8 +643,7 @@ namespace Skill.FbxSDK
                     _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateBool_GetIndexArray((KFbxLayerElementTemplateBool*) _Ref()), false);
                 else
                     _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateBool_GetIndexArray((KFbxLayerElementTemplateBool*) _Ref()));
-                FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
-                return value__;
+                return _IndexArray;
             }
         }
     }
@@ -743,8 +731,7 @@ namespace Skill.FbxSDK
                     _DirectArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateTexture_GetDirectArray((KFbxLayerElementTemplateTexture*) _Ref()), false);
                 else
                     _DirectArray = new FbxLayerElementArrayTemplateTexture(Module1.KFbxLayerElementTemplateTexture_GetDirectArray((KFbxLayerElementTemplateTexture*) _Ref()));
-                FbxLayerElementArrayTemplateTexture value__ = _DirectArray;
-                return value__;
+                return _DirectArray;
             }
         }
 
@@ -758,8 +745,7 @@ namespace Skill.FbxSDK
                     _IndexArray._SetPointer((KFbxLayerElementArray*)Module1.KFbxLayerElementTemplateTexture_GetIndexArray((KFbxLayerElementTemplateTexture*) _Ref()), false);
                 else
                     _IndexArray = new FbxLayerElementArrayTemplateInt32(Module1.KFbxLayerElementTemplateTexture_GetIndexArray((KFbxLayerElementTemplateTexture*) _Ref()));
-                FbxLayerElementArrayTemplateInt32 value__ = _IndexArray;
-                return value__;
+                return _IndexArray;
             }
         }
     }

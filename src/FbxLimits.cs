@@ -32,8 +32,7 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = _disposed;
-				return result;
+				return _disposed;
 			}
 		}
 
@@ -43,8 +42,7 @@ namespace Skill.FbxSDK
 
 		internal unsafe KFbxLimits* _Ref()
 		{
-			KFbxLimits* result = _FbxLimits;
-			return result;
+			return _FbxLimits;
 		}
 
 		private void FreeAll()
@@ -249,8 +247,7 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = _disposed;
-				return result;
+				return _disposed;
 			}
 		}
 
@@ -267,8 +264,7 @@ namespace Skill.FbxSDK
 
 		internal unsafe KFbxNodeLimits* _Ref()
 		{
-			KFbxNodeLimits* result = _FbxNodeLimits;
-			return result;
+			return _FbxNodeLimits;
 		}
 
 		private void FreeAll()
@@ -430,8 +426,7 @@ namespace Skill.FbxSDK
 					// node-limits object, so disposing it never deletes anything.
 					_TranslationLimits = new FbxLimits((KFbxLimits*)_Ref());
 				}
-				FbxLimits result = _TranslationLimits;
-				return result;
+				return _TranslationLimits;
 			}
 			set
 			{
@@ -471,8 +466,7 @@ namespace Skill.FbxSDK
 				{
 					_RotationLimits = new FbxLimits((KFbxLimits*)((byte*)_Ref() + 16));
 				}
-				FbxLimits result = _RotationLimits;
-				return result;
+				return _RotationLimits;
 			}
 			set
 			{
@@ -509,8 +503,7 @@ namespace Skill.FbxSDK
 				{
 					_ScalingLimits = new FbxLimits((KFbxLimits*)((byte*)_Ref() + 32));
 				}
-				FbxLimits result = _ScalingLimits;
-				return result;
+				return _ScalingLimits;
 			}
 			set
 			{
@@ -569,8 +562,7 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = _disposed;
-				return result;
+				return _disposed;
 			}
 		}
 
@@ -580,8 +572,7 @@ namespace Skill.FbxSDK
 
 		internal unsafe KCharPtrSet* _Ref()
 		{
-			KCharPtrSet* result = _FbxCharPtrSet;
-			return result;
+			return _FbxCharPtrSet;
 		}
 
 		private void FreeAll()
@@ -752,8 +743,7 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = _disposed;
-				return result;
+				return _disposed;
 			}
 		}
 
@@ -763,8 +753,7 @@ namespace Skill.FbxSDK
 
 		internal unsafe KFbxPropertyHandle* _Ref()
 		{
-			KFbxPropertyHandle* result = _FbxPropertyHandle;
-			return result;
+			return _FbxPropertyHandle;
 		}
 
 		private void FreeAll()
@@ -891,8 +880,7 @@ namespace Skill.FbxSDK
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = _disposed;
-				return result;
+				return _disposed;
 			}
 		}
 
@@ -902,8 +890,7 @@ namespace Skill.FbxSDK
 
 		internal unsafe KFbxCloneManager* _Ref()
 		{
-			KFbxCloneManager* result = _FbxCloneManager;
-			return result;
+			return _FbxCloneManager;
 		}
 
 		private void FreeAll()

@@ -88,8 +88,7 @@ namespace Skill.FbxSDK
 			{
 				nodeAttribute = null;
 			}
-			fbxsdk_200901.KFbxNodeAttribute* result = nodeAttribute;
-			return result;
+			return nodeAttribute;
 		}
 		
 		public unsafe static Skill.FbxSDK.FbxNodeAttribute Create(Skill.FbxSDK.FbxObject container, string name)

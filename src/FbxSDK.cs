@@ -153,8 +153,7 @@ namespace Skill.FbxSDK {
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_AdditionAssignment(Skill.FbxSDK.FbxQuaternion q1, Skill.FbxSDK.FbxQuaternion q2) {
             Module1.KFbxQuaternion_op_AdditionAssignment(q1._Ref(), q2._Ref());
-            var result = q1;
-            return result;
+            return q1;
         }
         /// <summary>
         /// Same in-place rule as above, applied with a scalar.
@@ -162,44 +161,37 @@ namespace Skill.FbxSDK {
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_AdditionAssignment(Skill.FbxSDK.FbxQuaternion q, double value) {
             Module1.KFbxQuaternion_op_AdditionAssignment(q._Ref(),value);
-            var result = q;
-            return result;
+            return q;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_SubtractionAssignment(Skill.FbxSDK.FbxQuaternion q1, Skill.FbxSDK.FbxQuaternion q2) {
             Module1.KFbxQuaternion_op_SubtractionAssignment(q1._Ref(), q2._Ref());
-            var result = q1;
-            return result;
+            return q1;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_SubtractionAssignment(Skill.FbxSDK.FbxQuaternion q, double value) {
             Module1.KFbxQuaternion_op_SubtractionAssignment(q._Ref(),value);
-            var result = q;
-            return result;
+            return q;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_MultiplicationAssignment(Skill.FbxSDK.FbxQuaternion q1, Skill.FbxSDK.FbxQuaternion q2) {
             Module1.KFbxQuaternion_op_MultiplicationAssignment(q1._Ref(), q2._Ref());
-            var result = q1;
-            return result;
+            return q1;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_MultiplicationAssignment(Skill.FbxSDK.FbxQuaternion q, double value) {
             Module1.KFbxQuaternion_op_MultiplicationAssignment(q._Ref(),value);
-            var result = q;
-            return result;
+            return q;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_DivisionAssignment(Skill.FbxSDK.FbxQuaternion q1, Skill.FbxSDK.FbxQuaternion q2) {
             Module1.KFbxQuaternion_op_DivisionAssignment(q1._Ref(), q2._Ref());
-            var result = q1;
-            return result;
+            return q1;
         }
         [SpecialName]
         public static unsafe Skill.FbxSDK.FbxQuaternion op_DivisionAssignment(Skill.FbxSDK.FbxQuaternion q, double value) {
             Module1.KFbxQuaternion_op_DivisionAssignment(q._Ref(),value);
-            var result = q;
-            return result;
+            return q;
         }
         /// <summary>
         /// Changes this instance in place; nothing is returned.

@@ -533,8 +533,7 @@ namespace Skill.FbxSDK {
                 _GlobalSettings._SetPointer((fbxsdk_200901.kfbxevents.KFbxEmitter*)pointer,false);}
             else
                 _GlobalSettings = new FbxGlobalSettings( Module1.KFbxScene_GetGlobalSettings( _Ref()) );
-            FbxGlobalSettings ___ret = _GlobalSettings;
-                return ___ret;
+                return _GlobalSettings;
             }
 
         }
@@ -585,8 +584,7 @@ namespace Skill.FbxSDK {
                     _GlobalTimeSettings._SetPointer( Module1.KFbxScene_GetGlobalTimeSettings( _Ref()), false );
                 else
                     _GlobalTimeSettings = new FbxGlobalTimeSettings( Module1.KFbxScene_GetGlobalTimeSettings( _Ref()) );
-            FbxGlobalTimeSettings ___ret= _GlobalTimeSettings;
-                return ___ret;
+                return _GlobalTimeSettings;
             }
 
         }

@@ -62,8 +62,7 @@ namespace Skill.FbxSDK
 			}
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
-			FbxSurfaceLambert result2 = result;
-			return result2;
+			return result;
 		}
 
 		unsafe public static new FbxSurfaceLambert Create(FbxSdkManager manager, string name)
@@ -81,8 +80,7 @@ namespace Skill.FbxSDK
 			// Only the manager overload records the manager, and it returns null if native
 			// creation returned null.
 			if (result != null) result.sdkManager = manager;
-			FbxSurfaceLambert result2 = result;
-			return result2;
+			return result;
 		}
 
 		unsafe public static FbxSurfaceLambert CreateForClone(FbxSdkManager manager, string name, FbxSurfaceLambert from)
@@ -97,8 +95,7 @@ namespace Skill.FbxSDK
 			}
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
-			FbxSurfaceLambert result2 = result;
-			return result2;
+			return result;
 		}
 
 		/// <summary>
@@ -125,8 +122,7 @@ namespace Skill.FbxSDK
 			{
 				result = new FbxSurfaceLambert(ptr);
 			}
-			FbxSurfaceLambert result2 = result;
-			return result2;
+			return result;
 		}
 
 		static FbxSurfaceLambert()

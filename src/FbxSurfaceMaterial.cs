@@ -97,8 +97,7 @@ namespace Skill.FbxSDK
 			}
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
-			FbxSurfaceMaterial result2 = result;
-			return result2;
+			return result;
 		}
 
 		unsafe public static FbxSurfaceMaterial Create(FbxSdkManager manager, string name)
@@ -115,8 +114,7 @@ namespace Skill.FbxSDK
 			Marshal.FreeHGlobal(hglobal);
 			// Recorded only on this path; a failed native create returns null.
 			if (result != null) result.sdkManager = manager;
-			FbxSurfaceMaterial result2 = result;
-			return result2;
+			return result;
 		}
 
 		unsafe public static FbxSurfaceMaterial CreateForClone(FbxSdkManager manager, string name, FbxSurfaceMaterial from)
@@ -131,8 +129,7 @@ namespace Skill.FbxSDK
 			}
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
-			FbxSurfaceMaterial result2 = result;
-			return result2;
+			return result;
 		}
 
 		public FbxSurfaceMaterial TypedClone(FbxObject container)
@@ -157,8 +154,7 @@ namespace Skill.FbxSDK
 			{
 				result = new FbxSurfaceMaterial(ptr);
 			}
-			FbxSurfaceMaterial result2 = result;
-			return result2;
+			return result;
 		}
 	}
 }

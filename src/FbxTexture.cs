@@ -81,8 +81,7 @@ namespace Skill.FbxSDK
 			}
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
-			FbxTexture result2 = result;
-			return result2;
+			return result;
 		}
 
 		unsafe public static FbxTexture Create(FbxSdkManager manager, string name)
@@ -100,8 +99,7 @@ namespace Skill.FbxSDK
 			// This overload alone records the manager; it returns null if native creation
 			// returned null.
 			if (result != null) result.sdkManager = manager;
-			FbxTexture result2 = result;
-			return result2;
+			return result;
 		}
 
 		/// <summary>
@@ -120,8 +118,7 @@ namespace Skill.FbxSDK
 			}
 			IntPtr hglobal = new IntPtr((void*)name2);
 			Marshal.FreeHGlobal(hglobal);
-			FbxTexture result2 = result;
-			return result2;
+			return result;
 		}
 
 		/// <summary>
@@ -149,8 +146,7 @@ namespace Skill.FbxSDK
 			{
 				result = new FbxTexture(ptr);
 			}
-			FbxTexture result2 = result;
-			return result2;
+			return result;
 		}
 
 		/// <summary>

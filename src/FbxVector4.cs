@@ -93,8 +93,7 @@ namespace Skill.FbxSDK
         {
             get
             {
-                nint _value = (nint)_FbxVector4;
-                return _value;
+                return (nint)_FbxVector4;
             }
             set
             {

@@ -60,8 +60,7 @@ namespace Skill.FbxSDK
                 // The null check must come before the subtraction so that an unbound wrapper
                 // yields null.
                 byte* _ptr = instance != null ? (byte*)instance - 4 : null;
-                KFbxKFCurveFilterMatrixConverter* _this = (KFbxKFCurveFilterMatrixConverter*)_ptr;
-                return _this;
+                return (KFbxKFCurveFilterMatrixConverter*)_ptr;
             }
         }
         /// <summary>
@@ -402,8 +401,7 @@ namespace Skill.FbxSDK
             unsafe
             {
                 byte* _ptr = instance != null ? (byte*)instance - 4 : null;
-                KFbxKFCurveFilterResample* _this = (KFbxKFCurveFilterResample*)_ptr;
-                return _this;
+                return (KFbxKFCurveFilterResample*)_ptr;
             }
         }
         /// <summary>
@@ -579,8 +577,7 @@ namespace Skill.FbxSDK
             unsafe
             {
                 byte* _ptr = instance != null ? (byte*)instance - 4 : null;
-                KFbxKFCurveFilterUnroll* _this = (KFbxKFCurveFilterUnroll*)_ptr;
-                return _this;
+                return (KFbxKFCurveFilterUnroll*)_ptr;
             }
         }
         /// <summary>
@@ -834,8 +831,7 @@ namespace Skill.FbxSDK
             unsafe
             {
                 byte* _ptr = instance != null ? (byte*)instance - 4 : null;
-                KFbxShadingNode* _this = (KFbxShadingNode*)_ptr;
-                return _this;
+                return (KFbxShadingNode*)_ptr;
             }
         }
         /// <summary>

@@ -17,8 +17,7 @@ internal partial class Module1 {
         }
         // The same address comes back whether or not it was freed. When bit 0 of flags was set,
         // the returned pointer no longer refers to live memory and must not be dereferenced.
-        void* result = (void*)instance;
-        return result;
+        return (void*)instance;
     }
     /// <summary>
     /// Same contract as DeleteShadowPlane: KFbxSystemUnit_Destruct always runs, bit 0 of flags alone decides whether
@@ -29,8 +28,7 @@ internal partial class Module1 {
         if ((flags & 1u) != 0u) {
             delete((void*)instance);
         }
-        void* result = (void*)instance;
-        return result;
+        return (void*)instance;
     }
     /// <summary>
     /// Teardown goes through DestroyTimeMarker, so the standalone destroy path and the delete path
@@ -41,8 +39,7 @@ internal partial class Module1 {
         if ((flags & 1u) != 0u) {
             delete((void*)instance);
         }
-        void* result = (void*)instance;
-        return result;
+        return (void*)instance;
     }
     /// <summary>
     /// Reinterprets the start of the marker as a KString and hands it to KString_Destruct. This holds only while
@@ -60,8 +57,7 @@ internal partial class Module1 {
         if ((flags & 1u) != 0u) {
             delete((void*)instance);
         }
-        void* result = (void*)instance;
-        return result;
+        return (void*)instance;
     }
 
     /// <summary>
@@ -301,8 +297,7 @@ internal partial class Module1 {
         if ((flags & 1u) != 0u) {
             delete((void*)instance);
         }
-        void* result = (void*)instance;
-        return result;
+        return (void*)instance;
     }
 
     /// <summary>

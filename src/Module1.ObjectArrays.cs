@@ -58,8 +58,7 @@ internal partial class Module1
         {
             delete((void*)quaternion);
         }
-        void* result = (void*)quaternion;
-        return result;
+        return (void*)quaternion;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool SetXMatrix(KFbxTypedProperty_KFbxXMatrix* property, KFbxXMatrix* pValue)
@@ -403,8 +402,7 @@ internal partial class Module1
         SetTextureCapacity(array, capacity);
         // Returns the slot actually used, which differs from the requested pIndex when it was
         // clamped.
-        int result = pIndex;
-        return result;
+        return pIndex;
     }
     internal unsafe static int InsertMaterialItem(KMaterialRefBaseArray* array, int pIndex, void* pItem)
     {
@@ -434,8 +432,7 @@ internal partial class Module1
         memmove((void*)(*(int*)array + (pIndex * GetMaterialItemSize(array) + GetMaterialHeaderSize(array))), pItem, (uint)GetMaterialItemSize(array));
         SetMaterialCount(array, count + 1);
         SetMaterialCapacity(array, capacity);
-        int result = pIndex;
-        return result;
+        return pIndex;
     }
     internal unsafe static int InsertVideoItem(KVideoRefBaseArray* array, int pIndex, void* pItem)
     {
@@ -465,8 +462,7 @@ internal partial class Module1
         memmove((void*)(*(int*)array + (pIndex * GetVideoItemSize(array) + GetVideoHeaderSize(array))), pItem, (uint)GetVideoItemSize(array));
         SetVideoCount(array, count + 1);
         SetVideoCapacity(array, capacity);
-        int result = pIndex;
-        return result;
+        return pIndex;
     }
     internal unsafe static int InsertGenericNodeItem(KGenericNodeRefBaseArray* array, int pIndex, void* pItem)
     {
@@ -496,8 +492,7 @@ internal partial class Module1
         memmove((void*)(*(int*)array + (pIndex * GetGenericNodeItemSize(array) + GetGenericNodeHeaderSize(array))), pItem, (uint)GetGenericNodeItemSize(array));
         SetGenericNodeCount(array, count + 1);
         SetGenericNodeCapacity(array, capacity);
-        int result = pIndex;
-        return result;
+        return pIndex;
     }
     internal unsafe static int GetTextureItemSize(KTextureRefBaseArray* array)
     {

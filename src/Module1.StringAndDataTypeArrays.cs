@@ -15,8 +15,7 @@ internal partial class Module1
         {
             count = 0;
         }
-        int result = count;
-        return result;
+        return count;
     }
 
     /// <summary>
@@ -34,8 +33,7 @@ internal partial class Module1
         {
             count = 0;
         }
-        int result = count;
-        return result;
+        return count;
     }
 
     /// <summary>
@@ -52,8 +50,7 @@ internal partial class Module1
         {
             count = 0;
         }
-        int result = count;
-        return result;
+        return count;
     }
 
     /// <summary>
@@ -70,8 +67,7 @@ internal partial class Module1
         {
             count = 0;
         }
-        int result = count;
-        return result;
+        return count;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -190,8 +186,7 @@ internal partial class Module1
             void* value = (void*)pTexture;
             Module1.delete(value);
         }
-        void* result = (void*)pTexture;
-        return result;
+        return (void*)pTexture;
     }
 
     internal static unsafe void DestroyTexture(fbxsdk_200901.KLayerInfoRefArray* pTexture)
@@ -227,8 +222,7 @@ internal partial class Module1
             void* value = (void*)pTakeNode;
             Module1.delete(value);
         }
-        void* result = (void*)pTakeNode;
-        return result;
+        return (void*)pTakeNode;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -347,36 +341,31 @@ internal partial class Module1
     {
         // KFbxProperty_Assign copies pOther into pThis. pThis is returned so assignments can be chained.
         Module1.KFbxProperty_Assign((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
-        fbxsdk_200901.KFbxTypedProperty_fbxString* result = pThis;
-        return result;
+        return pThis;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble3* AssignDouble3Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pThis, fbxsdk_200901.KFbxTypedProperty_fbxDouble3* pOther)
     {
         Module1.KFbxProperty_Assign((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
-        fbxsdk_200901.KFbxTypedProperty_fbxDouble3* result = pThis;
-        return result;
+        return pThis;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble4* AssignDouble4Property(fbxsdk_200901.KFbxTypedProperty_fbxDouble4* pThis, fbxsdk_200901.KFbxTypedProperty_fbxDouble4* pOther)
     {
         Module1.KFbxProperty_Assign((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
-        fbxsdk_200901.KFbxTypedProperty_fbxDouble4* result = pThis;
-        return result;
+        return pThis;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxDouble1* AssignDoubleProperty(fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pThis, fbxsdk_200901.KFbxTypedProperty_fbxDouble1* pOther)
     {
         Module1.KFbxProperty_Assign((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
-        fbxsdk_200901.KFbxTypedProperty_fbxDouble1* result = pThis;
-        return result;
+        return pThis;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxInteger1* AssignIntProperty(fbxsdk_200901.KFbxTypedProperty_fbxInteger1* pThis, fbxsdk_200901.KFbxTypedProperty_fbxInteger1* pOther)
     {
         Module1.KFbxProperty_Assign((fbxsdk_200901.KFbxProperty*)pThis, (fbxsdk_200901.KFbxProperty*)pOther);
-        fbxsdk_200901.KFbxTypedProperty_fbxInteger1* result = pThis;
-        return result;
+        return pThis;
     }
 
     internal static unsafe fbxsdk_200901.KFbxTypedProperty_fbxString* PrepareStringProperty(fbxsdk_200901.KFbxTypedProperty_fbxString* pTypedProperty)
@@ -588,8 +577,7 @@ internal partial class Module1
         {
             count = 0;
         }
-        int result = count;
-        return result;
+        return count;
     }
 
     internal static unsafe void SetDataTypeCount(fbxsdk_200901.KDataTypeBaseArray* pArray, int pArrayCount)
@@ -614,8 +602,7 @@ internal partial class Module1
         {
             capacity = 0;
         }
-        int result = capacity;
-        return result;
+        return capacity;
     }
 
     internal static unsafe void SetDataTypeCapacity(fbxsdk_200901.KDataTypeBaseArray* pArray, int pArrayCount)
@@ -692,8 +679,7 @@ internal partial class Module1
         Module1.SetDataTypeCount(pArray, count + 1);
         Module1.SetDataTypeCapacity(pArray, capacity);
         // The returned index is the clamped one, which may differ from the argument.
-        int result = pIndex;
-        return result;
+        return pIndex;
     }
 
     internal static unsafe void* DeleteListener(fbxsdk_200901.kfbxevents.KFbxListener* pListener, uint flags)
@@ -706,8 +692,7 @@ internal partial class Module1
             void* value = (void*)pListener;
             Module1.delete(value);
         }
-        void* result = (void*)pListener;
-        return result;
+        return (void*)pListener;
     }
 
     internal static unsafe fbxsdk_200901.KTime.ETimeMode GetTimeMode(fbxsdk_200901.KsoInfo* pInfo)
@@ -732,8 +717,7 @@ internal partial class Module1
             void* value = (void*)pMutex;
             Module1.delete(value);
         }
-        void* result = (void*)pMutex;
-        return result;
+        return (void*)pMutex;
     }
 
     internal static unsafe void* DeleteMutexHelper(fbxsdk_200901.kfbxmp.KFbxMutexHelper* pHelper, uint flags)
@@ -745,8 +729,7 @@ internal partial class Module1
             void* value = (void*)pHelper;
             Module1.delete(value);
         }
-        void* result = (void*)pHelper;
-        return result;
+        return (void*)pHelper;
     }
 
     internal static unsafe fbxsdk_200901.KString* RemoveStringAt(fbxsdk_200901.KStringRefArray* pArray, int pIndex)
@@ -803,8 +786,7 @@ internal partial class Module1
             // do not match.
             if ((uint)Module1.KStringRefArray_GetAt(pArray, (int)index) == (uint)pItem)
             {
-                int result = index;
-                return result;
+                return index;
             }
             index++;
         }
@@ -821,8 +803,7 @@ internal partial class Module1
         {
             if ((uint)Module1.KStringRefArray_GetAt(pArray, (int)index) == (uint)pItem)
             {
-                int result = index;
-                return result;
+                return index;
             }
             index--;
         }
@@ -885,8 +866,7 @@ internal partial class Module1
         {
             capacity = 0;
         }
-        int result = capacity;
-        return result;
+        return capacity;
     }
 
     internal static unsafe int GetPointerSize(fbxsdk_200901.KPointerItemSize* pSize)
@@ -971,8 +951,7 @@ internal partial class Module1
         // Capacity is written after the count, and only once a buffer exists. It stays in units of
         // four items.
         Module1.SetStringCapacity(pArray, capacity);
-        int result = pIndex;
-        return result;
+        return pIndex;
     }
 
     internal static unsafe int FindLastString(fbxsdk_200901.KStringRefArray* pArray, fbxsdk_200901.KString* pItem)

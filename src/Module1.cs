@@ -140,8 +140,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     internal unsafe static void* DeletingDestructor(KFbxNodeLimits* pThis, uint flags)
@@ -151,8 +150,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     internal unsafe static bool SetTypedProperty(KFbxTypedProperty_fbxDouble1* pTypedProperty, double* pValue)
@@ -429,8 +427,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     internal unsafe static void* DeletingDestructor(KFbxPropertyHandle* pThis, uint flags)
@@ -440,8 +437,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     /// <summary>
@@ -454,8 +450,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     /// <summary>
@@ -499,8 +494,7 @@ internal partial class Module1
                 KFbxQuery_Unref(num);
             }
         }
-        KFbxCriteria* result = pThis;
-        return result;
+        return pThis;
     }
 
     /// <summary>
@@ -527,8 +521,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     internal unsafe static void* DeletingDestructor(KFbxControlSetLink* pThis, uint flags)
@@ -538,8 +531,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     internal unsafe static bool SetTypedProperty(KFbxTypedProperty_EControlSetType* pTypedProperty, KFbxControlSet.EType* pValue)
@@ -573,8 +565,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     internal unsafe static void* DeletingDestructor(KFbxPoseInfo* pThis, uint flags)
@@ -584,8 +575,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     /// <summary>
@@ -604,8 +594,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     internal unsafe static void* DeletingDestructor(KFbxMesh.KVertexNormalInfo* pThis, uint flags)
@@ -615,8 +604,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     /// <summary>
@@ -634,8 +622,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     /// <summary>
@@ -656,8 +643,7 @@ internal partial class Module1
         *(double*)pThis = (double)pValue;
         *(double*)((IntPtr)pThis + 8) = (double)pValue;
         *(double*)((IntPtr)pThis + 16) = (double)pValue;
-        fbxDouble3* result = pThis;
-        return result;
+        return pThis;
     }
 
     /// <summary>
@@ -669,8 +655,7 @@ internal partial class Module1
         *(double*)pThis = *(double*)pRHS;
         *(double*)((IntPtr)pThis + 8) = *(double*)((IntPtr)pRHS + 8);
         *(double*)((IntPtr)pThis + 16) = *(double*)((IntPtr)pRHS + 16);
-        fbxDouble3* result = pThis;
-        return result;
+        return pThis;
     }
 
     /// <summary>
@@ -688,8 +673,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     internal unsafe static void* DeletingDestructor(KFbxDataType* pThis, uint flags)
@@ -699,8 +683,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     internal unsafe static void* DeletingDestructor(KLayerInfo* pThis, uint flags)
@@ -710,8 +693,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     /// <summary>
@@ -736,8 +718,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     /// <summary>
@@ -807,8 +788,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     /// <summary>
@@ -839,8 +819,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     internal unsafe static void* DeletingDestructor(KFbxGeometryConverter* pThis, uint flags)
@@ -850,8 +829,7 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 
     internal unsafe static void* DeletingDestructor(KFbxWeightedMapping* pThis, uint flags)
@@ -861,7 +839,6 @@ internal partial class Module1
         {
             delete((void*)pThis);
         }
-        void* result = (void*)pThis;
-        return result;
+        return (void*)pThis;
     }
 }
