@@ -812,12 +812,12 @@ internal partial class Module1
     }
     internal unsafe static EFbxType GetFbxType(KFbxVector2* pItem)
     {
-        EFbxType result = (EFbxType)5;
+        EFbxType result = EFbxType.eDOUBLE2;
         return result;
     }
     internal unsafe static EFbxType GetFbxType(KFbxVector4* pItem)
     {
-        EFbxType result = (EFbxType)7;
+        EFbxType result = EFbxType.eDOUBLE4;
         return result;
     }
     internal unsafe static EFbxType GetFbxType(KString* pItem)
@@ -838,12 +838,12 @@ internal partial class Module1
     internal unsafe static EFbxType GetFbxType(fbxDouble2* pItem)
     {
         // fbxDouble2 and KFbxVector2 map to the same tag, as do KFbxColor and KFbxVector4.
-        EFbxType result = (EFbxType)5;
+        EFbxType result = EFbxType.eDOUBLE2;
         return result;
     }
     internal unsafe static EFbxType GetFbxType(KFbxColor* pItem)
     {
-        EFbxType result = (EFbxType)7;
+        EFbxType result = EFbxType.eDOUBLE4;
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]

@@ -91,7 +91,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static EFbxType FbxTypeOf(int* pItem)
     {
-        EFbxType eFbxType = (EFbxType)2;
+        EFbxType eFbxType = EFbxType.eINTEGER1;
         return eFbxType;
     }
 
@@ -116,7 +116,7 @@ internal partial class Module1
 
     internal unsafe static EFbxType FbxTypeOf(bool* pItem)
     {
-        EFbxType eFbxType = (EFbxType)1;
+        EFbxType eFbxType = EFbxType.eBOOL1;
         return eFbxType;
     }
 

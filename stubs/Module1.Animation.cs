@@ -452,8 +452,8 @@ internal partial class Module1
         if (IsA(className, "KFbxTakeNodeContainer")) KFbxTakeNodeContainer_Init((KFbxTakeNodeContainer*)obj);
         if (!IsA(className, "KFbxKFCurveFilters")) return;
         foreach (string name in new[] { "GenerateLastKeyExactlyAtEndTime", "ResamplingOnFrameRateMultiple", "ApplyUnroll", "ApplyConstantKeyReducer", "ResampleTranslation", "ForceApply", "IntelligentMode", "TestForPath" })
-            DeclareProperty(obj, -1, name, (EFbxType)1);
-        foreach (string name in new[] { "SrcRotateOrder", "DestRotateOrder" }) DeclareProperty(obj, -1, name, (EFbxType)2);
+            DeclareProperty(obj, -1, name, EFbxType.eBOOL1);
+        foreach (string name in new[] { "SrcRotateOrder", "DestRotateOrder" }) DeclareProperty(obj, -1, name, EFbxType.eINTEGER1);
         foreach (string name in new[] { "ResamplingPeriod", "PeriodTime", "QualityTolerance" }) DeclareProperty(obj, -1, name, (EFbxType)4);
         byte[] identity = new byte[TypeSize((EFbxType)8)];
         fixed (byte* m = identity) Identity((double*)m);

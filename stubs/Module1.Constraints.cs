@@ -32,7 +32,7 @@ internal partial class Module1
             string[] names = ("Lock Active " + flags).Split(' ', StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < names.Length; i++)
             {
-                DeclareProperty(obj, className == "KFbxConstraintAim" ? AimFlagOffsets[i] : -1, names[i], (EFbxType)1);
+                DeclareProperty(obj, className == "KFbxConstraintAim" ? AimFlagOffsets[i] : -1, names[i], EFbxType.eBOOL1);
                 SetFlag(obj, names[i], names[i] != "Lock");
             }
             DeclareProperty(obj, -1, "Weight", (EFbxType)4);
@@ -46,7 +46,7 @@ internal partial class Module1
         {
             KFbxControlSetPlug* plug = (KFbxControlSetPlug*)obj;
             DeclareProperty(obj, (int)((byte*)&plug->mControlSet - (byte*)obj), "ControlSet", (EFbxType)9);
-            DeclareProperty(obj, (int)((byte*)&plug->mUseAxis - (byte*)obj), "UseAxis", (EFbxType)1);
+            DeclareProperty(obj, (int)((byte*)&plug->mUseAxis - (byte*)obj), "UseAxis", EFbxType.eBOOL1);
         }
         else if (className == "KFbxCharacterPose") InitPose(obj);
     }
@@ -103,7 +103,7 @@ internal partial class Module1
         return p;
     }
 
-    internal unsafe static bool KFbxTypedProperty_fbxBool1_Get(KFbxTypedProperty_fbxBool1* p0) { bool v = false; KFbxProperty_Get((KFbxProperty*)p0, &v, (EFbxType)1); return v; }
+    internal unsafe static bool KFbxTypedProperty_fbxBool1_Get(KFbxTypedProperty_fbxBool1* p0) { bool v = false; KFbxProperty_Get((KFbxProperty*)p0, &v, EFbxType.eBOOL1); return v; }
     internal unsafe static KFbxConstraintAim* KFbxConstraintAim_Create(KFbxObject* p0, sbyte* p1) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
     internal unsafe static KFbxConstraintAim* KFbxConstraintAim_Create(KFbxSdkManager* p0, sbyte* p1) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
     internal unsafe static KFbxConstraintAim* KFbxConstraintAim_CreateForClone(KFbxSdkManager* p0, sbyte* p1, KFbxConstraintAim* p2) { return (KFbxConstraintAim*)NewObject(p0, "KFbxConstraintAim", p1); }
@@ -490,6 +490,6 @@ namespace fbxsdk_200901
 
     internal unsafe partial struct KFbxTypedProperty_EControlSetType
     {
-        internal unsafe int Get() { int v = 0; fixed (KFbxTypedProperty_EControlSetType* self = &this) Module1.KFbxProperty_Get((KFbxProperty*)self, &v, (EFbxType)2); return v; }
+        internal unsafe int Get() { int v = 0; fixed (KFbxTypedProperty_EControlSetType* self = &this) Module1.KFbxProperty_Get((KFbxProperty*)self, &v, EFbxType.eINTEGER1); return v; }
     }
 }

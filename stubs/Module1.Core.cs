@@ -385,12 +385,12 @@ internal partial class Module1
     }
 
     // Values of an object's properties by name.
-    internal unsafe static bool FlagOf(void* obj, string name) { bool v = false; KFbxProperty_Get(PropertyNamed(obj, name), &v, (EFbxType)1); return v; }
-    internal unsafe static void SetFlag(void* obj, string name, bool v) { KFbxProperty_Set(PropertyNamed(obj, name), &v, (EFbxType)1, false); }
+    internal unsafe static bool FlagOf(void* obj, string name) { bool v = false; KFbxProperty_Get(PropertyNamed(obj, name), &v, EFbxType.eBOOL1); return v; }
+    internal unsafe static void SetFlag(void* obj, string name, bool v) { KFbxProperty_Set(PropertyNamed(obj, name), &v, EFbxType.eBOOL1, false); }
     internal unsafe static double NumberOf(void* obj, string name) { double v = 0; KFbxProperty_Get(PropertyNamed(obj, name), &v, (EFbxType)4); return v; }
     internal unsafe static void SetNumber(void* obj, string name, double v) { KFbxProperty_Set(PropertyNamed(obj, name), &v, (EFbxType)4, false); }
-    internal unsafe static int IntOf(void* obj, string name) { int v = 0; KFbxProperty_Get(PropertyNamed(obj, name), &v, (EFbxType)2); return v; }
-    internal unsafe static void SetIntOf(void* obj, string name, int v) { KFbxProperty_Set(PropertyNamed(obj, name), &v, (EFbxType)2, false); }
+    internal unsafe static int IntOf(void* obj, string name) { int v = 0; KFbxProperty_Get(PropertyNamed(obj, name), &v, EFbxType.eINTEGER1); return v; }
+    internal unsafe static void SetIntOf(void* obj, string name, int v) { KFbxProperty_Set(PropertyNamed(obj, name), &v, EFbxType.eINTEGER1, false); }
 
     internal unsafe static bool IsProperty(void* p)
     {
@@ -468,7 +468,7 @@ internal partial class Module1
     }
 
     internal unsafe static bool KFbxProperty_Get(KFbxProperty* p0, void* p1, EFbxType p2, KFbxEvaluationInfo* p3) { return KFbxProperty_Get(p0, p1, p2); }
-    internal unsafe static bool KFbxProperty_SetInt(KFbxProperty* p0, int* p1, bool p2) { return KFbxProperty_Set(p0, p1, (EFbxType)2, p2); }
+    internal unsafe static bool KFbxProperty_SetInt(KFbxProperty* p0, int* p1, bool p2) { return KFbxProperty_Set(p0, p1, EFbxType.eINTEGER1, p2); }
     internal unsafe static bool KFbxProperty_SetDouble(KFbxProperty* p0, double* p1, bool p2) { return KFbxProperty_Set(p0, p1, (EFbxType)4, p2); }
 
     /// <summary>Marks a property's owner as changed: its update id moves on.</summary>

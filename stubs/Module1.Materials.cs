@@ -18,7 +18,7 @@ using fbxsdk_200901;
 
 internal partial class Module1
 {
-    internal unsafe static int PropInt(void* prop) { int v = 0; KFbxProperty_Get((KFbxProperty*)prop, &v, (EFbxType)2); return v; }
+    internal unsafe static int PropInt(void* prop) { int v = 0; KFbxProperty_Get((KFbxProperty*)prop, &v, EFbxType.eINTEGER1); return v; }
     internal unsafe static double PropDouble(void* prop) { double v = 0; KFbxProperty_Get((KFbxProperty*)prop, &v, (EFbxType)4); return v; }
     internal unsafe static void SetPropText(void* prop, string value) { Set(prop, "value", value ?? ""); Changed(prop); }
     internal unsafe static string GetText(void* obj, string name) { return Get<string>(PropertyNamed(obj, name), "value", ""); }

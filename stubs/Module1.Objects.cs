@@ -662,7 +662,7 @@ internal partial class Module1
     internal unsafe static double KFbxTypedProperty_kFbxDouble1__Get_16(KFbxTypedProperty_fbxDouble1* p0, KFbxEvaluationInfo* p1) { return ScalarValue((KFbxProperty*)p0); }
     internal unsafe static void KFbxTypedProperty_kFbxDouble2__CopyFrom_2(KFbxTypedProperty_fbxDouble2* p0, KFbxTypedProperty_fbxDouble2* p1) { CopyBytes((KFbxProperty*)p0, (KFbxProperty*)p1); }
     internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fbxDouble2* p1) { return KFbxTypedProperty_kFbxDouble2__Set_6(p0, p1, true); }
-    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fbxDouble2* p1, bool p2) { return KFbxProperty_Set((KFbxProperty*)p0, p1, (EFbxType)5, p2); }
+    internal unsafe static bool KFbxTypedProperty_kFbxDouble2__Set_6(KFbxTypedProperty_fbxDouble2* p0, fbxDouble2* p1, bool p2) { return KFbxProperty_Set((KFbxProperty*)p0, p1, EFbxType.eDOUBLE2, p2); }
     internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(KFbxTypedProperty_fbxInteger1* p0) { return (int)ScalarValue((KFbxProperty*)p0); }
     internal unsafe static int KFbxTypedProperty_kFbxInteger1__Get_16(KFbxTypedProperty_fbxInteger1* p0, KFbxEvaluationInfo* p1) { return (int)ScalarValue((KFbxProperty*)p0); }
     internal unsafe static int KStringRefArray_Add(KStringRefArray* p0, KString* p1) { return InsertString((KStringRefBaseArray*)p0, GetArrayCount((KStringRefBaseArray*)p0), &p1); }
