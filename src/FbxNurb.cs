@@ -68,9 +68,8 @@ namespace Skill.FbxSDK
 			// code page will not survive the round trip.
 			IntPtr hname = Marshal.StringToHGlobalAnsi(name);
 			pname = (sbyte*) hname.ToPointer();
-			// The container's native pointer is passed where a manager pointer is expected. Unlike
-			// the manager overload, this path leaves sdkManager unset.
-			instance = Module1.FbxNurb_FbxNurb_11((KFbxSdkManager*) (container._Ref()), pname);
+			// Unlike the manager overload, this path leaves sdkManager unset.
+			instance = Module1.FbxNurb_FbxNurb_11((KFbxObject*) (container._Ref()), pname);
 			nativeInstance = null;
 			// A null native result gives a null wrapper, not an exception.
 			if (instance != null)

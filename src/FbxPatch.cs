@@ -65,9 +65,8 @@ namespace Skill.FbxSDK
 			// The name is copied into unmanaged ANSI memory and freed right after the native call.
 			IntPtr hname = Marshal.StringToHGlobalAnsi(name);
 			pname = (sbyte*) hname.ToPointer();
-			// The container's native pointer is passed as a manager pointer. sdkManager stays
-			// unset on this path.
-			instance = Module1.FbxPatch_FbxPatch_17((KFbxSdkManager*) (container._Ref()), pname);
+			// sdkManager stays unset on this path.
+			instance = Module1.FbxPatch_FbxPatch_17((KFbxObject*) (container._Ref()), pname);
 			nativeInstance = null;
 			if (instance != null)
 			{

@@ -53,9 +53,8 @@ namespace Skill.FbxSDK
 			sbyte* pname ;
 			IntPtr hname = Marshal.StringToHGlobalAnsi(name);
 			pname = (sbyte*) hname.ToPointer();
-			// The container's native pointer is passed as a manager pointer, and sdkManager is not
-			// set on this path.
-			instance = Module1.FbxProceduralGeometry_FbxProceduralGeometry_16((KFbxSdkManager*) (container._Ref()), pname);
+			// sdkManager is not set on this path.
+			instance = Module1.FbxProceduralGeometry_FbxProceduralGeometry_16((KFbxObject*) (container._Ref()), pname);
 			nativeInstance = null;
 			if (instance != null)
 			{

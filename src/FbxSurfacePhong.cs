@@ -53,9 +53,8 @@ namespace Skill.FbxSDK
 			sbyte* pname ;
 			IntPtr hname = Marshal.StringToHGlobalAnsi(name);
 			pname = (sbyte*) hname.ToPointer();
-			// The container's native pointer is passed as a manager pointer, and sdkManager is
-			// left unset.
-			instance = Module1.FbxSurfacePhong_FbxSurfacePhong_13((KFbxSdkManager*) (container._Ref()), pname);
+			// sdkManager is left unset on this path.
+			instance = Module1.FbxSurfacePhong_FbxSurfacePhong_13((KFbxObject*) (container._Ref()), pname);
 			nativeInstance = null;
 			if (instance != null)
 			{

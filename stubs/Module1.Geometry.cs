@@ -242,6 +242,7 @@ internal partial class Module1
     internal unsafe static Skill.FbxSDK.FbxLayerElementTexture.BlendMode FbxLayerElementTexture_Get_Blend_Mode(KFbxLayerElementTexture* p0) { return (Skill.FbxSDK.FbxLayerElementTexture.BlendMode)Get<int>(p0, "blend", 0); }
     internal unsafe static void FbxLayerElementTexture_Set_Alpha(KFbxLayerElementTexture* p0, double p1) { Set(p0, "alpha", Math.Clamp(p1, 0.0, 1.0)); }
     internal unsafe static void FbxLayerElementTexture_Set_Blend_Mode(KFbxLayerElementTexture* p0, KFbxLayerElementTexture.EBlendMode p1) { Set(p0, "blend", (int)p1); }
+    internal unsafe static KFbxNurb* FbxNurb_FbxNurb_11(KFbxObject* p0, sbyte* p1) { return (KFbxNurb*)NewObject(p0, "KFbxNurb", p1); }
     internal unsafe static KFbxNurb* FbxNurb_FbxNurb_11(KFbxSdkManager* p0, sbyte* p1) { return (KFbxNurb*)NewObject(p0, "KFbxNurb", p1); }
     internal unsafe static KFbxNurb* FbxNurb_FbxNurb_11(KFbxSdkManager* p0, sbyte* p1, KFbxNurb* p2) { return (KFbxNurb*)NewObject(p0, "KFbxNurb", p1); }
     internal unsafe static bool FbxNurb_GetApplyFlip_11(KFbxNurb* p0) { return Get<bool>(p0, "flipuv") || Get<bool>(p0, "fliplinks"); }
@@ -272,6 +273,7 @@ internal partial class Module1
     internal unsafe static void FbxNurb_SetStep_13(KFbxNurb* p0, int p1, int p2) { Set(p0, "ustep", p1); Set(p0, "vstep", p2); }
     internal unsafe static void FbxNurb_SetSurfaceMode_11(KFbxNurb* p0, KFbxGeometry.ESurfaceMode p1) { Set(p0, "mode", (int)p1); }
     internal unsafe static KFbxNurb* FbxNurb_TypedClone_20(KFbxNurb* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxNurb*)CloneGeometry(p0, p1); }
+    internal unsafe static KFbxPatch* FbxPatch_FbxPatch_17(KFbxObject* p0, sbyte* p1) { return (KFbxPatch*)NewObject(p0, "KFbxPatch", p1); }
     internal unsafe static KFbxPatch* FbxPatch_FbxPatch_17(KFbxSdkManager* p0, sbyte* p1) { return (KFbxPatch*)NewObject(p0, "KFbxPatch", p1); }
     internal unsafe static KFbxPatch* FbxPatch_FbxPatch_17(KFbxSdkManager* p0, sbyte* p1, KFbxPatch* p2) { return (KFbxPatch*)NewObject(p0, "KFbxPatch", p1); }
     internal unsafe static Skill.FbxSDK.FbxPatch.PatchType FbxPatch_GetPatchUType_17(KFbxPatch* p0) { return (Skill.FbxSDK.FbxPatch.PatchType)Get<int>(p0, "ukind"); }
@@ -295,6 +297,7 @@ internal partial class Module1
     internal unsafe static void FbxPatch_SetUCapped_22(KFbxPatch* p0, bool p1, bool p2) { Set(p0, "ubottom", p1); Set(p0, "utop", p2); }
     internal unsafe static void FbxPatch_SetVCapped_22(KFbxPatch* p0, bool p1, bool p2) { Set(p0, "vbottom", p1); Set(p0, "vtop", p2); }
     internal unsafe static KFbxPatch* FbxPatch_TypedClone_20(KFbxPatch* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxPatch*)CloneGeometry(p0, p1); }
+    internal unsafe static KFbxProceduralGeometry* FbxProceduralGeometry_FbxProceduralGeometry_16(KFbxObject* p0, sbyte* p1) { return (KFbxProceduralGeometry*)NewObject(p0, "KFbxProceduralGeometry", p1); }
     internal unsafe static KFbxProceduralGeometry* FbxProceduralGeometry_FbxProceduralGeometry_16(KFbxSdkManager* p0, sbyte* p1) { return (KFbxProceduralGeometry*)NewObject(p0, "KFbxProceduralGeometry", p1); }
     internal unsafe static KFbxProceduralGeometry* FbxProceduralGeometry_FbxProceduralGeometry_16(KFbxSdkManager* p0, sbyte* p1, KFbxProceduralGeometry* p2) { return (KFbxProceduralGeometry*)NewObject(p0, "KFbxProceduralGeometry", p1); }
     internal unsafe static KFbxProceduralGeometry* FbxProceduralGeometry_TypedClone_20(KFbxProceduralGeometry* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxProceduralGeometry*)CloneGeometry(p0, p1); }

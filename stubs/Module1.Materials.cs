@@ -283,6 +283,7 @@ internal partial class Module1
     internal unsafe static int ImageConverterBuffer_GetWidth(ImageConverterBuffer* p0) { return Get<int>(p0, "width"); }
     internal unsafe static bool ImageConverterBuffer_GetUseDataBuffer(ImageConverterBuffer* p0) { return Get<bool>(p0, "useDataBuffer"); }
     internal unsafe static bool ImageConverterBuffer_IsValid(ImageConverterBuffer* p0) { return Get<int>(p0, "width") > 0 && Get<int>(p0, "height") > 0 && Get<sbyte>(p0, "pixelSize") > 0 && (!Get<bool>(p0, "useDataBuffer") || Get<nint>(p0, "data") != 0); }
+    internal unsafe static KFbxSurfacePhong* FbxSurfacePhong_FbxSurfacePhong_13(KFbxObject* p0, sbyte* p1) { return (KFbxSurfacePhong*)NewObject(p0, "KFbxSurfacePhong", p1); }
     internal unsafe static KFbxSurfacePhong* FbxSurfacePhong_FbxSurfacePhong_13(KFbxSdkManager* p0, sbyte* p1) { return (KFbxSurfacePhong*)NewObject(p0, "KFbxSurfacePhong", p1); }
     internal unsafe static KFbxSurfacePhong* FbxSurfacePhong_FbxSurfacePhong_13(KFbxSdkManager* p0, sbyte* p1, KFbxSurfacePhong* p2) { return (KFbxSurfacePhong*)NewObject(p0, "KFbxSurfacePhong", p1); }
     internal unsafe static KFbxSurfacePhong* FbxSurfacePhong_TypedClone_20(KFbxSurfacePhong* p0, KFbxObject* p1, KFbxObject.ECloneType p2) { return (KFbxSurfacePhong*)CloneTyped(p0, p1, (int)p2); }

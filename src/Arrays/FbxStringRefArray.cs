@@ -248,9 +248,10 @@ namespace Skill.FbxSDK.Arrays
 		}//End Method
 		public unsafe FbxString RemoveAt(	int index		)
 		{
-			// The cache slot is dropped only when the native removal returns non-null.
+			// The removed string is read before the native removal shifts the later ones down. The
+			// cache slot is dropped only when the native removal returns non-null.
+			FbxString ret = GetAt(index);
 			if (Module1.RemoveStringAt( this._Ref(),	index) != null) {
-			  FbxString ret = GetAt(index);
 			  _list.RemoveAt(index);
 			  return ret;
 			}
@@ -272,8 +273,8 @@ namespace Skill.FbxSDK.Arrays
 		}//End Method
 		public unsafe FbxString RemoveLast(		)
 		{
+			FbxString ret = Last;
 			if (Module1.RemoveLastString(_Ref()) != null) {
-			  FbxString ret = Last;
 			  _list.RemoveAt(_list.Count - 1);
 			  return ret;
 			}
@@ -283,7 +284,7 @@ namespace Skill.FbxSDK.Arrays
 		}//End Method
 		/// <summary>
 		/// Walks from the last index down, marking each wrapper as owning so Dispose frees its
-		/// native string. Only then are the native array and the cache cleared. Count is read once,
+		/// native string; an index with no string is skipped. Only then are the native array and the cache cleared. Count is read once,
 		/// before the loop.
 		/// </summary>
 		public unsafe void DeleteAndClear(	)
@@ -295,9 +296,11 @@ namespace Skill.FbxSDK.Arrays
 			while (i != 0) {
 			  --i;
 			  fbxString1 = GetAt((int)i);
+			  if (fbxString1 != null) {
 			  fbxString1._Free = true;// delete object memory
 			  fbxString1.Dispose();
 			  fbxString1 = null;
+			  }
 			}
 			// clear array
 			Module1.ClearStrings((fbxsdk_200901.KStringRefBaseArray*)_Ref()	);
