@@ -284,8 +284,8 @@ namespace Skill.FbxSDK.Arrays
 		}//End Method
 		/// <summary>
 		/// Walks from the last index down, marking each wrapper as owning so Dispose frees its
-		/// native string; an index with no string is skipped. Only then are the native array and the cache cleared. Count is read once,
-		/// before the loop.
+		/// native string; an index with no string is skipped. Only then are the native array and
+		/// the cache cleared. Count is read once, before the loop.
 		/// </summary>
 		public unsafe void DeleteAndClear(	)
 		{
